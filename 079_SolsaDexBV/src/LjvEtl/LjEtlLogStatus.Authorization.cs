@@ -16,16 +16,18 @@ namespace SolsaDex.BV.LjvEtl
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once a service is stored it is reused on later calls, so the context is only
-            // consulted while none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
             
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
                             
             // With no service, the headers come from the current HTTP request instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         

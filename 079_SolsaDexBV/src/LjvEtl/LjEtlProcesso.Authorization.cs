@@ -16,17 +16,20 @@ namespace SolsaDex.BV.LjvEtl
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps the first service found; later calls skip the context lookup.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
             
             // Only an explicit true for IsSecure bypasses the header check.
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
                             
             // The entity key has the form assembly#namespace#type, and the service's own headers
             // are preferred over the HTTP request's.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         
@@ -65,15 +68,18 @@ namespace SolsaDex.BV.LjvEtl
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps the first service found, resolving from the context only while none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
             
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
                             
             // The service's headers are used when present; otherwise those of the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         
@@ -112,15 +118,18 @@ namespace SolsaDex.BV.LjvEtl
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps the first service found for later calls.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
             
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
                             
             // The headers come from the service, or from the HTTP request if there is none.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         

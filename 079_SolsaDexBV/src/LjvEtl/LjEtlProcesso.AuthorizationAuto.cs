@@ -14,15 +14,18 @@ namespace SolsaDex.BV.LjvEtl
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps the first service found; a null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
             
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
                             
             // The HTTP request headers are used only when no service is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>

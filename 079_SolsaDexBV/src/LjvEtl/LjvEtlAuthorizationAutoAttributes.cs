@@ -24,11 +24,12 @@ namespace SolsaDex.BV.LjvEtl {
 			// The "as" cast yields null when the context has no LjvEtlDomainService, so a missing
 			// service falls through to the header check instead of throwing. A null context, as
 			// sent by Authorize, skips the lookup.
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
 			// IsSecure is read only when a domain service is present, and a secure one skips the
 			// check entirely. Otherwise the service's own Headers are validated, or
 			// ServiceHelper.GetHttpHeaders() when there is no service.
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -54,8 +55,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -74,8 +76,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -94,8 +97,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -114,8 +118,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -134,8 +139,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -154,8 +160,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -174,8 +181,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -193,8 +201,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -212,8 +221,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -231,8 +241,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -251,8 +262,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -271,8 +283,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -291,8 +304,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -311,8 +325,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -330,8 +345,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -350,8 +366,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -369,8 +386,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -388,8 +406,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -408,8 +427,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -427,8 +447,9 @@ namespace SolsaDex.BV.LjvEtl {
 		private LjvEtlDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {

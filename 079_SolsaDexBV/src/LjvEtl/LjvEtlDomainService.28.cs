@@ -599,21 +599,23 @@ namespace SolsaDex.BV.LjvEtl
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			// The service is looked up from the AuthorizationContext only when none was supplied.
-			// Through Authorize the context is always null, so a null service stays null.
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
 
 			// A service already marked IsSecure short-circuits the check, so an operation
 			// authorized earlier on the same instance covers this one.
-			if(_domainService != null && _domainService.IsSecure)
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;	
 			}										
 			
             // The resource name has three parts separated by '#'. Headers come from the service
             // when one is known, otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 		
@@ -622,7 +624,7 @@ namespace SolsaDex.BV.LjvEtl
         /// </summary>
         public AuthorizationResult Authorize(LjvEtlDomainService domainService = null)
 		{
-		    // Passing null clears any service cached by an earlier call, which forces the
+		    // Passing null clears any service stored by an earlier call, which forces the
 		    // HTTP-header path.
 		    _domainService = domainService;
             // Principal and context are null, so the decision rests only on the headers and the
@@ -646,17 +648,18 @@ namespace SolsaDex.BV.LjvEtl
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
 
-			if(_domainService != null && _domainService.IsSecure)
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;	
 			}										
 			 
             // The check is made as AuthorizationType.Insert against the same resource name as the
             // update attribute.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -683,16 +686,17 @@ namespace SolsaDex.BV.LjvEtl
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
 
-			if(_domainService != null && _domainService.IsSecure)
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;	
 			}										
 
             // The check is made as AuthorizationType.Delete against the same resource name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -719,16 +723,17 @@ namespace SolsaDex.BV.LjvEtl
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
 			
-			if(_domainService != null && _domainService.IsSecure)
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;	
 			}										
 			
             // The check is made as AuthorizationType.Query against the same resource name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -759,18 +764,19 @@ namespace SolsaDex.BV.LjvEtl
 
 			// Through Authorize the service is already set, so this lookup matters only when the
 			// framework evaluates the attribute with a real context.
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
 
 			// Once the service is marked IsSecure, for example by an earlier operation in the same
 			// request, permission is granted without consulting headers.
-			if(_domainService != null && _domainService.IsSecure)
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;	
 			}										
 			
             // With no service available, the headers of the current HTTP request are used instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 		

@@ -18,17 +18,17 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while the field is still null. Once it holds a service, later
-            // calls on this instance reuse it and do not consult the new context. With a null
-            // context, or a service of another type (the as cast yields null), the field stays
-            // null.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
             // An IsSecure service is allowed without any header check. Otherwise the query right
             // is validated against the service's own Headers, or against
             // ServiceHelper.GetHttpHeaders() when no service was found. The key is three
             // '#'-joined parts ending in the full name of the LjvAtendimento type.
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         /// </summary>
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
         {
-            // This overwrites any cached service, including with null. With null, IsAuthorized
+            // This overwrites any stored service, including with null. With null, IsAuthorized
             // then finds no context and falls back to the current HTTP headers.
             _domainService = domainService;
             // Both arguments are null, so the context lookup is skipped and only the field set
@@ -47,8 +47,8 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         }
 
         /// <summary>
-        /// Cached per attribute instance. It is set either by Authorize or by the first context
-        /// lookup that finds a LjvEtlAtendimentoDomainService.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjvEtlAtendimentoDomainService _domainService = null;
     }
@@ -61,10 +61,11 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
             // A non-secure caller needs the update right under the shared LjvAtendimento key.
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -83,9 +84,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -104,9 +106,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -125,9 +128,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -146,9 +150,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -167,9 +172,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -188,9 +194,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -209,9 +216,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -230,9 +238,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -251,9 +260,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -272,9 +282,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -293,9 +304,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -314,9 +326,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -335,9 +348,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -356,9 +370,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -377,9 +392,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -399,9 +415,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -422,9 +439,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return ((_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers)));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return ((domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)

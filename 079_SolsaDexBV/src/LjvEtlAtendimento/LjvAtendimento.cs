@@ -13,8 +13,8 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	public class LjvAtendimentoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// Cached per attribute instance. Once set, it is reused on later calls and the
-        /// authorization context is not asked again. Only Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjvEtlAtendimentoDomainService _domainService = null;
 
@@ -28,13 +28,14 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // A null context, or a context whose GetService yields no
             // LjvEtlAtendimentoDomainService, leaves the field null instead of throwing, because
             // of the "as" cast.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
             // && binds tighter than ?:, so both the null test and IsSecure must hold to allow the
             // call. The null test short-circuits before IsSecure is read. With no domain service,
             // headers come from ServiceHelper.GetHttpHeaders(); with one, they come from its
             // Headers property.
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -43,7 +44,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         /// </summary>
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
         {
-            // Overwrites any cached service, including with null. A null here means the check runs
+            // Overwrites any stored service, including with null. A null here means the check runs
             // without the IsSecure shortcut and takes its headers from
             // ServiceHelper.GetHttpHeaders().
             this._domainService = domainService;
@@ -55,8 +56,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	}
 
 	/// <summary>
-	/// Query check for LjvAtendimento, asking for AuthorizationType.Query. Caching, the IsSecure
-	/// shortcut and the header fallback match the delete check above.
+	/// Query check for LjvAtendimento, asking for AuthorizationType.Query. The service given to
+	/// Authorize is used when there is one; otherwise it is looked up from each call's context
+	/// and not kept on the attribute instance.
 	/// </summary>
 	public class LjvAtendimentoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -64,9 +66,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -87,9 +90,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -110,9 +114,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -133,9 +138,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -156,9 +162,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -170,8 +177,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	}
 
 	/// <summary>
-	/// Update check for LjvAtendimentoEntregaEndereco. It reuses the cached domain service on every
-	/// call after the first.
+	/// Update check for LjvAtendimentoEntregaEndereco. The service given to Authorize is used when
+	/// there is one; otherwise it is looked up from each call's context and not kept on the
+	/// attribute instance.
 	/// </summary>
 	public class LjvAtendimentoEntregaEnderecoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -179,9 +187,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -202,9 +211,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -225,9 +235,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -247,9 +258,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -270,9 +282,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -293,9 +306,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -307,7 +321,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	}
 
 	/// <summary>
-	/// Delete check for LjvAtendimentoEntregaTransportadora. Authorize(null) clears the cached
+	/// Delete check for LjvAtendimentoEntregaTransportadora. Authorize(null) clears the stored
 	/// service before checking.
 	/// </summary>
 	public class LjvAtendimentoEntregaTransportadoraDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -316,9 +330,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -338,9 +353,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -361,9 +377,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -383,9 +400,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -406,9 +424,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -428,9 +447,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -451,9 +471,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)

@@ -25,17 +25,18 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// The service is resolved from the context only when Authorize did not supply one.
-			// With a null context, _domainService stays null.
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			// With a null context, domainService stays null.
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// If a service is found and its IsSecure is already true, the result is Allowed
 			// without consulting BeltaroAutorization. Otherwise ValidateAuthorization decides,
 			// reading headers from the service when one is present and from the HTTP request when
 			// none is.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		/// <summary>
@@ -69,14 +70,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// Once the field is set, any context passed later is ignored.
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Include right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		/// <summary>
@@ -102,14 +104,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// Once the field is set, any context passed later is ignored.
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Delete right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -131,14 +134,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// Query is the only type of check here that can also guard reads. The same IsSecure
 			// short-circuit applies.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -161,14 +165,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Edit right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -190,14 +195,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Include right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -219,14 +225,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Delete right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -248,14 +255,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Query right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -277,14 +285,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Edit right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -307,14 +316,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Include right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -337,14 +347,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Delete right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -366,14 +377,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Query right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -395,14 +407,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Edit right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -424,14 +437,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Include right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )
@@ -453,14 +467,15 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	  {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null )
-			   _domainService = authorizationContext == null ? null : 
+			var domainService = _domainService;
+			if (domainService == null )
+			   domainService = authorizationContext == null ? null : 
 									authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
 			// An already-secured service short-circuits to Allowed. Otherwise the Delete right is
 			// validated.
-			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
-						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
+			return !(domainService == null ||!domainService.IsSecure) ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null  ? 
+						(ServiceHelper.GetHttpHeaders())  : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService =  null )

@@ -18,8 +18,9 @@ using Beltaro.Business.Tools;
 namespace SolsaDex.BV.LjvEtlAtendimento
 {
 	/// <summary>
-	/// Authorizes insert of attendance items. The domain service is cached on the instance, so once
-	/// one is set it is reused on later calls.
+	/// Authorizes insert of attendance items. The service given to Authorize is used when there is
+	/// one; otherwise it is looked up from each call's context and not kept on the attribute
+	/// instance.
 	/// </summary>
 	public class LjvAtendimentoItemVendedorInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{
@@ -27,19 +28,21 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// Resolve the domain service only when none is cached yet; a null context leaves it
-			// null and headers are then taken from the current HTTP request.
-			if ((object)this._domainService == null)
-				this._domainService = (authorizationContext == null ? (LjvEtlAtendimentoDomainService)null : authorizationContext.GetService(typeof (LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService);
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if ((object)domainService == null)
+				domainService = (authorizationContext == null ? (LjvEtlAtendimentoDomainService)null : authorizationContext.GetService(typeof (LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService);
 
 			// A secure domain service skips the permission check entirely; otherwise the insert
 			// right on the LjvAtendimento resource is validated against the service headers, or
 			// the request headers when there is no service.
-			return (this._domainService == null || !this._domainService.IsSecure ? (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)) : System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed);
+			return (domainService == null || !domainService.IsSecure ? (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)) : System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed);
 		}
 
 		/// <summary>
-		/// Direct entry point outside the attribute pipeline. Passing null clears any cached
+		/// Direct entry point outside the attribute pipeline. Passing null clears any stored
 		/// service, so the check falls back to HTTP request headers.
 		/// </summary>
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -60,12 +63,13 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if ((object)this._domainService == null)
-				this._domainService = (authorizationContext == null ? (LjvEtlAtendimentoDomainService)null : authorizationContext.GetService(typeof (LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService);
+			var domainService = this._domainService;
+			if ((object)domainService == null)
+				domainService = (authorizationContext == null ? (LjvEtlAtendimentoDomainService)null : authorizationContext.GetService(typeof (LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService);
 
 			// Skipped for a secure service; otherwise the delete right is validated with service
 			// or request headers.
-			return (this._domainService == null || !this._domainService.IsSecure ? (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)) : System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed);
+			return (domainService == null || !domainService.IsSecure ? (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)) : System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -84,12 +88,13 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if ((object)this._domainService == null)
-				this._domainService = (authorizationContext == null ? (LjvEtlAtendimentoDomainService)null : authorizationContext.GetService(typeof (LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService);
+			var domainService = this._domainService;
+			if ((object)domainService == null)
+				domainService = (authorizationContext == null ? (LjvEtlAtendimentoDomainService)null : authorizationContext.GetService(typeof (LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService);
 
 			// Skipped for a secure service; otherwise the query right is validated with service or
 			// request headers.
-			return (this._domainService == null || !this._domainService.IsSecure ? (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)) : System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed);
+			return (domainService == null || !domainService.IsSecure ? (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)) : System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)

@@ -9,27 +9,30 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
     using Beltaro.Tools;
 
 	/// <summary>
-	/// Update permission check for till entries. A domain service passed to Authorize, or found
-	/// through the authorization context, sets whether the service's own headers are used and
-	/// whether an earlier check is reused.
+	/// Update permission check for till entries. The service given to Authorize is used when
+	/// there is one; otherwise it is looked up from each call's context and not kept on the
+	/// attribute instance.
 	/// </summary>
 	public class LjvCaixaLancamentoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached on the attribute instance. Once set, it is not looked up again from the context.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjvEtlCaixaLancamentoDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            // Resolves the domain service only when none is cached. With a null context it stays
-            // null.
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
             // With no service, the request's HTTP headers are checked instead. A service already
             // marked secure skips the check entirely.
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
 			// Reached only when the service exists and is already marked secure.
 			return AuthorizationResult.Allowed;
@@ -38,7 +41,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         /// <summary>
         /// Lets a domain service run this check in code. The principal and context are passed as
         /// null, so only the given service or the HTTP headers decide the result. Passing null
-        /// clears any cached service, and the context lookup then also yields null.
+        /// clears any stored service, and the context lookup then also yields null.
         /// </summary>
         public AuthorizationResult Authorize(LjvEtlCaixaLancamentoDomainService domainService = null)
         {
@@ -57,14 +60,15 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
             // A service marked secure returns Allowed without checking. Otherwise the Insert right
             // is checked against the service headers, or the HTTP headers when there is no
             // service.
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -84,12 +88,13 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
             // Checks the Delete right unless a secure service is present.
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -109,12 +114,13 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
             // Checks the Query right unless a secure service is present.
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -135,12 +141,13 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
             // A secure service skips the check. Otherwise the Update right is validated.
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -161,11 +168,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -185,11 +193,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -209,11 +218,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -233,13 +243,14 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 		private LjvEtlCaixaLancamentoDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
             // Headers come from the domain service when one is known, else from the current HTTP
             // request.
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
 			return AuthorizationResult.Allowed;
 		}
@@ -260,11 +271,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -284,11 +296,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -308,11 +321,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -332,11 +346,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 		private LjvEtlCaixaLancamentoDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
 			return AuthorizationResult.Allowed;
 		}
@@ -358,11 +373,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -387,11 +403,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }
@@ -411,11 +428,12 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         private LjvEtlCaixaLancamentoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext.IsNull() ? null : (authorizationContext.GetService(typeof(LjvEtlCaixaLancamentoDomainService))) as LjvEtlCaixaLancamentoDomainService;
 
-            if (_domainService.IsNull() || !_domainService.IsSecure)
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService.IsNull() || !domainService.IsSecure)
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCaixaLancamento#SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return AuthorizationResult.Allowed;
         }

@@ -21,17 +21,18 @@ namespace SolsaDex.BV.LjvEtlCtrl
 	    {
             // The service is resolved from the context only when Authorize did not already supply
             // it.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
         
             // If the service has already passed a check in this request, the permission lookup is
             // skipped.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 			    return AuthorizationResult.Allowed;
 
             // With no service instance, the headers come from the current HTTP request instead of
             // the service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV" + "#" + "SolsaDex.BV.LjvEtlCtrl" + "#" + "SolsaDex.BV.LjvEtlCtrl" + "." + "LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV" + "#" + "SolsaDex.BV.LjvEtlCtrl" + "#" + "SolsaDex.BV.LjvEtlCtrl" + "." + "LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
         /// <summary>

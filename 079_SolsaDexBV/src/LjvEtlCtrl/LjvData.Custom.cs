@@ -20,15 +20,16 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is looked up only while none is held. With a null context it
-            // stays null, and the `as` cast also gives null when the registered service is of
-            // another type.
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
             // A service that reports IsSecure is allowed outright, and no rights are checked.
             // Otherwise the insert right is checked with the service's own headers, or with the
             // current HTTP request's headers when there is no service. The principal argument
             // plays no part in the decision.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Lets code run this check directly instead of through the framework. The argument
@@ -53,10 +54,11 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
             // The trusted-context bypass applies first. Only when it fails is the delete right
             // checked against whichever headers are available.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -72,10 +74,11 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
             // Reads still need the query right unless the service reports IsSecure. With no
             // service, the headers come from the current HTTP request.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -92,10 +95,11 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
             // Headers from the domain service take priority over those of the HTTP request. A
             // service found in the context therefore decides whose rights are checked.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -114,8 +118,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -131,8 +136,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -148,8 +154,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -165,10 +172,11 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
             // Same rule as the other checks: IsSecure allows the call, and otherwise the update
             // right is checked with the service headers or, failing those, the HTTP headers.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -184,8 +192,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -201,8 +210,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -218,8 +228,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -236,8 +247,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -253,8 +265,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -270,10 +283,11 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
             // Deleting log entries needs the delete right on the control module unless the service
             // reports IsSecure.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {
@@ -289,11 +303,12 @@ namespace SolsaDex.BV.LjvEtlCtrl
         private LjvEtlCtrlDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjvEtlCtrlDomainService)) as LjvEtlCtrlDomainService;
             // A query is allowed for a service that reports IsSecure. Otherwise the query right is
             // checked with the service headers, or with the HTTP request's headers when no service
             // is held.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlCtrl#SolsaDex.BV.LjvEtlCtrl.LjvCtrl", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlCtrlDomainService domainService = null)
         {

@@ -16,22 +16,24 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is null. Once it is set, later checks
-            // on this attribute instance reuse it rather than looking it up again.
-            if (_domainService == null)
-                _domainService = authorizationContext
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext
                                     ?.GetService(typeof(LjvEtlDocFiscalDomainService)) as LjvEtlDocFiscalDomainService;
 
             // Only an explicit true skips the central check. A missing service or IsSecure false
             // falls through to it.
-            if (_domainService?.IsSecure == true)
+            if (domainService?.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // The resource key joins assembly, namespace and type with '#'. It must match what the
             // central checker expects for this entity.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                                                           "SolsaDex.BV#SolsaDex.BV.LjvEtlDocFiscal#SolsaDex.BV.LjvEtlDocFiscal.LjvAtendimentoDocFiscal",
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -40,7 +42,7 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
         /// </summary>
         public AuthorizationResult Authorize(LjvEtlDocFiscalDomainService domainService = null)
         {
-            // This overwrites any cached service, including with null. Because the context passed
+            // This overwrites any stored service, including with null. Because the context passed
             // below is null, the lookup step then leaves the field null.
             _domainService = domainService;
             return IsAuthorized(null, null);
@@ -56,16 +58,17 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext
                                     ?.GetService(typeof(LjvEtlDocFiscalDomainService)) as LjvEtlDocFiscalDomainService;
 
-            if (_domainService?.IsSecure == true)
+            if (domainService?.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                                                           "SolsaDex.BV#SolsaDex.BV.LjvEtlDocFiscal#SolsaDex.BV.LjvEtlDocFiscal.LjvAtendimentoDocFiscal",
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlDocFiscalDomainService domainService = null)
@@ -84,16 +87,17 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext
                                     ?.GetService(typeof(LjvEtlDocFiscalDomainService)) as LjvEtlDocFiscalDomainService;
 
-            if (_domainService?.IsSecure == true)
+            if (domainService?.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                                           "SolsaDex.BV#SolsaDex.BV.LjvEtlDocFiscal#SolsaDex.BV.LjvEtlDocFiscal.LjvAtendimentoDocFiscal",
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlDocFiscalDomainService domainService = null)
@@ -112,16 +116,17 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext
                                     ?.GetService(typeof(LjvEtlDocFiscalDomainService)) as LjvEtlDocFiscalDomainService;
 
-            if (_domainService?.IsSecure == true)
+            if (domainService?.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                                                           "SolsaDex.BV#SolsaDex.BV.LjvEtlDocFiscal#SolsaDex.BV.LjvEtlDocFiscal.LjvAtendimentoDocFiscal",
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlDocFiscalDomainService domainService = null)

@@ -13,17 +13,18 @@ namespace SolsaDex.BV.LjvEtlEcf
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfDomainService)) as LjvEtlEcfDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfDomainService)) as LjvEtlEcfDomainService;
             }
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcf#SolsaDex.BV.LjvEtlEcf.LjvEcf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcf#SolsaDex.BV.LjvEtlEcf.LjvEcf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlEcfDomainService domainService = null)
@@ -42,17 +43,18 @@ namespace SolsaDex.BV.LjvEtlEcf
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfDomainService)) as LjvEtlEcfDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfDomainService)) as LjvEtlEcfDomainService;
             }
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcf#SolsaDex.BV.LjvEtlEcf.LjvEcfConfig", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcf#SolsaDex.BV.LjvEtlEcf.LjvEcfConfig", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlEcfDomainService domainService = null)

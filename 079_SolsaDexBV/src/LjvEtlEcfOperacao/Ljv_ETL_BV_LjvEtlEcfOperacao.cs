@@ -266,18 +266,19 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached on the attribute instance. It is looked up from the
-            // authorization context only when none was set yet, for example by Authorize. A null
-            // context, or a service of another type, leaves it null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
             }
 
             // When the service is already marked secure, every further check for this instance is
             // allowed. This short-circuit depends on IsSecure being set only after a successful
             // check.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -285,7 +286,7 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
             // The headers come from the service when there is one, and from the ambient HTTP
             // request otherwise. The permission is checked against this fixed resource string
             // together with the Update type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -294,7 +295,7 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
         /// </summary>
         public AuthorizationResult Authorize(LjvEtlEcfOperacaoDomainService domainService = null)
         {
-            // This replaces any cached service with the one given, which may be null. The base
+            // This replaces any stored service with the one given, which may be null. The base
             // context is then passed as null, so the lookup in IsAuthorized cannot find a service.
             // A null argument therefore means the rule is checked against the current HTTP
             // headers.
@@ -311,18 +312,19 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
             }
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // The insert permission is checked for the same resource string.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlEcfOperacaoDomainService domainService = null)
@@ -340,18 +342,19 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
             }
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // The delete permission is checked for the same resource string.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlEcfOperacaoDomainService domainService = null)
@@ -369,19 +372,20 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
             }
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // The query permission is checked for the same resource string. No query method in
             // this service applies the attribute.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlEcfOperacaoDomainService domainService = null)
@@ -399,17 +403,18 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
             }
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlEcfOperacaoDomainService domainService = null)
@@ -427,17 +432,18 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
             }
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlEcfOperacaoDomainService domainService = null)
@@ -455,17 +461,18 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
             }
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlEcfOperacaoDomainService domainService = null)
@@ -483,17 +490,18 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfOperacaoDomainService)) as LjvEtlEcfOperacaoDomainService;
             }
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfOperacao#SolsaDex.BV.LjvEtlEcfOperacao.LjvEcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlEcfOperacaoDomainService domainService = null)

@@ -14,8 +14,8 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 	{
 		
 		/// <summary>
-		/// Domain service used for the check. Once set, it is kept and reused by later calls on
-		/// this instance, and the authorization context is then not consulted.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjvEtlEcfReducaoDomainService _domainService = null;
 		
@@ -26,20 +26,22 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Looked up only when no service is held yet. A service already stored through
-			// Authorize is kept even if a different context is passed in.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
 				// With a null context, or a registered service of another type (the "as" cast
 				// yields null), the field stays null and the header check below falls back to
 				// ServiceHelper.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
             // The IsSecure shortcut comes first, so a secure service skips the header check
             // entirely. The headers come from the domain service when one is held, and from
             // ServiceHelper.GetHttpHeaders() otherwise.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		/// <summary>
@@ -66,18 +68,20 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 	{
 		
 		/// <summary>
-		/// Kept across calls once set; see the Delete attribute for the caching rule.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjvEtlEcfReducaoDomainService _domainService = null;
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		/// <summary>
@@ -101,12 +105,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -128,12 +133,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		/// <summary>
@@ -157,12 +163,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -183,12 +190,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -199,7 +207,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 	}
 	
 	/// <summary>
-	/// Update check for payment (Pgto) entries. The service is cached on the instance after the
+	/// Update check for payment (Pgto) entries. The service is stored on the instance after the
 	/// first successful lookup.
 	/// </summary>
 	public class LjvEcfReducaoPgtoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -209,12 +217,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -235,12 +244,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -261,12 +271,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -287,12 +298,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -316,12 +328,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -342,12 +355,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -368,12 +382,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
@@ -395,12 +410,13 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
 			}
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)

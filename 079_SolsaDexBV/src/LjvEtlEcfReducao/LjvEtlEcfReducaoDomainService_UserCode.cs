@@ -19,8 +19,8 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
     public class LjvEcfReducaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is set either by Authorize or by the first lookup from the authorization context.
-        /// Once set, it is kept for later calls on the same attribute instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         LjvEtlEcfReducaoDomainService _domainService = null;
 
@@ -30,17 +30,19 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only when no service is held yet. With a null context, the service
-            // stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
             // A service that has already passed a check on this instance is allowed without
             // checking again.
-            if (_domainService!= null && _domainService.IsSecure)
+            if (domainService!= null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Without a service, the headers come from the current HTTP request. With a service,
             // its own Headers are used.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Update), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Update), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// This is the entry point for manual checks. It passes a null context, so only the given
@@ -66,11 +68,12 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
-            if (_domainService!= null && _domainService.IsSecure)
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+            if (domainService!= null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Insert), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Insert), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
         {
@@ -92,11 +95,12 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
-            if (_domainService!= null && _domainService.IsSecure)
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+            if (domainService!= null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Delete), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Delete), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
         {
@@ -114,11 +118,12 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
-            if (_domainService!= null && _domainService.IsSecure)
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+            if (domainService!= null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Query), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Query), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
         {
@@ -136,13 +141,14 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
-            if (_domainService!= null && _domainService.IsSecure)
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+            if (domainService!= null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // The update right is validated under the same resource string that the report
             // attributes use.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Update), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Update), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
         {
@@ -160,11 +166,12 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
-            if (_domainService!= null && _domainService.IsSecure)
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlEcfReducaoDomainService)) as LjvEtlEcfReducaoDomainService;
+            if (domainService!= null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Insert), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType.Insert), "SolsaDex.BV#SolsaDex.BV.LjvEtlEcfReducao#SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjvEtlEcfReducaoDomainService domainService = null)
         {

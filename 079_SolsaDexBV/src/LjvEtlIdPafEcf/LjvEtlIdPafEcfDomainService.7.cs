@@ -178,8 +178,9 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
     #region «LjvIdPafEcf»
     /// <summary>
     /// Performs the update permission check. It serves as a method attribute for the framework and
-    /// can also be called directly through Authorize. A single instance keeps the first service it
-    /// sees in its field.
+    /// can also be called directly through Authorize. The service given to Authorize is used when
+    /// there is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     public class LjvIdPafEcfUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -187,21 +188,21 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 		
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// Authorize assigns the field before calling IsAuthorized with a null context, so the
-			// lookup below only runs on the framework path. There, the service is fetched from the
-			// authorization context. It stays null when the context is null or the service is of
-			// another type.
-			if (this._domainService.IsNull())
-				this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
 
             // A domain service marked IsSecure bypasses the external permission check entirely.
-            if (!this._domainService.IsNull() && this._domainService.IsSecure)
+            if (!domainService.IsNull() && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Headers come from the domain service when one is known. Otherwise they come from the
             // current HTTP request. The resource key names the module, namespace and entity being
             // checked.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -223,13 +224,14 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 		
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService.IsNull())
-				this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
+			var domainService = this._domainService;
+			if (domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
 
-            if (!this._domainService.IsNull() && this._domainService.IsSecure)
+            if (!domainService.IsNull() && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlIdPafEcfDomainService domainService = null)
@@ -245,13 +247,14 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 		
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService.IsNull())
-				this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
+			var domainService = this._domainService;
+			if (domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
 
-            if (!this._domainService.IsNull() && this._domainService.IsSecure)
+            if (!domainService.IsNull() && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlIdPafEcfDomainService domainService = null)
@@ -267,13 +270,14 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 		
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService.IsNull())
-				this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
+			var domainService = this._domainService;
+			if (domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
 
-            if (!this._domainService.IsNull() && this._domainService.IsSecure)
+            if (!domainService.IsNull() && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlIdPafEcfDomainService domainService = null)
@@ -287,8 +291,9 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
     #region «LjvIdPafEcfAutorizado»
 
     /// <summary>
-    /// Performs the update permission check for the authorised entries. It follows the same caching
-    /// and bypass rules as the parent record's attributes.
+    /// Performs the update permission check for the authorised entries. The service given to
+    /// Authorize is used when there is one; otherwise it is looked up from each call's context and
+    /// not kept on the attribute instance.
     /// </summary>
     public class LjvIdPafEcfAutorizadoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -296,13 +301,14 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 		
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService.IsNull())
-				this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
+			var domainService = this._domainService;
+			if (domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
 
-            if (!this._domainService.IsNull() && this._domainService.IsSecure)
+            if (!domainService.IsNull() && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlIdPafEcfDomainService domainService = null)
@@ -318,13 +324,14 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 		
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService.IsNull())
-				this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
+			var domainService = this._domainService;
+			if (domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
 
-            if (!this._domainService.IsNull() && this._domainService.IsSecure)
+            if (!domainService.IsNull() && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlIdPafEcfDomainService domainService = null)
@@ -340,13 +347,14 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 		
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService.IsNull())
-				this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
+			var domainService = this._domainService;
+			if (domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
 
-            if (!this._domainService.IsNull() && this._domainService.IsSecure)
+            if (!domainService.IsNull() && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlIdPafEcfDomainService domainService = null)
@@ -362,13 +370,14 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 		
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService.IsNull())
-				this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
+			var domainService = this._domainService;
+			if (domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlIdPafEcfDomainService)) as LjvEtlIdPafEcfDomainService;
 
-            if (!this._domainService.IsNull() && this._domainService.IsSecure)
+            if (!domainService.IsNull() && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlIdPafEcf#SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjvEtlIdPafEcfDomainService domainService = null)

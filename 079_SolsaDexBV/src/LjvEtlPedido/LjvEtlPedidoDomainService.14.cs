@@ -444,8 +444,8 @@ namespace SolsaDex.BV.LjvEtlPedido
     public class LjvPedidoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field keeps its value between calls on the same attribute instance. IsAuthorized
-        /// fills it only when it is null, while Authorize always overwrites it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjvEtlPedidoDomainService _domainService = null;
 
@@ -455,22 +455,23 @@ namespace SolsaDex.BV.LjvEtlPedido
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // The service is looked up only when none is cached. A null context leaves the
                 // field null, which sends the check to the HTTP headers below.
-                this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService;
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService;
             }
             // A service that is already secure is allowed without another check. Otherwise the
             // check is made against this resource key for the Service authorization type. It uses
             // the service's headers when a service is known, and the current HTTP headers when
             // none is.
-            return ((this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Service, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)));
+            return ((domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Service, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
 
         public AuthorizationResult Authorize(LjvEtlPedidoDomainService domainService = null)
         {
-            // This sets or clears the cached service. Passing null makes the check fall back to
+            // This sets or clears the stored service. Passing null makes the check fall back to
             // the HTTP headers.
             this._domainService = domainService;
             // No principal is used, so the result depends only on IsSecure and on the headers

@@ -21,25 +21,25 @@ namespace SolsaDex.BV.LjvEtlPedido
         private LjvEtlPedidoDomainService _domainService = null;
         
         /// <summary>
-        /// The domain service is cached in a field on the attribute instance, so once it is set by
-        /// Authorize or resolved from a context it is reused on later calls until Authorize
-        /// replaces it.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the authorization context only when none is cached yet;
-            // a null context leaves it null, which forces the header check.
-            this._domainService = this._domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService);
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService);
             
             // A domain service flagged IsSecure is allowed without any header check. Otherwise the
             // order permissions are validated against the service's headers, or against the
             // current HTTP headers when no service was found.
-            return this._domainService != null && this._domainService.IsSecure ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
         /// Entry point for calling the check directly instead of through the RIA pipeline. Passing
-        /// null clears any cached service, so the check falls back to the current HTTP headers.
+        /// null clears any stored service, so the check falls back to the current HTTP headers.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjvEtlPedidoDomainService domainService = null)
         {
@@ -60,11 +60,11 @@ namespace SolsaDex.BV.LjvEtlPedido
         
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            this._domainService = this._domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService);
+            var domainService = this._domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService);
             
             // Same rule as the insert check, but validated as a Delete against the same order
             // resource key.
-            return this._domainService != null && this._domainService.IsSecure ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjvEtlPedidoDomainService domainService = null)
@@ -84,11 +84,11 @@ namespace SolsaDex.BV.LjvEtlPedido
         
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            this._domainService = this._domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService);
+            var domainService = this._domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService);
             
             // Same rule as the insert check, but validated as a Query; lookups share the resource
             // key used for insert and delete.
-            return this._domainService != null && this._domainService.IsSecure ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjvEtlPedidoDomainService domainService = null)

@@ -21,15 +21,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            // The service is looked up only while the field is empty. Once found, it stays in use
-            // for every later check through this attribute instance until Authorize replaces it. A
-            // null context leaves the field null. So does a context whose GetService yields
-            // nothing of type LjvEtlPedidoDomainService, because of the "as" cast.
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
             // The null test must come first so that IsSecure is never read on a missing service. A
             // secure service skips header validation entirely.
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
@@ -38,7 +38,7 @@ namespace SolsaDex.BV.LjvEtlPedido{
             // ServiceHelper.GetHttpHeaders(). The key has three parts separated by '#'. Every
             // attribute in this file passes this same key, so only the AuthorizationType tells one
             // check from another.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -51,7 +51,7 @@ namespace SolsaDex.BV.LjvEtlPedido{
 
         /// <summary>
         /// Runs the check from code rather than through the attribute pipeline. The given service
-        /// always overwrites the cached one, even when it is null.
+        /// always overwrites the stored one, even when it is null.
         /// </summary>
         public AuthorizationResult Authorize(LjvEtlPedidoDomainService domainService = null)
         {
@@ -71,14 +71,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -101,14 +102,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -132,14 +134,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -163,14 +166,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -194,14 +198,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -225,14 +230,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -256,14 +262,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -287,14 +294,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -318,14 +326,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -349,14 +358,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -379,14 +389,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -409,14 +420,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -439,14 +451,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -469,14 +482,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -500,14 +514,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -530,14 +545,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -560,14 +576,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -590,14 +607,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -621,14 +639,15 @@ namespace SolsaDex.BV.LjvEtlPedido{
         {
             #region Auth
 
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
+            var domainService = this._domainService;
+            if (domainService == null) { domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlPedidoDomainService)) as LjvEtlPedidoDomainService; }
 
-            if ((this._domainService != null) && (this._domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlPedido#SolsaDex.BV.LjvEtlPedido.LjvPedido", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
