@@ -82,8 +82,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLjLxEtlTipoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose headers feed the check. Once set, it stays on this
-        /// attribute instance and is reused by later calls until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -95,16 +95,17 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolve the domain service from the authorization context only when none is held
-            // yet. With a null context, which is what Authorize passes, the null-conditional
-            // leaves the field null instead of throwing.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Update check for this type is made against the WizardPrincipal resource key. Headers
             // come from the domain service when one was found; otherwise they are read from the
             // current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -116,7 +117,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
             // Always overwrites the held service, even with null. Calling without an argument
-            // therefore clears any service cached by an earlier call and makes the check fall back
+            // therefore clears any service stored by an earlier call and makes the check fall back
             // to the request headers.
             _domainService = domainService;
 
@@ -132,8 +133,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLjLxEtlTipoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Insert check; it persists across calls on this instance
-        /// until Authorize overwrites it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -145,13 +146,16 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looked up only when no service is held; a null context leaves the field null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Insert check against the WizardPrincipal resource key, using the service's headers
             // if present, else those of the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -176,7 +180,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLjLxEtlTipoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Delete check, reused by later calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -188,13 +193,16 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when nothing is held; a null context keeps it null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Delete check against the WizardPrincipal resource key, with the same header fallback
             // as the other checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -205,7 +213,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
-            // Overwrites the cached service, so a call with no argument falls back to the request
+            // Overwrites the stored service, so a call with no argument falls back to the request
             // headers.
             _domainService = domainService;
 
@@ -219,7 +227,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLjLxEtlTipoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Query check, reused by later calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -231,12 +240,15 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when nothing is held; a null context keeps it null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
             // Query check against the WizardPrincipal resource key; headers come from the service,
             // or from the current HTTP request when there is none.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -247,7 +259,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
-            // Overwrites the cached service, null included, before the check runs.
+            // Overwrites the stored service, null included, before the check runs.
             _domainService = domainService;
 
             return IsAuthorized(null, null);

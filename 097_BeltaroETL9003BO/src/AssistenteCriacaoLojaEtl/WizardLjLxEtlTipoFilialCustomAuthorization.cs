@@ -82,8 +82,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLjLxEtlTipoFilialUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for this type's Update check; it persists on the instance until
-        /// Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -95,15 +95,17 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looked up only when no service is held; the null-conditional makes a null context
-            // yield null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Unlike the WizardLjLxEtlTipo checks, these use the type's own
             // WizardLjLxEtlTipoFilial resource key. Headers come from the service, or from the
             // current HTTP request when there is none.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardLjLxEtlTipoFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardLjLxEtlTipoFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -128,7 +130,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLjLxEtlTipoFilialInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Insert check, reused across calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -140,13 +143,16 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Insert check against the WizardLjLxEtlTipoFilial resource key, with the same header
             // fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardLjLxEtlTipoFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardLjLxEtlTipoFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -157,7 +163,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
-            // Overwrites the cached service before checking.
+            // Overwrites the stored service before checking.
             _domainService = domainService;
 
             return IsAuthorized(null, null);
@@ -170,7 +176,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLjLxEtlTipoFilialDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Delete check, reused across calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -182,12 +189,15 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when none is held; a null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Delete check against the WizardLjLxEtlTipoFilial resource key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardLjLxEtlTipoFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardLjLxEtlTipoFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -198,7 +208,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
-            // Overwrites the cached service, null included.
+            // Overwrites the stored service, null included.
             _domainService = domainService;
 
             return IsAuthorized(null, null);
@@ -211,7 +221,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLjLxEtlTipoFilialQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Query check, reused across calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -223,12 +234,15 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
             // Query check against the WizardLjLxEtlTipoFilial resource key; headers fall back to
             // the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardLjLxEtlTipoFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardLjLxEtlTipoFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -239,7 +253,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
-            // Overwrites the cached service before checking.
+            // Overwrites the stored service before checking.
             _domainService = domainService;
 
             return IsAuthorized(null, null);

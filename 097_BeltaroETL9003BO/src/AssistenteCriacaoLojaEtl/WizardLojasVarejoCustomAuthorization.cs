@@ -82,8 +82,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLojasVarejoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Update check; it stays on this instance until Authorize
-        /// replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -95,13 +95,16 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looked up only when nothing is held; a null context yields null without throwing.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Update check is made against the WizardPrincipal resource key, not one named for
             // WizardLojasVarejo. Headers come from the service when present.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -126,7 +129,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLojasVarejoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Insert check, reused across calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -138,13 +142,16 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Insert check against the WizardPrincipal resource key, with the same header
             // fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -155,7 +162,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
-            // Overwrites the cached service before checking.
+            // Overwrites the stored service before checking.
             _domainService = domainService;
 
             return IsAuthorized(null, null);
@@ -168,7 +175,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLojasVarejoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Delete check, reused across calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -180,12 +188,15 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Delete check against the WizardPrincipal resource key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -196,7 +207,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
-            // Overwrites the cached service, null included.
+            // Overwrites the stored service, null included.
             _domainService = domainService;
 
             return IsAuthorized(null, null);
@@ -209,7 +220,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardLojasVarejoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Query check, reused across calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -221,12 +233,15 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
             // Query check against the WizardPrincipal resource key; headers fall back to the
             // current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -237,7 +252,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
-            // Overwrites the cached service before checking.
+            // Overwrites the stored service before checking.
             _domainService = domainService;
 
             return IsAuthorized(null, null);

@@ -19,9 +19,10 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns>Resultado da autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>

@@ -82,8 +82,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardPrincipalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Update check; it persists on this instance until Authorize
-        /// replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -95,14 +95,16 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looked up only when nothing is held; with the null context passed by Authorize, it
-            // stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Update check against this type's own WizardPrincipal resource key. Headers come from
             // the service, else from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -129,7 +131,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
     public class WizardPrincipalInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held domain service for the Insert check, reused across calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private AssistenteCriacaoLojaEtlDomainService _domainService;
 
@@ -141,13 +144,16 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
 
             // Insert check against the WizardPrincipal resource key, with the same header
             // fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -158,7 +164,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <returns></returns>
         public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
         {
-            // Overwrites the cached service, null included, before checking.
+            // Overwrites the stored service, null included, before checking.
             _domainService = domainService;
 
             return IsAuthorized(null, null);

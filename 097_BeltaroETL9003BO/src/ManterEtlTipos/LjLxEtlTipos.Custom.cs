@@ -68,24 +68,26 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
     public class LjLxEtlTipoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the service between calls. Once set, it is reused, and the context is not
-        /// consulted again until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private ManterEtlTiposDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolve the service only when none is held. A null context or a failed cast leaves
-            // it null, which selects the HTTP-header fallback below.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
             // The entity name string is the key the checker uses to look up permissions, so
             // renaming the class does not change it. This string must stay as it is.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipo", //Nome da Entidade de Autorização
-                                                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -113,15 +115,16 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
             // Must use AuthorizationType.Insert, or insert rights would be checked under another
             // operation.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipo", //Nome da Entidade de Autorização
-                                                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterEtlTiposDomainService domainService = null)
@@ -141,14 +144,15 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
             // Delete maps to AuthorizationType.Delete, not to a type named Delete.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipo", //Nome da Entidade de Autorização
-                                                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterEtlTiposDomainService domainService = null)
@@ -168,13 +172,14 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipo", //Nome da Entidade de Autorização
-                                                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterEtlTiposDomainService domainService = null)
@@ -244,15 +249,16 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
             // This name differs from the LjLxEtlTipo attributes. Reusing theirs would make both
             // entities share one permission entry.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipoRetornaId", //Nome da Entidade de Autorização
-                                                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterEtlTiposDomainService domainService = null)
@@ -274,13 +280,14 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipoRetornaId", //Nome da Entidade de Autorização
-                                                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterEtlTiposDomainService domainService = null)
@@ -301,13 +308,14 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipoRetornaId", //Nome da Entidade de Autorização
-                                                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterEtlTiposDomainService domainService = null)
@@ -328,13 +336,14 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipoRetornaId", //Nome da Entidade de Autorização
-                                                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterEtlTiposDomainService domainService = null)

@@ -47,11 +47,12 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterTabelasCargaDomainService domainService = null)
@@ -67,11 +68,12 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterTabelasCargaDomainService domainService = null)
@@ -87,11 +89,12 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterTabelasCargaDomainService domainService = null)
@@ -107,11 +110,12 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterTabelasCargaDomainService domainService = null)
@@ -159,11 +163,12 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterTabelasCargaDomainService domainService = null)
@@ -179,11 +184,12 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterTabelasCargaDomainService domainService = null)
@@ -199,11 +205,12 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterTabelasCargaDomainService domainService = null)
@@ -219,11 +226,12 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ManterTabelasCargaDomainService)) as ManterTabelasCargaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.ManterTabelasCarga.LjEtlCarga", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManterTabelasCargaDomainService domainService = null)

@@ -116,8 +116,8 @@ namespace Beltaro.ETL9003.BO.Monitor
     public class FiltroUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the service whose headers are sent to the permission check. It stays null when
-        /// called from the pipeline without a service in the context.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MonitorDomainService _domainService = null;
         /// <summary>
@@ -127,25 +127,26 @@ namespace Beltaro.ETL9003.BO.Monitor
         {
             // A service given through Authorize takes priority. Once set, the context is never
             // consulted again.
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Authorize always passes a null context, so only the pipeline call can resolve
                 // the service here.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // The as-cast gives null if the context holds no MonitorDomainService, and
                     // then the HTTP request headers are used.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Update permission on the entity key "Beltaro.ETL9003.BO.Monitor.Filtro".
             // The headers come from the service when one is known, otherwise from the current HTTP
             // request.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.Filtro", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.Filtro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -156,7 +157,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // Replaces any service cached by an earlier call, so the headers belong to this
+            // Replaces any service stored by an earlier call, so the headers belong to this
             // caller.
             _domainService = domainService;
 
@@ -178,7 +179,8 @@ namespace Beltaro.ETL9003.BO.Monitor
     public class FiltroInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the update variant. Null means the request headers are used.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MonitorDomainService _domainService = null;
         /// <summary>
@@ -186,22 +188,25 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary> 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only once per attribute instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // This branch is taken when IsAuthorized is called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // Gives null when the context cannot supply a MonitorDomainService.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Insert permission on the Filtro entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.Filtro", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.Filtro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -211,7 +216,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // Overwrites whatever service was cached before.
+            // Overwrites whatever service was stored before.
             _domainService = domainService;
 
             // The context is passed as null so that the assigned service is kept.
@@ -240,21 +245,22 @@ namespace Beltaro.ETL9003.BO.Monitor
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Once a service is stored, the context lookup is skipped.
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // Resolves the service from the pipeline context.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Delete permission on the Filtro entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.Filtro", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.Filtro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -264,7 +270,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // The given service replaces any cached one.
+            // The given service replaces any stored one.
             _domainService = domainService;
 
             // No principal is checked on this path.
@@ -292,22 +298,25 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while no service is cached.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // A null result here makes the check use the HTTP request headers.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Queries are checked as AuthorizationType.Query on the Filtro entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Filtro", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Filtro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -444,22 +453,23 @@ namespace Beltaro.ETL9003.BO.Monitor
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // A service set through Authorize is never replaced by the context lookup.
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Authorize passes a null context, so this branch keeps the field null.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // The as-cast gives null when the context holds no MonitorDomainService.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Update permission on the "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo" entity
             // key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -469,7 +479,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // Replaces any earlier cached service.
+            // Replaces any earlier stored service.
             _domainService = domainService;
 
             // The decision depends only on the type, the entity key and the headers.
@@ -489,7 +499,8 @@ namespace Beltaro.ETL9003.BO.Monitor
     public class LjEtlArquivoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the other Auto attributes.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MonitorDomainService _domainService = null;
         /// <summary>
@@ -497,22 +508,25 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary> 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved once per instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // Resolves the service from the pipeline context.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Insert permission on the LjEtlArquivo entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -522,7 +536,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // The caller's service, or null, replaces the cached one.
+            // The caller's service, or null, replaces the stored one.
             _domainService = domainService;
 
             // Runs the check without a principal or context.
@@ -551,21 +565,22 @@ namespace Beltaro.ETL9003.BO.Monitor
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // A stored service skips the lookup.
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // A null result falls back to the HTTP headers.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Delete permission on the LjEtlArquivo entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -575,7 +590,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // Overwrites the cached service.
+            // Overwrites the stored service.
             _domainService = domainService;
 
             // Runs the check without a principal or context.
@@ -603,22 +618,25 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while the field is null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // Resolves the service from the pipeline context.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Queries map to AuthorizationType.Query on the LjEtlArquivo entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -754,23 +772,26 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once set, the service is reused for every later check on this instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // The as-cast gives null when the context holds no MonitorDomainService.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Update permission on the "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica"
             // entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -780,7 +801,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // Replaces any cached service.
+            // Replaces any stored service.
             _domainService = domainService;
 
             // Runs the check without a principal or context.
@@ -800,7 +821,8 @@ namespace Beltaro.ETL9003.BO.Monitor
     public class LjEtlEstatisticaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the other Auto attributes.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MonitorDomainService _domainService = null;
         /// <summary>
@@ -808,22 +830,25 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary> 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved once per instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // Resolves the service from the pipeline context.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Insert permission on the LjEtlEstatistica entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -833,7 +858,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // Overwrites the cached service.
+            // Overwrites the stored service.
             _domainService = domainService;
 
             // Runs the check without a principal or context.
@@ -862,21 +887,22 @@ namespace Beltaro.ETL9003.BO.Monitor
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // A stored service skips the lookup.
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // A null result falls back to the HTTP headers.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Delete permission on the LjEtlEstatistica entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -914,22 +940,25 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while the field is null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // Resolves the service from the pipeline context.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Queries map to AuthorizationType.Query on the LjEtlEstatistica entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -939,7 +968,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // Replaces the cached service.
+            // Replaces the stored service.
             _domainService = domainService;
 
             // Runs the same check as the pipeline path.
@@ -1066,23 +1095,26 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once set, the service is reused for every later check on this instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // The as-cast gives null when the context holds no MonitorDomainService.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Update permission on the "Beltaro.ETL9003.BO.Monitor.LjEtlMonitor" entity
             // key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitor", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitor", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -1092,7 +1124,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // Replaces any cached service.
+            // Replaces any stored service.
             _domainService = domainService;
 
             // Runs the check without a principal or context.
@@ -1112,7 +1144,8 @@ namespace Beltaro.ETL9003.BO.Monitor
     public class LjEtlMonitorInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the other Auto attributes.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MonitorDomainService _domainService = null;
         /// <summary>
@@ -1120,22 +1153,25 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary> 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved once per instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // Resolves the service from the pipeline context.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Insert permission on the LjEtlMonitor entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitor", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitor", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }
@@ -1145,7 +1181,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// </summary>
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
         {
-            // Overwrites the cached service.
+            // Overwrites the stored service.
             _domainService = domainService;
 
             // Runs the check without a principal or context.
@@ -1174,21 +1210,22 @@ namespace Beltaro.ETL9003.BO.Monitor
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // A stored service skips the lookup.
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Reached with a null context when called through Authorize.
                 if (authorizationContext == null)
                 {
-                    _domainService = null;
+                    domainService = null;
                 }
                 else
                 {
                     // A null result falls back to the HTTP headers.
-                    _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
+                    domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
             // Asks for Delete permission on the LjEtlMonitor entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitor", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitor", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
             
             
          }

@@ -19,9 +19,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitor", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitor", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -88,9 +89,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitorDetalhes", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitorDetalhes", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -109,9 +111,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitorDetalhes", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitorDetalhes", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -130,9 +133,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitorDetalhes", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitorDetalhes", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -151,9 +155,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitorDetalhes", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlMonitorDetalhes", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -220,9 +225,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlProcesso", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.LjEtlProcesso", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -241,9 +247,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlProcesso", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.LjEtlProcesso", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -262,9 +269,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlProcesso", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.LjEtlProcesso", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -283,9 +291,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlProcesso", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlProcesso", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -352,9 +361,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.Monitor", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.Monitor", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -373,9 +383,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.Monitor", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.Monitor", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -394,9 +405,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.Monitor", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.Monitor", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -415,9 +427,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Monitor", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Monitor", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -484,9 +497,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.MonitorDetalhes", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.Monitor.MonitorDetalhes", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -505,9 +519,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.MonitorDetalhes", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.Monitor.MonitorDetalhes", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)
@@ -526,9 +541,10 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.MonitorDetalhes", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.Monitor.MonitorDetalhes", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(MonitorDomainService domainService = null)

@@ -26,14 +26,15 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// <returns>AuthorizationResult</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService;
             }
 
-            return _domainService == null
+            return domainService == null
                        ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Filtro", ServiceHelper.GetHttpHeaders())
-                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Filtro", _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Filtro", domainService.Headers);
 
         }
 

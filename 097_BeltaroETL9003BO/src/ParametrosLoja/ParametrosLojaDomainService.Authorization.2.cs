@@ -14,12 +14,13 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(ParametrosLojaDomainService)) as ParametrosLojaDomainService;
+                domainService = authorizationContext?.GetService(typeof(ParametrosLojaDomainService)) as ParametrosLojaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.ParametrosLoja.ParametrosLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.ParametrosLoja.ParametrosLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ParametrosLojaDomainService domainService = null)
@@ -38,12 +39,13 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(ParametrosLojaDomainService)) as ParametrosLojaDomainService;
+                domainService = authorizationContext?.GetService(typeof(ParametrosLojaDomainService)) as ParametrosLojaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.ParametrosLoja.ParametrosLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.ParametrosLoja.ParametrosLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ParametrosLojaDomainService domainService = null)
@@ -62,12 +64,13 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(ParametrosLojaDomainService)) as ParametrosLojaDomainService;
+                domainService = authorizationContext?.GetService(typeof(ParametrosLojaDomainService)) as ParametrosLojaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.ParametrosLoja.ParametrosLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.ParametrosLoja.ParametrosLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ParametrosLojaDomainService domainService = null)
@@ -86,12 +89,13 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(ParametrosLojaDomainService)) as ParametrosLojaDomainService;
+                domainService = authorizationContext?.GetService(typeof(ParametrosLojaDomainService)) as ParametrosLojaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.ParametrosLoja.ParametrosLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.ParametrosLoja.ParametrosLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ParametrosLojaDomainService domainService = null)

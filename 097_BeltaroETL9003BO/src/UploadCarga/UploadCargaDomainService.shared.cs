@@ -58,28 +58,29 @@ namespace Beltaro.ETL9003.BO.UploadCarga
     public class LjEtlArquivoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per attribute instance. It stays null until a check finds the service in the
-        /// authorization context or Authorize sets it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The lookup runs only while the field is null. A service passed to Authorize, or
                 // one found on an earlier call, is kept and reused by later checks on this
                 // attribute instance. The null-conditional turns a null context into a null
                 // service instead of throwing, which is the path Authorize takes.
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // The permission checked is the pair of AuthorizationType.Update and the LjEtlArquivo
             // resource name. Headers come from the domain service when one is known; otherwise
             // they come from the current HTTP request through ServiceHelper.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.UploadCarga.LjEtlArquivo", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.UploadCarga.LjEtlArquivo", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
-            // This overwrites any cached service. Passing null, the default, clears it, so the
+            // This overwrites any stored service. Passing null, the default, clears it, so the
             // check reads the HTTP request headers unless a service is given again.
             _domainService = domainService;
             // Principal and context are passed as null because the decision rests only on request
@@ -95,17 +96,18 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Same lookup and header fallback as the Update marker above, checked as Insert on the
             // LjEtlArquivo resource.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.UploadCarga.LjEtlArquivo", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.UploadCarga.LjEtlArquivo", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
-            // Replaces the cached service, and null clears it, as in the Update marker.
+            // Replaces the stored service, and null clears it, as in the Update marker.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -118,17 +120,18 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Same lookup and header fallback as the Update marker above, checked as Delete on the
             // LjEtlArquivo resource.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.UploadCarga.LjEtlArquivo", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.UploadCarga.LjEtlArquivo", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
-            // Replaces the cached service, and null clears it, as in the Update marker.
+            // Replaces the stored service, and null clears it, as in the Update marker.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -141,17 +144,18 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Same lookup and header fallback as the Update marker above, checked as Query on the
             // LjEtlArquivo resource.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.UploadCarga.LjEtlArquivo", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.UploadCarga.LjEtlArquivo", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
-            // Replaces the cached service, and null clears it, as in the Update marker.
+            // Replaces the stored service, and null clears it, as in the Update marker.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -207,17 +211,18 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Update on the SubmitDelete resource name. The service is cached and
             // headers fall back as in the LjEtlArquivo markers.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.UploadCarga.SubmitDelete", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.UploadCarga.SubmitDelete", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
-            // Replaces the cached service, and null clears it, so the next check reads the HTTP
+            // Replaces the stored service, and null clears it, so the next check reads the HTTP
             // request headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
@@ -231,13 +236,14 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Insert on the SubmitDelete resource name, with the same caching and
             // header fallback.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.UploadCarga.SubmitDelete", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.UploadCarga.SubmitDelete", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
@@ -253,13 +259,14 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Delete on the SubmitDelete resource name, with the same caching and
             // header fallback.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.UploadCarga.SubmitDelete", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.UploadCarga.SubmitDelete", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
@@ -275,13 +282,14 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Query on the SubmitDelete resource name, with the same caching and header
             // fallback.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.UploadCarga.SubmitDelete", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.UploadCarga.SubmitDelete", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
@@ -340,17 +348,18 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Update on the SubmitParameters resource name. The service is cached and
             // headers fall back as in the LjEtlArquivo markers.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.UploadCarga.SubmitParameters", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.UploadCarga.SubmitParameters", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
-            // Replaces the cached service, and null clears it, so the next check reads the HTTP
+            // Replaces the stored service, and null clears it, so the next check reads the HTTP
             // request headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
@@ -364,13 +373,14 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Insert on the SubmitParameters resource name, with the same caching and
             // header fallback.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.UploadCarga.SubmitParameters", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.UploadCarga.SubmitParameters", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
@@ -386,13 +396,14 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Delete on the SubmitParameters resource name, with the same caching and
             // header fallback.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.UploadCarga.SubmitParameters", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.UploadCarga.SubmitParameters", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
@@ -408,13 +419,14 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Query on the SubmitParameters resource name, with the same caching and
             // header fallback.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.UploadCarga.SubmitParameters", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.UploadCarga.SubmitParameters", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
@@ -473,17 +485,18 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Update on the SubmitResult resource name. The service is cached and
             // headers fall back as in the LjEtlArquivo markers.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.UploadCarga.SubmitResult", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9003.BO.UploadCarga.SubmitResult", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
-            // Replaces the cached service, and null clears it, so the next check reads the HTTP
+            // Replaces the stored service, and null clears it, so the next check reads the HTTP
             // request headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
@@ -497,13 +510,14 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Insert on the SubmitResult resource name, with the same caching and
             // header fallback.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.UploadCarga.SubmitResult", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9003.BO.UploadCarga.SubmitResult", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
@@ -519,13 +533,14 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Delete on the SubmitResult resource name, with the same caching and
             // header fallback.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.UploadCarga.SubmitResult", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9003.BO.UploadCarga.SubmitResult", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
@@ -541,13 +556,14 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         private UploadCargaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
+                domainService = authorizationContext?.GetService(typeof(UploadCargaDomainService)) as UploadCargaDomainService;
             }
             // Checked as Query on the SubmitResult resource name, with the same caching and header
             // fallback.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.UploadCarga.SubmitResult", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.UploadCarga.SubmitResult", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(UploadCargaDomainService domainService = null)
         {
