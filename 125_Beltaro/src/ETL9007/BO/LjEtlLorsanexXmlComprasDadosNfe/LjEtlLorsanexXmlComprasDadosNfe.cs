@@ -48,14 +48,16 @@ namespace Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is looked up only while the field is null. Once it is set, later
-            // calls reuse it and do not read the context again.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
             // Headers come from the domain service when one is known, and from the current HTTP
             // request otherwise. The resource name must match the name the authorization service
             // holds, or the check will not find it.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }       
 
         /// <summary>
@@ -79,9 +81,10 @@ namespace Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }       
 
         public AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
@@ -99,9 +102,10 @@ namespace Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }       
 
         public AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
@@ -119,9 +123,10 @@ namespace Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }       
 
         public AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
