@@ -45,11 +45,12 @@ namespace Beltaro.POS9502.BO.LjEtlLojaFechada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLojaFechadaDomainService)) as LjEtlLojaFechadaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaFechadaDomainService)) as LjEtlLojaFechadaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO", (domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders()));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaFechadaDomainService domainService = null)
@@ -65,11 +66,12 @@ namespace Beltaro.POS9502.BO.LjEtlLojaFechada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLojaFechadaDomainService)) as LjEtlLojaFechadaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaFechadaDomainService)) as LjEtlLojaFechadaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO", (domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders()));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaFechadaDomainService domainService = null)
@@ -85,11 +87,12 @@ namespace Beltaro.POS9502.BO.LjEtlLojaFechada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLojaFechadaDomainService)) as LjEtlLojaFechadaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaFechadaDomainService)) as LjEtlLojaFechadaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO", (domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders()));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaFechadaDomainService domainService = null)
@@ -105,11 +108,12 @@ namespace Beltaro.POS9502.BO.LjEtlLojaFechada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLojaFechadaDomainService)) as LjEtlLojaFechadaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaFechadaDomainService)) as LjEtlLojaFechadaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO", (domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders()));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaFechadaDomainService domainService = null)

@@ -68,13 +68,14 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The resolved service is stored on the attribute instance and reused on later
                 // checks, because the lookup only runs while the field is null. The "as" cast
                 // leaves the field null when the context returns a service of another type. In
                 // that case the check falls back to the request headers.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
             // The resource name is the same string in every Auto attribute of this file, so a
@@ -82,7 +83,7 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
             // monitor alike. Changing it here without changing it in the others splits that
             // permission. Headers come from the domain service when one is known; otherwise they
             // are read from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -101,8 +102,9 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
     }
 
     /// <summary>
-    /// Checks insert permission for LjEtlArquivoRetaguarda, with the same service caching and
-    /// header fallback as the Update variant.
+    /// Checks insert permission for LjEtlArquivoRetaguarda. The service given to Authorize is
+    /// used when there is one; otherwise it is looked up from each call's context and not
+    /// kept on the attribute instance.
     /// </summary>
     public class LjEtlArquivoRetaguardaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -110,14 +112,15 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
             // Uses the shared resource name, so insert rights here are the same rights the other
             // entities of this service check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -128,8 +131,9 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
     }
 
     /// <summary>
-    /// Checks delete permission for LjEtlArquivoRetaguarda, with the same caching and fallback
-    /// rules as the Update variant.
+    /// Checks delete permission for LjEtlArquivoRetaguarda. The service given to Authorize is
+    /// used when there is one; otherwise it is looked up from each call's context and not kept
+    /// on the attribute instance.
     /// </summary>
     public class LjEtlArquivoRetaguardaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -137,12 +141,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -162,12 +167,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -223,8 +229,9 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
     }
 
     /// <summary>
-    /// Checks update permission for LjEtlEstatistica against the shared resource name. The domain
-    /// service is cached on first resolution.
+    /// Checks update permission for LjEtlEstatistica against the shared resource name. The
+    /// service given to Authorize is used when there is one; otherwise it is looked up from each
+    /// call's context and not kept on the attribute instance.
     /// </summary>
     public class LjEtlEstatisticaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -232,12 +239,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -256,12 +264,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -280,12 +289,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -304,12 +314,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -373,12 +384,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -397,12 +409,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -421,12 +434,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -445,12 +459,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -506,7 +521,8 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
     /// <summary>
     /// Checks update permission for LjEtlProcessoRetaguarda against the shared resource name. The
-    /// service is cached, with the same fallback to the request headers.
+    /// service given to Authorize is used when there is one; otherwise it is looked up from each
+    /// call's context and not kept on the attribute instance.
     /// </summary>
     public class LjEtlProcessoRetaguardaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -514,12 +530,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -538,12 +555,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -562,12 +580,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -586,16 +605,17 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Replaces the cached service before checking, so a call without an argument drops any
+        /// Replaces the stored service before checking, so a call without an argument drops any
         /// service stored earlier and reads the current HTTP headers instead.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)

@@ -49,14 +49,15 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service passed to Authorize is kept; otherwise it is looked up from the
-            // authorization context, and with neither the HTTP headers of the current request are
-            // used.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             // The resource string must match the name the permission system knows; changing it
             // changes which permission is checked.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -65,7 +66,7 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
         /// </summary>
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
         {
-            // Overwrites any service cached by an earlier call, so one instance used across
+            // Overwrites any service stored by an earlier call, so one instance used across
             // services authorizes against the latest one.
             this._domainService = domainService;
             return IsAuthorized(null,null);
@@ -77,10 +78,11 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             // Same lookup and resource as the update check, with the include permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -95,10 +97,11 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             // Same lookup and resource as the update check, with the delete permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -113,10 +116,11 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService;
             // Same lookup and resource as the update check, with the query permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)

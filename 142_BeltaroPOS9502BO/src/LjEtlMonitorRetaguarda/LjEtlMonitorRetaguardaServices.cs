@@ -46,10 +46,11 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			    _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService : null;
+			var domainService = _domainService;
+			if (domainService == null)
+			    domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -65,10 +66,11 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService : null;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -84,10 +86,11 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService : null;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)
@@ -103,10 +106,11 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService : null;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlMonitorRetaguardaDomainService)) as LjEtlMonitorRetaguardaDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.LjEtlMonitorRetaguarda", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(LjEtlMonitorRetaguardaDomainService domainService = null)

@@ -34,17 +34,19 @@ namespace Beltaro.POS9502.BO.LjEtlUsers
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service set by Authorize takes precedence; the context is only queried when no
-            // service is held.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context, as passed by Authorize, leaves the field null.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUsersDomainService)) as LjEtlUsersDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUsersDomainService)) as LjEtlUsersDomainService;
             }
 
             // Without a domain service, the headers come from the current HTTP request instead of
             // the service's Headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.POS9502.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlUsersDomainService domainService = null)
@@ -63,12 +65,13 @@ namespace Beltaro.POS9502.BO.LjEtlUsers
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUsersDomainService)) as LjEtlUsersDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUsersDomainService)) as LjEtlUsersDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.POS9502.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlUsersDomainService domainService = null)

@@ -11,15 +11,18 @@ namespace Beltaro.POS9502.BO.LjEtlUsers
 
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      // Once a service is cached, later checks reuse it and skip the context lookup.
-      if (_domainService == null)
+      // The service given to Authorize is used when there is one; otherwise it is looked up
+      // from this call's context and not kept on the attribute instance, which the framework
+      // shares between requests.
+      var domainService = _domainService;
+      if (domainService == null)
       {
-        _domainService = authorizationContext?.GetService(typeof(LjEtlUsersDomainService)) as LjEtlUsersDomainService;
+        domainService = authorizationContext?.GetService(typeof(LjEtlUsersDomainService)) as LjEtlUsersDomainService;
       }
 
       // The permission checked is Delete on the same module name used for queries, and headers are
       // chosen the same way.
-      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.POS9502.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     public AuthorizationResult Authorize(LjEtlUsersDomainService domainService = null)

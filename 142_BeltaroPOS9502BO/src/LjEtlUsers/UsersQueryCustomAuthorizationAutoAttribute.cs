@@ -11,19 +11,20 @@ namespace Beltaro.POS9502.BO.LjEtlUsers
 
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (_domainService == null)
+      var domainService = _domainService;
+      if (domainService == null)
       {
-        _domainService = authorizationContext?.GetService(typeof(LjEtlUsersDomainService)) as LjEtlUsersDomainService;
+        domainService = authorizationContext?.GetService(typeof(LjEtlUsersDomainService)) as LjEtlUsersDomainService;
       }
 
       // Headers come from the domain service when one was found; otherwise they come from the
       // current HTTP request.
-      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.POS9502.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     public AuthorizationResult Authorize(LjEtlUsersDomainService domainService = null)
     {
-      // Passing null clears any service cached by an earlier call, so the check then falls back to
+      // Passing null clears any service stored by an earlier call, so the check then falls back to
       // the request headers.
       _domainService = domainService;
       return IsAuthorized(null, null);
