@@ -10,8 +10,8 @@ namespace Beltaro.MID6601.BO.MidAssinaturaSatDS
     public class AssinaturasInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, this service stays on the attribute instance and later checks use its headers,
-        /// until Authorize overwrites it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidAssinaturaSatDSDomainService _domainService;
 
@@ -23,10 +23,12 @@ namespace Beltaro.MID6601.BO.MidAssinaturaSatDS
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up in the context only while the field is still null; a
-            // service found earlier keeps being used for later checks.
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

@@ -255,23 +255,25 @@ namespace Beltaro.MID6601.BO.MidAssinaturaSatDS
     public class MidAssinaturaSatUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached on the attribute instance. Once set, it is reused on later calls, and the context
-        /// lookup only runs while it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidAssinaturaSatDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the authorization context only when none is cached. A
-            // null context leaves it null.
-            if ((_domainService == null)) {
-                _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService));
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if ((domainService == null)) {
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService));
             }
             // With no domain service, headers come from the current HTTP request via
             // ServiceHelper. Otherwise the service's own Headers are used.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         /// <summary>
-        /// Direct entry point for code outside the RIA pipeline. It replaces the cached service,
+        /// Direct entry point for code outside the RIA pipeline. It replaces the stored service,
         /// including with null, and calls IsAuthorized with null principal and context. A null
         /// argument therefore means the HTTP headers are read.
         /// </summary>
@@ -289,11 +291,12 @@ namespace Beltaro.MID6601.BO.MidAssinaturaSatDS
         private MidAssinaturaSatDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService));
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidAssinaturaSatDSDomainService domainService = null)
         {
@@ -309,11 +312,12 @@ namespace Beltaro.MID6601.BO.MidAssinaturaSatDS
         private MidAssinaturaSatDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService));
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidAssinaturaSatDSDomainService domainService = null)
         {
@@ -330,14 +334,15 @@ namespace Beltaro.MID6601.BO.MidAssinaturaSatDS
         private MidAssinaturaSatDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService));
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidAssinaturaSatDSDomainService)) as MidAssinaturaSatDSDomainService));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Report, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Report, "Beltaro.MID6601.BO.MidAssinaturaSatDS.MidAssinaturaSat", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         /// <summary>
-        /// Overwrites any cached service before checking. Passing null falls back to the HTTP
+        /// Overwrites any stored service before checking. Passing null falls back to the HTTP
         /// headers.
         /// </summary>
         public AuthorizationResult Authorize(MidAssinaturaSatDSDomainService domainService = null)

@@ -14,12 +14,13 @@ namespace Beltaro.MID6601.BO.MidAtualizaStatusCFeDS
         private MidAtualizaStatusCFeDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidAtualizaStatusCFeDSDomainService)) as MidAtualizaStatusCFeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidAtualizaStatusCFeDSDomainService)) as MidAtualizaStatusCFeDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidAtualizaStatusCFeDS.MidAtualizaStatusCfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidAtualizaStatusCFeDS.MidAtualizaStatusCfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidAtualizaStatusCFeDSDomainService domainService = null)

@@ -38,8 +38,8 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
     public class MidCadastroUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached after the first lookup and never cleared by IsAuthorized, so a reused attribute
-        /// instance keeps the first domain service it found.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidCadastroDSDomainService _domainService;
 
@@ -48,26 +48,28 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only looks the service up when none is cached, so a service passed through Authorize
-            // wins over the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
             // With no domain service, headers come from the current HTTP request instead, so a
             // call outside a request depends on what GetHttpHeaders returns there. The resource
             // name is the registration entity for every Auto attribute in this file, whatever
             // entity the attribute is named after.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
         /// Entry point for checking in code rather than through the attribute pipeline. Passing
-        /// null falls back to whatever service is already cached, and failing that to the HTTP
+        /// null falls back to whatever service is already stored, and failing that to the HTTP
         /// request headers.
         /// </summary>
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
         {
-            // Overwrites any cached service; a null here clears it so the context lookup runs
+            // Overwrites any stored service; a null here clears it so the context lookup runs
             // again, though with a null context it stays null.
             _domainService = domainService;
             // Passing a null context skips the GetService lookup entirely.
@@ -85,11 +87,12 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
             // The last argument is false for every check in this file.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -108,10 +111,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -130,10 +134,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -198,11 +203,12 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
             // Resource name is the registration entity, not a certificate-specific one.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -221,10 +227,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -243,10 +250,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -265,10 +273,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -331,10 +340,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -353,10 +363,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -375,10 +386,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -397,10 +409,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -464,10 +477,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -486,10 +500,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -508,10 +523,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -530,10 +546,11 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)

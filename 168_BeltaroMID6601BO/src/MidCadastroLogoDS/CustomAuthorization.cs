@@ -69,23 +69,24 @@ namespace Beltaro.MID6601.BO.MidCadastroLogoDS
     public class MidCadastroLogoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 	    /// <summary>
-	    /// Once set, this domain service is kept for later calls on the same attribute instance,
-	    /// and the context lookup is skipped while it is non-null.
+	    /// Set by Authorize. A service found in a call's context is not kept here: the framework
+	    /// shares this attribute instance between requests, so each call looks up its own.
 	    /// </summary>
 	    private MidCadastroLogoDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// The null-conditional operator lets a null context leave the field null, which sends
 			// the header lookup to the current HTTP request.
-			if(_domainService == null)
-	            _domainService = authorizationContext?.GetService(typeof(MidCadastroLogoDSDomainService)) as MidCadastroLogoDSDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+	            domainService = authorizationContext?.GetService(typeof(MidCadastroLogoDSDomainService)) as MidCadastroLogoDSDomainService;
 		    
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request; the entity's full type name identifies what is being updated.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", _domainService == null ? ServiceHelper.GetHttpHeaders() :  _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", domainService == null ? ServiceHelper.GetHttpHeaders() :  domainService.Headers, false);
         }
 	    /// <summary>
-	    /// Overwrites any cached service, even with null, so a call without an argument always
+	    /// Overwrites any stored service, even with null, so a call without an argument always
 	    /// falls back to the HTTP headers. Principal and context are passed as null, so the
 	    /// decision rests only on the headers.
 	    /// </summary>
@@ -107,12 +108,13 @@ namespace Beltaro.MID6601.BO.MidCadastroLogoDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null)
-	            _domainService = authorizationContext?.GetService(typeof(MidCadastroLogoDSDomainService)) as MidCadastroLogoDSDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+	            domainService = authorizationContext?.GetService(typeof(MidCadastroLogoDSDomainService)) as MidCadastroLogoDSDomainService;
 		    
             // The type name string must match the one registered with the authorization service,
             // or the check will not find the entity.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", _domainService == null ? ServiceHelper.GetHttpHeaders() :  _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", domainService == null ? ServiceHelper.GetHttpHeaders() :  domainService.Headers, false);
         }
 	    public AuthorizationResult Authorize(MidCadastroLogoDSDomainService domainService = null)
 	    {
@@ -132,10 +134,11 @@ namespace Beltaro.MID6601.BO.MidCadastroLogoDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null)
-	            _domainService = authorizationContext?.GetService(typeof(MidCadastroLogoDSDomainService)) as MidCadastroLogoDSDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+	            domainService = authorizationContext?.GetService(typeof(MidCadastroLogoDSDomainService)) as MidCadastroLogoDSDomainService;
 		    
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", _domainService == null ? ServiceHelper.GetHttpHeaders() :  _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", domainService == null ? ServiceHelper.GetHttpHeaders() :  domainService.Headers, false);
         }
 	    public AuthorizationResult Authorize(MidCadastroLogoDSDomainService domainService = null)
 	    {
@@ -155,13 +158,14 @@ namespace Beltaro.MID6601.BO.MidCadastroLogoDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null)
-	            _domainService = authorizationContext?.GetService(typeof(MidCadastroLogoDSDomainService)) as MidCadastroLogoDSDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+	            domainService = authorizationContext?.GetService(typeof(MidCadastroLogoDSDomainService)) as MidCadastroLogoDSDomainService;
 		    
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", _domainService == null ? ServiceHelper.GetHttpHeaders() :  _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", domainService == null ? ServiceHelper.GetHttpHeaders() :  domainService.Headers, false);
         }
 	    /// <summary>
-	    /// Calling with null drops any cached service for this instance before the headers are
+	    /// Calling with null drops any stored service for this instance before the headers are
 	    /// read.
 	    /// </summary>
 	    public AuthorizationResult Authorize(MidCadastroLogoDSDomainService domainService = null)

@@ -14,29 +14,31 @@ namespace Beltaro.MID6601.BO.MidCadastroProdutoDS
 		public class MidCadastroProdutoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 		{
 			/// <summary>
-			/// Cached per attribute instance. Once set, later checks reuse it instead of asking the
-			/// context again.
+			/// Set by Authorize. A service found in a call's context is not kept here: the framework
+			/// shares this attribute instance between requests, so each call looks up its own.
 			/// </summary>
 			private MidCadastroProdutoDSDomainService _domainService;
 	
 			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				// A context lookup happens only while nothing is cached. With a null context, or a
-				// service of another type, the field stays null.
-				if (this._domainService == null)
+				// The service given to Authorize is used when there is one; otherwise it is looked up
+				// from this call's context and not kept on the attribute instance, which the framework
+				// shares between requests.
+				var domainService = this._domainService;
+				if (domainService == null)
 				{
-					this._domainService = authorizationContext == null
+					domainService = authorizationContext == null
 						? null
 						: authorizationContext.GetService(typeof(MidCadastroProdutoDSDomainService)) as MidCadastroProdutoDSDomainService;
 				}		
 				// Without a domain service, the headers come from ServiceHelper. Otherwise the
 				// service's own headers are passed, so the central check sees whichever set was
 				// chosen here.
-				return Lib.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+				return Lib.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			}
 
 			/// <summary>
-			/// Replaces any cached service, even with null. Passing nothing clears the cache, so
+			/// Replaces any stored service, even with null. Passing nothing clears the stored service, so
 			/// the check falls back to ServiceHelper headers.
 			/// </summary>
 			public AuthorizationResult Authorize(MidCadastroProdutoDSDomainService domainService = null)
@@ -54,13 +56,14 @@ namespace Beltaro.MID6601.BO.MidCadastroProdutoDS
 	
 			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				if (this._domainService == null)
+				var domainService = this._domainService;
+				if (domainService == null)
 				{
-					this._domainService = authorizationContext == null
+					domainService = authorizationContext == null
 						? null
 						: authorizationContext.GetService(typeof(MidCadastroProdutoDSDomainService)) as MidCadastroProdutoDSDomainService;
 				}		
-				return Lib.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+				return Lib.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			}
 
 			public AuthorizationResult Authorize(MidCadastroProdutoDSDomainService domainService = null)
@@ -76,13 +79,14 @@ namespace Beltaro.MID6601.BO.MidCadastroProdutoDS
 	
 			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				if (this._domainService == null)
+				var domainService = this._domainService;
+				if (domainService == null)
 				{
-					this._domainService = authorizationContext == null
+					domainService = authorizationContext == null
 						? null
 						: authorizationContext.GetService(typeof(MidCadastroProdutoDSDomainService)) as MidCadastroProdutoDSDomainService;
 				}		
-				return Lib.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+				return Lib.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			}
 
 			public AuthorizationResult Authorize(MidCadastroProdutoDSDomainService domainService = null)
@@ -98,15 +102,16 @@ namespace Beltaro.MID6601.BO.MidCadastroProdutoDS
 	
 			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				if (this._domainService == null)
+				var domainService = this._domainService;
+				if (domainService == null)
 				{
-					this._domainService = authorizationContext == null
+					domainService = authorizationContext == null
 						? null
 						: authorizationContext.GetService(typeof(MidCadastroProdutoDSDomainService)) as MidCadastroProdutoDSDomainService;
 				}		
 				// Same flow as update, insert and delete. Only the authorization type differs, and
 				// all four share one resource name.
-				return Lib.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+				return Lib.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			}
 
 			public AuthorizationResult Authorize(MidCadastroProdutoDSDomainService domainService = null)

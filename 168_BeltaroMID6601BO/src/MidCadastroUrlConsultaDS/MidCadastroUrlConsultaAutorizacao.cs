@@ -53,14 +53,15 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(MidCadastroUrlConsultaDSDomainService))
+            var domainService = this._domainService;
+            if (domainService == default(MidCadastroUrlConsultaDSDomainService))
             {
-                this._domainService = authorizationContext?.GetService(typeof(MidCadastroUrlConsultaDSDomainService)) as MidCadastroUrlConsultaDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidCadastroUrlConsultaDSDomainService)) as MidCadastroUrlConsultaDSDomainService;
             }
 
             #region Autorization
             // automatic authorization for  Update on Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             #endregion Autorization
         }
 
@@ -78,14 +79,15 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(MidCadastroUrlConsultaDSDomainService))
+            var domainService = this._domainService;
+            if (domainService == default(MidCadastroUrlConsultaDSDomainService))
             {
-                this._domainService = authorizationContext?.GetService(typeof(MidCadastroUrlConsultaDSDomainService)) as MidCadastroUrlConsultaDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidCadastroUrlConsultaDSDomainService)) as MidCadastroUrlConsultaDSDomainService;
             }
 
             #region Autorization
             // automatic authorization for  Insert on Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             #endregion Autorization
         }
 
@@ -103,14 +105,15 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(MidCadastroUrlConsultaDSDomainService))
+            var domainService = this._domainService;
+            if (domainService == default(MidCadastroUrlConsultaDSDomainService))
             {
-                this._domainService = authorizationContext?.GetService(typeof(MidCadastroUrlConsultaDSDomainService)) as MidCadastroUrlConsultaDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidCadastroUrlConsultaDSDomainService)) as MidCadastroUrlConsultaDSDomainService;
             }
 
             #region Autorization
             // automatic authorization for  Delete on Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             #endregion Autorization
         }
 
@@ -128,14 +131,15 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(MidCadastroUrlConsultaDSDomainService))
+            var domainService = this._domainService;
+            if (domainService == default(MidCadastroUrlConsultaDSDomainService))
             {
-                this._domainService = authorizationContext?.GetService(typeof(MidCadastroUrlConsultaDSDomainService)) as MidCadastroUrlConsultaDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidCadastroUrlConsultaDSDomainService)) as MidCadastroUrlConsultaDSDomainService;
             }
 
             #region Autorization
             // automatic authorization for  Select on Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             #endregion Autorization
         }
 

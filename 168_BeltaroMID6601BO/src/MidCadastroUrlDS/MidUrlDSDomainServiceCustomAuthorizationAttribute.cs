@@ -56,11 +56,12 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         public AuthorizationResult Authorize(MidCadastroUrlDSDomainService domainService = null)
@@ -78,11 +79,12 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         public AuthorizationResult Authorize(MidCadastroUrlDSDomainService domainService = null)
@@ -100,11 +102,12 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         public AuthorizationResult Authorize(MidCadastroUrlDSDomainService domainService = null)
@@ -122,11 +125,12 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         public AuthorizationResult Authorize(MidCadastroUrlDSDomainService domainService = null)

@@ -183,12 +183,13 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS
 				/// <param name="authorizationContext">Unused parameter</param>
 				protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 				{
-					if (_domainService == null)
+					var domainService = _domainService;
+					if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCadastroUrlQrCodeDSDomainService)) as MidCadastroUrlQrCodeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCadastroUrlQrCodeDSDomainService)) as MidCadastroUrlQrCodeDSDomainService;
             }
 
-					return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS.MidUrlQrcode", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+					return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS.MidUrlQrcode", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 				}
 
 				/// <summary>
@@ -217,12 +218,13 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS
 				/// <param name="authorizationContext">Unused parameter</param>
 				protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 				{
-					if (_domainService == null)
+					var domainService = _domainService;
+					if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCadastroUrlQrCodeDSDomainService)) as MidCadastroUrlQrCodeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCadastroUrlQrCodeDSDomainService)) as MidCadastroUrlQrCodeDSDomainService;
             }
 
-					return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS.MidUrlQrcode", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+					return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS.MidUrlQrcode", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 				}
 
 				/// <summary>
@@ -251,12 +253,13 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS
 				/// <param name="authorizationContext">Unused parameter</param>
 				protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 				{
-					if (_domainService == null)
+					var domainService = _domainService;
+					if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCadastroUrlQrCodeDSDomainService)) as MidCadastroUrlQrCodeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCadastroUrlQrCodeDSDomainService)) as MidCadastroUrlQrCodeDSDomainService;
             }
 
-					return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS.MidUrlQrcode", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+					return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS.MidUrlQrcode", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 				}
 
 				/// <summary>
@@ -285,12 +288,13 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS
 				/// <param name="authorizationContext">Unused parameter</param>
 				protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 				{
-					if (_domainService == null)
+					var domainService = _domainService;
+					if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCadastroUrlQrCodeDSDomainService)) as MidCadastroUrlQrCodeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCadastroUrlQrCodeDSDomainService)) as MidCadastroUrlQrCodeDSDomainService;
             }
 
-					return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS.MidUrlQrcode", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+					return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS.MidUrlQrcode", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 				}
 
 				/// <summary>

@@ -301,29 +301,31 @@ namespace Beltaro.MID6601.BO.MidCertificadoDS
     public class MidCadastroCertificadoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls. Once set, it is not looked up again from a later authorization
-        /// context.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidCertificadoDSDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only if nothing is cached, so a value passed through
-            // Authorize takes precedence over the context.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // A null context, which is what Authorize always passes, leaves the field null,
                 // and the header fallback below is then used.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
             }
             // The resource name is the MidCertificado entity and the operation is Update. The
             // final false is passed straight to ValidateAuthorization.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
         /// Entry point for calling the check from code instead of through the RIA attribute
-        /// pipeline. Passing null replaces any cached service, so the headers then come from
+        /// pipeline. Passing null replaces any stored service, so the headers then come from
         /// ServiceHelper.GetHttpHeaders().
         /// </summary>
         public AuthorizationResult Authorize(MidCertificadoDSDomainService domainService = null)
@@ -341,15 +343,16 @@ namespace Beltaro.MID6601.BO.MidCertificadoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service, including with null, before checking.
+        /// Overwrites the stored service, including with null, before checking.
         /// </summary>
         public AuthorizationResult Authorize(MidCertificadoDSDomainService domainService = null)
         {
@@ -366,11 +369,12 @@ namespace Beltaro.MID6601.BO.MidCertificadoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCertificadoDSDomainService domainService = null)
@@ -388,11 +392,12 @@ namespace Beltaro.MID6601.BO.MidCertificadoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCertificadoDSDomainService domainService = null)
@@ -453,16 +458,17 @@ namespace Beltaro.MID6601.BO.MidCertificadoDS
         MidCertificadoDSDomainService _domainService;
 
         /// <summary>
-        /// If no service is cached and the context cannot supply one, the headers fall back to the
-        /// current HTTP request.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -484,11 +490,12 @@ namespace Beltaro.MID6601.BO.MidCertificadoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCertificadoDSDomainService domainService = null)
@@ -506,11 +513,12 @@ namespace Beltaro.MID6601.BO.MidCertificadoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCertificadoDSDomainService domainService = null)
@@ -528,15 +536,16 @@ namespace Beltaro.MID6601.BO.MidCertificadoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidCertificadoDSDomainService)) as MidCertificadoDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCertificadoDS.MidCertificado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// The argument replaces the cached service on every call, so a null argument forces the
+        /// The argument replaces the stored service on every call, so a null argument forces the
         /// HTTP header fallback.
         /// </summary>
         public AuthorizationResult Authorize(MidCertificadoDSDomainService domainService = null)

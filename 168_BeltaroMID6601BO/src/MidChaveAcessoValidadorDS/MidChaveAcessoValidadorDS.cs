@@ -168,11 +168,12 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
+                domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         /// <summary>
@@ -202,11 +203,12 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
+                domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         /// <summary>
@@ -236,11 +238,12 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
+                domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         /// <summary>
@@ -270,11 +273,12 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
+                domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         /// <summary>
@@ -348,11 +352,12 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
+                domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         /// <summary>
@@ -382,11 +387,12 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
+                domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         /// <summary>
@@ -416,11 +422,12 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
+                domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         /// <summary>
@@ -450,11 +457,12 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
+                domainService = ((MidChaveAcessoValidadorDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidChaveAcessoValidadorDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidChaveAcessoValidadorDS.MidChaveAcessoValidador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         /// <summary>

@@ -12,13 +12,15 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once set, the domain service stays cached on this attribute instance and is reused
-            // by later checks.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A missing context, or a service that is not a MidClientDsDomainService, leaves
                 // this null and falls back to HTTP headers.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
             }
 			
 			// Only the operation differs between the three DadosRetorno attributes.
@@ -29,14 +31,14 @@ namespace Beltaro.MID6601.BO.MidClientDs
 			
 			// Without a domain service, the current request's HTTP headers are sent to the
 			// authorization component; otherwise the headers held by the domain service are used.
-			var service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+			var service = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(authorizationType, entityName, service, false);
         }
         
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
         {
-            // Passing null clears any service cached by an earlier call, so the headers come from
+            // Passing null clears any service stored by an earlier call, so the headers come from
             // the current HTTP request.
             _domainService = domainService;
             // Both arguments are null because only the domain service or the HTTP headers feed the
@@ -51,16 +53,17 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
             }
 			
 			// Same flow as the insert check, for delete.
 			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.Delete;
 			string entityName = "Beltaro.MID6601.BO.MidClientDs.DadosRetorno";
 			
-			var service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+			var service = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(authorizationType, entityName, service, false);
         }
@@ -78,16 +81,17 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
             }
 			
 			// Same flow as the insert check, for queries.
 			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.Query;
 			string entityName = "Beltaro.MID6601.BO.MidClientDs.DadosRetorno";
 			
-			var service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+			var service = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(authorizationType, entityName, service, false);
         }

@@ -49,10 +49,11 @@ namespace Beltaro.MID6601.BO.MidClientDs {
         private MidClientDsDomainService _domainService;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if ((this._domainService == null)) {
-                this._domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
+            var domainService = this._domainService;
+            if ((domainService == null)) {
+                domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidClientDs.DadosCheck", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidClientDs.DadosCheck", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null) {
@@ -66,10 +67,11 @@ namespace Beltaro.MID6601.BO.MidClientDs {
         private MidClientDsDomainService _domainService;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if ((this._domainService == null)) {
-                this._domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
+            var domainService = this._domainService;
+            if ((domainService == null)) {
+                domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidClientDs.DadosCheck", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidClientDs.DadosCheck", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null) {
@@ -83,10 +85,11 @@ namespace Beltaro.MID6601.BO.MidClientDs {
         private MidClientDsDomainService _domainService;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if ((this._domainService == null)) {
-                this._domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
+            var domainService = this._domainService;
+            if ((domainService == null)) {
+                domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidClientDs.DadosCheck", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidClientDs.DadosCheck", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null) {
@@ -100,10 +103,11 @@ namespace Beltaro.MID6601.BO.MidClientDs {
         private MidClientDsDomainService _domainService;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if ((this._domainService == null)) {
-                this._domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
+            var domainService = this._domainService;
+            if ((domainService == null)) {
+                domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidClientDs.DadosCheck", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidClientDs.DadosCheck", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null) {
@@ -145,10 +149,11 @@ namespace Beltaro.MID6601.BO.MidClientDs {
         private MidClientDsDomainService _domainService;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if ((this._domainService == null)) {
-                this._domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
+            var domainService = this._domainService;
+            if ((domainService == null)) {
+                domainService = ((MidClientDsDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService))));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidClientDs.DadosRetorno", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidClientDs.DadosRetorno", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null) {

@@ -326,11 +326,12 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is looked up only while the field is still null, so once set it
-            // is reused by every later call on this attribute instance until Authorize replaces
-            // it. A null authorization context leaves the field null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
 
             // The caller's permissions are checked for the update operation on the client screen.
             // The domain service's headers are passed when one is available; otherwise the headers
@@ -338,18 +339,18 @@ namespace Beltaro.MID6601.BO.MidClientDs
             // always false here.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                             "Beltaro.MID6601.BO.MidClientDs.MidClient",
-                            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
         /// Lets code outside the attribute pipeline run the same update check. Passing a domain
-        /// service uses its headers; passing nothing clears any cached service, so the check reads
+        /// service uses its headers; passing nothing clears any stored service, so the check reads
         /// the current HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
         {
             // This assignment comes before the check so that it replaces, rather than adds to,
-            // whatever an earlier framework call cached. A null argument therefore resets the
+            // whatever an earlier framework call stored. A null argument therefore resets the
             // attribute to the HTTP header fallback.
             this._domainService = domainService;
             // Both arguments are null because IsAuthorized reads neither the principal nor, when
@@ -371,20 +372,22 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule as the update check: resolve the client domain service from the
-            // context once, then keep it for this instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
 
             // Insert check on the client screen, with the same choice between domain service
             // headers and current HTTP headers.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                             "Beltaro.MID6601.BO.MidClientDs.MidClient",
-                            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the insert check directly. The given service, or null, replaces the cached one
+        /// Runs the insert check directly. The given service, or null, replaces the stored one
         /// before the check runs.
         /// </summary>
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
@@ -406,20 +409,22 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the domain service is resolved from the context only while none
-            // is held.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
 
             // Delete check on the client screen, with the same header source rule as the other
             // automatic checks.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                             "Beltaro.MID6601.BO.MidClientDs.MidClient",
-                             _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                             domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the delete check directly. The argument overwrites the cached service, and null
+        /// Runs the delete check directly. The argument overwrites the stored service, and null
         /// falls back to HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
@@ -441,20 +446,22 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the domain service is resolved from the context only while none
-            // is held.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
 
             // Query check on the client screen. Reads are refused or allowed by the same
             // permission lookup used for writes, differing only in the operation type.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                  "Beltaro.MID6601.BO.MidClientDs.MidClient",
-                  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the query check directly. The argument overwrites the cached service, and null
+        /// Runs the query check directly. The argument overwrites the stored service, and null
         /// falls back to HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
@@ -545,20 +552,22 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the client domain service is resolved from the context once per
-            // instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
 
             // Update check for client products. It names the client screen resource, so client
             // products share the client's update permission.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                             "Beltaro.MID6601.BO.MidClientDs.MidClient",
-                            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the client product update check directly. The argument overwrites the cached
+        /// Runs the client product update check directly. The argument overwrites the stored
         /// service.
         /// </summary>
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
@@ -580,19 +589,21 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the domain service is resolved from the context once per
-            // instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
 
             // Insert check for client products, against the client screen resource.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                             "Beltaro.MID6601.BO.MidClientDs.MidClient",
-                            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the client product insert check directly. The argument overwrites the cached
+        /// Runs the client product insert check directly. The argument overwrites the stored
         /// service.
         /// </summary>
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
@@ -614,19 +625,21 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the domain service is resolved from the context once per
-            // instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
 
             // Delete check for client products, against the client screen resource.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                             "Beltaro.MID6601.BO.MidClientDs.MidClient",
-                             _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                             domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the client product delete check directly. The argument overwrites the cached
+        /// Runs the client product delete check directly. The argument overwrites the stored
         /// service.
         /// </summary>
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
@@ -648,19 +661,21 @@ namespace Beltaro.MID6601.BO.MidClientDs
         private MidClientDsDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the domain service is resolved from the context once per
-            // instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
 
             // Query check for client products, against the client screen resource.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                  "Beltaro.MID6601.BO.MidClientDs.MidClient",
-                  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the client product query check directly. The argument overwrites the cached
+        /// Runs the client product query check directly. The argument overwrites the stored
         /// service.
         /// </summary>
         public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)

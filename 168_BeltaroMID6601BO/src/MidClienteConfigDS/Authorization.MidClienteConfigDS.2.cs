@@ -6,10 +6,11 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDS.MidClienteConfigDSDomainService)) as MidClienteConfigDS.MidClienteConfigDSDomainService;//Caso já exista uma instancia em _domainService, ela será mantida
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDS.MidClienteConfigDSDomainService)) as MidClienteConfigDS.MidClienteConfigDSDomainService;//Caso já exista uma instancia em domainService, ela será mantida
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidClienteConfigDS.MidClientConfig", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidClienteConfigDS.MidClientConfig", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)
@@ -25,10 +26,11 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDS.MidClienteConfigDSDomainService)) as MidClienteConfigDS.MidClienteConfigDSDomainService;//Caso já exista uma instancia em _domainService, ela será mantida
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDS.MidClienteConfigDSDomainService)) as MidClienteConfigDS.MidClienteConfigDSDomainService;//Caso já exista uma instancia em domainService, ela será mantida
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidClienteConfigDS.MidClientConfig", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidClienteConfigDS.MidClientConfig", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)
@@ -44,10 +46,11 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDS.MidClienteConfigDSDomainService)) as MidClienteConfigDS.MidClienteConfigDSDomainService;//Caso já exista uma instancia em _domainService, ela será mantida
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDS.MidClienteConfigDSDomainService)) as MidClienteConfigDS.MidClienteConfigDSDomainService;//Caso já exista uma instancia em domainService, ela será mantida
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidClienteConfigDS.MidClientConfig", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidClienteConfigDS.MidClientConfig", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)
@@ -63,10 +66,11 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDS.MidClienteConfigDSDomainService)) as MidClienteConfigDS.MidClienteConfigDSDomainService;//Caso já exista uma instancia em _domainService, ela será mantida
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDS.MidClienteConfigDSDomainService)) as MidClienteConfigDS.MidClienteConfigDSDomainService;//Caso já exista uma instancia em domainService, ela será mantida
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidClienteConfigDS.MidClientConfig", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidClienteConfigDS.MidClientConfig", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)

@@ -15,14 +15,16 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service stays in the field after a lookup, so later calls reuse it and skip the
-            // context lookup.
-            if (this._domainService == null) 
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) 
             {
-                this._domainService = authorizationContext?.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
             }
             // With no service found, headers come from the current HTTP request instead.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidClienteConfigDS.Cadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidClienteConfigDS.Cadastro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)

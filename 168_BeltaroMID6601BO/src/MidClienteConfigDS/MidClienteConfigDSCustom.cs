@@ -85,22 +85,23 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
         private MidClienteConfigDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The schedule domain service is resolved from the context only while the field is
-            // null, then reused by this attribute instance. A null context leaves it null, which
-            // selects the HTTP header fallback.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
 
             // Update check on the schedule screen resource, using the domain service headers when
             // one is held and the current HTTP request headers otherwise.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                             "Beltaro.MID6601.BO.MidClienteConfigDS.Agenda",
-                            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
         /// Runs the schedule update check outside the attribute pipeline. The argument, including
-        /// null, replaces the cached service before the check.
+        /// null, replaces the stored service before the check.
         /// </summary>
         public AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)
         {
@@ -121,19 +122,21 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
         private MidClienteConfigDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the domain service is resolved from the context once per
-            // instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
 
             // Insert check on the schedule screen resource, with the same header source rule.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                             "Beltaro.MID6601.BO.MidClienteConfigDS.Agenda",
-                            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the schedule insert check directly. The argument overwrites the cached service.
+        /// Runs the schedule insert check directly. The argument overwrites the stored service.
         /// </summary>
         public AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)
         {
@@ -154,19 +157,21 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
         private MidClienteConfigDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the domain service is resolved from the context once per
-            // instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
 
             // Delete check on the schedule screen resource.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                             "Beltaro.MID6601.BO.MidClienteConfigDS.Agenda",
-                             _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                             domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the schedule delete check directly. The argument overwrites the cached service.
+        /// Runs the schedule delete check directly. The argument overwrites the stored service.
         /// </summary>
         public AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)
         {
@@ -187,19 +192,21 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
         private MidClienteConfigDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the domain service is resolved from the context once per
-            // instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
 
             // Query check on the schedule screen resource.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                  "Beltaro.MID6601.BO.MidClienteConfigDS.Agenda",
-                  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the schedule query check directly. The argument overwrites the cached service.
+        /// Runs the schedule query check directly. The argument overwrites the stored service.
         /// </summary>
         public AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)
         {

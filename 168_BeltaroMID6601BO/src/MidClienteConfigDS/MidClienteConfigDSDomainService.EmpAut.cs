@@ -55,12 +55,13 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidClienteConfigDS.Emissor", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidClienteConfigDS.Emissor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -80,12 +81,13 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         { 
 
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidClienteConfigDS.Emissor", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidClienteConfigDS.Emissor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}        
 
 		public AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)
@@ -103,12 +105,13 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidClienteConfigDS.Emissor", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidClienteConfigDS.Emissor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)
@@ -126,13 +129,14 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
 				
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidClienteConfigDS.Emissor", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidClienteConfigDS.Emissor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)

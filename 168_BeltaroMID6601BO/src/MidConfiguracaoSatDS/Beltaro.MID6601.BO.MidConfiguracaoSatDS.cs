@@ -52,21 +52,22 @@ namespace Beltaro.MID6601.BO.MidConfiguracaoSatDS
     public class MidConfiguracaoSatUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Kept across calls on this attribute instance. Only a null value triggers a lookup from
-        /// the context.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidConfiguracaoSatDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null)) {
-                _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidConfiguracaoSatDSDomainService)) as MidConfiguracaoSatDSDomainService));
+            var domainService = _domainService;
+            if ((domainService == null)) {
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidConfiguracaoSatDSDomainService)) as MidConfiguracaoSatDSDomainService));
             }
             // The type name string must match the name the permission store uses for this entity.
             // Renaming the class does not update it.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         /// <summary>
-        /// Sets the cached service, null included, then checks with no principal or context.
+        /// Sets the stored service, null included, then checks with no principal or context.
         /// </summary>
         public AuthorizationResult Authorize(MidConfiguracaoSatDSDomainService domainService = null)
         {
@@ -82,11 +83,12 @@ namespace Beltaro.MID6601.BO.MidConfiguracaoSatDS
         private MidConfiguracaoSatDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidConfiguracaoSatDSDomainService)) as MidConfiguracaoSatDSDomainService));
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidConfiguracaoSatDSDomainService)) as MidConfiguracaoSatDSDomainService));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidConfiguracaoSatDSDomainService domainService = null)
         {
@@ -102,11 +104,12 @@ namespace Beltaro.MID6601.BO.MidConfiguracaoSatDS
         private MidConfiguracaoSatDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidConfiguracaoSatDSDomainService)) as MidConfiguracaoSatDSDomainService));
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidConfiguracaoSatDSDomainService)) as MidConfiguracaoSatDSDomainService));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidConfiguracaoSatDSDomainService domainService = null)
         {
@@ -122,11 +125,12 @@ namespace Beltaro.MID6601.BO.MidConfiguracaoSatDS
         private MidConfiguracaoSatDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidConfiguracaoSatDSDomainService)) as MidConfiguracaoSatDSDomainService));
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidConfiguracaoSatDSDomainService)) as MidConfiguracaoSatDSDomainService));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidConfiguracaoSatDSDomainService domainService = null)
         {

@@ -153,11 +153,12 @@ namespace Beltaro.MID6601.BO.MidConsultaEFDReinfDS
 		
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{   
-			if((object) _domainService == null)
+			var domainService = _domainService;
+			if((object) domainService == null)
 			{
-				_domainService = (object) authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService)) as MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService;
+				domainService = (object) authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService)) as MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidConsultaEFDReinfDS.MidEfdReinf", (object) _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidConsultaEFDReinfDS.MidEfdReinf", (object) domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize (MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService domainService = null) 
@@ -174,11 +175,12 @@ namespace Beltaro.MID6601.BO.MidConsultaEFDReinfDS
 		
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{   
-			if((object) _domainService == null)
+			var domainService = _domainService;
+			if((object) domainService == null)
 			{
-				_domainService = (object) authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService)) as MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService;
+				domainService = (object) authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService)) as MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConsultaEFDReinfDS.MidEfdReinf", (object) _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConsultaEFDReinfDS.MidEfdReinf", (object) domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize (MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService domainService = null) 
@@ -195,11 +197,12 @@ namespace Beltaro.MID6601.BO.MidConsultaEFDReinfDS
 		
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{   
-			if((object) _domainService == null)
+			var domainService = _domainService;
+			if((object) domainService == null)
 			{
-				_domainService = (object) authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService)) as MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService;
+				domainService = (object) authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService)) as MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConsultaEFDReinfDS.MidEfdReinf", (object) _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConsultaEFDReinfDS.MidEfdReinf", (object) domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize (MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService domainService = null) 
@@ -216,11 +219,12 @@ namespace Beltaro.MID6601.BO.MidConsultaEFDReinfDS
 		
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{   
-			if((object) _domainService == null)
+			var domainService = _domainService;
+			if((object) domainService == null)
 			{
-				_domainService = (object) authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService)) as MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService;
+				domainService = (object) authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService)) as MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidConsultaEFDReinfDS.MidEfdReinf", (object) _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidConsultaEFDReinfDS.MidEfdReinf", (object) domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize (MidConsultaEFDReinfDS.MidConsultaEFDReinfDSDomainService domainService = null) 

@@ -354,33 +354,35 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS
 				public class MidNotaEntradaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 				{
 					/// <summary>
-					/// Once set, this stays cached on the attribute instance and is reused by later
-					/// checks on that instance.
+					/// Set by Authorize. A service found in a call's context is not kept here: the framework
+					/// shares this attribute instance between requests, so each call looks up its own.
 					/// </summary>
 					private MidConsultaResumidaNfEntradaDSDomainService _domainService;
 
 					protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 					{
-						// Resolves the service from the context only when none is cached yet, so a
-						// service passed to Authorize wins over the context.
-						if (_domainService == null)
+						// The service given to Authorize is used when there is one; otherwise it is looked up
+						// from this call's context and not kept on the attribute instance, which the framework
+						// shares between requests.
+						var domainService = _domainService;
+						if (domainService == null)
 						{
 							// GetService returns null when the context cannot supply this service
 							// type, and then the check falls back to headers.
-							_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfEntradaDSDomainService)) as MidConsultaResumidaNfEntradaDSDomainService;
+							domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfEntradaDSDomainService)) as MidConsultaResumidaNfEntradaDSDomainService;
 						}
 
 						// Without a domain service, the request headers come from ServiceHelper.
 						// The resource name must match the name registered for MidNotaEntrada, or
 						// the check looks up a different resource.
-						return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS.MidNotaEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+						return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS.MidNotaEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 					}
 					
 					#region Custom Method
 					
 					/// <summary>
 					/// Lets code outside the RIA pipeline run the check directly. A null argument
-					/// clears the cached service, so the HTTP-header fallback is used.
+					/// clears the stored service, so the HTTP-header fallback is used.
 					/// </summary>
 					public AuthorizationResult Authorize(MidConsultaResumidaNfEntradaDSDomainService domainService = null)
 					{
@@ -395,8 +397,9 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS
 				}
     
 				/// <summary>
-				/// Insert permission for MidNotaEntrada. The caching and fallback work exactly as
-				/// in the Update attribute.
+				/// Insert permission for MidNotaEntrada. The service given to Authorize is used when
+				/// there is one; otherwise it is looked up from each call's context and not kept on
+				/// the attribute instance.
 				/// </summary>
 				public class MidNotaEntradaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 				{
@@ -404,18 +407,19 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS
 
 					protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 					{
-						if (_domainService == null)
+						var domainService = _domainService;
+						if (domainService == null)
 						{
-							_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfEntradaDSDomainService)) as MidConsultaResumidaNfEntradaDSDomainService;
+							domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfEntradaDSDomainService)) as MidConsultaResumidaNfEntradaDSDomainService;
 						}
 
-						return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS.MidNotaEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+						return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS.MidNotaEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 					}
 					
 					#region Custom Method
 					
 					/// <summary>
-					/// A null argument clears the cached service, so the HTTP-header fallback is
+					/// A null argument clears the stored service, so the HTTP-header fallback is
 					/// used.
 					/// </summary>
 					public AuthorizationResult Authorize(MidConsultaResumidaNfEntradaDSDomainService domainService = null)
@@ -429,8 +433,9 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS
 				}
     
 				/// <summary>
-				/// Delete permission for MidNotaEntrada. The caching and fallback work exactly as
-				/// in the Update attribute.
+				/// Delete permission for MidNotaEntrada. The service given to Authorize is used when
+				/// there is one; otherwise it is looked up from each call's context and not kept on
+				/// the attribute instance.
 				/// </summary>
 				public class MidNotaEntradaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 				{
@@ -438,18 +443,19 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS
 
 					protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 					{
-						if (_domainService == null)
+						var domainService = _domainService;
+						if (domainService == null)
 						{
-							_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfEntradaDSDomainService)) as MidConsultaResumidaNfEntradaDSDomainService;
+							domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfEntradaDSDomainService)) as MidConsultaResumidaNfEntradaDSDomainService;
 						}
 
-						return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS.MidNotaEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+						return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS.MidNotaEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 					}
 					
 					#region Custom Method
 					
 					/// <summary>
-					/// A null argument clears the cached service, so the HTTP-header fallback is
+					/// A null argument clears the stored service, so the HTTP-header fallback is
 					/// used.
 					/// </summary>
 					public AuthorizationResult Authorize(MidConsultaResumidaNfEntradaDSDomainService domainService = null)
@@ -463,8 +469,9 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS
 				}
     
 				/// <summary>
-				/// Query permission for MidNotaEntrada. The caching and fallback work exactly as in
-				/// the Update attribute.
+				/// Query permission for MidNotaEntrada. The service given to Authorize is used when
+				/// there is one; otherwise it is looked up from each call's context and not kept on
+				/// the attribute instance.
 				/// </summary>
 				public class MidNotaEntradaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 				{
@@ -472,18 +479,19 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS
 
 					protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 					{
-						if (_domainService == null)
+						var domainService = _domainService;
+						if (domainService == null)
 						{
-							_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfEntradaDSDomainService)) as MidConsultaResumidaNfEntradaDSDomainService;
+							domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfEntradaDSDomainService)) as MidConsultaResumidaNfEntradaDSDomainService;
 						}
 
-						return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS.MidNotaEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+						return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS.MidNotaEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 					}
 					
 					#region Custom Method
 					
 					/// <summary>
-					/// A null argument clears the cached service, so the HTTP-header fallback is
+					/// A null argument clears the stored service, so the HTTP-header fallback is
 					/// used.
 					/// </summary>
 					public AuthorizationResult Authorize(MidConsultaResumidaNfEntradaDSDomainService domainService = null)

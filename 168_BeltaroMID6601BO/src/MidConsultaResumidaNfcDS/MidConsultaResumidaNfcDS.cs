@@ -554,18 +554,18 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
         /// <returns>AuthorizationResult.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The domain service is looked up only while the field is still null. Once found, it
-			// stays on this attribute instance, and later calls reuse its Headers without asking
-			// the context again. A null context, or a context that has no
-			// MidConsultaResumidaNfcDSDomainService registered, leaves the field null.
-			if (this._domainService == null)
-				this._domainService = (authorizationContext != null) ?  authorizationContext.GetService(typeof(MidConsultaResumidaNfcDSDomainService)) as MidConsultaResumidaNfcDSDomainService : null;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = (authorizationContext != null) ?  authorizationContext.GetService(typeof(MidConsultaResumidaNfcDSDomainService)) as MidConsultaResumidaNfcDSDomainService : null;
 
 			// The entity name string is passed as a literal and must stay identical to the full
 			// name used for MidNotaNfc in the central check; renaming the type or namespace does
 			// not update it. Headers come from the domain service when one was resolved, otherwise
 			// from the current HTTP request through ServiceHelper.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
 		}
 
         /// <summary>
@@ -577,7 +577,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
         /// <returns>AuthorizationResult.</returns>
         public AuthorizationResult Authorize(MidConsultaResumidaNfcDSDomainService domainService = null)
         {
-          // Overwrites any service cached by an earlier call, so passing null clears it. With null
+          // Overwrites any service stored by an earlier call, so passing null clears it. With null
           // here the check falls back to the HTTP request headers, because IsAuthorized then
           // receives a null context and cannot resolve a service.
           this._domainService = domainService;
@@ -607,14 +607,16 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
         /// <returns>AuthorizationResult.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Same lookup as the Update check: resolved once, then kept on the attribute instance;
-			// a null context or an unregistered service leaves it null.
-			if (this._domainService == null)
-				this._domainService = (authorizationContext != null) ?  authorizationContext.GetService(typeof(MidConsultaResumidaNfcDSDomainService)) as MidConsultaResumidaNfcDSDomainService : null;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = (authorizationContext != null) ?  authorizationContext.GetService(typeof(MidConsultaResumidaNfcDSDomainService)) as MidConsultaResumidaNfcDSDomainService : null;
 
 			// Same rule as the Update check, but with AuthorizationType.Insert; the entity name
 			// literal must match the one the central check expects for MidNotaNfc.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
 		}
 
         /// <summary>
@@ -626,7 +628,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
         /// <returns>AuthorizationResult.</returns>
         public AuthorizationResult Authorize(MidConsultaResumidaNfcDSDomainService domainService = null)
         {
-          // Replaces the cached service, including with null, which makes the check use the HTTP
+          // Replaces the stored service, including with null, which makes the check use the HTTP
           // request headers.
           this._domainService = domainService;
           // A null context means no lookup happens, so only the service given above or the HTTP
@@ -655,13 +657,15 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
         /// <returns>AuthorizationResult.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Same lookup as the Update check: resolved once, then kept on the attribute instance;
-			// a null context or an unregistered service leaves it null.
-			if (this._domainService == null)
-				this._domainService = (authorizationContext != null) ?  authorizationContext.GetService(typeof(MidConsultaResumidaNfcDSDomainService)) as MidConsultaResumidaNfcDSDomainService : null;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = (authorizationContext != null) ?  authorizationContext.GetService(typeof(MidConsultaResumidaNfcDSDomainService)) as MidConsultaResumidaNfcDSDomainService : null;
 
 			// Same rule as the Update check, but with AuthorizationType.Delete.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
 		}
 
         /// <summary>
@@ -673,7 +677,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
         /// <returns>AuthorizationResult.</returns>
         public AuthorizationResult Authorize(MidConsultaResumidaNfcDSDomainService domainService = null)
         {
-          // Replaces the cached service, including with null, which makes the check use the HTTP
+          // Replaces the stored service, including with null, which makes the check use the HTTP
           // request headers.
           this._domainService = domainService;
           // A null context means no lookup happens, so only the service given above or the HTTP
@@ -702,13 +706,15 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
         /// <returns>AuthorizationResult.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Same lookup as the Update check: resolved once, then kept on the attribute instance;
-			// a null context or an unregistered service leaves it null.
-			if (this._domainService == null)
-				this._domainService = (authorizationContext != null) ?  authorizationContext.GetService(typeof(MidConsultaResumidaNfcDSDomainService)) as MidConsultaResumidaNfcDSDomainService : null;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = (authorizationContext != null) ?  authorizationContext.GetService(typeof(MidConsultaResumidaNfcDSDomainService)) as MidConsultaResumidaNfcDSDomainService : null;
 
 			// Read access maps to AuthorizationType.Query, although the class name says Query.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
 		}
 
         /// <summary>
@@ -720,7 +726,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
         /// <returns>AuthorizationResult.</returns>
         public AuthorizationResult Authorize(MidConsultaResumidaNfcDSDomainService domainService = null)
         {
-          // Replaces the cached service, including with null, which makes the check use the HTTP
+          // Replaces the stored service, including with null, which makes the check use the HTTP
           // request headers.
           this._domainService = domainService;
           // A null context means no lookup happens, so only the service given above or the HTTP

@@ -393,10 +393,11 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfeDSDomainService)) as MidConsultaResumidaNfeDSDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfeDSDomainService)) as MidConsultaResumidaNfeDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidConsultaResumidaNfeDSDomainService domainService = null)
@@ -412,10 +413,11 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfeDSDomainService)) as MidConsultaResumidaNfeDSDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfeDSDomainService)) as MidConsultaResumidaNfeDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidConsultaResumidaNfeDSDomainService domainService = null)
@@ -431,10 +433,11 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfeDSDomainService)) as MidConsultaResumidaNfeDSDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfeDSDomainService)) as MidConsultaResumidaNfeDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidConsultaResumidaNfeDSDomainService domainService = null)
@@ -450,10 +453,11 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfeDSDomainService)) as MidConsultaResumidaNfeDSDomainService);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfeDSDomainService)) as MidConsultaResumidaNfeDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidConsultaResumidaNfeDSDomainService domainService = null)

@@ -331,11 +331,12 @@ public class MidContingenciaIdGpeconQueryCustomAuthorizationAttribute : Authoriz
         private MidContingenciaIdGpeconDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaIdGpeconDomainService)) as MidContingenciaIdGpeconDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaIdGpeconDomainService)) as MidContingenciaIdGpeconDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidContingenciaIdGpecon.MidContingenciaIdGpecon", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidContingenciaIdGpecon.MidContingenciaIdGpecon", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidContingenciaIdGpeconDomainService domainService = null)
@@ -352,11 +353,12 @@ public class MidContingenciaIdGpeconQueryCustomAuthorizationAttribute : Authoriz
         private MidContingenciaIdGpeconDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaIdGpeconDomainService)) as MidContingenciaIdGpeconDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaIdGpeconDomainService)) as MidContingenciaIdGpeconDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidContingenciaIdGpecon.MidContingenciaIdGpecon", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidContingenciaIdGpecon.MidContingenciaIdGpecon", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidContingenciaIdGpeconDomainService domainService = null)
@@ -373,11 +375,12 @@ public class MidContingenciaIdGpeconQueryCustomAuthorizationAttribute : Authoriz
         private MidContingenciaIdGpeconDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaIdGpeconDomainService)) as MidContingenciaIdGpeconDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaIdGpeconDomainService)) as MidContingenciaIdGpeconDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidContingenciaIdGpecon.MidContingenciaIdGpecon", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidContingenciaIdGpecon.MidContingenciaIdGpecon", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidContingenciaIdGpeconDomainService domainService = null)
@@ -394,11 +397,12 @@ public class MidContingenciaIdGpeconQueryCustomAuthorizationAttribute : Authoriz
         private MidContingenciaIdGpeconDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaIdGpeconDomainService)) as MidContingenciaIdGpeconDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaIdGpeconDomainService)) as MidContingenciaIdGpeconDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidContingenciaIdGpecon.MidContingenciaIdGpecon", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidContingenciaIdGpecon.MidContingenciaIdGpecon", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidContingenciaIdGpeconDomainService domainService = null)

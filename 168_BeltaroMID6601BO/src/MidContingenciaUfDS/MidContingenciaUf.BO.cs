@@ -87,8 +87,8 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
     public class MidContingenciaUfUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {       
         /// <summary>
-        /// Cached after the first successful lookup and overwritten by every Authorize call, so one
-        /// instance's checks always use whichever service was set last.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidContingenciaUfDSDomainService _domainService;
 
@@ -98,18 +98,20 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
         /// <returns>Retorna um resultado se o usuario esta autorizado ou nao</returns> 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service only while nothing is cached; a later call with a different
-            // context keeps the earlier service.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context, as passed by Authorize, leaves the field null, and the check
                 // then reads headers from the current HTTP request.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
             }
 
             // Update requests are checked as Update against the full type name of MidContingenciaUf;
             // the name must stay in step with the class if it is renamed or moved.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -119,7 +121,7 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
         /// <param name="domainService" default="null">Param de referencia do serviço atual</param>
         public AuthorizationResult Authorize(MidContingenciaUfDSDomainService domainService = null)
         {
-            // Passing null here clears any cached service, so the check then falls back to the
+            // Passing null here clears any stored service, so the check then falls back to the
             // current request's HTTP headers.
             _domainService = domainService;
             // No principal or context is passed, so the permission check rests only on the headers
@@ -134,8 +136,8 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
     public class MidContingenciaUfInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {       
         /// <summary>
-        /// Cached after the first successful lookup and replaced by every Authorize call on the
-        /// same instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidContingenciaUfDSDomainService _domainService;
 
@@ -145,16 +147,18 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
         /// <returns>Retorna um resultado se o usuario esta autorizado ou nao</returns> 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only while the field is null; a service cached earlier is
-            // reused even for a different context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
             }
 
             // Insert requests are checked as Insert against the same resource name that the
             // update, delete and query checks use.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -164,7 +168,7 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
         /// <param name="domainService" default="null">Param de referencia do serviço atual</param>
         public AuthorizationResult Authorize(MidContingenciaUfDSDomainService domainService = null)
         {
-            // A null argument clears the cache, so the check uses headers from the current HTTP
+            // A null argument clears the stored service, so the check uses headers from the current HTTP
             // request instead of the service's own.
             _domainService = domainService;
             // Both arguments are null, so only the headers picked in IsAuthorized take part in the
@@ -190,15 +194,17 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
         /// <returns>Retorna um resultado se o usuario esta autorizado ou nao</returns> 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looks up the service only when nothing is cached, so the first context that supplies
-            // one wins.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
             }
 
             // Delete requests are checked as Delete.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -222,8 +228,8 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
     public class MidContingenciaUfQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {       
         /// <summary>
-        /// Cached service for this instance; the last Authorize call decides which headers later
-        /// checks read.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidContingenciaUfDSDomainService _domainService;
 
@@ -233,15 +239,18 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
         /// <returns>Retorna um resultado se o usuario esta autorizado ou nao</returns> 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is consulted only while the cache is empty.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
             }
 
             // Query requests are checked as Query against the same resource name as the other
             // three operations.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

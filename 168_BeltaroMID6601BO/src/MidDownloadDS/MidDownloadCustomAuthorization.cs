@@ -59,12 +59,13 @@ namespace Beltaro.MID6601.BO.MidDownloadDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidDownloadDSDomainService)) as MidDownloadDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidDownloadDSDomainService)) as MidDownloadDSDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidDownloadDS.MidDownload", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidDownloadDS.MidDownload", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -88,12 +89,13 @@ namespace Beltaro.MID6601.BO.MidDownloadDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidDownloadDSDomainService)) as MidDownloadDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidDownloadDSDomainService)) as MidDownloadDSDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidDownloadDS.MidDownload", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidDownloadDS.MidDownload", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -117,12 +119,13 @@ namespace Beltaro.MID6601.BO.MidDownloadDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidDownloadDSDomainService)) as MidDownloadDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidDownloadDSDomainService)) as MidDownloadDSDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidDownloadDS.MidDownload", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidDownloadDS.MidDownload", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -146,12 +149,13 @@ namespace Beltaro.MID6601.BO.MidDownloadDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidDownloadDSDomainService)) as MidDownloadDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidDownloadDSDomainService)) as MidDownloadDSDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidDownloadDS.MidDownload", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidDownloadDS.MidDownload", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>

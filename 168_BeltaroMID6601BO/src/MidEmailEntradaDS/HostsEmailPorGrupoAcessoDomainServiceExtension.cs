@@ -74,8 +74,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class HostsEmailPorGrupoAcessoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Set either by Authorize or by the first lookup in IsAuthorized. Once it is non-null it
-		/// is reused on every later call and is not looked up again.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -83,16 +83,18 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while the field is null. A service passed through Authorize
-			// therefore takes precedence over whatever the context would resolve to.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// The resource name string must match the name the permission store keys on. With no
 			// domain service available, the headers come from the current HTTP request through
 			// ServiceHelper instead of the service's Headers.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidEmailEntradaDS.HostsEmailPorGrupoAcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidEmailEntradaDS.HostsEmailPorGrupoAcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -100,7 +102,7 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
 		{
-			// Assigning null here clears any service cached by an earlier call, so IsAuthorized
+			// Assigning null here clears any service stored by an earlier call, so IsAuthorized
 			// falls back to the HTTP request headers.
 			_domainService = domainService;
 			// Passing a null context means IsAuthorized cannot resolve the service itself. It
@@ -115,8 +117,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class HostsEmailPorGrupoAcessoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached after the first non-null assignment and reused by later calls on this attribute
-		/// instance.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -124,16 +126,18 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved from the context only when no service is already held, so
-			// the result of Authorize wins.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Checks Insert rights for the HostsEmailPorGrupoAcesso resource name. The headers
 			// come from the domain service when one is held, otherwise from the current HTTP
 			// request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidEmailEntradaDS.HostsEmailPorGrupoAcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidEmailEntradaDS.HostsEmailPorGrupoAcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -141,7 +145,7 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
 		{
-			// A null argument resets the cached service and forces the HTTP header fallback.
+			// A null argument resets the stored service and forces the HTTP header fallback.
 			_domainService = domainService;
 			// The null context stops any service lookup, so only the argument decides which
 			// headers are used.
@@ -155,7 +159,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class HostsEmailPorGrupoAcessoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached service, reused across calls once it has been set.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -164,13 +169,14 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// The lookup is skipped when a service is already present.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Checks Delete rights for the HostsEmailPorGrupoAcesso resource name, with the same
 			// header fallback as the other operations.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidEmailEntradaDS.HostsEmailPorGrupoAcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidEmailEntradaDS.HostsEmailPorGrupoAcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -191,7 +197,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class HostsEmailPorGrupoAcessoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached service, reused across calls once it has been set.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -200,13 +207,14 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// The lookup is skipped when a service is already present.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Checks Query rights for the HostsEmailPorGrupoAcesso resource name, with the same
 			// header fallback as the other operations.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidEmailEntradaDS.HostsEmailPorGrupoAcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidEmailEntradaDS.HostsEmailPorGrupoAcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -214,7 +222,7 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
 		{
-			// A null argument clears the cached service.
+			// A null argument clears the stored service.
 			_domainService = domainService;
 			// The null context leaves header selection to the field set above.
 			return IsAuthorized(null, null);

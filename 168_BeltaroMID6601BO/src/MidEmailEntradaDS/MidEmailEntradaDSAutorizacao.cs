@@ -11,11 +11,12 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
@@ -63,11 +64,12 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidHostEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidHostEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
@@ -83,11 +85,12 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidHostEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidHostEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
@@ -103,11 +106,12 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidHostEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidHostEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
@@ -123,11 +127,12 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidHostEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidHostEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)

@@ -75,7 +75,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class MidEmailEntradaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Held across calls. Once set, it is never replaced by the context lookup.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -83,14 +84,17 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The context is consulted only while no service is held.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Checks Update rights for the MidEmailEntrada resource name. When no service is held,
 			// the HTTP request headers are used instead.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -111,7 +115,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class MidEmailEntradaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Held across calls once it has been set.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -120,13 +125,14 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// The context lookup runs only when the field is null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Checks Insert rights for the MidEmailEntrada resource name, with the same header
 			// fallback.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -134,7 +140,7 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
 		{
-			// Overwrites any cached service, including with null.
+			// Overwrites any stored service, including with null.
 			_domainService = domainService;
 			// The null principal and context leave the decision to the headers.
 			return IsAuthorized(null, null);
@@ -147,7 +153,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class MidEmailEntradaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Held across calls once it has been set.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -156,13 +163,14 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// The context lookup runs only when the field is null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Checks Delete rights for the MidEmailEntrada resource name, with the same header
 			// fallback.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -170,7 +178,7 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
 		{
-			// Overwrites any cached service, including with null.
+			// Overwrites any stored service, including with null.
 			_domainService = domainService;
 			// The null principal and context leave the decision to the headers.
 			return IsAuthorized(null, null);
@@ -183,7 +191,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class MidEmailEntradaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Held across calls once it has been set.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -192,13 +201,14 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// The context lookup runs only when the field is null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Checks Query rights for the MidEmailEntrada resource name, with the same header
 			// fallback.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -206,7 +216,7 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
 		{
-			// Overwrites any cached service, including with null.
+			// Overwrites any stored service, including with null.
 			_domainService = domainService;
 			// The null principal and context leave the decision to the headers.
 			return IsAuthorized(null, null);

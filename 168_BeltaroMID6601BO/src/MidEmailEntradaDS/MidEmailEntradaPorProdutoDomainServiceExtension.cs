@@ -73,8 +73,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class MidEmailEntradaPorProdutoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Held across calls. A service passed to Authorize takes precedence over the context
-		/// lookup.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -82,14 +82,17 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while no service is held.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Uses the MidEmailEntrada resource name, not a per-product one. A grant or denial on
 			// MidEmailEntrada therefore also applies to per-product updates.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -97,7 +100,7 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		public AuthorizationResult Authorize(MidEmailEntradaDSDomainService domainService = null)
 		{
-			// Null clears the cached service and forces the HTTP header fallback.
+			// Null clears the stored service and forces the HTTP header fallback.
 			_domainService = domainService;
 			// The context is null, so only the field chooses the header source.
 			return IsAuthorized(null, null);
@@ -110,7 +113,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class MidEmailEntradaPorProdutoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Held across calls once it has been set.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -118,14 +122,17 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while no service is held.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Shares the MidEmailEntrada resource name, so per-product inserts follow
 			// MidEmailEntrada insert rights.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -146,7 +153,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 	public class MidEmailEntradaPorProdutoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Held across calls once it has been set.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidEmailEntradaDSDomainService _domainService;
 		/// <summary>
@@ -154,14 +162,17 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while no service is held.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null :
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null :
 					authorizationContext.GetService(typeof (MidEmailEntradaDSDomainService)) as MidEmailEntradaDSDomainService;
 
 			// Shares the MidEmailEntrada resource name, so per-product deletes follow
 			// MidEmailEntrada delete rights.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidEmailEntradaDS.MidEmailEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>

@@ -95,15 +95,17 @@ namespace Beltaro.MID6601.BO.MidErroEmailEsperadoDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The resolved service is cached on the attribute instance. Once it is set, later
-            // contexts are not consulted until Authorize replaces it.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidErroEmailEsperadoDSDomainService)) as MidErroEmailEsperadoDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidErroEmailEsperadoDSDomainService)) as MidErroEmailEsperadoDSDomainService;
 
             // The entity name is a string literal, so renaming the class or namespace will not
             // update it. With no domain service, the headers come from the current HTTP request
             // instead of the service.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -140,14 +142,16 @@ namespace Beltaro.MID6601.BO.MidErroEmailEsperadoDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only once per attribute instance. A null
-            // context leaves the cache null.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidErroEmailEsperadoDSDomainService)) as MidErroEmailEsperadoDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidErroEmailEsperadoDSDomainService)) as MidErroEmailEsperadoDSDomainService;
 
             // AuthorizationType.Insert is used for the Insert operation. The entity name literal must
             // stay in step with the class's full name.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -156,7 +160,7 @@ namespace Beltaro.MID6601.BO.MidErroEmailEsperadoDS
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidErroEmailEsperadoDSDomainService domainService = null)
         {
-            // This overwrites any service previously cached by IsAuthorized, including with null.
+            // This overwrites any service previously stored by IsAuthorized, including with null.
             this._domainService = domainService;
             // The null context prevents a lookup, so the check sees exactly the service given here
             // or falls back to HTTP headers.
@@ -183,16 +187,17 @@ namespace Beltaro.MID6601.BO.MidErroEmailEsperadoDS
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             // The first non-null resolution sticks for the life of this attribute instance.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidErroEmailEsperadoDSDomainService)) as MidErroEmailEsperadoDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidErroEmailEsperadoDSDomainService)) as MidErroEmailEsperadoDSDomainService;
 
             // When no domain service is available, headers are taken from the current HTTP
             // request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Passing null here forces the HTTP header path, because the cache is cleared before the
+        /// Passing null here forces the HTTP header path, because the stored service is cleared before the
         /// check.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidErroEmailEsperadoDSDomainService domainService = null)
@@ -221,14 +226,16 @@ namespace Beltaro.MID6601.BO.MidErroEmailEsperadoDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The resolved service is cached across calls on this attribute instance. A null
-            // context leaves it unset.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidErroEmailEsperadoDSDomainService)) as MidErroEmailEsperadoDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidErroEmailEsperadoDSDomainService)) as MidErroEmailEsperadoDSDomainService;
 
             // With no domain service, headers come from the current HTTP request. The entity name
             // literal does not follow renames.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

@@ -67,12 +67,13 @@ namespace Beltaro.MID6601.BO.MidExportaXmlDS
         private MidExportaXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidExportaXmlDSDomainService)) as MidExportaXmlDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidExportaXmlDSDomainService)) as MidExportaXmlDSDomainService : null;
             }
             //IMPORTANTE: ESTE METODO SOMENTE SERA CHAMADO EM MODO DE **VALIDACAO EARLY BOUND**, QUANDO PARA A ENTIDADE **NAO** ESTA SENDO REALIZADA A **VALIDACAO LATE BOUND**
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6601.BO.MidExportaXmlDS.MidExportaXmlConfig", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6601.BO.MidExportaXmlDS.MidExportaXmlConfig", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
         public AuthorizationResult Authorize(MidExportaXmlDSDomainService domainService = null)
         {
@@ -92,12 +93,13 @@ namespace Beltaro.MID6601.BO.MidExportaXmlDS
         private MidExportaXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidExportaXmlDSDomainService)) as MidExportaXmlDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidExportaXmlDSDomainService)) as MidExportaXmlDSDomainService : null;
             }
             //IMPORTANTE: ESTE METODO SOMENTE SERA CHAMADO EM MODO DE **VALIDACAO EARLY BOUND**, QUANDO PARA A ENTIDADE **NAO** ESTA SENDO REALIZADA A **VALIDACAO LATE BOUND**
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6601.BO.MidExportaXmlDS.MidExportaXmlConfig", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6601.BO.MidExportaXmlDS.MidExportaXmlConfig", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
         public AuthorizationResult Authorize(MidExportaXmlDSDomainService domainService = null)
         {
@@ -117,12 +119,13 @@ namespace Beltaro.MID6601.BO.MidExportaXmlDS
         private MidExportaXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidExportaXmlDSDomainService)) as MidExportaXmlDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidExportaXmlDSDomainService)) as MidExportaXmlDSDomainService : null;
             }
             //IMPORTANTE: ESTE METODO SOMENTE SERA CHAMADO EM MODO DE **VALIDACAO EARLY BOUND**, QUANDO PARA A ENTIDADE **NAO** ESTA SENDO REALIZADA A **VALIDACAO LATE BOUND**
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6601.BO.MidExportaXmlDS.MidExportaXmlConfig", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6601.BO.MidExportaXmlDS.MidExportaXmlConfig", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
         public AuthorizationResult Authorize(MidExportaXmlDSDomainService domainService = null)
         {
@@ -142,12 +145,13 @@ namespace Beltaro.MID6601.BO.MidExportaXmlDS
         private MidExportaXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidExportaXmlDSDomainService)) as MidExportaXmlDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidExportaXmlDSDomainService)) as MidExportaXmlDSDomainService : null;
             }
             //IMPORTANTE: ESTE METODO SOMENTE SERA CHAMADO EM MODO DE **VALIDACAO EARLY BOUND**, QUANDO PARA A ENTIDADE **NAO** ESTA SENDO REALIZADA A **VALIDACAO LATE BOUND**
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6601.BO.MidExportaXmlDS.MidExportaXmlConfig", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6601.BO.MidExportaXmlDS.MidExportaXmlConfig", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
         public AuthorizationResult Authorize(MidExportaXmlDSDomainService domainService = null)
         {

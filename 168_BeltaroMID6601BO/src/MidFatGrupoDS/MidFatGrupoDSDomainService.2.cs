@@ -232,11 +232,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
         private MidFatGrupoDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
+                domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -250,11 +251,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
         private MidFatGrupoDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
+                domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -268,11 +270,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
         private MidFatGrupoDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
+                domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -286,11 +289,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
         private MidFatGrupoDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
+                domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -336,11 +340,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
         private MidFatGrupoDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
+                domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -354,11 +359,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
         private MidFatGrupoDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
+                domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -372,11 +378,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
         private MidFatGrupoDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
+                domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -390,11 +397,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
         private MidFatGrupoDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
+                domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {

@@ -528,22 +528,22 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS {
     {
         MidFatGrupoMovDSDomainService _domainService;
         /// <summary>
-        /// The domain service is cached in a field on the attribute instance, so once set it is
-        /// reused by later calls on the same instance; it is looked up from the context only while
-        /// the field is still null.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
             // With no domain service the headers come from ServiceHelper.GetHttpHeaders();
             // otherwise the domain service's own Headers are used. The permission key is the full
             // type name of the MidCadastro entity and must match what BeltaroAutorization expects
             // for Update.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidCadastro", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidCadastro", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Lets code call the check directly, outside the RIA pipeline. It overwrites any cached
+        /// Lets code call the check directly, outside the RIA pipeline. It overwrites any stored
         /// domain service, even with null, and passes a null context, so a null argument makes the
         /// headers come from ServiceHelper.GetHttpHeaders().
         /// </summary>
@@ -564,11 +564,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS {
         MidFatGrupoMovDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
             // Same rule as the Update check, with AuthorizationType.Insert; the entity key string
             // must stay identical across the MidCadastro checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidCadastro", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidCadastro", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null)
         {
@@ -585,10 +586,11 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS {
         MidFatGrupoMovDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
             // Same rule as the Update check, with AuthorizationType.Delete.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidCadastro", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidCadastro", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null)
         {
@@ -609,11 +611,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS {
         MidFatGrupoMovDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
             // Query check for MidCadastro; like the others it passes false as the last argument to
             // ValidateAuthorization.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null)
         {
@@ -695,11 +698,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS {
         MidFatGrupoMovDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
             // Permission key for the MidFatGrupoMov entity; changing this string changes which
             // permission entry is checked for Update.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null)
         {
@@ -716,10 +720,11 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS {
         MidFatGrupoMovDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService))) as MidFatGrupoMovDSDomainService;
             // Insert check for MidFatGrupoMov, built the same way as the Update check above.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null)
         {

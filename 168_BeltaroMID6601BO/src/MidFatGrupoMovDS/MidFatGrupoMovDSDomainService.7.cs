@@ -7,37 +7,38 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 
     /// <summary>
     /// Delete check for movement groups, decided by the central authorization service from request
-    /// headers. Every Auto attribute here has this shape: a cached domain service supplies the
-    /// headers, and without one the headers come from ServiceHelper.GetHttpHeaders().
+    /// headers. The service given to Authorize is used when there is one; otherwise it is looked
+    /// up from each call's context and not kept on the attribute instance.
     /// </summary>
     public class MidFatGrupoMovDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         /// <summary>
-        /// Domain service whose Headers are sent to the check. Once set, it stays on this instance.
-        /// Later calls then skip the context lookup and reuse it until Authorize assigns a
-        /// different value.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            // The lookup runs only when nothing is cached, so a service passed to Authorize takes
-            // precedence over one from the context.
-            if (this._domainService == null) {
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
                 // The field stays null when the context is null, when it has no such service, or
                 // when the service is of another type. The "as" cast yields null rather than
                 // throwing, and the header fallback below then applies.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
             // The AuthorizationType and the resource name together select which right the central
             // service tests. The result of ValidateAuthorization is returned unchanged, so allow
             // or deny is decided entirely there.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
         /// Runs the same check from service code, outside the attribute pipeline. Passing null, the
-        /// default, clears any cached service, so the check then reads headers from
+        /// default, clears any stored service, so the check then reads headers from
         /// ServiceHelper.GetHttpHeaders().
         /// </summary>
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -57,12 +58,13 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
             // Same resource name as the delete check; only the AuthorizationType differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -121,11 +123,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -142,11 +145,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -163,11 +167,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -184,11 +189,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -246,11 +252,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -267,11 +274,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -288,11 +296,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -309,11 +318,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -371,11 +381,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -392,11 +403,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -413,11 +425,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -434,11 +447,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoMovDS.MidFatGrupoMov", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -496,13 +510,14 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
             // The Notas resource name must stay in step with the one the central service holds
             // rights under, or this check resolves against a different entry.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.Notas", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoMovDS.Notas", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidFatGrupoMovDSDomainService domainService = null) {
@@ -520,12 +535,13 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         private MidFatGrupoMovDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (this._domainService == null) {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
             }
             
             // Same Notas resource name as the update check; only the AuthorizationType differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.Notas", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoMovDS.Notas", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>

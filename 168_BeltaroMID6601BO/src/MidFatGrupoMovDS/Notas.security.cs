@@ -12,11 +12,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO." + "MidFatGrupoMovDS" + "." + "Notas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO." + "MidFatGrupoMovDS" + "." + "Notas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		private MidFatGrupoMovDSDomainService _domainService;
@@ -31,11 +32,12 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidFatGrupoMovDSDomainService)) as MidFatGrupoMovDSDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO." + "MidFatGrupoMovDS" + "." + "Notas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO." + "MidFatGrupoMovDS" + "." + "Notas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		private MidFatGrupoMovDSDomainService _domainService;

@@ -498,7 +498,8 @@ namespace Beltaro.MID6601.BO.MidLogDS
 
     /// <summary>
     /// Update check resolved per call through the shared authorization helper, unlike the fixed
-    /// results above; it keeps the domain service it finds in a field.
+    /// results above. The service given to Authorize is used when there is one; otherwise it is
+    /// looked up from each call's context and not kept on the attribute instance.
     /// </summary>
     public class MidLogUpdateCustomAuthorizationAutoAttribute : global::System.ComponentModel.DataAnnotations.AuthorizationAttribute    
     {
@@ -506,24 +507,24 @@ namespace Beltaro.MID6601.BO.MidLogDS
        private MidLogDSDomainService _domainService;
 
         /// <summary>
-        /// Looks up the domain service only while none is cached, so a service stored on this
-        /// instance, whether by an earlier call or by Authorize, is reused on every later check
-        /// until Authorize replaces it.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // The null-conditional call lets Authorize pass a null context; with no context
                 // and no service the field stays null and the headers come from the current HTTP
                 // request instead.
-                this._domainService = (authorizationContext?.GetService(typeof(MidLogDSDomainService)) as MidLogDSDomainService);
+                domainService = (authorizationContext?.GetService(typeof(MidLogDSDomainService)) as MidLogDSDomainService);
             }
             // Checks the update right on the MidLog entity name string; that string must stay
             // equal to the name the permission records are keyed on, or the lookup will not match.
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false) ;
         }
 
        /// <summary>
@@ -532,7 +533,7 @@ namespace Beltaro.MID6601.BO.MidLogDS
        /// <param name="domainService">Domainservice de origem para realizar a verificação.</param>
         public global::System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidLogDSDomainService domainService = null)
         {
-            // Overwrites any cached service, including with null, so calling Authorize() with no
+            // Overwrites any stored service, including with null, so calling Authorize() with no
             // argument makes this check fall back to the current HTTP request headers.
             this._domainService = domainService;
             // Principal and context are passed as null; the decision rests only on the headers
@@ -543,7 +544,9 @@ namespace Beltaro.MID6601.BO.MidLogDS
     }
 
     /// <summary>
-    /// Insert counterpart of the update check, with the same service caching and header fallback.
+    /// Insert counterpart of the update check. The service given to Authorize is used when there
+    /// is one; otherwise it is looked up from each call's context and not kept on the attribute
+    /// instance.
     /// </summary>
     public class MidLogInsertCustomAuthorizationAutoAttribute : global::System.ComponentModel.DataAnnotations.AuthorizationAttribute    
     {
@@ -551,18 +554,19 @@ namespace Beltaro.MID6601.BO.MidLogDS
        private MidLogDSDomainService _domainService;
 
         /// <summary>
-        /// Same caching rule as the update check: the first service found is kept for the life of
-        /// this instance.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = (authorizationContext?.GetService(typeof(MidLogDSDomainService)) as MidLogDSDomainService);
+                domainService = (authorizationContext?.GetService(typeof(MidLogDSDomainService)) as MidLogDSDomainService);
             }
             // Insert right on the same MidLog entity name; the header source follows the same
             // fallback as the other checks.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false) ;
         }
 
        /// <summary>
@@ -571,7 +575,7 @@ namespace Beltaro.MID6601.BO.MidLogDS
        /// <param name="domainService">Domainservice de origem para realizar a verificação.</param>
         public global::System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidLogDSDomainService domainService = null)
         {
-            // Replaces the cached service, with null meaning the current HTTP request headers are
+            // Replaces the stored service, with null meaning the current HTTP request headers are
             // used.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
@@ -580,7 +584,9 @@ namespace Beltaro.MID6601.BO.MidLogDS
     }
 
     /// <summary>
-    /// Delete counterpart of the update check, with the same service caching and header fallback.
+    /// Delete counterpart of the update check. The service given to Authorize is used when there
+    /// is one; otherwise it is looked up from each call's context and not kept on the attribute
+    /// instance.
     /// </summary>
     public class MidLogDeleteCustomAuthorizationAutoAttribute : global::System.ComponentModel.DataAnnotations.AuthorizationAttribute    
     {
@@ -588,17 +594,19 @@ namespace Beltaro.MID6601.BO.MidLogDS
        private MidLogDSDomainService _domainService;
 
         /// <summary>
-        /// Same caching rule: a cached service is never replaced here, only by Authorize.
+        /// The service given to Authorize is used when there is one; otherwise it is
+        /// looked up from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = (authorizationContext?.GetService(typeof(MidLogDSDomainService)) as MidLogDSDomainService);
+                domainService = (authorizationContext?.GetService(typeof(MidLogDSDomainService)) as MidLogDSDomainService);
             }
             // Delete right on the MidLog entity name, headers taken from the service or else from
             // the current request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false) ;
         }
 
        /// <summary>
@@ -607,7 +615,7 @@ namespace Beltaro.MID6601.BO.MidLogDS
        /// <param name="domainService">Domainservice de origem para realizar a verificação.</param>
         public global::System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidLogDSDomainService domainService = null)
         {
-            // A null argument clears the cached service, so the check uses the current request
+            // A null argument clears the stored service, so the check uses the current request
             // headers.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
@@ -616,7 +624,9 @@ namespace Beltaro.MID6601.BO.MidLogDS
     }
 
     /// <summary>
-    /// Query counterpart of the update check, with the same service caching and header fallback.
+    /// Query counterpart of the update check. The service given to Authorize is used when there
+    /// is one; otherwise it is looked up from each call's context and not kept on the attribute
+    /// instance.
     /// </summary>
     public class MidLogQueryCustomAuthorizationAutoAttribute : global::System.ComponentModel.DataAnnotations.AuthorizationAttribute    
     {
@@ -624,18 +634,19 @@ namespace Beltaro.MID6601.BO.MidLogDS
        private MidLogDSDomainService _domainService;
 
         /// <summary>
-        /// Same caching rule as the other checks; the service found first stays in use on this
-        /// instance.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = (authorizationContext?.GetService(typeof(MidLogDSDomainService)) as MidLogDSDomainService);
+                domainService = (authorizationContext?.GetService(typeof(MidLogDSDomainService)) as MidLogDSDomainService);
             }
             // Query runs under the SEL right, so reading log entries needs select permission on
             // the MidLog entity name.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false) ;
         }
 
        /// <summary>
@@ -644,7 +655,7 @@ namespace Beltaro.MID6601.BO.MidLogDS
        /// <param name="domainService">Domainservice de origem para realizar a verificação.</param>
         public global::System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidLogDSDomainService domainService = null)
         {
-            // A null argument clears the cached service, so the check uses the current request
+            // A null argument clears the stored service, so the check uses the current request
             // headers.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);

@@ -51,10 +51,11 @@ namespace Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS
         {
             /* PROTECTED REGION ID(AuthorizationMessage_219da343-095e-47ce-a4c8-9df08e616c81) ENABLED START */
 
-            if(_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidLogHistoricoAlteracaoDSDomainService)) as MidLogHistoricoAlteracaoDSDomainService;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidLogHistoricoAlteracaoDSDomainService)) as MidLogHistoricoAlteracaoDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS.MidLogHistoricoAlteracao", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS.MidLogHistoricoAlteracao", domainService?.Headers ?? ServiceHelper.GetHttpHeaders(), false);
             /* PROTECTED REGION END */
         }
 
@@ -76,10 +77,11 @@ namespace Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS
         {
             /* PROTECTED REGION ID(AuthorizationMessage_219da343-095e-47ce-a4c8-9df08e616c81) ENABLED START */
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidLogHistoricoAlteracaoDSDomainService)) as MidLogHistoricoAlteracaoDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidLogHistoricoAlteracaoDSDomainService)) as MidLogHistoricoAlteracaoDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS.MidLogHistoricoAlteracao", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS.MidLogHistoricoAlteracao", domainService?.Headers ?? ServiceHelper.GetHttpHeaders(), false);
             /* PROTECTED REGION END */
         }
 
@@ -101,10 +103,11 @@ namespace Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS
         {
             /* PROTECTED REGION ID(AuthorizationMessage_219da343-095e-47ce-a4c8-9df08e616c81) ENABLED START */
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidLogHistoricoAlteracaoDSDomainService)) as MidLogHistoricoAlteracaoDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidLogHistoricoAlteracaoDSDomainService)) as MidLogHistoricoAlteracaoDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS.MidLogHistoricoAlteracao", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS.MidLogHistoricoAlteracao", domainService?.Headers ?? ServiceHelper.GetHttpHeaders(), false);
             /* PROTECTED REGION END */
         }
 
@@ -126,10 +129,11 @@ namespace Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS
         {
             /* PROTECTED REGION ID(AuthorizationMessage_219da343-095e-47ce-a4c8-9df08e616c81) ENABLED START */
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidLogHistoricoAlteracaoDSDomainService)) as MidLogHistoricoAlteracaoDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidLogHistoricoAlteracaoDSDomainService)) as MidLogHistoricoAlteracaoDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS.MidLogHistoricoAlteracao", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS.MidLogHistoricoAlteracao", domainService?.Headers ?? ServiceHelper.GetHttpHeaders(), false);
             /* PROTECTED REGION END */
         }
 

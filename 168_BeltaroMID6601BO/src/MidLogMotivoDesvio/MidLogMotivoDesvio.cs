@@ -62,23 +62,25 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service already held, for example one set by Authorize, is kept and not replaced
-            // from the context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The context may be null, as when called from Authorize, and GetService may
                 // return null; either way the check falls back to the HTTP headers below.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidLogMotivoDesvioDomainService)) as MidLogMotivoDesvioDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidLogMotivoDesvioDomainService)) as MidLogMotivoDesvioDomainService;
             }
 
 
             // The resource name string must match the name the permission service registers for
             // this entity, or the check will not find its rule.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Lets code call the check directly. Passing null clears any cached service, so the
+        /// Lets code call the check directly. Passing null clears any stored service, so the
         /// current HTTP headers are used instead.
         /// </summary>
         public AuthorizationResult Authorize(MidLogMotivoDesvioDomainService domainService = null)
@@ -99,13 +101,14 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidLogMotivoDesvioDomainService)) as MidLogMotivoDesvioDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidLogMotivoDesvioDomainService)) as MidLogMotivoDesvioDomainService;
             }
 
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidLogMotivoDesvioDomainService domainService = null)
@@ -124,13 +127,14 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidLogMotivoDesvioDomainService)) as MidLogMotivoDesvioDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidLogMotivoDesvioDomainService)) as MidLogMotivoDesvioDomainService;
             }
 
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidLogMotivoDesvioDomainService domainService = null)
@@ -149,13 +153,14 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidLogMotivoDesvioDomainService)) as MidLogMotivoDesvioDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidLogMotivoDesvioDomainService)) as MidLogMotivoDesvioDomainService;
             }
 
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidLogMotivoDesvioDomainService domainService = null)

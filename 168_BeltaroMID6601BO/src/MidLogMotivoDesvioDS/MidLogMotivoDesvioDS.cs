@@ -255,13 +255,15 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
         {
             #region GENERATION TRANSFER BLOCK 1
             
-            // The service is looked up only while the field is still null. Once set, later calls
-            // reuse it and do not consult the context again.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A null context gives no service to resolve, so the field stays null and the
                 // header fallback below is used.
-                this._domainService = ((authorizationContext == null) ?
+                domainService = ((authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvioDSDomainService))
                             as Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvioDSDomainService);
@@ -270,7 +272,7 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
             // Headers come from the domain service when one was found; otherwise from the current
             // HTTP request through ServiceHelper. The entity name string must match the one the
             // rule set expects for this log entity.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
             
             #endregion
         }
@@ -282,7 +284,7 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
         /// <returns></returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidLogMotivoDesvioDSDomainService domainService = null)
         {
-            // This overwrites any service cached earlier. Passing null clears it, and the next
+            // This overwrites any service stored earlier. Passing null clears it, and the next
             // lookup is skipped because the context is null.
             this._domainService = domainService;
             // Principal and context are both null here, so the check depends only on the service
@@ -308,11 +310,13 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
         {
             #region GENERATION TRANSFER BLOCK 1
             
-            // The lookup is cached the same way as in the update attribute. A service found once
-            // is reused on every later call through this instance.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = ((authorizationContext == null) ?
+                domainService = ((authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvioDSDomainService))
                             as Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvioDSDomainService);
@@ -320,7 +324,7 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
 
             // This matches the update check, differing only in AuthorizationType.Insert, so keep
             // the entity name in step with the other three attributes.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
             
             #endregion
         }
@@ -332,7 +336,7 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
         /// <returns></returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidLogMotivoDesvioDSDomainService domainService = null)
         {
-            // Replacing the cached service here also means a null argument forces the HTTP header
+            // Replacing the stored service here also means a null argument forces the HTTP header
             // fallback.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
@@ -356,16 +360,17 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
         {
             #region GENERATION TRANSFER BLOCK 1
             
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = ((authorizationContext == null) ?
+                domainService = ((authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvioDSDomainService))
                             as Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvioDSDomainService);
             }
 
             // This matches the update check, differing only in AuthorizationType.Delete.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
             
             #endregion
         }
@@ -377,7 +382,7 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
         /// <returns></returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidLogMotivoDesvioDSDomainService domainService = null)
         {
-            // Replacing the cached service here also means a null argument forces the HTTP header
+            // Replacing the stored service here also means a null argument forces the HTTP header
             // fallback.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
@@ -401,16 +406,17 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
         {
             #region GENERATION TRANSFER BLOCK 1
             
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = ((authorizationContext == null) ?
+                domainService = ((authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvioDSDomainService))
                             as Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvioDSDomainService);
             }
 
             // This matches the update check, differing only in AuthorizationType.Query.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidLogMotivoDesvioDS.MidLogMotivoDesvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
             
             #endregion
         }
@@ -422,7 +428,7 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
         /// <returns></returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidLogMotivoDesvioDSDomainService domainService = null)
         {
-            // Replacing the cached service here also means a null argument forces the HTTP header
+            // Replacing the stored service here also means a null argument forces the HTTP header
             // fallback.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);

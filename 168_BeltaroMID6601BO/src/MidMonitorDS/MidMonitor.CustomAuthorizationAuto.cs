@@ -12,17 +12,18 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     {
         private MidMonitorDSDomainService _domainService;
 		/// <summary>
-		/// The service found here is cached in the field, so a later call on the same attribute
-		/// instance reuses it instead of resolving again.
+		/// The service given to Authorize is used when there is one; otherwise it is looked up
+		/// from each call's context and not kept on the attribute instance.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             
 			// Without a domain service the headers come from ServiceHelper.GetHttpHeaders,
 			// otherwise from the service's own Headers.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
  	   
         /// <summary>
@@ -31,7 +32,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {            
-            // Overwrites any cached service, so a passed value always wins over one resolved
+            // Overwrites any stored service, so a passed value always wins over one resolved
             // earlier.
             _domainService = domainService;
             // Both arguments are null because the check uses neither the principal nor the context
@@ -51,10 +52,11 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
  	   
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
@@ -75,10 +77,11 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
  	   
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
@@ -99,10 +102,11 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
  	   
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)

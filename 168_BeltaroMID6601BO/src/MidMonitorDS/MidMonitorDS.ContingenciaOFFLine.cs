@@ -24,11 +24,12 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns>Authorization status.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
             {
-                _domainService = authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>
@@ -61,11 +62,12 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns>Authorization status.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
             {
-                _domainService = authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>

@@ -103,13 +103,15 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            // The lookup runs only while the field is null. After the first successful resolve,
-            // the same service and its Headers are reused for every later call on this instance.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // A null context leaves the field null, and the call below then reads headers from
                 // the current HTTP request instead.
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
@@ -118,7 +120,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             // Every CertificadosExpirar, ClientesContingencia and ContingenciaOFFLine Auto
             // attribute checks against the same entity name, "MidMonitor", so one rule per
             // operation type covers all three. Changing the string here alone would split them.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -130,7 +132,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // An explicit service, or null, replaces whatever was cached before. With null, no
+            // An explicit service, or null, replaces whatever was stored before. With null, no
             // lookup happens, because IsAuthorized is called with a null context.
             this._domainService = domainService;
             // Principal is passed as null, so the outcome rests only on the operation type, the
@@ -156,9 +158,10 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
@@ -166,7 +169,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 
             // Same as the update check but with AuthorizationType.Insert, using the shared
             // "MidMonitor" entity name.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -178,7 +181,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // Overwrites the cached service, and null forces the HTTP header path.
+            // Overwrites the stored service, and null forces the HTTP header path.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -201,9 +204,10 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
@@ -211,7 +215,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 
             // Same as the update check but with AuthorizationType.Delete, using the shared
             // "MidMonitor" entity name.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -223,7 +227,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // Overwrites the cached service, and null forces the HTTP header path.
+            // Overwrites the stored service, and null forces the HTTP header path.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -246,9 +250,10 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
@@ -256,7 +261,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 
             // Same as the update check but with AuthorizationType.Query, using the shared
             // "MidMonitor" entity name.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -268,7 +273,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // Overwrites the cached service, and null forces the HTTP header path.
+            // Overwrites the stored service, and null forces the HTTP header path.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -365,11 +370,13 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            // The service is resolved once per instance and then kept, just as in the certificate
-            // attributes.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
@@ -377,7 +384,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 
             // The entity name is the same "MidMonitor" used for certificates, so a rule granting
             // update on one also grants it here.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -389,7 +396,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // Null clears the cached service, and the header fallback is then used.
+            // Null clears the stored service, and the header fallback is then used.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -412,16 +419,17 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
             }
 
             // This is the insert counterpart, sharing the "MidMonitor" rule.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -433,7 +441,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // Null clears the cached service, and the header fallback is then used.
+            // Null clears the stored service, and the header fallback is then used.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -456,16 +464,17 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
             }
 
             // This is the delete counterpart, sharing the "MidMonitor" rule.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -477,7 +486,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // Null clears the cached service, and the header fallback is then used.
+            // Null clears the stored service, and the header fallback is then used.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -500,16 +509,17 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
             }
 
             // This is the query counterpart, sharing the "MidMonitor" rule.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -521,7 +531,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // Null clears the cached service, and the header fallback is then used.
+            // Null clears the stored service, and the header fallback is then used.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -618,10 +628,13 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            // The service is resolved once per instance and then reused.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
@@ -629,7 +642,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 
             // Offline contingency is also checked under "MidMonitor", so its rights follow the
             // same rule as the other monitor entities.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -641,7 +654,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // Null clears the cached service, and the header fallback is then used.
+            // Null clears the stored service, and the header fallback is then used.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -664,16 +677,17 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             #region GENERATION TRANSFER BLOCK 1
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ?
+                domainService = (authorizationContext == null) ?
                             null :
                             authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService))
                             as Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService;
             }
 
             // This is the insert counterpart under the shared "MidMonitor" entity name.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers );
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers );
 
             #endregion
         }
@@ -685,7 +699,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// <returns></returns>
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
-            // Null clears the cached service, and the header fallback is then used.
+            // Null clears the stored service, and the header fallback is then used.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }

@@ -21,9 +21,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class RejeicoesInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Set either by Authorize or by the first IsAuthorized call that finds a domain service in
-        /// the context. While it is non-null it is reused as is, and the context is not consulted
-        /// again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -33,19 +32,20 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context lookup runs only when no domain service is held yet, so a service stored
-            // by Authorize or by an earlier call takes precedence over the one in the current
-            // context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context, or a service that is not a MidMonitorDSDomainService, leaves the
                 // field null. The call below then takes headers from the current HTTP request
                 // through ServiceHelper instead of from the domain service.
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Rejeicoes_Query()
@@ -70,8 +70,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class RejeicoesDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field follows the same rule as in the insert attribute: it is reused while non-null
-        /// and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -80,13 +80,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Rejeicoes_Query()
@@ -107,8 +108,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class RejeicoesQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, this field is reused for every later check on this instance until Authorize
-        /// replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -117,13 +118,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Rejeicoes_Query()
@@ -216,8 +218,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class ServidoresUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null, so a service stored by Authorize outlives that call
-        /// on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -227,16 +229,19 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is consulted only when no service is held.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // If the context is null or yields a different service type, the field stays null
                 // and the request headers are used instead.
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Servidores_Query()
@@ -258,7 +263,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class ServidoresInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -268,13 +274,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Servidores_Query()
@@ -295,7 +302,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class ServidoresDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -304,13 +312,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Servidores_Query()
@@ -331,7 +340,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class ServidoresQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -339,13 +349,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Servidores_Query()
@@ -433,7 +444,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class SituacaoClientProdutoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -441,16 +453,19 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Skip the lookup when a service is already held.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context or a non-matching service leaves the field null, so request
                 // headers are used.
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query SituacaoClientProduto_Query()
@@ -471,7 +486,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class SituacaoClientProdutoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -480,13 +496,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query SituacaoClientProduto_Query()
@@ -507,7 +524,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class SituacaoClientProdutoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -515,13 +533,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query SituacaoClientProduto_Query()
@@ -541,7 +560,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class SituacaoClientProdutoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -549,13 +569,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query SituacaoClientProduto_Query()
@@ -643,7 +664,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class StatusProdutoEmissorUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -651,16 +673,19 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is consulted only while no service is held.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // If the cast fails or the context is null, the field stays null and the current
                 // request headers are sent.
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query StatusProdutoEmissor_Query()
@@ -681,7 +706,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class StatusProdutoEmissorInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -689,13 +715,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query StatusProdutoEmissor_Query()
@@ -716,7 +743,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class StatusProdutoEmissorDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -724,13 +752,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query StatusProdutoEmissor_Query()
@@ -750,7 +779,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class StatusProdutoEmissorQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -758,13 +788,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query StatusProdutoEmissor_Query()
@@ -852,7 +883,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class TempoMedioAutorizacaoUFUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -860,16 +892,19 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Skip the lookup when a service is already held.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context or a non-matching service leaves the field null, so the request
                 // headers are used.
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query TempoMedioAutorizacaoUF_Query()
@@ -890,7 +925,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class TempoMedioAutorizacaoUFInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is reused while non-null and is looked up from the context only when null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidMonitorDSDomainService _domainService;
         /// <summary>
@@ -899,13 +935,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+                domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query TempoMedioAutorizacaoUF_Query()

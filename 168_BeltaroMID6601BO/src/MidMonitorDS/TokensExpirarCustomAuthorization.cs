@@ -65,8 +65,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     public class TokensExpirarUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached domain service. Authorize can overwrite it, and that includes setting it back to
-        /// null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidMonitorDSDomainService _domainService;
 
@@ -76,18 +76,19 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // GetService is only called when a context exists. A service of another type
                 // yields null through the as cast.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
             }
 
             // A null service sends the current HTTP headers instead of the service's own headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
-        /// Direct entry point. The given service replaces the cached one before the check runs.
+        /// Direct entry point. The given service replaces the stored one before the check runs.
         /// </summary>
         public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
         {
@@ -104,13 +105,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
             }
 
             // Insert rights are checked against the same MidMonitor resource name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
         {
@@ -127,13 +129,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
             }
 
             // Delete rights are checked against the same MidMonitor resource name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
         {
@@ -150,13 +153,14 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
             }
 
             // Query maps to Retrieve rights.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
         {

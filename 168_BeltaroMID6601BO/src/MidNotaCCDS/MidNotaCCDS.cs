@@ -316,8 +316,9 @@ namespace Beltaro.MID6601.BO.MidNotaCCDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) { _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            var domainService = _domainService;
+            if (domainService == null) { domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidNotaCCDSDomainService domainService = null)
@@ -336,8 +337,9 @@ namespace Beltaro.MID6601.BO.MidNotaCCDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) { _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            var domainService = _domainService;
+            if (domainService == null) { domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidNotaCCDSDomainService domainService = null)
@@ -356,8 +358,9 @@ namespace Beltaro.MID6601.BO.MidNotaCCDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) { _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            var domainService = _domainService;
+            if (domainService == null) { domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidNotaCCDSDomainService domainService = null)
@@ -376,8 +379,9 @@ namespace Beltaro.MID6601.BO.MidNotaCCDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) { _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            var domainService = _domainService;
+            if (domainService == null) { domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidNotaCCDSDomainService domainService = null)

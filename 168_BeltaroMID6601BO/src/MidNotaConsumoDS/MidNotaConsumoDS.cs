@@ -77,9 +77,10 @@ namespace Beltaro.MID6601.BO.MidNotaConsumoDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaConsumoDSDomainService)) as MidNotaConsumoDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaConsumoDS.MidNotaConsumo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaConsumoDSDomainService)) as MidNotaConsumoDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaConsumoDS.MidNotaConsumo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaConsumoDSDomainService domainService = null)
@@ -101,9 +102,10 @@ namespace Beltaro.MID6601.BO.MidNotaConsumoDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaConsumoDSDomainService)) as MidNotaConsumoDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaConsumoDS.MidNotaConsumo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaConsumoDSDomainService)) as MidNotaConsumoDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaConsumoDS.MidNotaConsumo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaConsumoDSDomainService domainService = null)
@@ -125,9 +127,10 @@ namespace Beltaro.MID6601.BO.MidNotaConsumoDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaConsumoDSDomainService)) as MidNotaConsumoDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaConsumoDS.MidNotaConsumo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaConsumoDSDomainService)) as MidNotaConsumoDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaConsumoDS.MidNotaConsumo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaConsumoDSDomainService domainService = null)
@@ -149,9 +152,10 @@ namespace Beltaro.MID6601.BO.MidNotaConsumoDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaConsumoDSDomainService)) as MidNotaConsumoDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaConsumoDS.MidNotaConsumo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaConsumoDSDomainService)) as MidNotaConsumoDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaConsumoDS.MidNotaConsumo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaConsumoDSDomainService domainService = null)

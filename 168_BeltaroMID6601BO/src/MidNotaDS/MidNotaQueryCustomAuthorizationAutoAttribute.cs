@@ -11,13 +11,14 @@ namespace Beltaro.MID6601.BO.MidNotaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(MidNotaDSDomainService)) as MidNotaDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidNotaDSDomainService)) as MidNotaDSDomainService;
             }
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDS.MidNota",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaDSDomainService domainService = null)

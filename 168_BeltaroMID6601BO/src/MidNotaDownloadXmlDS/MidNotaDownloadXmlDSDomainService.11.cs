@@ -206,19 +206,21 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is looked up only while the field is null, so a service stored by
-            // Authorize or by an earlier call is reused and the context is not consulted again.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // A null context gives a null service here, and so does a service of another type,
                 // because "as" yields null instead of throwing.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // The headers come from the domain service when one was found or passed in, and
             // otherwise from the current HTTP request through ServiceHelper. The resource name
             // must match the name the permission checker knows for MidCadastro; any other text
             // checks a different permission.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
         /// Lets code outside the RIA pipeline run the same check. The given service, or null when
@@ -237,12 +239,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Same header rule as the Update check, but for Add rights on MidCadastro.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -255,12 +258,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Delete rights on MidCadastro, with the same header fallback.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -273,13 +277,14 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Read rights on MidCadastro. Queries are checked with Read, not with a separate query
             // right.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -331,13 +336,14 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Update rights on MidDownload; the fourth argument stays false as in every check in
             // this file.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -350,12 +356,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Add rights on MidDownload.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -368,12 +375,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Delete rights on MidDownload.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -386,12 +394,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Read rights on MidDownload.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -442,12 +451,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Update rights on Notas.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -460,12 +470,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Add rights on Notas.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -478,12 +489,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Delete rights on Notas.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -496,12 +508,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         private MidNotaDownloadXmlDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Read rights on Notas.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {

@@ -21,12 +21,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.ProdutoNotasIds", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.ProdutoNotasIds", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -50,12 +51,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.ProdutoNotasIds", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.ProdutoNotasIds", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -79,12 +81,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.ProdutoNotasIds", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.ProdutoNotasIds", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -108,12 +111,13 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.ProdutoNotasIds", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.ProdutoNotasIds", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

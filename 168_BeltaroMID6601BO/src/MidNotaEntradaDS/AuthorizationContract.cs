@@ -54,11 +54,12 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
         // Contém a lógica de validação da permissão de acesso do usuário ao método
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
+                domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", (_domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(_domainService)).Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", (domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(domainService)).Headers), false);
         }
 
         // Disponibiliza a validação de permissão para a camada de serviço
@@ -78,11 +79,12 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
         // Contém a lógica de validação da permissão de acesso do usuário ao método
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
+                domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", (_domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(_domainService)).Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", (domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(domainService)).Headers), false);
         }
 
         // Disponibiliza a validação de permissão para a camada de serviço
@@ -102,11 +104,12 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
         // Contém a lógica de validação da permissão de acesso do usuário ao método
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
+                domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", (_domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(_domainService)).Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", (domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(domainService)).Headers), false);
         }
 
         // Disponibiliza a validação de permissão para a camada de serviço
@@ -126,11 +129,12 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
         // Contém a lógica de validação da permissão de acesso do usuário ao método
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
+                domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", (_domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(_domainService)).Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", (domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(domainService)).Headers), false);
         }
 
         // Disponibiliza a validação de permissão para a camada de serviço
@@ -189,11 +193,12 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
         // Contém a lógica de validação da permissão de acesso do usuário ao método
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
+                domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntradaDTO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(_domainService)).Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntradaDTO", (domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(domainService)).Headers), false);
         }
 
         // Disponibiliza a validação de permissão para a camada de serviço
@@ -213,11 +218,12 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
         // Contém a lógica de validação da permissão de acesso do usuário ao método
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
+                domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntradaDTO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(_domainService)).Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntradaDTO", (domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(domainService)).Headers), false);
         }
 
         // Disponibiliza a validação de permissão para a camada de serviço
@@ -237,11 +243,12 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
         // Contém a lógica de validação da permissão de acesso do usuário ao método
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
+                domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntradaDTO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(_domainService)).Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntradaDTO", (domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(domainService)).Headers), false);
         }
 
         // Disponibiliza a validação de permissão para a camada de serviço
@@ -261,11 +268,12 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
         // Contém a lógica de validação da permissão de acesso do usuário ao método
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
+                domainService = ((MidNotaEntradaDSDomainService)(authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService))));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntradaDTO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(_domainService)).Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntradaDTO", (domainService == null ? ServiceHelper.GetHttpHeaders() : ((MidNotaEntradaDSDomainService)(domainService)).Headers), false);
         }
 
         // Disponibiliza a validação de permissão para a camada de serviço

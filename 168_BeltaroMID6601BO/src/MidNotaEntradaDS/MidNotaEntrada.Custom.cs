@@ -31,12 +31,13 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
             }
 
-            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false));
+            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false));
         }
 
         /// <summary>
@@ -56,12 +57,13 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
             }
 
-            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false));
+            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false));
         }
 
         /// <summary>
@@ -81,12 +83,13 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
             }
 
-            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false));
+            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false));
         }
 
         /// <summary>
@@ -106,12 +109,13 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
             }
 
-            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false));
+            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false));
         }
 
         /// <summary>
@@ -159,12 +163,13 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
             }
 
-            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false));
+            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false));
         }
 
         /// <summary>
@@ -184,12 +189,13 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
             }
 
-            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false));
+            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false));
         }
 
         /// <summary>
@@ -209,12 +215,13 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
             }
 
-            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false));
+            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false));
         }
 
         /// <summary>
@@ -234,12 +241,13 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaEntradaDSDomainService)) as MidNotaEntradaDSDomainService;
             }
 
-            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false));
+            return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaEntradaDS.MidNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false));
         }
 
         /// <summary>

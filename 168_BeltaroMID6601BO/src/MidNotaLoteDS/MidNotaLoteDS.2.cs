@@ -483,9 +483,9 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 	}
 
 	/// <summary>
-	/// This is the permission-checked update rule for MidNotaLote. It keeps the domain service it
-	/// resolves in an instance field, so the result depends on the state left in this attribute
-	/// instance.
+	/// This is the permission-checked update rule for MidNotaLote. The service given to Authorize
+	/// is used when there is one; otherwise it is looked up from each call's context and not kept
+	/// on the attribute instance.
 	/// </summary>
 	public class MidNotaLoteUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -493,23 +493,25 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is looked up only while the field is still null. After the first lookup
-			// succeeds, this attribute instance keeps that service for every later check it makes.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// A null context gives no service, so the check falls back to request headers. A
 				// service of another type also gives null here, because the cast uses "as".
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
 			}
  			// The entity name passed here is the full type name of MidNotaLote, and it selects
  			// which permission set is checked. Renaming or moving that type without changing this
  			// string leaves the check pointing at the old name.
- 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+ 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
 		/// This lets server code run the same check outside the RIA pipeline. It replaces any
-		/// cached service with the argument, including null, and then calls IsAuthorized with a
+		/// stored service with the argument, including null, and then calls IsAuthorized with a
 		/// null principal and context. The principal is never read by the check, which uses only
 		/// headers.
 		/// </summary>
@@ -523,8 +525,8 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 	}
 
 	/// <summary>
-	/// This is the permission-checked insert rule for MidNotaLote, and it keeps state the same way
-	/// as the update rule.
+	/// The service given to Authorize is used when there is one; otherwise it is looked up from
+	/// each call's context and not kept on the attribute instance.
 	/// </summary>
 	public class MidNotaLoteInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -532,13 +534,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
 			}
  			// This is the same rule as the update check, with Insert as the operation type and
  			// MidNotaLote as the entity name.
- 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+ 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -557,13 +560,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
 			}
  			// This is the same rule as the update check, with Delete as the operation type and
  			// MidNotaLote as the entity name.
- 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+ 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -582,13 +586,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
 			}
  			// This is the same rule as the update check, with Query as the operation type and
  			// MidNotaLote as the entity name.
- 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+ 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -648,8 +653,9 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 	}
 
 	/// <summary>
-	/// This is the permission-checked update rule for MidNotaLoteAux, with the same cached-service
-	/// behavior as the MidNotaLote rules.
+	/// This is the permission-checked update rule for MidNotaLoteAux. The service given to
+	/// Authorize is used when there is one; otherwise it is looked up from each call's context and
+	/// not kept on the attribute instance.
 	/// </summary>
 	public class MidNotaLoteAuxUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -657,14 +663,15 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
 			}
  			// This check uses the MidNotaLoteAux type name, not MidNotaLote. Permissions for the
  			// auxiliary entity are therefore granted separately from those for the batch entity,
  			// even though both use the same domain service type.
- 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLoteAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+ 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLoteAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -680,13 +687,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
 			}
  			// This is the Insert check against the MidNotaLoteAux name, with the same header
  			// fallback as above.
- 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLoteAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+ 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLoteAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -702,13 +710,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
 			}
  			// This is the Delete check against the MidNotaLoteAux name, with the same header
  			// fallback as above.
- 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLoteAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+ 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLoteAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -724,13 +733,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService;
 			}
  			// This is the Query check against the MidNotaLoteAux name, with the same header
  			// fallback as above.
- 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLoteAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+ 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLoteAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)

@@ -40,15 +40,17 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is read from the context only while the field is empty. Once it is set,
-			// later calls reuse it and do not look at the context again.
-			if (this._domainService == null)
-			    this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
+			    domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
 			// The headers come from the domain service when one is known. Otherwise they come from
 			// the current HTTP request, which is the path taken when both the field and the
 			// context are null.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -78,10 +80,11 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());		
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());		
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -105,10 +108,11 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -132,10 +136,11 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)

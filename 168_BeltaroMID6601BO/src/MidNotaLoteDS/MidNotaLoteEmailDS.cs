@@ -70,19 +70,21 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is taken from the context only on the first call that finds the field
-			// empty. After that it stays cached on this attribute instance.
-			if (this._domainService == null)
-				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
 			// When no domain service is available, the headers are read from the current HTTP
 			// request. That request must exist at that point, or this lookup has nothing to read.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
 		/// Direct entry point that sets the service and then runs the check. Passing null replaces
-		/// any cached service, so the next check uses the request headers.
+		/// any stored service, so the next check uses the request headers.
 		/// </summary>
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
 		{
@@ -105,10 +107,11 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());		
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());		
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -132,10 +135,11 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -159,10 +163,11 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)

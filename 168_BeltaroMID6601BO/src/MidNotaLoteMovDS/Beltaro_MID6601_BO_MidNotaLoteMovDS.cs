@@ -383,8 +383,8 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
     public class MidNotaLoteMovUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         
         /// <summary>
-        /// Set either by Authorize or by the first context lookup, then reused by later checks on
-        /// the same attribute instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaLoteMovDSDomainService _domainService;
         
@@ -393,27 +393,28 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Get the domain service instance
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Resolved only while no instance is held. Once a service is stored, later
                 // contexts are not consulted and the stored service's headers are used. With a
                 // null context, for example when called from Authorize, the field stays null and
                 // the HTTP header fallback below applies.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
+                domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
             }
                 // The action is fixed to Update and the resource key is the full type name of
                 // MidNotaLoteMov. Headers come from the domain service when one was found and
                 // otherwise from the current HTTP request, so both paths need the same header set
                 // for the check to give the same answer. The final false argument is passed
                 // through unchanged to ValidateAuthorization.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>
         /// Authorizes the user to perform the operation.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaLoteMovDSDomainService domainService = null) {
-            // Overwrites any instance cached by an earlier call, including with null. Passing
+            // Overwrites any instance stored by an earlier call, including with null. Passing
             // nothing makes the check read the request headers, unless IsAuthorized was given a
             // context.
             _domainService = domainService;
@@ -436,23 +437,24 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Get the domain service instance
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Looked up once per attribute instance. A null context or a service of another
                 // type leaves the field null.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
+                domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
             }
                 // Same rule as the Update variant with the action fixed to Insert. It checks the
                 // same MidNotaLoteMov resource key and uses service headers when available,
                 // otherwise request headers.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>
         /// Authorizes the user to perform the operation.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaLoteMovDSDomainService domainService = null) {
-            // Replaces the cached service. A null argument forces the HTTP header path.
+            // Replaces the stored service. A null argument forces the HTTP header path.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -471,22 +473,23 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Get the domain service instance
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Cached after the first successful lookup, so a later call with a different
                 // context still uses this instance.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
+                domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
             }
                 // Delete check against the MidNotaLoteMov resource key. Header source follows the
                 // same service-or-request rule.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>
         /// Authorizes the user to perform the operation.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaLoteMovDSDomainService domainService = null) {
-            // A null argument clears the cache, so the check reads the request headers.
+            // A null argument clears the stored service, so the check reads the request headers.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -505,22 +508,23 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Get the domain service instance
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Only a MidNotaLoteMovDSDomainService instance is kept. Anything else resolves to
                 // null through the as cast.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
+                domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
             }
                 // Query check against the MidNotaLoteMov resource key. Service headers win over
                 // request headers when a service is present.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>
         /// Authorizes the user to perform the operation.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaLoteMovDSDomainService domainService = null) {
-            // Resets the cached service before the check runs.
+            // Resets the stored service before the check runs.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -599,23 +603,24 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Get the domain service instance
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The service looked up is MidNotaLoteMovDSDomainService, cached once per
                 // attribute instance.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
+                domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
             }
                 // The resource key passed here is the MidNotaLoteMov type name, not
                 // MidNotaLoteMovEmail, and the action is Update. Headers come from the cached
                 // domain service or from the HTTP request.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>
         /// Authorizes the user to perform the operation.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaLoteMovDSDomainService domainService = null) {
-            // Replaces the cached service. Null leads to the HTTP header path.
+            // Replaces the stored service. Null leads to the HTTP header path.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -634,14 +639,15 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Get the domain service instance
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Stays null when no context is supplied.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
+                domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
             }
                 // Insert check, with the resource key and header selection the same as in the
                 // Update variant above.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>
@@ -667,21 +673,22 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Get the domain service instance
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // First successful lookup is kept for the life of the attribute instance.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
+                domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
             }
                 // Delete check on the MidNotaLoteMov resource key, using service headers first and
                 // HTTP request headers otherwise.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>
         /// Authorizes the user to perform the operation.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaLoteMovDSDomainService domainService = null) {
-            // Clears or replaces the cached service before checking.
+            // Clears or replaces the stored service before checking.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -700,14 +707,15 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Get the domain service instance
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Null context or a non-matching service type leaves the field null.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
+                domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidNotaLoteMovDSDomainService)) as MidNotaLoteMovDSDomainService);
             }
                 // Query check on the MidNotaLoteMov resource key. Header source follows the cached
                 // service.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         
         /// <summary>

@@ -322,13 +322,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
         private MidNotaLoteMovEmailDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService is null)
+            var domainService = _domainService;
+            if (domainService is null)
             {
-                _domainService = authorizationContext?.GetService(typeof(MidNotaLoteMovEmailDSDomainService)) as MidNotaLoteMovEmailDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidNotaLoteMovEmailDSDomainService)) as MidNotaLoteMovEmailDSDomainService;
             }
             
                 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail", (_domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail", (domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
         public AuthorizationResult Authorize(MidNotaLoteMovEmailDSDomainService domainService = null)
         {
@@ -343,13 +344,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
         private MidNotaLoteMovEmailDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService is null)
+            var domainService = _domainService;
+            if (domainService is null)
             {
-                _domainService = authorizationContext?.GetService(typeof(MidNotaLoteMovEmailDSDomainService)) as MidNotaLoteMovEmailDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidNotaLoteMovEmailDSDomainService)) as MidNotaLoteMovEmailDSDomainService;
             }
             
                 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail", (_domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail", (domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
         public AuthorizationResult Authorize(MidNotaLoteMovEmailDSDomainService domainService = null)
         {
@@ -364,13 +366,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
         private MidNotaLoteMovEmailDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService is null)
+            var domainService = _domainService;
+            if (domainService is null)
             {
-                _domainService = authorizationContext?.GetService(typeof(MidNotaLoteMovEmailDSDomainService)) as MidNotaLoteMovEmailDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidNotaLoteMovEmailDSDomainService)) as MidNotaLoteMovEmailDSDomainService;
             }
             
                 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail", (_domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail", (domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
         public AuthorizationResult Authorize(MidNotaLoteMovEmailDSDomainService domainService = null)
         {
@@ -385,13 +388,14 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
         private MidNotaLoteMovEmailDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService is null)
+            var domainService = _domainService;
+            if (domainService is null)
             {
-                _domainService = authorizationContext?.GetService(typeof(MidNotaLoteMovEmailDSDomainService)) as MidNotaLoteMovEmailDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidNotaLoteMovEmailDSDomainService)) as MidNotaLoteMovEmailDSDomainService;
             }
             
                 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail", (_domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail", (domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
         public AuthorizationResult Authorize(MidNotaLoteMovEmailDSDomainService domainService = null)
         {

@@ -20,12 +20,13 @@ namespace Beltaro.MID6601.BO.MidNotaNFS
         /// <returns>"AuthorizationResult"</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-              _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNFSDomainService)) as MidNotaNFSDomainService;
+              domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNFSDomainService)) as MidNotaNFSDomainService;
             }
           return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNFS.MidNotaNfs", 
-              _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -54,12 +55,13 @@ namespace Beltaro.MID6601.BO.MidNotaNFS
         /// <returns>"AuthorizationResult"</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-              _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNFSDomainService)) as MidNotaNFSDomainService;
+              domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNFSDomainService)) as MidNotaNFSDomainService;
             }
           return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNFS.MidNotaNfs", 
-              _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -88,12 +90,13 @@ namespace Beltaro.MID6601.BO.MidNotaNFS
         /// <returns>"AuthorizationResult"</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-              _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNFSDomainService)) as MidNotaNFSDomainService;
+              domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNFSDomainService)) as MidNotaNFSDomainService;
             }
           return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNFS.MidNotaNfs", 
-              _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -122,12 +125,13 @@ namespace Beltaro.MID6601.BO.MidNotaNFS
         /// <returns>"AuthorizationResult"</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-              _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNFSDomainService)) as MidNotaNFSDomainService;
+              domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNFSDomainService)) as MidNotaNFSDomainService;
             }
           return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNFS.MidNotaNfs", 
-              _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

@@ -46,26 +46,28 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     public class MidNotaNfcAuxUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per attribute instance: once resolved or supplied through Authorize, it is kept
-        /// for later checks on the same instance until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         MidNotaNfcDSDomainService _domainService;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is cached, so a service passed to Authorize is
-            // not overwritten by the authorization context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
             // Headers come from the domain service when one is available; otherwise they come from
             // the current HTTP request, so a direct call with no service still checks the caller
             // of the ongoing request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Runs the same check outside the RIA Services pipeline. Passing null clears any cached
+        /// Runs the same check outside the RIA Services pipeline. Passing null clears any stored
         /// service, which makes the check read the HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -85,11 +87,12 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
             // The permission type sent is Insert; everything else matches the update check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -101,7 +104,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         }
     }
     /// <summary>
-    /// Delete counterpart of the update check, with the same caching rule.
+    /// Delete counterpart of the update check. The service given to Authorize is used
+    /// when there is one; otherwise it is looked up from each call's context and not kept
+    /// on the attribute instance.
     /// </summary>
     public class MidNotaNfcAuxDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
@@ -109,17 +114,18 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
             // The permission type sent is Delete.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
         {
             _domainService = domainService;
-            // Supplying null here clears any earlier cached service before the check runs.
+            // Supplying null here clears any earlier stored service before the check runs.
             return IsAuthorized(null, null);
         }
     }
@@ -132,12 +138,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
             // The permission type sent is Query; the header source falls back the same way as in
             // the other checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -195,8 +202,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     }
 
     /// <summary>
-    /// Header-checked update for events. It follows the same service caching and HTTP header
-    /// fallback as the auxiliary-record checks.
+    /// Header-checked update for events. The service given to Authorize is used when there
+    /// is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     public class MidNotaNfcEventoUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
@@ -204,16 +212,17 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
             // If the domain service cannot be resolved, the current HTTP request supplies the
             // headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// A direct call sets or clears the cached service before checking.
+        /// A direct call sets or clears the stored service before checking.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
         {
@@ -230,10 +239,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -253,16 +263,17 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
         {
             _domainService = domainService;
-            // The cached service is replaced on every direct call, including with null.
+            // The stored service is replaced on every direct call, including with null.
             return IsAuthorized(null, null);
         }
     }
@@ -275,10 +286,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -333,8 +345,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     }
 
     /// <summary>
-    /// Header-checked update for processing logs, with the same lookup-once caching of the domain
-    /// service.
+    /// Header-checked update for processing logs. The service given to Authorize is used when
+    /// there is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     public class MidNotaNfcLogUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
@@ -342,12 +355,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
             // Without a resolvable service, the headers of the current HTTP request decide the
             // result.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -365,10 +379,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -386,10 +401,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -407,10 +423,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)

@@ -451,8 +451,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         #region Fields
 
         /// <summary>
-        /// The field is cached on the attribute instance. Once it is set, later calls reuse it and
-        /// do not look the service up again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfcDSDomainService _domainService;
 
@@ -463,19 +463,20 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Run-time case 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The service is looked up only when a context is supplied. With no context, or
                 // when the lookup fails, the field stays null.
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
             // When no domain service is available, the headers of the current HTTP request are
             // used. Otherwise the headers come from the service.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Puts the given service (or null) into the cached field, then runs the check with no
+        /// Puts the given service (or null) into the stored field, then runs the check with no
         /// principal and no context. Passing null therefore always falls back to the current HTTP
         /// request headers.
         /// </summary>
@@ -502,11 +503,12 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Run-time case 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -532,11 +534,12 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Run-time case 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -562,11 +565,12 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Run-time case 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -628,8 +632,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     }
 
     /// <summary>
-    /// The MidNotaNfc Auto attributes check the MidNotaNfc resource name. They follow the same
-    /// rules for caching the service and for falling back to headers as the MidNotaLote ones.
+    /// The MidNotaNfc Auto attributes check the MidNotaNfc resource name. The service given to
+    /// Authorize is used when there is one; otherwise it is looked up from each call's context
+    /// and not kept on the attribute instance.
     /// </summary>
     public class MidNotaNfcUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -644,11 +649,12 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Run-time case 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -674,11 +680,12 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Run-time case 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -704,11 +711,12 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Run-time case 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -734,11 +742,12 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Run-time case 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)

@@ -128,8 +128,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
     {
         
         /// <summary>
-        /// Domain service whose Headers feed the check. It is held on the attribute instance, so a
-        /// value stored by one call is kept for later calls on the same instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService _domainService;
         #region Methods
@@ -145,18 +145,20 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
         protected override AuthorizationResult
         IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context lookup runs only while no domain service is stored. After one is found
-            // or passed to Authorize, later contexts are not consulted.
-            if(_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if(domainService == null)
             {
             // A null context, or a context that returns no service of this exact type, leaves the
             // field null. The check then reads headers from ServiceHelper instead.
-            _domainService = authorizationContext == null ? null :
+            domainService = authorizationContext == null ? null :
                         authorizationContext.GetService(typeof(global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService)) as global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService;
             }
 // Update check on the MidNotaLote type name, with false as the last argument. The type name string
 // must match the name the central check expects, so renaming the class does not update it.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>
@@ -182,8 +184,8 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
     {
         
         /// <summary>
-        /// Stored domain service for the insert check. It is kept across calls on the same
-        /// attribute instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService _domainService;
         #region Methods
@@ -199,17 +201,20 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
         protected override AuthorizationResult
         IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up from the context only while the field is still null.
-            if(_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if(domainService == null)
             {
             // A missing context or a missing service of this type leaves null, which selects
             // ServiceHelper headers below.
-            _domainService = authorizationContext == null ? null :
+            domainService = authorizationContext == null ? null :
                         authorizationContext.GetService(typeof(global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService)) as global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService;
             }
 // Add check on MidNotaLote. It differs from the update variant only in the AuthorizationType
 // passed.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>
@@ -232,8 +237,8 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
     {
         
         /// <summary>
-        /// Stored domain service for the delete check. It persists between calls on the same
-        /// instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService _domainService;
         #region Methods
@@ -249,14 +254,15 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
         protected override AuthorizationResult
         IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
             // A null context yields a null service, and the headers then come from ServiceHelper.
-            _domainService = authorizationContext == null ? null :
+            domainService = authorizationContext == null ? null :
                         authorizationContext.GetService(typeof(global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService)) as global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService;
             }
 // Delete check on MidNotaLote, with false passed as the final argument.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>
@@ -278,8 +284,8 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
     {
         
         /// <summary>
-        /// Stored domain service for the query check. It persists between calls on the same
-        /// instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService _domainService;
         #region Methods
@@ -295,15 +301,16 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
         protected override AuthorizationResult
         IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
             // Lookup by exact type. A service of another type makes the cast return null.
-            _domainService = authorizationContext == null ? null :
+            domainService = authorizationContext == null ? null :
                         authorizationContext.GetService(typeof(global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService)) as global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService;
             }
 // Query check on MidNotaLote. The headers come from the domain service when one is stored,
 // otherwise from ServiceHelper.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>

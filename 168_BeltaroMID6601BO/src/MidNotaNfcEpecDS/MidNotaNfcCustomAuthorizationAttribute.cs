@@ -124,8 +124,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
     {
         
         /// <summary>
-        /// Domain service used as the headers source for the MidNotaNfc update check. It is kept on
-        /// the attribute instance once set.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService _domainService;
         #region Methods
@@ -143,15 +143,16 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
         {
             // Skip the context lookup when a service is already stored, whether it came from an
             // earlier call or from Authorize.
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
             // Yields null when the context is null or holds no MidNotaNfcEpecDSDomainService.
-            _domainService = authorizationContext == null ? null :
+            domainService = authorizationContext == null ? null :
                         authorizationContext.GetService(typeof(global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService)) as global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService;
             }
 // Update check on the MidNotaNfc type name. The string must stay in step with the entity name
 // expected by the central check.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>
@@ -175,7 +176,8 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
     {
         
         /// <summary>
-        /// Stored domain service for the MidNotaNfc insert check. It persists between calls.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService _domainService;
         #region Methods
@@ -191,15 +193,16 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
         protected override AuthorizationResult
         IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
             // A null context or a missing service leaves the field null, so ServiceHelper supplies
             // the headers.
-            _domainService = authorizationContext == null ? null :
+            domainService = authorizationContext == null ? null :
                         authorizationContext.GetService(typeof(global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService)) as global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService;
             }
 // Add check on MidNotaNfc, with false as the final argument.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>
@@ -221,7 +224,8 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
     {
         
         /// <summary>
-        /// Stored domain service for the MidNotaNfc delete check. It persists between calls.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService _domainService;
         #region Methods
@@ -237,14 +241,15 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
         protected override AuthorizationResult
         IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
             // Lookup by exact type. A null result falls back to ServiceHelper headers.
-            _domainService = authorizationContext == null ? null :
+            domainService = authorizationContext == null ? null :
                         authorizationContext.GetService(typeof(global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService)) as global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService;
             }
 // Delete check on MidNotaNfc, with false as the final argument.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>
@@ -266,7 +271,8 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
     {
         
         /// <summary>
-        /// Stored domain service for the MidNotaNfc query check. It persists between calls.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService _domainService;
         #region Methods
@@ -282,16 +288,17 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
         protected override AuthorizationResult
         IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
             // A null context or a missing service leaves null, which selects the ServiceHelper
             // headers.
-            _domainService = authorizationContext == null ? null :
+            domainService = authorizationContext == null ? null :
                         authorizationContext.GetService(typeof(global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService)) as global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService;
             }
 // Query check on MidNotaNfc. Only the AuthorizationType and type name differ from the sibling
 // checks.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>

@@ -462,18 +462,19 @@ namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
         /// <returns>Resultado de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// The lookup runs only when nothing is cached, so a service stored by Authorize or
 				// by an earlier call is reused until Authorize replaces it. A null authorization
 				// context yields null through the conditional access, and the field stays null.
-				_domainService = authorizationContext?.GetService(typeof(MidNotaNfcLogDSDomainService)) as MidNotaNfcLogDSDomainService;
+				domainService = authorizationContext?.GetService(typeof(MidNotaNfcLogDSDomainService)) as MidNotaNfcLogDSDomainService;
 			}
 			// With no domain service, headers come from ServiceHelper.GetHttpHeaders; otherwise
 			// the domain service's own Headers are used. The entity name string is the key the
 			// permission check looks up, so it must keep matching the namespace and class name
 			// exactly.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcLogDS.MidNotaNfcLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcLogDS.MidNotaNfcLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		/// <summary>
@@ -483,7 +484,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
         /// <returns>Resultado de autorização.</returns>
 		public AuthorizationResult Authorize(MidNotaNfcLogDSDomainService domainService = null)
 		{
-			// This always overwrites the cached service, including with null. Calling Authorize()
+			// This always overwrites the stored service, including with null. Calling Authorize()
 			// with no argument clears any earlier service and sends the check down the HTTP header
 			// path.
 			this._domainService = domainService;
@@ -511,15 +512,16 @@ namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
         /// <returns>Resultado de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// Same caching rule as the update attribute: a service cached by Authorize or an
 				// earlier call wins over the context, and a null context leaves the field null.
-				_domainService = authorizationContext?.GetService(typeof(MidNotaNfcLogDSDomainService)) as MidNotaNfcLogDSDomainService;
+				domainService = authorizationContext?.GetService(typeof(MidNotaNfcLogDSDomainService)) as MidNotaNfcLogDSDomainService;
 			}
 			// The permission type here is Insert. The entity name string must match the one used
 			// by the other MidNotaNfcLog checks for the same permission record to apply.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcLogDS.MidNotaNfcLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcLogDS.MidNotaNfcLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		/// <summary>
@@ -529,7 +531,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
         /// <returns>Resultado de autorização.</returns>
 		public AuthorizationResult Authorize(MidNotaNfcLogDSDomainService domainService = null)
 		{
-			// This overwrites the cache even with null, which forces the header fallback.
+			// This overwrites the stored service even with null, which forces the header fallback.
 			this._domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -553,15 +555,16 @@ namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
         /// <returns>Resultado de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// Same caching rule: a stored service is reused, and a null context leaves the
 				// field null.
-				_domainService = authorizationContext?.GetService(typeof(MidNotaNfcLogDSDomainService)) as MidNotaNfcLogDSDomainService;
+				domainService = authorizationContext?.GetService(typeof(MidNotaNfcLogDSDomainService)) as MidNotaNfcLogDSDomainService;
 			}
 			// The permission type here is Delete. Header source and entity name follow the same
 			// rules as the update check.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcLogDS.MidNotaNfcLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcLogDS.MidNotaNfcLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		/// <summary>
@@ -571,7 +574,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
         /// <returns>Resultado de autorização.</returns>
 		public AuthorizationResult Authorize(MidNotaNfcLogDSDomainService domainService = null)
 		{
-			// This overwrites the cache even with null, which forces the header fallback.
+			// This overwrites the stored service even with null, which forces the header fallback.
 			this._domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -595,15 +598,16 @@ namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
         /// <returns>Resultado de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// Same caching rule: a stored service is reused, and a null context leaves the
 				// field null.
-				_domainService = authorizationContext?.GetService(typeof(MidNotaNfcLogDSDomainService)) as MidNotaNfcLogDSDomainService;
+				domainService = authorizationContext?.GetService(typeof(MidNotaNfcLogDSDomainService)) as MidNotaNfcLogDSDomainService;
 			}
 			// The permission type here is Query. With no domain service, headers come from the
 			// current HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcLogDS.MidNotaNfcLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcLogDS.MidNotaNfcLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		/// <summary>
@@ -613,7 +617,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
         /// <returns>Resultado de autorização.</returns>
 		public AuthorizationResult Authorize(MidNotaNfcLogDSDomainService domainService = null)
 		{
-			// This overwrites the cache even with null, which forces the header fallback.
+			// This overwrites the stored service even with null, which forces the header fallback.
 			this._domainService = domainService;
 			return IsAuthorized(null, null);
 		}

@@ -118,9 +118,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcRejDSDomainService domainService = null)
@@ -137,9 +137,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcRejDSDomainService domainService = null)
@@ -156,9 +156,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcRejDSDomainService domainService = null)
@@ -175,9 +175,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcRejDSDomainService domainService = null)
@@ -226,9 +226,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcRejDSDomainService domainService = null)
@@ -245,9 +245,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcRejDSDomainService domainService = null)
@@ -264,9 +264,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcRejDSDomainService domainService = null)
@@ -283,9 +283,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfcRejDSDomainService)) as MidNotaNfcRejDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcRejDS.MidNotaNfc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcRejDSDomainService domainService = null)

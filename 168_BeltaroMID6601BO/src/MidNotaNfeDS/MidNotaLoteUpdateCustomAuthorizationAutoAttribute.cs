@@ -14,13 +14,14 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
         private MidNotaNfeDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
             }
 
             #region Autorizador automático
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             #endregion
 
         }

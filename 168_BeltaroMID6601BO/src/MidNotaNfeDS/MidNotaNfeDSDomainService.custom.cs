@@ -19,9 +19,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaLoteQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose headers feed the check. IsAuthorized fills it only while
-        /// it is null, so a value found once is reused. Only Authorize replaces it, and Authorize
-        /// can also reset it to null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         /// <summary>
@@ -33,16 +32,17 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
             // A null context short-circuits through ?. and leaves the field null. A service of any
             // other type also gives null through the as cast. In both cases the headers below fall
             // back to ServiceHelper.GetHttpHeaders().
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
             // The ternary runs after the lookup, so headers held by a resolved domain service take
             // precedence over the raw HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
         /// Lets code run the check directly instead of through the attribute pipeline. It always
-        /// overwrites the cached service, so the default null argument discards any service found
+        /// overwrites the stored service, so the default null argument discards any service found
         /// earlier.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
@@ -62,20 +62,21 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaLoteDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the query check: filled from the context only while null, and
-        /// replaced only by Authorize.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 
         }
         /// <summary>
-        /// Overwrites the cached service even when given null. Passing nothing switches this
+        /// Overwrites the stored service even when given null. Passing nothing switches this
         /// instance to the HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
@@ -161,20 +162,22 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Filled once from the authorization context and afterwards replaced only by Authorize.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
             // The resource is named by a string literal equal to the entity's full type name.
             // Renaming or moving the type does not update it.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Replaces the cached service, null included, then runs the update check against that
+        /// Replaces the stored service, null included, then runs the update check against that
         /// service's headers or the HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
@@ -192,20 +195,22 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls. IsAuthorized assigns it only while it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
             // Literal resource name, which must be kept in step with the MidNotaNfe type's
             // namespace by hand.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Always overwrites the cached service before checking. Calling it with no argument forces
+        /// Always overwrites the stored service before checking. Calling it with no argument forces
         /// the HTTP header fallback.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
@@ -223,21 +228,23 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls and replaced only by Authorize.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
             // Same literal resource name as the other MidNotaNfe checks. Only the
             // AuthorizationType differs between them.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 
         }
         /// <summary>
-        /// Overwrites the cached service, then checks delete rights using headers chosen from it.
+        /// Overwrites the stored service, then checks delete rights using headers chosen from it.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -254,20 +261,22 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached once from the context and replaced only by Authorize.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
             // The resource string matches the MidNotaNfe type's full name. It is not derived from
             // the type, so a rename leaves it behind.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Replaces the cached service, null included, and runs the query check with it.
+        /// Replaces the stored service, null included, and runs the query check with it.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -350,21 +359,22 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeAuxUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Filled from the context only while null. Authorize is the only path that replaces or
-        /// clears it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
             // The resource name literal matches the MidNotaNfeAux type's full name and must be
             // changed by hand if that type moves.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Always overwrites the cached service. A null argument makes the check use the HTTP
+        /// Always overwrites the stored service. A null argument makes the check use the HTTP
         /// request headers.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
@@ -382,20 +392,22 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeAuxInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls to IsAuthorized and replaced only by Authorize.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
             // Literal resource name for MidNotaNfeAux. Only the AuthorizationType differs from the
             // sibling checks.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Replaces the cached service and runs the insert check with it.
+        /// Replaces the stored service and runs the insert check with it.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -412,19 +424,21 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeAuxDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Filled once from the context and then kept until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
             // Literal resource name equal to the MidNotaNfeAux type's full name.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Overwrites the cached service, null included, before checking delete rights.
+        /// Overwrites the stored service, null included, before checking delete rights.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -441,20 +455,22 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeAuxQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls. IsAuthorized assigns it only while it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
             // The resource string is the MidNotaNfeAux type's full name, written out rather than
             // taken from the type.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Replaces the cached service and runs the query check with it.
+        /// Replaces the stored service and runs the query check with it.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -537,18 +553,20 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeEventoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Filled from the context only while null. Only Authorize replaces or clears it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Always overwrites the cached service. With no argument the check uses the HTTP request
+        /// Always overwrites the stored service. With no argument the check uses the HTTP request
         /// headers.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
@@ -566,18 +584,20 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeEventoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls and replaced only by Authorize.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Replaces the cached service, null included, then runs the insert check.
+        /// Replaces the stored service, null included, then runs the insert check.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -594,18 +614,20 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeEventoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Filled once from the context and kept until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Overwrites the cached service before checking delete rights.
+        /// Overwrites the stored service before checking delete rights.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -622,18 +644,20 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeEventoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls. IsAuthorized assigns it only while it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Replaces the cached service and runs the query check with it.
+        /// Replaces the stored service and runs the query check with it.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -715,18 +739,20 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeLogUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Filled from the context only while null. Authorize is the only path that replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Always overwrites the cached service. A null argument forces the HTTP header fallback.
+        /// Always overwrites the stored service. A null argument forces the HTTP header fallback.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -743,18 +769,20 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeLogInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls and replaced only by Authorize.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Replaces the cached service, null included, then runs the insert check.
+        /// Replaces the stored service, null included, then runs the insert check.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)
         {
@@ -771,18 +799,20 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     public class MidNotaNfeLogDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Filled once from the context and kept until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaNfeDSDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Overwrites the cached service before checking delete rights. Passing nothing switches to
+        /// Overwrites the stored service before checking delete rights. Passing nothing switches to
         /// the HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(MidNotaNfeDSDomainService domainService = null)

@@ -16,10 +16,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
         #region Overrides
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         #endregion
 

@@ -46,9 +46,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 	}
 
 	/// <summary>
-	/// Permission-service check for changing invoice batches. The domain service is cached in the
-	/// attribute after the first lookup, so later calls reuse its headers instead of resolving it
-	/// again.
+	/// Permission-service check for changing invoice batches. The service given to Authorize is
+	/// used when there is one; otherwise it is looked up from each call's context and not kept on
+	/// the attribute instance.
 	/// </summary>
 	public class MidNotaLoteUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -59,22 +59,24 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 			AuthorizationContext authorizationContext)
 		{
 
-			// Resolve the domain service only once; a null context leaves it null, and the check
-			// then falls back to the current HTTP request headers.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
 			// The resource name must match the key registered in the permission service, here
 			// "Beltaro.MID6601.BO.MidNotaNfeEpecDS.MidNotaLote"; renaming the class or namespace
 			// does not update this string.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
 		/// Lets code call the check directly outside the RIA pipeline. Passing null clears any
-		/// cached service, so the headers then come from the current HTTP request.
+		/// stored service, so the headers then come from the current HTTP request.
 		/// </summary>
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
 		{
@@ -96,12 +98,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 			AuthorizationContext authorizationContext)
 		{
 
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
@@ -123,12 +126,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 			AuthorizationContext authorizationContext)
 		{
 
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
@@ -150,12 +154,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 			AuthorizationContext authorizationContext)
 		{
 
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)

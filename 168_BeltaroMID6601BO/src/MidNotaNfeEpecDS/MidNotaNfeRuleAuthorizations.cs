@@ -46,9 +46,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 	}
 
 	/// <summary>
-	/// Permission-service check for changing invoices. The domain service is cached in the
-	/// attribute after the first lookup, so later calls reuse its headers instead of resolving it
-	/// again.
+	/// Permission-service check for changing invoices. The service given to Authorize is used
+	/// when there is one; otherwise it is looked up from each call's context and not kept on the
+	/// attribute instance.
 	/// </summary>
 	public class MidNotaNfeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -59,21 +59,23 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 			AuthorizationContext authorizationContext)
 		{
 
-			// Resolve the domain service only once; a null context leaves it null, and the check
-			// then falls back to the current HTTP request headers.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
 			// The resource key "Beltaro.MID6601.BO.MidNotaNfeEpecDS.MidNotaNfe" must match the
 			// entry in the permission service; it is a literal and does not follow renames.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
 		/// Lets code call the check directly outside the RIA pipeline. Passing null clears the
-		/// cached service, so the request headers are used instead.
+		/// stored service, so the request headers are used instead.
 		/// </summary>
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
 		{
@@ -94,12 +96,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 			AuthorizationContext authorizationContext)
 		{
 
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
@@ -121,12 +124,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 			AuthorizationContext authorizationContext)
 		{
 
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
@@ -148,12 +152,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 			AuthorizationContext authorizationContext)
 		{
 
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)

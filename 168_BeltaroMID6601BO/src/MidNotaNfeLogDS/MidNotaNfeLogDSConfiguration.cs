@@ -58,12 +58,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeLogDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             #region Autorizacao Desenvolvedor
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeLogDSDomainService)) as MidNotaNfeLogDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeLogDSDomainService)) as MidNotaNfeLogDSDomainService;
 			}
             #endregion
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeLogDS.MidNotaNfeLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeLogDS.MidNotaNfeLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfeLogDSDomainService domainService = null)
@@ -80,12 +81,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeLogDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             #region Autorizacao Desenvolvedor
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeLogDSDomainService)) as MidNotaNfeLogDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeLogDSDomainService)) as MidNotaNfeLogDSDomainService;
 			}
             #endregion
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeLogDS.MidNotaNfeLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeLogDS.MidNotaNfeLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfeLogDSDomainService domainService = null)
@@ -102,12 +104,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeLogDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             #region Autorizacao Desenvolvedor
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeLogDSDomainService)) as MidNotaNfeLogDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeLogDSDomainService)) as MidNotaNfeLogDSDomainService;
 			}
             #endregion
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeLogDS.MidNotaNfeLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeLogDS.MidNotaNfeLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfeLogDSDomainService domainService = null)
@@ -124,12 +127,13 @@ namespace Beltaro.MID6601.BO.MidNotaNfeLogDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             #region Autorizacao Desenvolvedor
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeLogDSDomainService)) as MidNotaNfeLogDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeLogDSDomainService)) as MidNotaNfeLogDSDomainService;
 			}
             #endregion
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeLogDS.MidNotaNfeLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeLogDS.MidNotaNfeLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfeLogDSDomainService domainService = null)

@@ -63,33 +63,35 @@ namespace Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS
     public class MidNotaProcessoIncompletoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Kept between calls: once set, later checks reuse it instead of asking the authorization
-        /// context again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidNotaProcessoIncompletoDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-            // Only resolved when nothing is cached, so a service passed to Authorize takes
-            // precedence over the context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context, as Authorize passes, leaves this null and sends the check to the
                 // current HTTP headers.
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
             }
             
             // Headers come from the domain service when one is known, otherwise from the ambient
             // HTTP request; the type-name string must match the name the rules are stored under.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
-		/// Lets code call the check directly; omitting the service clears any cached one, so
+		/// Lets code call the check directly; omitting the service clears any stored one, so
 		/// headers come from the current HTTP request.
 		/// </summary>
 		public AuthorizationResult Authorize(MidNotaProcessoIncompletoDSDomainService domainService = null)
         {
-            // Overwrites the cached service, including with null.
+            // Overwrites the stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -103,12 +105,13 @@ namespace Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS
         private MidNotaProcessoIncompletoDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
             }
             
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(MidNotaProcessoIncompletoDSDomainService domainService = null)
@@ -126,12 +129,13 @@ namespace Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS
         private MidNotaProcessoIncompletoDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
             }
             
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(MidNotaProcessoIncompletoDSDomainService domainService = null)
@@ -149,12 +153,13 @@ namespace Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS
         private MidNotaProcessoIncompletoDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
             }
             
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(MidNotaProcessoIncompletoDSDomainService domainService = null)

@@ -48,18 +48,21 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		private MidNotaSATDSDomainService _domainService;
 
 		/// <summary>
-		/// A service already stored on this instance is reused; the context is only asked when none
-		/// is stored. A null context leaves the field null, and the request headers are used.
+		/// The service given to Authorize is used when there is one; otherwise it is looked up from
+		/// each call's context and not kept on the attribute instance. the context is only asked
+		/// when none is stored. A null context leaves the field null, and the request headers are
+		/// used.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
 			// The resource string must match the entity's full type name exactly, or the rules for
 			// another or no resource apply.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatEmail", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatEmail", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 
@@ -86,10 +89,11 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatEmail", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatEmail", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 
@@ -112,10 +116,11 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatEmail", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatEmail", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 
@@ -138,10 +143,11 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatEmail", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatEmail", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 

@@ -55,13 +55,14 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
 			// The resource string is the key the shared rules are looked up by, so it has to stay
 			// the entity's full type name; the AuthorizationType selects which permission on it is
 			// checked.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSat", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSat", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 
@@ -90,10 +91,11 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSat", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSat", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 
@@ -116,10 +118,11 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSat", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSat", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 
@@ -142,10 +145,11 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSat", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSat", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 

@@ -49,18 +49,19 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		private MidNotaSATDSDomainService _domainService;
 
 		/// <summary>
-		/// The field keeps the first service found, so later calls on the same attribute instance
-		/// skip the context lookup.
+		/// The service given to Authorize is used when there is one; otherwise it is looked up
+		/// from each call's context and not kept on the attribute instance.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
 			// The resource string is the lookup key for the shared rules; renaming the entity
 			// without changing this string changes which rules apply.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 
@@ -87,10 +88,11 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 
@@ -113,10 +115,11 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 
@@ -139,10 +142,11 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			///[ValidacaoAutomatica - Antigo]
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(MidNotaSATDSDomainService)) as MidNotaSATDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaSATDS.MidNotaSatXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 			///[Fim ValidacaoAutomatica - Antigo]
 		}
 

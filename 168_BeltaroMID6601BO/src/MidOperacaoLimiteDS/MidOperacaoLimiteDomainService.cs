@@ -49,9 +49,10 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidOperacaoLimiteDSDomainService)) as MidOperacaoLimiteDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidOperacaoLimiteDS.MidOperacaoLimite", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidOperacaoLimiteDSDomainService)) as MidOperacaoLimiteDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidOperacaoLimiteDS.MidOperacaoLimite", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidOperacaoLimiteDSDomainService domainService = null)
@@ -68,9 +69,10 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidOperacaoLimiteDSDomainService)) as MidOperacaoLimiteDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidOperacaoLimiteDS.MidOperacaoLimite", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidOperacaoLimiteDSDomainService)) as MidOperacaoLimiteDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidOperacaoLimiteDS.MidOperacaoLimite", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidOperacaoLimiteDSDomainService domainService = null)
@@ -87,9 +89,10 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidOperacaoLimiteDSDomainService)) as MidOperacaoLimiteDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidOperacaoLimiteDS.MidOperacaoLimite", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidOperacaoLimiteDSDomainService)) as MidOperacaoLimiteDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidOperacaoLimiteDS.MidOperacaoLimite", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidOperacaoLimiteDSDomainService domainService = null)
@@ -106,9 +109,10 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidOperacaoLimiteDSDomainService)) as MidOperacaoLimiteDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidOperacaoLimiteDS.MidOperacaoLimite", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidOperacaoLimiteDSDomainService)) as MidOperacaoLimiteDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidOperacaoLimiteDS.MidOperacaoLimite", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidOperacaoLimiteDSDomainService domainService = null)

@@ -306,12 +306,13 @@ namespace Beltaro.MID6601.BO.MidParamDS
 		private MidParamDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
             {
-				_domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
+				domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidParamDS.MidParam", domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 		
 		/// <summary>
@@ -338,12 +339,13 @@ namespace Beltaro.MID6601.BO.MidParamDS
 		private MidParamDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
             {
-				_domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
+				domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidParamDS.MidParam", domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 		
 		/// <summary>
@@ -370,12 +372,13 @@ namespace Beltaro.MID6601.BO.MidParamDS
 		private MidParamDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
             {
-				_domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
+				domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidParamDS.MidParam", domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 		
 		/// <summary>
@@ -402,12 +405,13 @@ namespace Beltaro.MID6601.BO.MidParamDS
 		private MidParamDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
             {
-				_domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
+				domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidParamDS.MidParam", domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 		
 		/// <summary>

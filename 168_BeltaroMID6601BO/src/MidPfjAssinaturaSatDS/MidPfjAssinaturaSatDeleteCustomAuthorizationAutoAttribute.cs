@@ -27,17 +27,18 @@ namespace Beltaro.MID6601.BO.MidPfjAssinaturaSatDS
         }
         
         /// <summary>
-        /// The service is resolved from the context only when none is stored yet. A stored one is
-        /// reused on later calls.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjAssinaturaSatDSDomainService))) as MidPfjAssinaturaSatDSDomainService;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjAssinaturaSatDSDomainService))) as MidPfjAssinaturaSatDSDomainService;
             
             // Uses the Delete type with the shared entity name. If no service is found, the
             // current HTTP headers are passed instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjAssinaturaSatDS.MidPfjAssinaturaSat", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjAssinaturaSatDS.MidPfjAssinaturaSat", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     }   
 }

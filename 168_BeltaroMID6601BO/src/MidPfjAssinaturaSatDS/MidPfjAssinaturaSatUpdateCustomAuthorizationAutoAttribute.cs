@@ -27,17 +27,19 @@ namespace Beltaro.MID6601.BO.MidPfjAssinaturaSatDS
         }
         
         /// <summary>
-        /// The context is consulted only while the field is null. A service set earlier wins over
-        /// the current context.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance. A service set earlier
+        /// wins over the current context.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjAssinaturaSatDSDomainService))) as MidPfjAssinaturaSatDSDomainService;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjAssinaturaSatDSDomainService))) as MidPfjAssinaturaSatDSDomainService;
             
             // Uses the Update type with the shared entity name. The HTTP headers are used when no
             // service is available.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjAssinaturaSatDS.MidPfjAssinaturaSat", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjAssinaturaSatDS.MidPfjAssinaturaSat", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     }   
 }

@@ -49,9 +49,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -66,9 +67,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -82,9 +84,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -99,9 +102,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -151,9 +155,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -168,9 +173,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -184,9 +190,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -201,9 +208,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -253,9 +261,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -270,9 +279,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -286,9 +296,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -303,9 +314,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -355,9 +367,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -372,9 +385,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{
@@ -388,9 +402,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -405,9 +420,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 		private MidPfjDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidPfjDSDomainService)) as MidPfjDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
 		{

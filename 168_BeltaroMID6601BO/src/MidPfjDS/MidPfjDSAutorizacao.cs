@@ -43,12 +43,13 @@ namespace Beltaro.MID6601.BO.MidPfjDS
         private MidPfjDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -62,12 +63,13 @@ namespace Beltaro.MID6601.BO.MidPfjDS
         private MidPfjDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -82,12 +84,13 @@ namespace Beltaro.MID6601.BO.MidPfjDS
         private MidPfjDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -101,12 +104,13 @@ namespace Beltaro.MID6601.BO.MidPfjDS
         private MidPfjDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)

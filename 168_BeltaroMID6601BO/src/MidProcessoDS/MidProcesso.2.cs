@@ -101,25 +101,25 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 	{
 		private MidProcessoDSDomainService _domainService;
 		/// <summary>
-		/// The domain service found here is kept in the field, so later calls on the same attribute
-		/// instance skip the lookup. If no service is set and the context is null or does not
-		/// provide MidProcessoDSDomainService, the field stays null.
+		/// The service given to Authorize is used when there is one; otherwise it is looked up from
+		/// each call's context and not kept on the attribute instance.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// A service already set by Authorize takes precedence over the one the authorization
 			// context would supply.
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// GetService is only called when a context is present. Authorize always passes a
 				// null context, so that path relies only on what it stored.
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The resource key names the MidProcesso entity even though this attribute guards
 			// updates. The headers come from the domain service when one is available, otherwise
 			// from the current HTTP request through ServiceHelper. The last argument is fixed at
 			// false for every check in this file.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de atualização do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -153,13 +153,14 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The headers come from the domain service when one is set, otherwise from the HTTP
 			// request. Only the authorization type differs from the other Auto attributes.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de inserção do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -190,13 +191,14 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The header source follows the same rule: the domain service first, then the HTTP
 			// request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de deleção do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -227,13 +229,14 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The query check uses the same resource key as the insert, update and delete checks,
 			// so rights are granted per entity key and operation type.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de consulta do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -331,13 +334,14 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The same key and header fallback as the MidProcesso update check, so both give the
 			// same answer for the same caller.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de atualização do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -346,7 +350,7 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 		/// <returns>Retorna se a rotina de atualização está autorizada para execução</returns>
 		public AuthorizationResult Authorize(MidProcessoDSDomainService domainService = null)
 		{
-			// Overwrites the cached service, null included, before the check runs.
+			// Overwrites the stored service, null included, before the check runs.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
 		}
@@ -366,12 +370,13 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The header source is the domain service if one is set, otherwise the HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de inserção do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -400,12 +405,13 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The header fallback here matches the other Auto attributes.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de deleção do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -434,12 +440,13 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The header source is the domain service first, then the HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de consulta do pacote MID6601.BO (MidProcessoDS.MidProcesso)

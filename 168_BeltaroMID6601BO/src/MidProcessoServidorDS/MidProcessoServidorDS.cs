@@ -578,18 +578,19 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
         {
 			// The field lives on the attribute instance, so any later call on the same instance
 			// sees whatever an earlier call stored.
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
 				// A null context, as passed by Authorize, skips the lookup. The "as" cast leaves
 				// the field null when the context offers no service of this type, so the header
 				// fallback below is used.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
 			// Once a domain service has been stored in the field it is reused on every later call,
 			// even when a different authorization context is passed. Only a null field causes the
 			// context to be asked again. The headers come from that service when one is known;
 			// otherwise they are read from the current HTTP request through ServiceHelper.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -621,13 +622,14 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
 			// Insert check, keyed by the same resource name as the Update, Delete and Query checks
 			// of this entity. A rename of that name must be made in every one of these attributes.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -656,13 +658,14 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
 			// Delete check against the shared resource name. The final false argument is passed
 			// unchanged to every permission check in this file.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -689,13 +692,14 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
 			// Query check. The same resource string is used here as for the write operations, so
 			// read and write permissions are looked up under one name.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -758,8 +762,8 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 	public class MidProcessoServidorAgendaUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{
 		/// <summary>
-		/// Domain service used for the headers of the Agenda update check; it is kept across calls
-		/// on the same instance.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService _domainService;
 
@@ -767,14 +771,15 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
 			// This Agenda attribute checks the "MidProcessoServidor" resource name, not a separate
 			// Agenda name, so its permission is granted or denied together with the non-Agenda
 			// attributes.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -794,8 +799,8 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 	public class MidProcessoServidorAgendaInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{
 		/// <summary>
-		/// Domain service used for the headers of the Agenda insert check; it is kept across calls
-		/// on the same instance.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService _domainService;
 
@@ -803,12 +808,13 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
 			// Insert check for Agenda, also under the "MidProcessoServidor" resource name.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -827,8 +833,8 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 	public class MidProcessoServidorAgendaDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{
 		/// <summary>
-		/// Domain service used for the headers of the Agenda delete check; it is kept across calls
-		/// on the same instance.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService _domainService;
 
@@ -836,12 +842,13 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
 			// Delete check for Agenda, also under the "MidProcessoServidor" resource name.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidor", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>

@@ -54,11 +54,12 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorEstado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorEstado", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService domainService = null)
@@ -79,11 +80,12 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorEstado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorEstado", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService domainService = null)
@@ -104,11 +106,12 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorEstado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorEstado", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService domainService = null)
@@ -129,11 +132,12 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			if(this._domainService == null)
+			var domainService = this._domainService;
+			if(domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService)) as Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorEstado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorEstado", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService domainService = null)

@@ -334,12 +334,13 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorLogDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoServidorLogDSDomainService)) as MidProcessoServidorLogDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoServidorLogDSDomainService)) as MidProcessoServidorLogDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidProcessoServidorLogDS.MidProcessoServidorLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidProcessoServidorLogDS.MidProcessoServidorLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidProcessoServidorLogDSDomainService domainService = null)
@@ -359,12 +360,13 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorLogDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoServidorLogDSDomainService)) as MidProcessoServidorLogDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoServidorLogDSDomainService)) as MidProcessoServidorLogDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProcessoServidorLogDS.MidProcessoServidorLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProcessoServidorLogDS.MidProcessoServidorLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidProcessoServidorLogDSDomainService domainService = null)
@@ -384,12 +386,13 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorLogDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoServidorLogDSDomainService)) as MidProcessoServidorLogDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoServidorLogDSDomainService)) as MidProcessoServidorLogDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProcessoServidorLogDS.MidProcessoServidorLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProcessoServidorLogDS.MidProcessoServidorLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidProcessoServidorLogDSDomainService domainService = null)
@@ -409,12 +412,13 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorLogDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoServidorLogDSDomainService)) as MidProcessoServidorLogDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoServidorLogDSDomainService)) as MidProcessoServidorLogDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidProcessoServidorLogDS.MidProcessoServidorLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidProcessoServidorLogDS.MidProcessoServidorLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidProcessoServidorLogDSDomainService domainService = null)

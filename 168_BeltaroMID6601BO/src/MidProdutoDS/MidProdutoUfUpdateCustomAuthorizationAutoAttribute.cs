@@ -12,29 +12,31 @@ namespace Beltaro.MID6601.BO.MidProdutoDS
     {
         
         /// <summary>
-        /// Cached across calls on the same instance. Once set, it is used until Authorize replaces
-        /// it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidProdutoDSDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looks up the service only when nothing is cached. A null context or a missing
-            // service leaves this null.
-            if ((_domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if ((domainService == null))
             {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidProdutoDSDomainService)) as MidProdutoDSDomainService);
+                domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidProdutoDSDomainService)) as MidProdutoDSDomainService);
             }
 
             // With no domain service, the headers come from the current HTTP request instead of
             // the service.
             return BeltaroAutorization.ValidateAuthorization(
             AuthorizationType.Update, "Beltaro.MID6601.BO.MidProdutoDS.MidProduto"
-            , (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            , (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Lets code call the check directly. Passing null clears the cache, so the HTTP headers
+        /// Lets code call the check directly. Passing null clears the stored service, so the HTTP headers
         /// are used.
         /// </summary>
         public AuthorizationResult Authorize(MidProdutoDSDomainService domainService = null)

@@ -83,30 +83,31 @@ namespace Beltaro.MID6601.BO.MidProdutoUfDS
 	public class MidProdutoUfUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// Kept between calls: once resolved, the same service is reused until Authorize replaces
-        /// it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidProdutoUfDSDomainService _domainService;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
                 //Atribui o domain service
-                if (_domainService == null)
+                var domainService = _domainService;
+                if (domainService == null)
                 {
                     // Resolved only when not already set; a null context leaves it null, and a
                     // service of another type also yields null through the "as" cast.
-                    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProdutoUfDSDomainService)) as MidProdutoUfDSDomainService;
+                    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProdutoUfDSDomainService)) as MidProdutoUfDSDomainService;
                 }
 
                 // Headers come from the domain service when one is known, otherwise from the
                 // current HTTP request; the resource name must match the one registered for update
                 // permissions.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidProdutoUfDS.MidProdutoUf", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidProdutoUfDS.MidProdutoUf", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
         /// <summary>
         /// Entry point for explicit checks outside the attribute pipeline; passing null discards
-        /// any cached service, so the HTTP request headers are used.
+        /// any stored service, so the HTTP request headers are used.
         /// </summary>
         public AuthorizationResult Authorize(MidProdutoUfDSDomainService domainService = null)
         {
@@ -128,20 +129,21 @@ namespace Beltaro.MID6601.BO.MidProdutoUfDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
             //Atribui o domain service
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProdutoUfDSDomainService)) as MidProdutoUfDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProdutoUfDSDomainService)) as MidProdutoUfDSDomainService;
             }
 
 
             // Same check as update, with the Insert permission type on the same resource name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProdutoUfDS.MidProdutoUf", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidProdutoUfDS.MidProdutoUf", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
         public AuthorizationResult Authorize(MidProdutoUfDSDomainService domainService = null)
         {
             
-            // Overwrites the cached service, also with null, before checking.
+            // Overwrites the stored service, also with null, before checking.
             _domainService = domainService;
 
 
@@ -159,15 +161,16 @@ namespace Beltaro.MID6601.BO.MidProdutoUfDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
             //Atribui o domain service
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProdutoUfDSDomainService)) as MidProdutoUfDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProdutoUfDSDomainService)) as MidProdutoUfDSDomainService;
             }
 
 
             // Same check with the Delete permission type; headers fall back to the HTTP request
             // when no service is known.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProdutoUfDS.MidProdutoUf", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidProdutoUfDS.MidProdutoUf", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
         public AuthorizationResult Authorize(MidProdutoUfDSDomainService domainService = null)
@@ -189,20 +192,21 @@ namespace Beltaro.MID6601.BO.MidProdutoUfDS
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
             //Atribui o domain service
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProdutoUfDSDomainService)) as MidProdutoUfDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProdutoUfDSDomainService)) as MidProdutoUfDSDomainService;
             }
 
             // Same check with the Query permission type on the same resource name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidProdutoUfDS.MidProdutoUf", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidProdutoUfDS.MidProdutoUf", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             
 		}
 
         public AuthorizationResult Authorize(MidProdutoUfDSDomainService domainService = null)
         {
             
-            // Overwrites the cached service, also with null, before checking.
+            // Overwrites the stored service, also with null, before checking.
             _domainService = domainService;
 
             return IsAuthorized(null, null);

@@ -195,8 +195,8 @@ public class MidSatUpdateCustomAuthorizationAttribute : AuthorizationAttribute
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatDS.MidSat", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatDS.MidSat", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidSatDSDomainService domainService = null)
@@ -212,8 +212,8 @@ public class MidSatUpdateCustomAuthorizationAttribute : AuthorizationAttribute
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidSatDS.MidSat", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidSatDS.MidSat", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidSatDSDomainService domainService = null)
@@ -229,8 +229,8 @@ public class MidSatUpdateCustomAuthorizationAttribute : AuthorizationAttribute
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidSatDS.MidSat", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidSatDS.MidSat", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidSatDSDomainService domainService = null)
@@ -246,8 +246,8 @@ public class MidSatUpdateCustomAuthorizationAttribute : AuthorizationAttribute
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidSatDS.MidSat", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidSatDS.MidSat", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidSatDSDomainService domainService = null)

@@ -25,21 +25,22 @@ namespace Beltaro.MID6601.BO.MidSatEmissaoCFeDS
 namespace Beltaro.MID6601.BO.MidSatEmissaoCFeDS
 {
     /// <summary>
-    /// The cached object here is MidSatEmissaoCFeBO rather than a DS domain service, and the only
-    /// check is the Update permission on the MidSatEmissaoCFe type name.
+    /// The service given to Authorize is used when there is one; otherwise it is looked up from
+    /// each call's context and not kept on the attribute instance.
     /// </summary>
     public class MidSatEmissaoCFeBOCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         private MidSatEmissaoCFeBO _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null)) {
-                _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidSatEmissaoCFeBO)) as MidSatEmissaoCFeBO));
+            var domainService = _domainService;
+            if ((domainService == null)) {
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidSatEmissaoCFeBO)) as MidSatEmissaoCFeBO));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatEmissaoCFeDS.MidSatEmissaoCFe", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatEmissaoCFeDS.MidSatEmissaoCFe", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         /// <summary>
-        /// Replaces the cached service, null included. A null value makes the check read headers
+        /// Replaces the stored service, null included. A null value makes the check read headers
         /// from the current HTTP request.
         /// </summary>
         public AuthorizationResult Authorize(MidSatEmissaoCFeBO domainService = null)

@@ -37,11 +37,12 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS
         private MidSatProcessarDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidSatProcessarDSDomainService domainService = null)
@@ -55,11 +56,12 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS
         private MidSatProcessarDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidSatProcessarDSDomainService domainService = null)
@@ -73,11 +75,12 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS
         private MidSatProcessarDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidSatProcessarDSDomainService domainService = null)
@@ -91,11 +94,12 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS
         private MidSatProcessarDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidSatProcessarDSDomainService domainService = null)
@@ -137,11 +141,12 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS
         private MidSatProcessarDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidSatProcessarDSDomainService domainService = null)
@@ -155,11 +160,12 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS
         private MidSatProcessarDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidSatProcessarDSDomainService domainService = null)
@@ -173,11 +179,12 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS
         private MidSatProcessarDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidSatProcessarDSDomainService domainService = null)
@@ -191,11 +198,12 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS
         private MidSatProcessarDSDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {            
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatProcessarDSDomainService)) as MidSatProcessarDSDomainService;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidSatProcessarDS.MidSatProcessar", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidSatProcessarDSDomainService domainService = null)

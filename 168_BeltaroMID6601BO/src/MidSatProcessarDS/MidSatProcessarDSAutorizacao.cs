@@ -59,8 +59,8 @@ public class MidSatProcessarUpdateCustomAuthorizationAttribute : AuthorizationAt
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatDS.MidSat", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidSatDS.MidSat", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidSatDSDomainService domainService = null)
@@ -76,8 +76,8 @@ public class MidSatProcessarUpdateCustomAuthorizationAttribute : AuthorizationAt
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidSatDS.MidSat", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidSatDS.MidSat", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidSatDSDomainService domainService = null)
@@ -93,8 +93,8 @@ public class MidSatProcessarUpdateCustomAuthorizationAttribute : AuthorizationAt
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidSatDS.MidSat", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidSatDS.MidSat", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidSatDSDomainService domainService = null)
@@ -110,8 +110,8 @@ public class MidSatProcessarUpdateCustomAuthorizationAttribute : AuthorizationAt
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidSatDS.MidSat", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidSatDSDomainService)) as MidSatDSDomainService);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidSatDS.MidSat", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(MidSatDSDomainService domainService = null)

@@ -77,30 +77,32 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 	public class MidServicoAuxUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// The domain service is cached on the attribute instance and reused by later checks until
-		/// Authorize sets it again.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidServicoDSDomainService _domainService;
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup only runs while nothing is cached. With a null context the field stays
-			// null, and the HTTP request headers are used instead.
-			if ((this._domainService == null))
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Headers come from the service when it is known, otherwise from ServiceHelper. The
 			// check is for updating MidServicoAux.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoDS.MidServicoAux", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoDS.MidServicoAux", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		/// <summary>
-		/// Overwrites the cached service, so passing null makes the check read the HTTP headers,
+		/// Overwrites the stored service, so passing null makes the check read the HTTP headers,
 		/// since the context below is null.
 		/// </summary>
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
@@ -119,20 +121,21 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ((this._domainService == null))
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Same header choice, checked for inserting MidServicoAux.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoDS.MidServicoAux", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoDS.MidServicoAux", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		/// <summary>
-		/// Resets the cached service for this call before checking.
+		/// Resets the stored service for this call before checking.
 		/// </summary>
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
 		{
@@ -150,16 +153,17 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ((this._domainService == null))
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Same header choice, checked for deleting MidServicoAux.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoDS.MidServicoAux", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoDS.MidServicoAux", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
@@ -178,16 +182,17 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ((this._domainService == null))
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Same header choice, checked for querying MidServicoAux.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoDS.MidServicoAux", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoDS.MidServicoAux", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)

@@ -77,30 +77,32 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 	public class MidServicoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// The domain service is cached on the attribute instance. Once set, later checks keep
-		/// using its headers until Authorize replaces it.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidServicoDSDomainService _domainService;
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is only looked up when nothing is cached. A null context leaves the
-			// field null, and the check then falls back to the current HTTP request headers.
-			if ((this._domainService == null))
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Headers come from the domain service when one is known, otherwise from
 			// ServiceHelper. The check is for updating MidServico.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		/// <summary>
-		/// Entry point for calling the check from code. It overwrites any cached service, so
+		/// Entry point for calling the check from code. It overwrites any stored service, so
 		/// passing null forces the HTTP header fallback, because the context given below is null.
 		/// </summary>
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
@@ -119,20 +121,21 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ((this._domainService == null))
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Same header choice as the update check, but the request is for inserting MidServico.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		/// <summary>
-		/// Replaces the cached service before checking, so an earlier instance never leaks into
+		/// Replaces the stored service before checking, so an earlier instance never leaks into
 		/// this call.
 		/// </summary>
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
@@ -151,16 +154,17 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ((this._domainService == null))
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Same header choice, checked for deleting MidServico.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
@@ -179,16 +183,17 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ((this._domainService == null))
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Same header choice, checked for querying MidServico.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)

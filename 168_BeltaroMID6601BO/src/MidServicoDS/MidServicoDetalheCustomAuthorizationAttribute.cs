@@ -77,30 +77,32 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 	public class MidServicoDetalheUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// The domain service is cached per attribute instance and kept across checks until
-		/// Authorize replaces it.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidServicoDSDomainService _domainService;
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Resolution only happens while the field is null. A null context keeps it null, which
-			// routes the check to the HTTP request headers.
-			if ((this._domainService == null))
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Uses the service headers when a service is available and ServiceHelper headers
 			// otherwise, for an update request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		/// <summary>
-		/// Overwrites the cached service. A null argument therefore forces the header fallback,
+		/// Overwrites the stored service. A null argument therefore forces the header fallback,
 		/// because the context passed below is null.
 		/// </summary>
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
@@ -119,16 +121,17 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ((this._domainService == null))
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Same header choice as the update check, for an insert request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
@@ -147,16 +150,17 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ((this._domainService == null))
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Same header choice, for a delete request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
@@ -175,16 +179,17 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ((this._domainService == null))
+			var domainService = this._domainService;
+			if ((domainService == null))
 			{
-				this._domainService = (((authorizationContext == null) 
+				domainService = (((authorizationContext == null) 
 								? null
 								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
 			}
 			// Same header choice, for a query request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((domainService == null) 
 									? ServiceHelper.GetHttpHeaders()
-									: this._domainService.Headers), false);
+									: domainService.Headers), false);
 		}
 		
 		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)

@@ -65,21 +65,22 @@ namespace Beltaro.MID6601.BO.MidServicoTipoDS
 		private MidServicoTipoDSDomainService _domainService;
 	
 		/// <summary>
-		/// The domain service is looked up only while the field is null, so once found it is reused
-		/// on later checks until Authorize replaces it.
+		/// The service given to Authorize is used when there is one; otherwise it is looked up from
+		/// each call's context and not kept on the attribute instance.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{    
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
 			// Headers come from the domain service when one is known; otherwise they come from the
 			// current HTTP request. The last argument is always false for every operation here.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}   
 		
 		/// <summary>
 		/// This lets code outside the framework's attribute pipeline run the same check. It
-		/// overwrites any cached service, so passing null also clears it.
+		/// overwrites any stored service, so passing null also clears it.
 		/// </summary>
 		public AuthorizationResult Authorize(MidServicoTipoDSDomainService domainService = null)
 		{    
@@ -97,11 +98,12 @@ namespace Beltaro.MID6601.BO.MidServicoTipoDS
 	
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{    
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
 			// Same flow as the update check, but asks for the insert permission on the same entity
 			// name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}   
 		
 		public AuthorizationResult Authorize(MidServicoTipoDSDomainService domainService = null)
@@ -118,11 +120,12 @@ namespace Beltaro.MID6601.BO.MidServicoTipoDS
 	
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{    
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
 			// Same flow as the update check, but asks for the delete permission on the same entity
 			// name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}   
 		
 		public AuthorizationResult Authorize(MidServicoTipoDSDomainService domainService = null)
@@ -139,10 +142,11 @@ namespace Beltaro.MID6601.BO.MidServicoTipoDS
 	
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{    
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
 			// The read operation maps to the search permission, not to a separate query one.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}   
 		
 		/// <summary>

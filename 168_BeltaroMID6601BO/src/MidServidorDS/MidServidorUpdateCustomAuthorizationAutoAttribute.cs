@@ -15,25 +15,27 @@ namespace Beltaro.MID6601.BO.MidServidorDS
 	public class MidServidorUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// Cached across calls on this attribute instance; once set, it is reused and never looked
-		/// up again.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidServidorDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// The lookup runs only while no service is cached, so a service passed to Authorize
-			// takes precedence.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
 				// With a null context the null-conditional yields null instead of throwing.
-				this._domainService = authorizationContext?.GetService(typeof(MidServidorDSDomainService)) as MidServidorDSDomainService;
+				domainService = authorizationContext?.GetService(typeof(MidServidorDSDomainService)) as MidServidorDSDomainService;
 			}
 
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, 
                 "Beltaro.MID6601.BO.MidServidorDS.MidServidor",
-                this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		/// <summary>

@@ -267,22 +267,23 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
     public class MidSolucaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached for the lifetime of this attribute instance; once set, later checks reuse it
-        /// instead of asking the context again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private MidSolucaoDSDomainService _domainService = null;
 
         /// <summary>
-        /// The service is looked up only while the field is null, so a service stored by Authorize
-        /// or by an earlier call takes precedence over the one in authorizationContext.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Fábrica
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // SERVICE: O contexto se referencia a um DomainService
-                this._domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(MidSolucaoDSDomainService)) as MidSolucaoDSDomainService;
             }
@@ -291,15 +292,15 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
             // outside an HTTP request depends on what that helper returns there.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                 "Beltaro.MID6601.BO.MidSolucaoDS.MidSolucao",
-				this._domainService == null
+				domainService == null
                     ? ServiceHelper.GetHttpHeaders()
-                    : this._domainService.Headers,
+                    : domainService.Headers,
                 false);
         }
 
         /// <summary>
         /// Entry point for code calling the check directly rather than through the RIA pipeline; it
-        /// replaces any cached service, and passing null falls back to the HTTP headers because the
+        /// replaces any stored service, and passing null falls back to the HTTP headers because the
         /// context given to IsAuthorized is null.
         /// </summary>
         public AuthorizationResult Authorize(MidSolucaoDSDomainService domainService = null) {
@@ -321,29 +322,30 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
         private MidSolucaoDSDomainService _domainService = null;
 
         /// <summary>
-        /// The cached service wins over the context, so the first service seen by this instance
-        /// keeps being used.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Fábrica
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // SERVICE: O contexto se referencia a um DomainService
-                this._domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(MidSolucaoDSDomainService)) as MidSolucaoDSDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                 "Beltaro.MID6601.BO.MidSolucaoDS.MidSolucao",
-				this._domainService == null
+				domainService == null
                     ? ServiceHelper.GetHttpHeaders()
-                    : this._domainService.Headers,
+                    : domainService.Headers,
                 false);
         }
 
         /// <summary>
-        /// Overwrites the cached service even with null, which forces the HTTP header path.
+        /// Overwrites the stored service even with null, which forces the HTTP header path.
         /// </summary>
         public AuthorizationResult Authorize(MidSolucaoDSDomainService domainService = null) {
             _domainService = domainService;
@@ -364,23 +366,24 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Fábrica
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // SERVICE: O contexto se referencia a um DomainService
-                this._domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(MidSolucaoDSDomainService)) as MidSolucaoDSDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                 "Beltaro.MID6601.BO.MidSolucaoDS.MidSolucao",
-				this._domainService == null
+				domainService == null
                     ? ServiceHelper.GetHttpHeaders()
-                    : this._domainService.Headers,
+                    : domainService.Headers,
                 false);
         }
 
         /// <summary>
-        /// Overwrites the cached service, including with null.
+        /// Overwrites the stored service, including with null.
         /// </summary>
         public AuthorizationResult Authorize(MidSolucaoDSDomainService domainService = null) {
             _domainService = domainService;
@@ -401,23 +404,24 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Fábrica
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // SERVICE: O contexto se referencia a um DomainService
-                this._domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(MidSolucaoDSDomainService)) as MidSolucaoDSDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                 "Beltaro.MID6601.BO.MidSolucaoDS.MidSolucao",
-				this._domainService == null
+				domainService == null
                     ? ServiceHelper.GetHttpHeaders()
-                    : this._domainService.Headers,
+                    : domainService.Headers,
                 false);
         }
 
         /// <summary>
-        /// Overwrites the cached service, including with null.
+        /// Overwrites the stored service, including with null.
         /// </summary>
         public AuthorizationResult Authorize(MidSolucaoDSDomainService domainService = null) {
             _domainService = domainService;
@@ -501,10 +505,11 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Fábrica
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // SERVICE: O contexto se referencia a um DomainService
-                this._domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(MidSolucaoDSDomainService)) as MidSolucaoDSDomainService;
             }
@@ -512,14 +517,14 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
             // controls address updates.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                 "Beltaro.MID6601.BO.MidSolucaoDS.MidSolucao",
-				this._domainService == null
+				domainService == null
                     ? ServiceHelper.GetHttpHeaders()
-                    : this._domainService.Headers,
+                    : domainService.Headers,
                 false);
         }
 
         /// <summary>
-        /// Replaces the cached service; null routes the check to the HTTP headers.
+        /// Replaces the stored service; null routes the check to the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(MidSolucaoDSDomainService domainService = null) {
             _domainService = domainService;
@@ -540,10 +545,11 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Fábrica
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // SERVICE: O contexto se referencia a um DomainService
-                this._domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(MidSolucaoDSDomainService)) as MidSolucaoDSDomainService;
             }
@@ -551,14 +557,14 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
             // this check.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                 "Beltaro.MID6601.BO.MidSolucaoDS.MidSolucao",
-				this._domainService == null
+				domainService == null
                     ? ServiceHelper.GetHttpHeaders()
-                    : this._domainService.Headers,
+                    : domainService.Headers,
                 false);
         }
 
         /// <summary>
-        /// Replaces the cached service; null routes the check to the HTTP headers.
+        /// Replaces the stored service; null routes the check to the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(MidSolucaoDSDomainService domainService = null) {
             _domainService = domainService;
@@ -579,23 +585,24 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Fábrica
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // SERVICE: O contexto se referencia a um DomainService
-                this._domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(MidSolucaoDSDomainService)) as MidSolucaoDSDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                 "Beltaro.MID6601.BO.MidSolucaoDS.MidSolucao",
-				this._domainService == null
+				domainService == null
                     ? ServiceHelper.GetHttpHeaders()
-                    : this._domainService.Headers,
+                    : domainService.Headers,
                 false);
         }
 
         /// <summary>
-        /// Replaces the cached service; null routes the check to the HTTP headers.
+        /// Replaces the stored service; null routes the check to the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(MidSolucaoDSDomainService domainService = null) {
             _domainService = domainService;
@@ -616,23 +623,24 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Fábrica
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // SERVICE: O contexto se referencia a um DomainService
-                this._domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(MidSolucaoDSDomainService)) as MidSolucaoDSDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                 "Beltaro.MID6601.BO.MidSolucaoDS.MidSolucao",
-				this._domainService == null
+				domainService == null
                     ? ServiceHelper.GetHttpHeaders()
-                    : this._domainService.Headers,
+                    : domainService.Headers,
                 false);
         }
 
         /// <summary>
-        /// Replaces the cached service; null routes the check to the HTTP headers.
+        /// Replaces the stored service; null routes the check to the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(MidSolucaoDSDomainService domainService = null) {
             _domainService = domainService;

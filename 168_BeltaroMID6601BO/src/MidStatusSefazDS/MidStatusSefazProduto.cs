@@ -51,17 +51,19 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
         private MidStatusSefazDSDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            // Resolved only while the field is null. After the first success the service found
-            // here is kept for every later call on this attribute instance.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
             // Without a domain service, the headers are read from the current HTTP request
             // instead.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
         /// Direct entry point for callers that hold a domain service. A null argument clears the
-        /// cached one and forces the HTTP header fallback.
+        /// stored one and forces the HTTP header fallback.
         /// </summary>
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {
             _domainService = domainService;
@@ -77,8 +79,9 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
         private MidStatusSefazDSDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {
@@ -95,8 +98,9 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
         private MidStatusSefazDSDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {
@@ -113,8 +117,9 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
         private MidStatusSefazDSDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {

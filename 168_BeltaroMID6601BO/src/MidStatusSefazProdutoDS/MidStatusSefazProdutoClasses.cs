@@ -202,30 +202,31 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
 	public class MidStatusSefazProdutoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached across calls: once set, later calls keep using this service's headers even when a
-		/// different context is passed in.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private MidStatusSefazProdutoDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// A null context (as Authorize passes) leaves the service null, and the check then
 			// falls back to the current HTTP request headers.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazProdutoDSDomainService)) as MidStatusSefazProdutoDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazProdutoDSDomainService)) as MidStatusSefazProdutoDSDomainService;
 
 			// The type-name string must match the name the central check registers permissions
 			// under; renaming the class does not update it.
-			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidStatusSefazProdutoDS.MidStatusSefazProduto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidStatusSefazProdutoDS.MidStatusSefazProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
 		/// Lets code call the same check directly, outside RIA's attribute pipeline; passing null
-		/// resets the cached service so the HTTP headers are used.
+		/// resets the stored service so the HTTP headers are used.
 		/// </summary>
 		public AuthorizationResult Authorize(MidStatusSefazProdutoDSDomainService domainService = null)
 		{
 			_domainService = domainService;
-			// Principal and context are passed as null because the check only uses the cached
+			// Principal and context are passed as null because the check only uses the stored
 			// domain service or the HTTP headers.
 			return this.IsAuthorized(null, null);
 		}
@@ -239,10 +240,11 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
 		private MidStatusSefazProdutoDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazProdutoDSDomainService)) as MidStatusSefazProdutoDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazProdutoDSDomainService)) as MidStatusSefazProdutoDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidStatusSefazProdutoDS.MidStatusSefazProduto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidStatusSefazProdutoDS.MidStatusSefazProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidStatusSefazProdutoDSDomainService domainService = null)
@@ -260,10 +262,11 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
 		private MidStatusSefazProdutoDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazProdutoDSDomainService)) as MidStatusSefazProdutoDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazProdutoDSDomainService)) as MidStatusSefazProdutoDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidStatusSefazProdutoDS.MidStatusSefazProduto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidStatusSefazProdutoDS.MidStatusSefazProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidStatusSefazProdutoDSDomainService domainService = null)
@@ -281,10 +284,11 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
 		private MidStatusSefazProdutoDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazProdutoDSDomainService)) as MidStatusSefazProdutoDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazProdutoDSDomainService)) as MidStatusSefazProdutoDSDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidStatusSefazProdutoDS.MidStatusSefazProduto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidStatusSefazProdutoDS.MidStatusSefazProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidStatusSefazProdutoDSDomainService domainService = null)

@@ -250,10 +250,11 @@ namespace Beltaro.MID6601.BO.MidStatusSefazSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Necessário para validar no client ria
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazSolucaoDSDomainService))) as MidStatusSefazSolucaoDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazSolucaoDSDomainService))) as MidStatusSefazSolucaoDSDomainService;
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazSolucaoDSDomainService domainService = null)
@@ -274,10 +275,11 @@ namespace Beltaro.MID6601.BO.MidStatusSefazSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Necessário para validar no client ria
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazSolucaoDSDomainService))) as MidStatusSefazSolucaoDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazSolucaoDSDomainService))) as MidStatusSefazSolucaoDSDomainService;
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazSolucaoDSDomainService domainService = null)
@@ -298,10 +300,11 @@ namespace Beltaro.MID6601.BO.MidStatusSefazSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Necessário para validar no client ria
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazSolucaoDSDomainService))) as MidStatusSefazSolucaoDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazSolucaoDSDomainService))) as MidStatusSefazSolucaoDSDomainService;
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazSolucaoDSDomainService domainService = null)
@@ -322,10 +325,11 @@ namespace Beltaro.MID6601.BO.MidStatusSefazSolucaoDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Necessário para validar no client ria
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazSolucaoDSDomainService))) as MidStatusSefazSolucaoDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazSolucaoDSDomainService))) as MidStatusSefazSolucaoDSDomainService;
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazSolucaoDSDomainService domainService = null)

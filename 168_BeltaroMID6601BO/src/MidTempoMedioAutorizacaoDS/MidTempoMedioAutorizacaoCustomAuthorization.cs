@@ -87,12 +87,13 @@ namespace Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext?.GetService(typeof(MidTempoMedioAutorizacaoDSDomainService)) as MidTempoMedioAutorizacaoDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidTempoMedioAutorizacaoDSDomainService)) as MidTempoMedioAutorizacaoDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS.MidTempoMedioAutorizacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS.MidTempoMedioAutorizacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -121,12 +122,13 @@ namespace Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext?.GetService(typeof(MidTempoMedioAutorizacaoDSDomainService)) as MidTempoMedioAutorizacaoDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidTempoMedioAutorizacaoDSDomainService)) as MidTempoMedioAutorizacaoDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS.MidTempoMedioAutorizacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS.MidTempoMedioAutorizacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -155,12 +157,13 @@ namespace Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext?.GetService(typeof(MidTempoMedioAutorizacaoDSDomainService)) as MidTempoMedioAutorizacaoDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidTempoMedioAutorizacaoDSDomainService)) as MidTempoMedioAutorizacaoDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS.MidTempoMedioAutorizacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS.MidTempoMedioAutorizacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -189,12 +192,13 @@ namespace Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext?.GetService(typeof(MidTempoMedioAutorizacaoDSDomainService)) as MidTempoMedioAutorizacaoDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(MidTempoMedioAutorizacaoDSDomainService)) as MidTempoMedioAutorizacaoDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS.MidTempoMedioAutorizacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidTempoMedioAutorizacaoDS.MidTempoMedioAutorizacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -20,11 +20,12 @@ namespace Beltaro.MID6601.BO.MidTokenCadastroDS
 		/// <returns>Retorna autorização de uso do método.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ( this._domainService == null)
+			var domainService = this._domainService;
+			if ( domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenCadastroDSDomainService)) as MidTokenCadastroDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenCadastroDSDomainService)) as MidTokenCadastroDSDomainService;
 			}
-     		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+     		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -55,11 +56,12 @@ namespace Beltaro.MID6601.BO.MidTokenCadastroDS
 		/// <returns>Retorna autorização de uso do método.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ( this._domainService == null)
+			var domainService = this._domainService;
+			if ( domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenCadastroDSDomainService)) as MidTokenCadastroDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenCadastroDSDomainService)) as MidTokenCadastroDSDomainService;
 			}
-     		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+     		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -90,11 +92,12 @@ namespace Beltaro.MID6601.BO.MidTokenCadastroDS
 		/// <returns>Retorna autorização de uso do método.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ( this._domainService == null)
+			var domainService = this._domainService;
+			if ( domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenCadastroDSDomainService)) as MidTokenCadastroDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenCadastroDSDomainService)) as MidTokenCadastroDSDomainService;
 			}
-     		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+     		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -125,11 +128,12 @@ namespace Beltaro.MID6601.BO.MidTokenCadastroDS
 		/// <returns>Retorna autorização de uso do método.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if ( this._domainService == null)
+			var domainService = this._domainService;
+			if ( domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenCadastroDSDomainService)) as MidTokenCadastroDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenCadastroDSDomainService)) as MidTokenCadastroDSDomainService;
 			}
-     		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+     		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>

@@ -821,30 +821,32 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 	{
 		private MidTokenDSDomainService _domainService;
 		/// <summary>
-		/// Resolves the domain service only while none is cached. Once Authorize or an earlier call
-		/// has set one, its headers are used even when a different authorization context is passed
-		/// later.
+		/// The service given to Authorize is used when there is one; otherwise it is looked up from
+		/// each call's context and not kept on the attribute instance. Once Authorize or an earlier
+		/// call has set one, its headers are used even when a different authorization context is
+		/// passed later.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// A null context or a context without a MidTokenDSDomainService leaves the field
 				// null, so the check below reads the current HTTP request headers through
 				// ServiceHelper instead.
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
 			}
 			
 			// Update permission is asked under the MidToken resource name, not under a name for
 			// this class. Renaming the namespace or the class therefore does not change which
 			// permission is checked, but changing this string does.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidTokenDS.MidToken",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		
 		/// <summary>
 		/// Entry point for calling the check from code rather than through the RIA pipeline.
-		/// Passing null clears any cached service, so the headers come from the current HTTP
+		/// Passing null clears any stored service, so the headers come from the current HTTP
 		/// request.
 		/// </summary>
 		public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null) 
@@ -862,24 +864,26 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 	{
 		private MidTokenDSDomainService _domainService;
 		/// <summary>
-		/// Same lookup as the update check. A service cached by an earlier call is reused, and a
-		/// null or unresolvable context falls back to the HTTP request headers.
+		/// Same lookup as the update check. The service given to Authorize is used when there is
+		/// one; otherwise it is looked up from each call's context and not kept on the attribute
+		/// instance.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
 			}
 			
 			// Insert permission is checked under the same MidToken resource name that the update,
 			// delete and query checks use.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidTokenDS.MidToken",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		
 		/// <summary>
-		/// Assigns the field unconditionally, so a null argument undoes a service cached by an
+		/// Assigns the field unconditionally, so a null argument undoes a service stored by an
 		/// earlier call.
 		/// </summary>
 		public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null) 
@@ -894,18 +898,20 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 	{
 		private MidTokenDSDomainService _domainService;
 		/// <summary>
-		/// Same service caching and header fallback as the insert and update checks.
+		/// The service given to Authorize is used when there is one; otherwise it is looked up
+		/// from each call's context and not kept on the attribute instance.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
 			}
 			
 			// Delete permission is checked under the MidToken resource name.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidTokenDS.MidToken",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		
 		public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null) 
@@ -920,18 +926,20 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 	{
 		private MidTokenDSDomainService _domainService;
 		/// <summary>
-		/// Same service caching and header fallback as the other automatic checks.
+		/// The service given to Authorize is used when there is one; otherwise it is looked up
+		/// from each call's context and not kept on the attribute instance.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
 			}
 			
 			// Queries map to AuthorizationType.Query, not to a separate query type.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidTokenDS.MidToken",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		
 		public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null) 
@@ -996,15 +1004,16 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 		private MidTokenDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
 			}
 			
 			// Uses the MidToken resource name, not a name specific to token registration. Changing
 			// it here splits registration permissions from token permissions.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidTokenDS.MidToken",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		
 		public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null) 
@@ -1024,14 +1033,15 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 		private MidTokenDSDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
 			}
 			
 			// Uses the same MidToken resource name as the token insert check.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidTokenDS.MidToken",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 		
 		public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null) 

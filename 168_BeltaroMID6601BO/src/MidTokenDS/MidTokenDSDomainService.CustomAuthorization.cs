@@ -15,20 +15,22 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service cached by Authorize or an earlier call is kept, so the context lookup only
-            // runs while none is stored.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService);
+                domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService);
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidTokenDS.MidToken", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidTokenDS.MidToken", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null)
         { 
             _domainService = domainService;
-            // With a null context the cached service, or the HTTP headers when it is null, decides
+            // With a null context the stored service, or the HTTP headers when it is null, decides
             // which headers are checked.
             return IsAuthorized(null, null);
         }
@@ -43,17 +45,18 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService);
+                domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService);
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidTokenDS.MidToken", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidTokenDS.MidToken", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null)
         { 
-            // Passing null clears any cached service, so a later framework call looks it up from
+            // Passing null clears any stored service, so a later framework call looks it up from
             // its context again.
             _domainService = domainService;
             return IsAuthorized(null, null);

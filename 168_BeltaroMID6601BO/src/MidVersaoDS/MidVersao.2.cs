@@ -28,13 +28,14 @@ namespace Beltaro.MID6601.BO.MidVersaoDS
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Se o DomainService não foi passado, buscar instancia.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidVersaoDSDomainService)) as MidVersaoDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidVersaoDS.MidVersao", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidVersaoDSDomainService)) as MidVersaoDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidVersaoDS.MidVersao", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
 		}
 
 		/// <summary>
-		/// Replaces any cached service; passing null makes the next check look it up again or use
+		/// Replaces any stored service; passing null makes the next check look it up again or use
 		/// the HTTP headers.
 		/// </summary>
 		public AuthorizationResult Authorize(MidVersaoDSDomainService domainService = null)
@@ -56,13 +57,14 @@ namespace Beltaro.MID6601.BO.MidVersaoDS
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Se o DomainService não foi passado, buscar instancia.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidVersaoDSDomainService)) as MidVersaoDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidVersaoDS.MidVersao", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidVersaoDSDomainService)) as MidVersaoDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidVersaoDS.MidVersao", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
 		}
 
 		/// <summary>
-		/// Passing null clears the cached service before the check runs.
+		/// Passing null clears the stored service before the check runs.
 		/// </summary>
 		public AuthorizationResult Authorize(MidVersaoDSDomainService domainService = null)
 		{

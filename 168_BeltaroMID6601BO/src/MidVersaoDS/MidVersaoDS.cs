@@ -665,11 +665,12 @@ namespace Beltaro.MID6601.BO.MidVersaoDS
         {
 
             //Pegando o DomainService
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(MidVersaoDSDomainService)) as MidVersaoDSDomainService;
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(MidVersaoDSDomainService)) as MidVersaoDSDomainService;
 
             //Realizando a chamada da autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidVersaoDS.MidVersao", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidVersaoDS.MidVersao", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
 
         }
 
@@ -692,11 +693,12 @@ namespace Beltaro.MID6601.BO.MidVersaoDS
         {
 
             //Pegando o DomainService
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(MidVersaoDSDomainService)) as MidVersaoDSDomainService;
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(MidVersaoDSDomainService)) as MidVersaoDSDomainService;
 
             //Realizando a chamada da autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidVersaoDS.MidVersao", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidVersaoDS.MidVersao", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
 
         }
 

@@ -70,11 +70,12 @@ namespace Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MigracaoVisoesRepositorioDSDomainService)) as MigracaoVisoesRepositorioDSDomainService;
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MigracaoVisoesRepositorioDSDomainService)) as MigracaoVisoesRepositorioDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(MigracaoVisoesRepositorioDSDomainService domainService = null)
@@ -96,11 +97,12 @@ namespace Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MigracaoVisoesRepositorioDSDomainService)) as MigracaoVisoesRepositorioDSDomainService;
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MigracaoVisoesRepositorioDSDomainService)) as MigracaoVisoesRepositorioDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(MigracaoVisoesRepositorioDSDomainService domainService = null)
@@ -122,11 +124,12 @@ namespace Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MigracaoVisoesRepositorioDSDomainService)) as MigracaoVisoesRepositorioDSDomainService;
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MigracaoVisoesRepositorioDSDomainService)) as MigracaoVisoesRepositorioDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(MigracaoVisoesRepositorioDSDomainService domainService = null)
@@ -148,11 +151,12 @@ namespace Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MigracaoVisoesRepositorioDSDomainService)) as MigracaoVisoesRepositorioDSDomainService;
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MigracaoVisoesRepositorioDSDomainService)) as MigracaoVisoesRepositorioDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MigracaoVisoesRepositorioDS.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(MigracaoVisoesRepositorioDSDomainService domainService = null)

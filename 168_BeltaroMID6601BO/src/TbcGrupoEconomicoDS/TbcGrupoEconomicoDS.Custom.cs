@@ -80,18 +80,20 @@ namespace Beltaro.MID6601.BO.TbcGrupoEconomicoDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The domain service is looked up only while none is held, so a service passed to
-			// Authorize is used as given and not replaced from the context.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// A null context, as passed by Authorize, leaves the field null, so the check
 				// falls back to the current HTTP request headers.
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TbcGrupoEconomicoDSDomainService)) as TbcGrupoEconomicoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TbcGrupoEconomicoDSDomainService)) as TbcGrupoEconomicoDSDomainService;
 			}
 
 			// The operation type, the fully qualified entity key and the caller's headers are all
 			// passed to the shared check; the last argument is always false here.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TbcGrupoEconomicoDS.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TbcGrupoEconomicoDS.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -120,12 +122,13 @@ namespace Beltaro.MID6601.BO.TbcGrupoEconomicoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TbcGrupoEconomicoDSDomainService)) as TbcGrupoEconomicoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TbcGrupoEconomicoDSDomainService)) as TbcGrupoEconomicoDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TbcGrupoEconomicoDS.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TbcGrupoEconomicoDS.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(TbcGrupoEconomicoDSDomainService domainService = null)
@@ -147,12 +150,13 @@ namespace Beltaro.MID6601.BO.TbcGrupoEconomicoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TbcGrupoEconomicoDSDomainService)) as TbcGrupoEconomicoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TbcGrupoEconomicoDSDomainService)) as TbcGrupoEconomicoDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TbcGrupoEconomicoDS.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TbcGrupoEconomicoDS.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(TbcGrupoEconomicoDSDomainService domainService = null)
@@ -174,12 +178,13 @@ namespace Beltaro.MID6601.BO.TbcGrupoEconomicoDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TbcGrupoEconomicoDSDomainService)) as TbcGrupoEconomicoDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TbcGrupoEconomicoDSDomainService)) as TbcGrupoEconomicoDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TbcGrupoEconomicoDS.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TbcGrupoEconomicoDS.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(TbcGrupoEconomicoDSDomainService domainService = null)

@@ -69,8 +69,8 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
     public class TcsParametroUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, this stays on the attribute instance. Later calls reuse it and do not look it
-        /// up again until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private TcsParametrosDSDomainService _domainService;
 
@@ -80,17 +80,19 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looks up the service only while none is held, so a value set by Authorize is not
-            // overwritten here.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context gives null, as does a service of another type, because "as"
                 // yields null instead of throwing.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -119,14 +121,17 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service only when none is held from an earlier call or from Authorize.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -155,14 +160,17 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps any service already held, and only asks the context when the field is null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -190,14 +198,17 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service lazily, and only while the field is null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

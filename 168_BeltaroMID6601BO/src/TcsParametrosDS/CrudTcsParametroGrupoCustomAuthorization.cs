@@ -68,8 +68,8 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
     public class TcsParametroGrupoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Kept across calls on this instance. It is only replaced by Authorize or by the lookup
-        /// while it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private TcsParametrosDSDomainService _domainService;
 
@@ -79,16 +79,19 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only asks the context for a service when none is held.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context, or a registered service of another type, leaves the field null.
                 // Headers then come from the HTTP request.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -117,13 +120,14 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Skips the lookup when a service was already set by Authorize or by an earlier call.
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -152,13 +156,14 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Only resolves a service while the field is still null.
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -187,14 +192,17 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Lazy lookup, done only when no service is held.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsParametrosDSDomainService)) as TcsParametrosDSDomainService;
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

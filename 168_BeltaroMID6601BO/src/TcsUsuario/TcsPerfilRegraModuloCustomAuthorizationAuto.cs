@@ -15,24 +15,26 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is cached on the attribute. Once it is set, later calls reuse it
-            // and never look it up from the context again.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context, as passed by Authorize, leaves the service null, so the headers
                 // then come from the current HTTP request.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
             }
 
             // The record type string must match the name the permission check knows. The header
             // source is the domain service's Headers when a service is present, otherwise the HTTP
             // request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsUsuario.TcsPerfilRegraModulo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsUsuario.TcsPerfilRegraModulo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
         /// Lets code call the check directly, outside attribute evaluation. Passing null clears the
-        /// cached service.
+        /// stored service.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDomainService domainService = null)
         {
@@ -43,8 +45,9 @@ namespace Beltaro.MID6601.BO.TcsUsuario
     }
 
     /// <summary>
-    /// The query check for TcsPerfilRegraModulo. It follows the same caching and header rules as
-    /// the delete check above.
+    /// The query check for TcsPerfilRegraModulo. The service given to Authorize is used when
+    /// there is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     public class TcsPerfilRegraModuloQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -52,12 +55,13 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsUsuario.TcsPerfilRegraModulo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsUsuario.TcsPerfilRegraModulo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(TcsUsuarioDomainService domainService = null)

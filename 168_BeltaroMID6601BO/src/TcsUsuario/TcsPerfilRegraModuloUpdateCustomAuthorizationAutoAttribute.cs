@@ -15,17 +15,19 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service cached from an earlier call is reused; a context lookup happens only when
-            // none is cached.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.TcsUsuario.TcsUsuarioDomainService)) as Beltaro.MID6601.BO.TcsUsuario.TcsUsuarioDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.TcsUsuario.TcsUsuarioDomainService)) as Beltaro.MID6601.BO.TcsUsuario.TcsUsuarioDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsUsuario.TcsPerfilRegraModulo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsUsuario.TcsPerfilRegraModulo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Manual entry point for the domain service; the given service replaces any cached one.
+        /// Manual entry point for the domain service; the given service replaces any stored one.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDomainService domainService = null)
         {

@@ -15,17 +15,19 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service passed to Authorize is kept; otherwise one is resolved from the context.
-            // When both are null, the current HTTP headers are used instead.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.TcsUsuario.TcsUsuarioDomainService)) as Beltaro.MID6601.BO.TcsUsuario.TcsUsuarioDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.TcsUsuario.TcsUsuarioDomainService)) as Beltaro.MID6601.BO.TcsUsuario.TcsUsuarioDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsUsuario.TcsPerfil", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsUsuario.TcsPerfil", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Manual entry point for the domain service. Passing null clears any cached service, so
+        /// Manual entry point for the domain service. Passing null clears any stored service, so
         /// the check falls back to the current HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDomainService domainService = null)

@@ -15,22 +15,24 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Keeps the service found on the first call. The lookup runs only while no service has
-			// been stored.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// GetService with an "as" cast yields null when the context is missing or holds no
 				// TcsUsuarioDomainService.
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
 			}
 
 			// With no service, the headers are read from the live HTTP request, so a call made
 			// outside a request relies on ServiceHelper alone.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsUsuario.TcsUsuario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsUsuario.TcsUsuario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
-		/// Direct entry point. The given service replaces any cached one, and null clears it.
+		/// Direct entry point. The given service replaces any stored one, and null clears it.
 		/// </summary>
 		public AuthorizationResult Authorize(TcsUsuarioDomainService domainService = null)
 		{
@@ -40,7 +42,9 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 	}
 
 	/// <summary>
-	/// Insert check for TcsUsuario. The caching and header rules match the update check.
+	/// Insert check for TcsUsuario. The service given to Authorize is used when there is
+	/// one; otherwise it is looked up from each call's context and not kept on the attribute
+	/// instance.
 	/// </summary>
 	public class TcsUsuarioInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -48,14 +52,15 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
 			}
 
 			// The operation type and the record name together select the permission being
 			// validated.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsUsuario.TcsUsuario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsUsuario.TcsUsuario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(TcsUsuarioDomainService domainService = null)
@@ -74,12 +79,13 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsUsuario.TcsUsuario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsUsuario.TcsUsuario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(TcsUsuarioDomainService domainService = null)
@@ -90,8 +96,9 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 	}
 
 	/// <summary>
-	/// Query check for TcsUsuario. It uses the same service caching as the insert, update and
-	/// delete checks.
+	/// Query check for TcsUsuario. The service given to Authorize is used when there is one;
+	/// otherwise it is looked up from each call's context and not kept on the attribute
+	/// instance.
 	/// </summary>
 	public class TcsUsuarioQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -99,12 +106,13 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDomainService)) as TcsUsuarioDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsUsuario.TcsUsuario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsUsuario.TcsUsuario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(TcsUsuarioDomainService domainService = null)

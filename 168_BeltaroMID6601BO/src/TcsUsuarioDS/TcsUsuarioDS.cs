@@ -487,12 +487,13 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// <return>retorna AuthorizationResult</return>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
                .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsAplicacao",
-               _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+               domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -525,12 +526,13 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// <return>retorna AuthorizationResult</return>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
                .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsAplicacao",
-               _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+               domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -563,12 +565,13 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// <return>retorna AuthorizationResult</return>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
                .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsAplicacao",
-               _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+               domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -601,12 +604,13 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// <return>retorna AuthorizationResult</return>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
                .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsAplicacao",
-               _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+               domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -707,12 +711,13 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// <return>retorna AuthorizationResult</return>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
                .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao",
-               _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+               domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -745,12 +750,13 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// <return>retorna AuthorizationResult</return>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
                .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao",
-               _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+               domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -783,12 +789,13 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// <return>retorna AuthorizationResult</return>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
                .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao",
-               _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+               domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -821,12 +828,13 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// <return>retorna AuthorizationResult</return>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
                .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao",
-               _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+               domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -23,28 +23,29 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Update;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // The service is looked up only while the field is null, so once a service is stored,
-            // later checks on the same attribute instance keep using it until Authorize replaces
-            // it.
-            if (this._domainService == null) {
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
                 // The null-conditional is needed because Authorize passes a null context; in that
                 // case the lookup yields null and the header fallback below applies.
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            // Headers come from the cached domain service when one is known; otherwise the current
+            // Headers come from the domain service when one is known; otherwise the current
             // HTTP request headers are used, so a direct call with no service still gets checked.
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
         /// Lets code outside the RIA pipeline run the same check. The given service overwrites any
-        /// cached one, and passing null clears it so the lookup is tried again.
+        /// stored one, and passing null clears it so the lookup is tried again.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
 
-            // Principal and context are both null here; only the cached service and the headers
+            // Principal and context are both null here; only the stored service and the headers
             // decide the result.
             return this.IsAuthorized(null, null);
         }
@@ -61,17 +62,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Insert;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Cached per attribute instance; see the update check for how the cache and fallback
-            // behave.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Replaces the cached service before checking; null falls back to the HTTP headers.
+        /// Replaces the stored service before checking; null falls back to the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -90,16 +93,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Delete;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Replaces the cached service before checking; null falls back to the HTTP headers.
+        /// Replaces the stored service before checking; null falls back to the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -119,16 +125,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Query;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Replaces the cached service before checking; null falls back to the HTTP headers.
+        /// Replaces the stored service before checking; null falls back to the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -175,8 +184,8 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
     }
 
     /// <summary>
-    /// Checks the right to update through the shared validator, taking headers from the cached
-    /// service or the current request.
+    /// The service given to Authorize is used when there is one; otherwise it is looked up
+    /// from each call's context and not kept on the attribute instance.
     /// </summary>
     public class TcsUsuarioAutenticacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         private TcsUsuarioDSDomainService _domainService;
@@ -185,17 +194,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Update;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached, so a stored service persists across
-            // calls.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service; null makes the next check use the HTTP headers.
+        /// Overwrites the stored service; null makes the next check use the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -214,16 +225,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Insert;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service; null makes the next check use the HTTP headers.
+        /// Overwrites the stored service; null makes the next check use the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -242,16 +256,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Delete;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service; null makes the next check use the HTTP headers.
+        /// Overwrites the stored service; null makes the next check use the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -270,16 +287,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Query;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service; null makes the next check use the HTTP headers.
+        /// Overwrites the stored service; null makes the next check use the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -334,16 +354,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Update;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service; null makes the next check use the HTTP headers.
+        /// Overwrites the stored service; null makes the next check use the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -362,16 +385,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Insert;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service; null makes the next check use the HTTP headers.
+        /// Overwrites the stored service; null makes the next check use the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -390,16 +416,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Delete;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service; null makes the next check use the HTTP headers.
+        /// Overwrites the stored service; null makes the next check use the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;
@@ -418,16 +447,19 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS {
             const AuthorizationType AUTHORIZATION_TYPE = AuthorizationType.Query;
             const string OBJECT_NAME = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao";
 
-            // Lookup runs only while no service is cached.
-            if (this._domainService == null) {
-                this._domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AUTHORIZATION_TYPE, OBJECT_NAME, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service; null makes the next check use the HTTP headers.
+        /// Overwrites the stored service; null makes the next check use the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TcsUsuarioDSDomainService domainService = null) {
             this._domainService = domainService;

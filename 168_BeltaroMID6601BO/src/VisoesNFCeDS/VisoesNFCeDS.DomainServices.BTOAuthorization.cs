@@ -15,9 +15,8 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
     {
             
         /// <summary>
-        /// Once set, this field is never cleared by IsAuthorized. Every later call on the same
-        /// instance reuses that service's Headers and skips the context lookup. Only Authorize
-        /// replaces it, and it may replace it with null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private VisoesNFCeDSDomainService _domainService;
 
@@ -29,24 +28,26 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            // The context is consulted only when no service is held yet. A service passed to
-            // Authorize therefore takes precedence over whatever the context could supply.
-            if(this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if(domainService == null)
             {
                 // This is null when the context is null, and also when the context yields no
                 // service or one of another type, since "as" returns null rather than throwing. In
                 // either case the check below falls back to the request headers from
                 // ServiceHelper.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
         /// This is the entry for calls made from code rather than by the framework. With no
-        /// argument, the field is reset to null, so a service cached by an earlier call is dropped
+        /// argument, the field is reset to null, so a service stored by an earlier call is dropped
         /// and the headers come from ServiceHelper.
         /// </summary>
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -76,21 +77,23 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            // A service held from an earlier Authorize call or context lookup wins over the
-            // current context.
-            if(this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if(domainService == null)
             {
                 // A null or mismatched context leaves the field null, and the ServiceHelper
                 // headers are then used.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Calling this with no argument clears the cached service before checking.
+        /// Calling this with no argument clears the stored service before checking.
         /// </summary>
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -181,15 +184,16 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
                 // The context lookup runs only while nothing is cached. Its failure is not an
                 // error; it only switches the header source.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidEmailEntradaPorServidor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidEmailEntradaPorServidor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -219,14 +223,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
                 // If the context is null or cannot supply the service, the field stays null.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidEmailEntradaPorServidor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidEmailEntradaPorServidor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -250,23 +255,24 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         private VisoesNFCeDSDomainService _domainService;
 
         /// <summary>
-        /// This is the Delete variant for MidEmailEntradaPorServidor and follows the same caching
-        /// rules.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidEmailEntradaPorServidor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidEmailEntradaPorServidor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// This overwrites any cached service, including with null.
+        /// This overwrites any stored service, including with null.
         /// </summary>
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -290,13 +296,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidEmailEntradaPorServidor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidEmailEntradaPorServidor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -389,14 +396,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
                 // A failed lookup leaves the field null rather than throwing.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteDelete", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteDelete", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -425,13 +433,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteDelete", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteDelete", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -459,13 +468,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteDelete", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteDelete", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -494,13 +504,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteDelete", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteDelete", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -593,14 +604,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
                 // A null or unsuitable context leaves the header source as ServiceHelper.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFCe", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFCe", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -628,17 +640,18 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFCe", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFCe", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Passing null clears the cache.
+        /// Passing null clears the stored service.
         /// </summary>
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -662,13 +675,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFCe", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFCe", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -696,13 +710,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFCe", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFCe", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -789,20 +804,22 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         private VisoesNFCeDSDomainService _domainService;
 
         /// <summary>
-        /// The Update check for MidNotaLoteMovEmailNFe, with the same caching of the service as the
-        /// checks above.
+        /// The Update check for MidNotaLoteMovEmailNFe. The service given to Authorize is used when
+        /// there is one; otherwise it is looked up from each call's context and not kept on the
+        /// attribute instance.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
                 // A lookup that finds nothing keeps the field null.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFe", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFe", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -830,15 +847,16 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
         
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
                 // When the context supplies no matching service, the ServiceHelper headers are
                 // used.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
         
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFe", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFe", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

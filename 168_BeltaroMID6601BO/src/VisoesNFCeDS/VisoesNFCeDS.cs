@@ -27,19 +27,21 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   // The service lookup runs only while the field is null. Once a service is stored, it is
-		   // reused and GetService is not called again.
-		   if (_domainService == null)
+		   // The service given to Authorize is used when there is one; otherwise it is looked up
+		   // from this call's context and not kept on the attribute instance, which the framework
+		   // shares between requests.
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
                // A null context, as passed by Authorize, or a context with no
                // VisoesNFCeDSDomainService leaves the field null.
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
 			 }
 
 			 // Headers come from the domain service when one is known, and otherwise from the
 			 // current HTTP request. The resource string must stay "namespace.Entity" in this
 			 // form, or the check will look up a different entry.
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		/// <summary>
@@ -66,12 +68,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
 			 }
 
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -131,14 +134,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
 			 }
 
 			 // Only the operation type and the resource string differ from the sibling Auto
 			 // attributes. Both must match how the authorization entries are keyed.
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServidorIIS", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServidorIIS", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		/// <summary>
@@ -161,12 +165,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
 			 }
 
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServidorIIS", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServidorIIS", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -186,12 +191,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
 			 }
 
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServidorIIS", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServidorIIS", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -211,12 +217,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
 			 }
 
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServidorIIS", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServidorIIS", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)

@@ -63,13 +63,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServico", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServico", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -89,13 +90,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServico", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidServico", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -117,13 +119,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFe", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFe", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -143,13 +146,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFe", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteMovEmailNFe", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -215,13 +219,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFeLoteMovEmailSelection", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFeLoteMovEmailSelection", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -241,13 +246,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFeLoteMovEmailSelection", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFeLoteMovEmailSelection", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -267,13 +273,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFeLoteMovEmailSelection", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFeLoteMovEmailSelection", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -293,13 +300,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFeLoteMovEmailSelection", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFeLoteMovEmailSelection", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -365,13 +373,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFCeLoteMovEmailSelection", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFCeLoteMovEmailSelection", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -391,13 +400,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFCeLoteMovEmailSelection", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFCeLoteMovEmailSelection", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -417,13 +427,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFCeLoteMovEmailSelection", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFCeLoteMovEmailSelection", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -443,13 +454,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFCeLoteMovEmailSelection", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaNFCeLoteMovEmailSelection", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -515,13 +527,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteToLog", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteToLog", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -541,13 +554,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteToLog", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteToLog", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -567,13 +581,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteToLog", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteToLog", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
@@ -593,13 +608,14 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteToLog", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidNotaLoteToLog", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)

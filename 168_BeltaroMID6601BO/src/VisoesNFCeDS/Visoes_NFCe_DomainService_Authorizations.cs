@@ -65,25 +65,26 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
                 // The service is looked up only when none was cached. A null context leaves it
                 // null, and the headers then come from ServiceHelper.GetHttpHeaders.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
             // The service's Headers are used when a service is known. Otherwise the headers are
             // read from the current HTTP request. The final false is passed through unchanged to
             // the central check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         /// <summary>
-        /// This lets a domain method run the same check in code. A null argument clears any cached
+        /// This lets a domain method run the same check in code. A null argument clears any stored
         /// service, so the HTTP headers are used.
         /// </summary>
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call on this instance, so the check
+            // This overwrites any service stored by an earlier call on this instance, so the check
             // uses the caller's service.
             this._domainService = domainService;
             // A null context means no lookup is made in IsAuthorized, so the headers come only
@@ -102,14 +103,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
             // Insert is checked under the same resource name as update, so one rule set covers
             // both.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -127,12 +129,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -150,14 +153,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
             // Query uses the same fallback as the other forms: the service headers first, then the
             // HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -217,14 +221,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                // The cached service is kept across calls. It is replaced only through Authorize
+                // The service is kept across calls. It is replaced only through Authorize
                 // or when it is still null.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -242,12 +247,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -265,12 +271,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -288,12 +295,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -353,14 +361,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
             // Rules for this entity are looked up under its own resource name, apart from the
             // plain registration records.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroForEmail", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroForEmail", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -378,12 +387,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroForEmail", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroForEmail", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -401,12 +411,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroForEmail", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroForEmail", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -424,14 +435,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
             // A refusal here blocks reading e-mail records, even though the plain query attribute
             // allows them.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroForEmail", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroForEmail", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -492,14 +504,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                // As elsewhere, a null context with no cached service falls back to the HTTP
+                // As elsewhere, a null context with no service falls back to the HTTP
                 // request headers.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         public AuthorizationResult Authorize(VisoesNFCeDSDomainService domainService = null)
         {
@@ -517,12 +530,13 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get Domain Service.
-            if (null == this._domainService)
+            var domainService = this._domainService;
+            if (null == domainService)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesNFCeDSDomainService)) as VisoesNFCeDSDomainService;
             }            
              
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
         /// <summary>
         /// Passing this domain service makes the check use that service's Headers.

@@ -85,20 +85,22 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is cached. A service from an earlier call or
-            // from Authorize is reused as is, even when a new context is given.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The "as" cast gives null when the context holds no service of this type. That
                 // leads to the HTTP header fallback below, not to an exception.
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
             // When neither the context nor Authorize supplied a service, this check relies on an
             // HTTP request being current at call time.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Calls the check directly. Any argument, null included, replaces the cached service, so
+        /// Calls the check directly. Any argument, null included, replaces the stored service, so
         /// calling with none forces the HTTP header path.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -123,15 +125,16 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Runs only while no service is cached for this instance.
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// A null argument clears the cached service for this instance.
+        /// A null argument clears the stored service for this instance.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
@@ -153,16 +156,17 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
             // Same resource name as the other checks in this file. Only the requested right
             // changes.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Calls the check directly. The service passed, or null, replaces any cached one.
+        /// Calls the check directly. The service passed, or null, replaces any stored one.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
@@ -184,12 +188,13 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Any later context is ignored once a service is cached.
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
         /// Calls the check directly. A null argument makes the headers come from the current HTTP
@@ -274,18 +279,20 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while the field is null. A service set by Authorize therefore
-            // wins over the one in a later context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
             // Headers come from the domain service when there is one. Without one, an HTTP request
             // must be current for the fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Replaces the cached service. Passing nothing resets the instance to the HTTP header
+        /// Replaces the stored service. Passing nothing resets the instance to the HTTP header
         /// path.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -308,12 +315,13 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
             // Only AuthorizationType.Insert differs from the update check above.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
@@ -335,12 +343,13 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
             // Only AuthorizationType.Delete differs from the update check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
@@ -362,15 +371,16 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
-            // Overwrites the cached service even when the argument is null.
+            // Overwrites the stored service even when the argument is null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -447,16 +457,19 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is cached on first lookup and reused afterwards.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
             // Falls back to the current HTTP request's headers when no service was found or given.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Calls the check directly. The argument, null included, replaces the cached service.
+        /// Calls the check directly. The argument, null included, replaces the stored service.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
@@ -478,11 +491,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
@@ -504,11 +518,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
@@ -530,11 +545,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
@@ -615,16 +631,17 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The "as" cast yields null when the context has no matching service, which leads
                 // to the HTTP header fallback.
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         /// <summary>
-        /// Calls the check directly. The argument replaces any cached service, and null forces the
+        /// Calls the check directly. The argument replaces any stored service, and null forces the
         /// HTTP header path.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -647,16 +664,17 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Runs only while no service is cached, so a service given to Authorize is kept.
-                _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
         {
-            // Overwrites the cached service even when the argument is null.
+            // Overwrites the stored service even when the argument is null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

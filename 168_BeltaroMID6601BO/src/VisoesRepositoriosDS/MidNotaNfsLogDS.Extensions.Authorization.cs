@@ -37,11 +37,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
             //   Sugestão de código para capturar o DomainService utilizado na execução da requisição. 
             //   Entretanto, você pode resgatar o DomainService de forma menos genérica, utilizando uma  
             //   sobrecarga específica (por exemplo:  authorizationContext.GetService<TestDomainService>()  ) 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService))) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService))) as VisoesRepositoriosDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -80,11 +81,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
             //   Sugestão de código para capturar o DomainService utilizado na execução da requisição. 
             //   Entretanto, você pode resgatar o DomainService de forma menos genérica, utilizando uma  
             //   sobrecarga específica (por exemplo:  authorizationContext.GetService<TestDomainService>()  ) 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService))) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService))) as VisoesRepositoriosDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -123,11 +125,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
             //   Sugestão de código para capturar o DomainService utilizado na execução da requisição. 
             //   Entretanto, você pode resgatar o DomainService de forma menos genérica, utilizando uma  
             //   sobrecarga específica (por exemplo:  authorizationContext.GetService<TestDomainService>()  ) 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService))) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService))) as VisoesRepositoriosDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -166,11 +169,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
             //   Sugestão de código para capturar o DomainService utilizado na execução da requisição. 
             //   Entretanto, você pode resgatar o DomainService de forma menos genérica, utilizando uma  
             //   sobrecarga específica (por exemplo:  authorizationContext.GetService<TestDomainService>()  ) 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService))) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService))) as VisoesRepositoriosDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)

@@ -87,19 +87,21 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   // GetService is consulted only while no service is stored. After the first successful
-		   // lookup, the same service's headers are used on every later call.
-		   if (_domainService == null)
+		   // The service given to Authorize is used when there is one; otherwise it is looked up
+		   // from this call's context and not kept on the attribute instance, which the framework
+		   // shares between requests.
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
                // The field stays null when the context is null or holds no
                // VisoesRepositoriosDSDomainService, which sends the check to the HTTP headers.
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
 			 }
 
 			 // Headers come from the domain service if one is known, and otherwise from the
 			 // current HTTP request. The resource string follows "namespace.Entity" and has to
 			 // match the key the authorization entries use.
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosAutenticacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosAutenticacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		/// <summary>
@@ -125,14 +127,15 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
 			 }
 
 			 // The operation type is Insert here. Changing it would check the caller against a
 			 // different permission for the same resource.
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosAutenticacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosAutenticacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -152,12 +155,13 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
 			 }
 
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosAutenticacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosAutenticacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -177,12 +181,13 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
 			 }
 
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosAutenticacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosAutenticacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -240,8 +245,9 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         }
 	}
     /// <summary>
-    /// Checks Update on DadosMigracaoRepositorio against the caller's headers. Once a domain
-    /// service is stored, its headers are reused instead of looking the service up again.
+    /// Checks Update on DadosMigracaoRepositorio against the caller's headers. The service
+    /// given to Authorize is used when there is one; otherwise it is looked up from each
+    /// call's context and not kept on the attribute instance.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class DadosMigracaoRepositorioUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -250,14 +256,15 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
 			 }
 
 			 // The resource string names DadosMigracaoRepositorio. Copying a sibling attribute
 			 // without changing it would check the wrong entity.
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosMigracaoRepositorio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosMigracaoRepositorio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		/// <summary>
@@ -280,12 +287,13 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
 			 }
 
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosMigracaoRepositorio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosMigracaoRepositorio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -305,12 +313,13 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
 			 }
 
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosMigracaoRepositorio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosMigracaoRepositorio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -330,12 +339,13 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (_domainService == null)
+		   var domainService = _domainService;
+		   if (domainService == null)
 		   {
-               _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+               domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
 			 }
 
-			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosMigracaoRepositorio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.DadosMigracaoRepositorio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
 		public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)

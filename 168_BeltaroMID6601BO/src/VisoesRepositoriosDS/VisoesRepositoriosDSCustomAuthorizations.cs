@@ -20,13 +20,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -92,13 +93,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -118,13 +120,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -144,13 +147,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -170,13 +174,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -242,13 +247,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -268,13 +274,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -294,13 +301,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -320,13 +328,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -392,13 +401,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -418,13 +428,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -444,13 +455,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -470,13 +482,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -542,13 +555,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -568,13 +582,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -594,13 +609,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
@@ -620,13 +636,14 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof (VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
             }
 
             // Validar autorização da operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
