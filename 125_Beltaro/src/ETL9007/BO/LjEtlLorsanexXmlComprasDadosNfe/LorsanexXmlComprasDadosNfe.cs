@@ -147,7 +147,7 @@ namespace Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe {
                 string versao = (string)exp.GetExpressionValue("VERSAO");
                 
                 // Selects the repository entries for this table created up to the read moment and
-                // under the requested version. Grouping by filter, type and table collapses
+                // under the requested version. Grouping by filter and table collapses
                 // duplicate entries for the same record into one row, so a record changed three
                 // times is exported once. Take applies the page size, so if contagem is still zero
                 // the page is empty and the join returns no records.
@@ -155,12 +155,10 @@ namespace Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe {
                                         entityA0 => ((entityA0.TABELA == @"LORSANEX_XML_COMPRAS_DADOS_NFE") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao)).OrderBy(entityA0 => entityA0.ID).GroupBy(
                                         entityA0 => new {
                                             FiltroRep = entityA0.FILTRO, 
-                                            IdEtlTipo = entityA0.ID_ETL_TIPO, 
                                             TabelaRep = entityA0.TABELA
                                         }).Select(
                                         entityA0 => new {
                                             FILTRO = entityA0.Key.FiltroRep, 
-                                            ID_ETL_TIPO = entityA0.Key.IdEtlTipo, 
                                             TABELA = entityA0.Key.TabelaRep
                                         }).Take(contagem);
             
