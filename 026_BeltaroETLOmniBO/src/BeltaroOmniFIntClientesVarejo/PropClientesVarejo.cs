@@ -508,8 +508,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
 		public void OnAfterAdd()
 		{
 			// Random key parts come from the first bytes of fresh GUIDs, so ItemPropriedade falls
-			// in 0..32767. Math.Abs throws OverflowException when the bytes decode to -32768.
-			ItemPropriedade = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			// in 0..32767 (the sign bit is masked off).
+			ItemPropriedade = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 			// PrefixoErpOrigem falls in 0..2147483647. Math.Abs throws OverflowException if the
 			// bytes decode to int.MinValue.
 			PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));

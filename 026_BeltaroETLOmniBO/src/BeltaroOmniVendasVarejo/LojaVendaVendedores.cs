@@ -611,11 +611,11 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
 		public void OnAfterAdd()
 		{
 			// A new record gets a seller id taken from the first two bytes of a fresh Guid, read
-			// as a little-endian short and made non-negative. For example, bytes 0x34, 0x12 give
-			// 0x1234, which is 4660, and bytes 0xFF, 0xFF give -1, which becomes 1. The value is
+			// as a little-endian short with the sign bit masked off. For example, bytes 0x34, 0x12
+			// give 0x1234, which is 4660, and bytes 0xFF, 0xFF give -1, which becomes 32767. The value is
 			// random, so two sellers on the same ticket can draw the same id, and IdVendedor is
 			// part of the key.
-			IdVendedor = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			IdVendedor = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 		
 		public void OnBeforeDelete()
