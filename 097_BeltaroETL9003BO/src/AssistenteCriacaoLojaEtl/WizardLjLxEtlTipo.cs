@@ -264,10 +264,10 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
 		public void OnAfterAdd()
 		{
 			// The first two bytes of a new Guid are read as an Int16 in machine byte order, and
-			// the sign is dropped to keep the id non-negative. For example, bytes 0x34, 0x12 on
-			// little-endian give 0x1234 = 4660, and bytes 0xFF, 0xFF give -1, which becomes 1. The
+			// the sign bit is masked off to keep the id non-negative. For example, bytes 0x34, 0x12
+			// on little-endian give 0x1234 = 4660, and bytes 0xFF, 0xFF give -1, which becomes 32767. The
 			// result lies in the short range and carries no ordering.
-			IdEtlTipo = Math.Abs(System.BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			IdEtlTipo = (short)(System.BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 		
 		/// <summary>

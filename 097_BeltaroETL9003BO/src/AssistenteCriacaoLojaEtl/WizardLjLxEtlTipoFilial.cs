@@ -193,10 +193,10 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
        {
             // Builds a pseudo-random type id from the first two bytes of a new Guid. For example,
             // bytes 0x34, 0x12 read on a little-endian machine give 0x1234, which is 4660.
-            // Negative values are made positive, so ids lie in 0..32767 and zero is possible.
+            // The sign bit is masked off, so ids lie in 0..32767 and zero is possible.
             // Nothing here checks the id against existing rows, so two records can draw the same
             // key.
-            IdEtlTipo = (short)Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            IdEtlTipo = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
        }
        
        public void OnBeforeDelete()

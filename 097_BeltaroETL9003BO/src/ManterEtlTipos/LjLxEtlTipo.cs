@@ -551,10 +551,10 @@ public override List<EdmEntityMetaData> CreateMetaDataMaps()
     public void OnAfterAdd()
     {
         // Builds the key from the first two bytes of a new Guid, read as a little-endian short,
-        // then made non-negative by Math.Abs. For example, bytes 0x34, 0x12 give 0x1234 = 4660,
-        // and bytes 0xFF, 0xFF give -1, which becomes 1. This runs after the entity is added, so
+        // then made non-negative by masking off the sign bit. For example, bytes 0x34, 0x12 give
+        // 0x1234 = 4660, and bytes 0xFF, 0xFF give -1, which becomes 32767. This runs after the entity is added, so
         // any IdEtlTipo set before then is replaced.
-        this.IdEtlTipo = System.Math.Abs(System.BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0));
+        this.IdEtlTipo = (short)(System.BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 
     }
 

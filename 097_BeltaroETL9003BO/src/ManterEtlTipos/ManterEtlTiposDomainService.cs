@@ -61,10 +61,10 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// Takes the first two bytes of a new GUID as an Int16 and drops the sign, e.g. -1234
-			// becomes 1234. Int16.MinValue has no positive form and makes Math.Abs throw
-			// OverflowException. Values are random, so two records can get the same identifier.
-			IdEtlTipo = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			// Takes the first two bytes of a new GUID as an Int16 and masks off the sign bit, e.g.
+			// -1234 (0xFB2E) becomes 31534 (0x7B2E). Values are random, so two records can get the
+			// same identifier.
+			IdEtlTipo = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 		
 		/// <summary>

@@ -394,9 +394,9 @@ namespace Beltaro.ETL9003.BO.Monitor
         public void OnAfterAdd()
         {
            // The new key part comes from the first two bytes of a fresh GUID read as a 16-bit
-           // integer, then made non-negative with Math.Abs, so each added row gets a new IdEtlTipo
+           // integer, then made non-negative by masking off the sign bit, so each added row gets a new IdEtlTipo
            // rather than the default zero.
-           IdEtlTipo = (short)Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+           IdEtlTipo = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         public void OnBeforeDelete()
