@@ -263,15 +263,15 @@ namespace Beltaro.POS9502.BO.LjEtlApi
 
         /// <summary>
         /// Runs after an add and overwrites IdEtlTipo with a value derived from a fresh GUID. The
-        /// first two bytes of the GUID are read as an Int16, and the absolute value is taken so the
+        /// first two bytes of the GUID are read as an Int16, and the sign bit is masked off so the
         /// result is not negative. For example, bytes 0x34 0x12 give 0x1234 = 4660, and bytes 0xCC
-        /// 0xFF give -52, which becomes 52.
+        /// 0xFF give -52 (0xFFCC), which becomes 32716 (0x7FCC).
         /// </summary>
         public void OnAfterAdd()
         {
             // Through the property setter, this runs validation and raises the change events when
             // the new value differs.
-            IdEtlTipo = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            IdEtlTipo = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         public void OnBeforeDelete()

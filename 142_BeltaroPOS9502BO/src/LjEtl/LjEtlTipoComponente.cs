@@ -274,8 +274,8 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         {
             // The key is drawn from the first two bytes of a new Guid rather than a sequence, so
             // it is random and can collide with an existing row; nothing here checks for that.
-            // Math.Abs keeps it non-negative, e.g. bytes giving -1234 become 1234.
-            IdEtlTipoComponente = (Int16)Math.Abs(BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0));
+            // Masking off the sign bit keeps it non-negative, e.g. bytes giving -1234 (0xFB2E) become 31534 (0x7B2E).
+            IdEtlTipoComponente = (short)(BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 		#endregion
 		#region DeleteFunction

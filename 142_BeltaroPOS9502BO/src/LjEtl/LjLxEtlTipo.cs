@@ -534,11 +534,11 @@ namespace Beltaro.POS9502.BO.LjEtl
         {
             // The key is built from the first two bytes of a new Guid read as an Int16, not taken
             // from a database sequence, even though the metadata marks the column as an automatic
-            // sequence. Math.Abs keeps the stored value non-negative, so when it returns the key
+            // sequence. Masking off the sign bit keeps the stored value non-negative, so the key
             // lies between 0 and 32767. Nothing here checks the drawn value against keys already
             // in the table. Any code that relies on IdEtlTipo matching a fixed set of values has
             // to assign the key itself after this runs.
-            this.IdEtlTipo = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            this.IdEtlTipo = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         /// <inheritdoc/>

@@ -667,10 +667,9 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         public void OnAfterAdd()
         {
             // The key comes from the first two bytes of a new Guid read as a short, so it falls
-            // anywhere in -32768..32767 before Math.Abs. Math.Abs maps it to 0..32767; for
-            // example, -1200 becomes 1200. The one exception is -32768, for which Math.Abs(short)
-            // throws OverflowException instead of returning a value.
-            this.IdEtlTipo = (short)Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            // anywhere in -32768..32767 before the sign bit is masked off, which maps it to
+            // 0..32767.
+            this.IdEtlTipo = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
     
         /// <summary>

@@ -375,10 +375,10 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
  
         public void OnAfterAdd() {
             // Assigns a random key value taken from the first two bytes of a freshly generated
-            // Guid, read as an Int16 and made non-negative with Math.Abs. Two records added this
+            // Guid, read as an Int16 with the sign bit masked off. Two records added this
             // way can receive the same IdEtlTipo, because only 16 bits of the Guid are used. Any
             // value set before the add is overwritten.
-            IdEtlTipo = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(),0));
+            IdEtlTipo = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(),0) & short.MaxValue);
         } 
 
         /// <summary>

@@ -518,9 +518,9 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
         /// </summary>
         public void OnAfterAdd()
         {
-            // Reads the first two bytes of a fresh Guid as an Int16, then takes its absolute value
+            // Reads the first two bytes of a fresh Guid as an Int16, then masks off the sign bit
             // so the stored number is not negative.
-            this.IdEtlTipo = Math.Abs(BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0));
+            this.IdEtlTipo = (short)(BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         public void OnBeforeDelete()
