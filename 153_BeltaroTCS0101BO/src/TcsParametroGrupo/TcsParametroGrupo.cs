@@ -214,11 +214,10 @@ namespace Beltaro.TCS0101.BO.TcsParametroGrupo
 
 		public void OnAfterAdd()
 		{
-			// Takes the first two bytes of a fresh Guid as a signed short and drops the sign, so
-			// the key lands in 0..32767, with one exception: Math.Abs throws OverflowException
-			// when those bytes read as -32768. Codes are random, not sequential, and nothing here
+			// Takes the first two bytes of a fresh Guid as a signed short and masks off the sign
+			// bit, so the key lands in 0..32767. Codes are random, not sequential, and nothing here
 			// checks for a code already in use.
-			this.IdGrupoParametro = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			this.IdGrupoParametro = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 
 
