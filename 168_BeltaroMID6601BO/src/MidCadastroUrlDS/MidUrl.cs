@@ -337,11 +337,10 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
 
 		public void OnAfterAdd()
 		{
-			// The key is drawn from the first two bytes of a new Guid, then made non-negative, so
-			// values fall in 0..32767 except that Math.Abs of -32768 throws OverflowException
-			// before the cast. Uniqueness is not checked here, so two entities can draw the same
+			// The key is drawn from the first two bytes of a new Guid, then made non-negative by
+			// masking off the sign bit, so values fall in 0..32767. Uniqueness is not checked here, so two entities can draw the same
 			// key.
-			IdUrl = (Int16)Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			IdUrl = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 
 		public void OnBeforeDelete()

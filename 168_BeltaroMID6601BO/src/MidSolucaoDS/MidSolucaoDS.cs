@@ -363,7 +363,7 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
             // uniqueness rests on chance; with 32,768 possible values, a collision with an
             // existing row becomes likely after a few hundred rows. The key is not checked against
             // existing rows before it is assigned.
-            IdUrlSolucao = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            IdUrlSolucao = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
         /// <summary>
         /// Left empty, so deleting a row runs no extra step here.

@@ -542,7 +542,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         public void OnAfterAdd()
         {
             // Por default a existe uma única PK (short) em TCS_PARAMETRO_GRUPO.
-            this.IdGrupoParametro = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            this.IdGrupoParametro = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         /// <summary>
