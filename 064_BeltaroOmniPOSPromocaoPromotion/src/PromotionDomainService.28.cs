@@ -75,8 +75,8 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
             // non-empty predicate string. With no criteria, every row matches.
             if (entityExpression.IsNullOrEmpty()) entityExpression = "true";
             // Skip and Take are applied to the ordered projection, so paging is stable by ID_SKU.
-            // The business filter runs afterwards on the already paged query, so a page can hold
-            // fewer than take rows.
+            // The business filter runs before them, so it narrows the rows before the page is
+            // taken.
             var lCatSkuQuery = DbContext.CAT_SKU.Where(entityExpression, entityParameters.ToArray()).OrderBy(entity0 => entity0.ID_SKU)
 				.Select(entity0 => new CatSkuBD{
 						CodItemFiscal = entity0.COD_ITEM_FISCAL,
@@ -93,10 +93,11 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 						OrdemVisualizacao = entity0.ORDEM_VISUALIZACAO,
 						Preco = 0,
 						StkSaldoQtde = entity0.STK_SALDO_QTDE
-				}).Skip(skip).Take(take);
+				});
             // The business filter receives the original entitySearch list, not the key-replaced
             // copy, and may replace the query through the ref parameter.
             SetCatSkuBDBusinessFilter(ref lCatSkuQuery, entitySearch);
+            lCatSkuQuery = lCatSkuQuery.Skip(skip).Take(take);
             return lCatSkuQuery;
         }
 
@@ -132,10 +133,10 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 						Peso = entity0.PESO,
 						Preco = entity0.PRECO,
 						PrecoOriginal = entity0.PRECO_ORIGINAL
-				}).Skip(skip).Take(take);
-            // This runs on the paged query, so it narrows rows within the current page rather than
-            // before paging.
+				});
+            // This runs before paging, so it narrows the rows before the page is taken.
             SetCatSkuPrecoBDBusinessFilter(ref lCatSkuPrecoQuery, entitySearch);
+            lCatSkuPrecoQuery = lCatSkuPrecoQuery.Skip(skip).Take(take);
             return lCatSkuPrecoQuery;
         }
 

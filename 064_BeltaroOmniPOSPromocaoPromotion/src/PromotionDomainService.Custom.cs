@@ -86,10 +86,11 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 													IndicaCupomValido = false,
 													FatorPontuacaoEfetivo = 0,
 													ValorPontuacaoEfetivo = 0
-												}).Skip(skip).Take(take);
-			// The business filter is applied to the already paged query and receives the original,
-			// unconverted criteria.
+												});
+			// The business filter is applied before paging and receives the original, unconverted
+			// criteria.
 			SetPrmPromocaoBusinessFilter(ref result, entitySearch);
+			result = result.Skip(skip).Take(take);
 			return result;
 		}
 	}
