@@ -55,10 +55,11 @@ namespace Beltaro.AppPedido.BV.Pedido
                            LxStatusPedido = entity0.LX_STATUS_PEDIDO,
                            NomeVendedor = entity0.NOME_VENDEDOR,
                            Pedido = entity0.PEDIDO,
-                       }).Skip(skip).Take(take);
+                       });
             // This gets the filters as deserialized, not the key-replaced list, and may replace
             // the query through ref.
             SetPosPedidoVendedorBusinessFilter(ref res, filters);
+            res = res.Skip(skip).Take(take);
             return res;
         }
 

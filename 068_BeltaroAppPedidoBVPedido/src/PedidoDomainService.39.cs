@@ -77,11 +77,12 @@ namespace Beltaro.AppPedido.BV.Pedido
                     Pedido = entity0.PEDIDO,
                     SeqEntrega = entity0.SEQ_ENTREGA,
                     ValorTotal = entity0.VALOR_TOTAL
-                }).Skip(skip).Take(take);
+                });
 
             // The untransformed filters are passed here, so business rules read the client's own
             // field names and not the database keys.
             this.SetPosPedidoEntregaBusinessFilter(ref query, customFilters);
+            query = query.Skip(skip).Take(take);
             return query;
         }
 
@@ -134,9 +135,10 @@ namespace Beltaro.AppPedido.BV.Pedido
                     VersaoMapa = (int)entity0.VERSAO_MAPA,
                     TipoMotor = entity0.TIPO_MOTOR,
                     NsuTransacao = entity0.NSU_TRANSACAO
-                }).Skip(skip).Take(take);
+                });
 
             this.SetPosPedidoVendaPromocaoBusinessFilter(ref query, customFilters);
+            query = query.Skip(skip).Take(take);
             return query;
         }
 
