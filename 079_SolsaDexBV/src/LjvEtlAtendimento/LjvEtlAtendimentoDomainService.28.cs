@@ -92,13 +92,14 @@ namespace SolsaDex.BV.LjvEtlAtendimento
                     TaxaImposto = item.entity0.TAXA_IMPOSTO,
                     TextoLegalComplementarNf = item.entity0.TEXTO_LEGAL,
                     ValorImposto = item.entity0.VALOR_IMPOSTO
-                }).Skip(skip).Take(take);
+                });
 
             #endregion
 
-	        // This runs after Skip and Take, so business filters narrow the current page and a
-	        // page can return fewer than take rows.
+	        // This runs before Skip and Take, so business filters narrow the rows before the page
+	        // is taken.
 	        SetLjvAtendimentoImpostoBusinessFilter(ref groupByQuery, userDefinedFilters);
+	        groupByQuery = groupByQuery.Skip(skip).Take(take);
 	      
             return groupByQuery;
          }

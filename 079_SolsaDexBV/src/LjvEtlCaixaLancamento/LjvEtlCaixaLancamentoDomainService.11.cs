@@ -165,11 +165,12 @@ public partial class LjvEtlCaixaLancamentoDomainService : DomainService, IDataSe
           IdLancamentoTipo = row.entity0.ID_LANCAMENTO_TIPO, 
           LxIdTipoPgto = row.entity0.LX_ID_TIPO_PGTO, 
           Valor = row.entity0.VALOR, 
-          LxStatusRegistro = ((byte)(0))}).Skip(skip).Take(take);
-        // This runs after Skip/Take, so it filters only the page already cut. Because every
-        // LxStatusRegistro is 0, each operator keeps either the whole page or none of it. For
+          LxStatusRegistro = ((byte)(0))});
+        // This runs before Skip/Take, so it filters the rows before the page is cut. Because every
+        // LxStatusRegistro is 0, each operator keeps either all rows or none of them. For
         // example, "== 0" keeps all rows and "> 0" keeps none.
         SetLjvCaixaLancamentoBusinessFilter(ref resultQuery, entitySearchList);
+        resultQuery = resultQuery.Skip(skip).Take(take);
 		return resultQuery;
         #endregion
 	}

@@ -1080,11 +1080,12 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
                      SerieDocumento = en.SERIE_DOCUMENTO,
                      Status = en.STATUS,
                      UrlDanfe = en.URL_DANFE,
-                 }).Skip(skip).Take(take);
+                 });
 
-            // This filter is applied after Skip/Take, so it narrows the rows already paged. For
-            // example, take 20 can return fewer than 20 rows.
+            // This filter is applied before Skip/Take, so it narrows the rows before they are
+            // paged.
             SetLjvAtendimentoDocFiscalBusinessFilter(ref query, entitySearch);
+            query = query.Skip(skip).Take(take);
 
             var ret = query;
             return ret;
