@@ -2132,11 +2132,11 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
                 Filial = entity0.FILIAL
             });
 
+            SetWizardLojasVarejoBusinessFilter(ref query, entitySearchList);
+
             // Skip counts rows to pass over, so a skip of 20 with a take of 10 returns the rows in
             // positions 21 to 30 of the ordered set.
             query = query.Skip(skip).Take(take);
-
-            SetWizardLojasVarejoBusinessFilter(ref query, entitySearchList);
 
             return query;
         }
@@ -2206,9 +2206,9 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
                 IdEtlTipo = entity0.ID_ETL_TIPO
             });
 
-            query = query.Skip(skip).Take(take);
-
             SetWizardLjLxEtlTipoBusinessFilter(ref query, entitySearchList);
+
+            query = query.Skip(skip).Take(take);
 
             return query;
         }

@@ -124,14 +124,13 @@ namespace Beltaro.ETL9003.BO.Monitor
                     Ping = 100, //entidade falsa de monitoramento de ping das filiais
                     Uf = entity0.UF
                 })
-                .Skip(skip)
-                .Take(take)
                 ;
             
             #region [Lista][Set][Loja][0]
-            // The business filter is applied to the query after paging, so it only narrows the
-            // rows inside the page already taken.
+            // The business filter is applied to the query before paging, so it narrows the rows
+            // before the page is taken.
             SetLjEtlMonitorBusinessFilter(ref _query, entitySearch);
+            _query = _query.Skip(skip).Take(take);
             #endregion
             return _query;
         }
