@@ -893,8 +893,9 @@ var result = from entity in this.ObjectContext.LORSANEX_XML_COMPRAS_DADOS_NFE
 				FilialFk = entity.NOME_CLIFOR,
 				FiltroRep = "NF_ENTRADA=" + entity.NF_ENTRADA + "{#}SERIE_NF_ENTRADA=" + entity.SERIE_NF_ENTRADA + "{#}NOME_CLIFOR=" + entity.NOME_CLIFOR,
 				TabelaRep = "LORSANEX_XML_COMPRAS_DADOS_NFE",
-             }).Skip(skip).Take(take);
+             });
             SetLorsanexXmlComprasDadosNfeBusinessFilter(ref result, entitySearchList);
+            result = result.Skip(skip).Take(take);
 			LorsanexXmlComprasDadosNfe.OnSearching(ref result, true, entitySearchList);
 
 			return result;
