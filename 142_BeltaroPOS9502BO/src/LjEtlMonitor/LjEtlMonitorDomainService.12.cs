@@ -200,10 +200,11 @@ namespace Beltaro.POS9502.BO.LjEtlMonitor
                         Ping = 0,
                         Uf = entity0.UF,
                         VersaoLoja = ""
-                    }).Skip(skip).Take(take);
+                    });
 
 			// This receives the original search list, including the Filial changes made above.
 			SetLjEtlMonitorBusinessFilter(ref queryExpression, entitySearch);
+			queryExpression = queryExpression.Skip(skip).Take(take);
 			return queryExpression;
 
 		}

@@ -85,12 +85,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitor
                 Ticket = entity0.TICKET,
                 Uf = "",
 
-            }).Skip(skip).Take(take);
+            });
 
-            // The business filter runs after Skip and Take, so it can only narrow the current
-            // page. A page may then hold fewer than take rows. The counting methods never apply
-            // this filter, so the total they report can exceed what the pages show.
+            // The business filter runs before Skip and Take, so it narrows the rows before the
+            // page is taken. The counting methods never apply this filter, so the total they
+            // report can exceed what the pages show.
             SetLjEtlMonitorDetalhesBusinessFilter(ref result, entitySearch);
+            result = result.Skip(skip).Take(take);
             return result as IQueryable<LjEtlMonitorDetalhes>;
         }
         #endregion LjEtlMonitorDetalhesQuery

@@ -54,9 +54,10 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
             }
 
             var query = ObjectContext.LJ_ETL_REPOSITORIO.Where(filter, parameters.ToArray()).OrderBy(entity0 => entity0.ID).Select(entity0 => 
-            /*GetPagedBlobNoTableSelect*/new LjEtlRepositorio{DataFinal = null, DataFinalCriacao = DateTime.Now, DataInicial = null, DataInicialCriacao = DateTime.Now, Id = entity0.ID, IdEtlTipo = entity0.ID_ETL_TIPO, KpiFila = 3, QtdeRegistros = 0, Tabela = entity0.TABELA}).Skip(skip).Take(take);
+            /*GetPagedBlobNoTableSelect*/new LjEtlRepositorio{DataFinal = null, DataFinalCriacao = DateTime.Now, DataInicial = null, DataInicialCriacao = DateTime.Now, Id = entity0.ID, IdEtlTipo = entity0.ID_ETL_TIPO, KpiFila = 3, QtdeRegistros = 0, Tabela = entity0.TABELA});
 
             this.SetLjEtlRepositorioBusinessFilter(ref query, lstEntitySearch);
+            query = query.Skip(skip).Take(take);
             return query;
         }
 
