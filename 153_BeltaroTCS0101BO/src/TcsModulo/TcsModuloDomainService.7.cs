@@ -123,11 +123,12 @@ namespace Beltaro.TCS0101.BO.TcsModulo {
                         SugestaoBeltaro = entity0.SUGESTAO_BELTARO, 
                         UidModuloMenu = entity0.UID_MODULO_MENU, 
                         UidTransacao = entity0.UID_TRANSACAO, 
-                        DescTransacao = ""}).Skip(skip).Take(take);
+                        DescTransacao = ""});
             // The business filter gets the original search list, not filterEnt, and runs on the
-            // query after it has been paged. Anything it adds therefore applies only within the
-            // page that was already taken.
+            // query before it is paged. Anything it adds therefore narrows the rows before the
+            // page is taken.
             SetTcsTransacaoMenuBusinessFilter(ref result, ent);
+            result = result.Skip(skip).Take(take);
             
             return result;
         }

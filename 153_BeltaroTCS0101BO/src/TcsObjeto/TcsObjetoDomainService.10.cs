@@ -69,8 +69,9 @@ namespace Beltaro.TCS0101.BO.TcsObjeto
         public IQueryable<TcsLayout> GetPagedTcsLayout(string serializedEntitySearch, int skip, int take)
         {
             List<EntitySearch> listEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IQueryable<TcsLayout> retorno = TcsLayouts(LayoutContents(listEntitySearch).OrderBy(entity0 => entity0.UID_OBJETO_CONTEUDO)).Skip(skip).Take(take);
+            IQueryable<TcsLayout> retorno = TcsLayouts(LayoutContents(listEntitySearch).OrderBy(entity0 => entity0.UID_OBJETO_CONTEUDO));
             this.SetTcsLayoutBusinessFilter(ref retorno, listEntitySearch);
+            retorno = retorno.Skip(skip).Take(take);
             return retorno;
         }
 

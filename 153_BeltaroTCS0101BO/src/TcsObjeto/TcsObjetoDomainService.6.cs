@@ -124,11 +124,10 @@ namespace Beltaro.TCS0101.BO.TcsObjeto
                        UidObjeto = entity0.UID_OBJETO,
                        ObjetoBeltaro = false
                    };
-			// Paging is applied to the ordered projection before the business filter, so the
-			// filter can only narrow an already-cut page and a page may return fewer than take
-			// rows even when more matches exist.
-			qry = qry.Skip(skip).Take(take);
             SetTcsObjetoBusinessFilter(ref qry, entitySearch);
+			// Paging is applied to the ordered projection after the business filter, so the
+			// filter narrows the rows before the page is cut.
+			qry = qry.Skip(skip).Take(take);
             return qry;
         }
 
