@@ -237,9 +237,9 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
             {
                 IdCadastro = entity0.ID_CADASTRO, 
                 NomeFantasiaApelido = "", };
-            entitiesQueryable = entitiesQueryable.Skip(skip).Take(take);
             // Applies the business filter of the 'MidCadastro' entities.        
             this.SetMidCadastroBusinessFilter(ref entitiesQueryable, oEntityList); 
+            entitiesQueryable = entitiesQueryable.Skip(skip).Take(take);
 
             // Returns the 'MidCadastro' entities queryable.
             return entitiesQueryable;

@@ -813,8 +813,9 @@ namespace Beltaro.MID6601.BO.MidServidorDS
 						 UidGrupoAcesso = entity0.UID_GRUPO_ACESSO
                      }
 
-                   ).Skip(skip).Take(take);
+                   );
             SetMidServidorBusinessFilter(ref queryResult, entitySearchList);
+            queryResult = queryResult.Skip(skip).Take(take);
             return queryResult;
         }
         #endregion

@@ -125,10 +125,11 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
                 VigenciaInicial = entity0.VIGENCIA_INICIAL,
                 IdGpecon = 0,
                 DataCriacao = System.DateTime.Now
-            }).Skip(skip).Take(take);
+            });
             // These hooks take the criteria as deserialized, not the list with replaced field
             // keys.
             SetTcsUsuarioAutenticacaoBusinessFilter(ref queryReturn, localEntitySearch);
+            queryReturn = queryReturn.Skip(skip).Take(take);
             TcsUsuarioAutenticacao.OnSearching(ref queryReturn, true, localEntitySearch);
             return queryReturn;
         }
