@@ -41,7 +41,20 @@ namespace Beltaro.POS9503.EDM
         {
            //Verifica se a conexão utiliza o provider do SqlClient
             if (Connection.ConnectionString.Contains("provider=System.Data.SqlClient"))
-                this.ExecuteStoreCommand(@"SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;");
+            {
+                //O contexto fecha a conexão após cada consulta e o pool pode restaurar o nível de isolamento,
+                //então ele é aplicado a cada abertura da conexão fora de uma transação
+                var storeConnection = ((System.Data.EntityClient.EntityConnection)Connection).StoreConnection;
+                storeConnection.StateChange += (sender, e) =>
+                {
+                    if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                        using (var command = storeConnection.CreateCommand())
+                        {
+                            command.CommandText = @"SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;";
+                            command.ExecuteNonQuery();
+                        }
+                };
+            }
 
         }
     }
