@@ -21,7 +21,18 @@ namespace Beltaro.POS9502.EDM
         {
             if (this.Connection.ConnectionString.Contains("provider=System.Data.SqlClient"))
             {
-                ExecuteStoreCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;");
+                // The context closes its connection after each query and the pool may reset the isolation level,
+                // so it is set at each opening outside a transaction
+                var storeConnection = ((System.Data.EntityClient.EntityConnection)Connection).StoreConnection;
+                storeConnection.StateChange += (sender, e) =>
+                {
+                    if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                        using (var command = storeConnection.CreateCommand())
+                        {
+                            command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;";
+                            command.ExecuteNonQuery();
+                        }
+                };
             }
         }
     }
