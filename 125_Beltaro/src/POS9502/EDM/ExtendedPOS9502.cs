@@ -25,10 +25,24 @@ namespace Beltaro.POS9502.EDM
         public ExtendedPOS9502(string connectionString, Dictionary<string, string> headers)
             : base(CacheAccessHelper.GetConnectionString(connectionString.IsNullOrEmpty() ? "POS9502" : connectionString, headers))
         {
-            // Only SQL Server connections get the statement; it is issued once, when the context
-            // is built, so reads skip waiting on locks and may see uncommitted rows.
+            // Only SQL Server connections get the statement; it is issued each time the context
+            // opens its connection outside a transaction, so reads skip waiting on locks and may
+            // see uncommitted rows.
             if (this.Connection.ConnectionString.Contains("provider=System.Data.SqlClient"))
-                this.ExecuteStoreCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;");
+            {
+                // The context closes its connection after each query and the pool may reset the isolation level,
+                // so it is set at each opening outside a transaction
+                var storeConnection = ((System.Data.EntityClient.EntityConnection)Connection).StoreConnection;
+                storeConnection.StateChange += (sender, e) =>
+                {
+                    if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                        using (var command = storeConnection.CreateCommand())
+                        {
+                            command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;";
+                            command.ExecuteNonQuery();
+                        }
+                };
+            }
         }
     }
 }
