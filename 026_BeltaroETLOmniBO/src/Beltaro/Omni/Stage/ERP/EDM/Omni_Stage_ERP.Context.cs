@@ -29,7 +29,18 @@ namespace Beltaro.Omni.Stage.ERP.EDM
             {
                 //Seta para ler linhas Atualizadas/"Dirtys" antes do Commit
                 //Só pode ser utilizado pelo SQLSERVER
-                this.ExecuteStoreCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;");
+                //O contexto fecha a conexão após cada consulta e o pool pode restaurar o nível de isolamento,
+                //então ele é aplicado a cada abertura da conexão fora de uma transação
+                var storeConnection = ((System.Data.EntityClient.EntityConnection)Connection).StoreConnection;
+                storeConnection.StateChange += (sender, e) =>
+                {
+                    if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                        using (var command = storeConnection.CreateCommand())
+                        {
+                            command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;";
+                            command.ExecuteNonQuery();
+                        }
+                };
             }
         }
     }
