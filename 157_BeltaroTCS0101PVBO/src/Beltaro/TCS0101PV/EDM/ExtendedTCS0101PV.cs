@@ -23,7 +23,21 @@ namespace Beltaro.TCS0101PV.EDM
             : base(CacheAccessHelper.GetConnectionString(connectionString.IsNullOrEmpty() ? "TCS0101PV" : connectionString, headers))
            {
 
-           if (base.Connection.ConnectionString.Contains("provider=System.Data.SqlClient")) base.ExecuteStoreCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;");
+           if (base.Connection.ConnectionString.Contains("provider=System.Data.SqlClient"))
+           {
+               // The context closes its connection after each query and the pool may reset the isolation level,
+               // so it is set at each opening outside a transaction
+               var storeConnection = ((System.Data.EntityClient.EntityConnection)Connection).StoreConnection;
+               storeConnection.StateChange += (sender, e) =>
+               {
+                   if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                       using (var command = storeConnection.CreateCommand())
+                       {
+                           command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;";
+                           command.ExecuteNonQuery();
+                       }
+               };
+           }
         }
 		
 		#endregion
