@@ -99,18 +99,6 @@ namespace Backend.Tests.BackOffice
             Assert.DoesNotContain("C00002", found.Output);
         }
 
-        /// <summary>A grid's serialized search on one field with an operator, the field left out of the generic
-        /// filter (Excluded, as its ExcludedAsFilter asks) for the service's own filter, as the JSON string argument
-        /// the host reads.</summary>
-        static string ExcludedSearch(string entity, string field, string op, string value)
-        {
-            const string Step = "<EntitySearchExpression><Excluded>true</Excluded><Name>{0}</Name><Value i:type='d:string'>{1}</Value></EntitySearchExpression>";
-            return "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:d='http://www.w3.org/2001/XMLSchema'>" +
-                "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
-                string.Format(Step, "Field", field) + string.Format(Step, "Operator", op) + string.Format(Step, "Value", value) +
-                "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
-        }
-
         [Fact]
         public void PagesASearchOnTheReplicationKeyOverTheMatchingRowsOnly()
         {
@@ -125,7 +113,7 @@ namespace Backend.Tests.BackOffice
             }
 
             var page = Run(folder, "LjEtlFaturamentoSequencias.LjEtlFaturamentoSequenciasDomainService",
-                "query GetPagedFaturamentoSequenciais " + ExcludedSearch("FaturamentoSequenciais", "FiltroRep", "Like", "FILIAL=LOJA02%") + " 0 2");
+                "query GetPagedFaturamentoSequenciais " + StoreMovementsTests.Searches(StoreMovementsTests.Search("FaturamentoSequenciais", true, "FiltroRep", "Like", "FILIAL=LOJA02%")) + " 0 2");
             Assert.True(page.ExitCode == 0, page.Output);
             Assert.Contains("\"FiltroRep\": \"FILIAL=LOJA02{#}SERIE_NF=1\"", page.Output);
             Assert.Contains("\"FiltroRep\": \"FILIAL=LOJA02{#}SERIE_NF=2\"", page.Output);

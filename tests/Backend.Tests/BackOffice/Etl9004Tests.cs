@@ -1,9 +1,6 @@
-using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using Backend.Tests.SmallPrograms;
-using Beltaro.Tools;
-using Newtonsoft.Json;
 using Xunit;
 
 namespace Backend.Tests.BackOffice
@@ -60,25 +57,6 @@ namespace Backend.Tests.BackOffice
                     return string.Join(";", rows);
                 }
             }
-        }
-
-        /// <summary>
-        /// A search list as a client sends it, serialized and quoted as a JSON string argument: each search holds
-        /// Field, Operator, Value steps; excluded steps (FiltroRep is ExcludedAsFilter) are left to the business filter.
-        /// </summary>
-        static string Searches(params EntitySearch[] searches) =>
-            "\"" + JsonConvert.SerializeObject(SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch>(searches))).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
-
-        static EntitySearch Search(string entity, bool excluded, params object[] fieldOperatorValue)
-        {
-            var search = new EntitySearch(entity);
-            for (int i = 0; i < fieldOperatorValue.Length; i += 3)
-            {
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, fieldOperatorValue[i]) { Excluded = excluded });
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, fieldOperatorValue[i + 1]) { Excluded = excluded });
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, fieldOperatorValue[i + 2]) { Excluded = excluded });
-            }
-            return search;
         }
 
         static string TaxRate(string uf, string ncm, decimal state) =>
@@ -172,13 +150,13 @@ namespace Backend.Tests.BackOffice
                 "(1, 'LJ_PRODUTO_IMPOSTO', 'CODIGO_FILIAL=000001{#}ID_IMPOSTO=1{#}PRODUTO=P5{#}UF=RJ', 1, 0, '2026-01-01 00:00:00', '1')");
 
             // The first page of two of the taxes of RJ holds both, cut from the rows the search keeps.
-            var page = Run(folder, ProductTaxes, "query GetPagedLjProdutoImposto " + Searches(Search("LjProdutoImposto", true, "FiltroRep", "Like", "%UF=RJ")) + " 0 2");
+            var page = Run(folder, ProductTaxes, "query GetPagedLjProdutoImposto " + StoreMovementsTests.Searches(StoreMovementsTests.Search("LjProdutoImposto", true, "FiltroRep", "Like", "%UF=RJ")) + " 0 2");
             Assert.True(page.ExitCode == 0, page.Output);
             Assert.Contains("\"FiltroRep\": \"CODIGO_FILIAL=000001{#}ID_IMPOSTO=1{#}PRODUTO=P4{#}UF=RJ\"", page.Output);
             Assert.Contains("\"FiltroRep\": \"CODIGO_FILIAL=000001{#}ID_IMPOSTO=1{#}PRODUTO=P5{#}UF=RJ\"", page.Output);
 
             // An export's page (CARGA false) joins the page with the logged changes.
-            var export = Run(folder, ProductTaxes, "query GetPagedLjProdutoImposto " + Searches(Search("Exporting", false, "CARGA", "==", false,
+            var export = Run(folder, ProductTaxes, "query GetPagedLjProdutoImposto " + StoreMovementsTests.Searches(StoreMovementsTests.Search("Exporting", false, "CARGA", "==", false,
                 "PAGINACAO_TAKE", "==", 10, "DATA_HORA_CRIACAO", "==", new System.DateTime(2026, 2, 1), "VERSAO", "==", "1")) + " 0 5");
             Assert.True(export.ExitCode == 0, export.Output);
             Assert.Contains("PRODUTO=P5{#}UF=RJ", export.Output);

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using Beltaro.Tools;
 using Backend.Tests.SmallPrograms;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Backend.Tests.BackOffice
@@ -76,6 +79,25 @@ namespace Backend.Tests.BackOffice
             "<EntitySearchExpression><Name>Field</Name><Value i:type='d:string'>" + column + "</Value></EntitySearchExpression>" +
             "<EntitySearchExpression><Name>Value</Name><Value i:type='d:string'>" + value + "</Value></EntitySearchExpression>" +
             "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
+
+        /// <summary>
+        /// A search list as a client sends it, serialized and quoted as a JSON string argument: each search holds
+        /// Field, Operator, Value steps; excluded steps (FiltroRep is ExcludedAsFilter) are left to the business filter.
+        /// </summary>
+        internal static string Searches(params EntitySearch[] searches) =>
+            "\"" + JsonConvert.SerializeObject(SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch>(searches))).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+
+        internal static EntitySearch Search(string entity, bool excluded, params object[] fieldOperatorValue)
+        {
+            var search = new EntitySearch(entity);
+            for (int i = 0; i < fieldOperatorValue.Length; i += 3)
+            {
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, fieldOperatorValue[i]) { Excluded = excluded });
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, fieldOperatorValue[i + 1]) { Excluded = excluded });
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, fieldOperatorValue[i + 2]) { Excluded = excluded });
+            }
+            return search;
+        }
 
         [Fact]
         public void QueriesAndSubmitsStoreMovementsOfThreeModelsThroughTheRiaHost()
@@ -164,18 +186,12 @@ namespace Backend.Tests.BackOffice
             }
 
             // The export's search: not a load, the repository's read time and version, and a page size.
-            var exporting = "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
-                "<EntitySearch><EntityName>Exporting</EntityName><Expressions>" + Expression("CARGA", "boolean", "false") + Expression("DATA_HORA_CRIACAO", "dateTime", "2026-02-02T00:00:00") +
-                Expression("VERSAO", "string", "7") + Expression("PAGINACAO_TAKE", "int", "100") + "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
+            var exporting = Searches(Search("Exporting", false, "CARGA", "==", false, "DATA_HORA_CRIACAO", "==", new DateTime(2026, 2, 2),
+                "VERSAO", "==", "7", "PAGINACAO_TAKE", "==", 100));
             var export = Run(folder, "LjEtlHistoricoVenda.LjEtlHistoricoVendaDomainService", "query GetLojaHistoricoVendaByEntitySearchNoAssociations " + exporting);
             Assert.True(export.ExitCode == 0, export.Output);
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(export.Output, "\"Ticket\": \"T0001\""));
             Assert.DoesNotContain("T0002", export.Output);
         }
-
-        static string Expression(string field, string type, string value) =>
-            "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>" + field + "</Value></EntitySearchExpression>" +
-            "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>==</Value></EntitySearchExpression>" +
-            "<EntitySearchExpression><Name>Value</Name><Value i:type='a:" + type + "'>" + value + "</Value></EntitySearchExpression>";
     }
 }
