@@ -50,12 +50,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE21
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Pega a instancia do DomainSevice de acordo com o parametro authorizationContext
-            if (_domainService == null)
+            LjEtlLxImpMfdE21DomainService domainService = _domainService;
+            if (authorizationContext != null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE21DomainService)) as LjEtlLxImpMfdE21DomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLxImpMfdE21DomainService)) as LjEtlLxImpMfdE21DomainService;
             }
             // Pega o header http de acordo com a instancia do DomainService passada por parametro
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -73,12 +74,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE21
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Pega a instancia do DomainSevice de acordo com o parametro authorizationContext
-            if (_domainService == null)
+            LjEtlLxImpMfdE21DomainService domainService = _domainService;
+            if (authorizationContext != null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE21DomainService)) as LjEtlLxImpMfdE21DomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLxImpMfdE21DomainService)) as LjEtlLxImpMfdE21DomainService;
             }
             // Pega o header http de acordo com a instancia do DomainService passada por parametro
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxImpMfdE21DomainService domainService = null)
@@ -95,12 +97,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE21
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Pega a instancia do DomainSevice de acordo com o parametro authorizationContext
-            if (_domainService == null)
+            LjEtlLxImpMfdE21DomainService domainService = _domainService;
+            if (authorizationContext != null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE21DomainService)) as LjEtlLxImpMfdE21DomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLxImpMfdE21DomainService)) as LjEtlLxImpMfdE21DomainService;
             }
             // Pega o header http de acordo com a instancia do DomainService passada por parametro
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxImpMfdE21DomainService domainService = null)
@@ -117,12 +120,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE21
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Pega a instancia do DomainSevice de acordo com o parametro authorizationContext
-            if (_domainService == null)
+            LjEtlLxImpMfdE21DomainService domainService = _domainService;
+            if (authorizationContext != null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE21DomainService)) as LjEtlLxImpMfdE21DomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLxImpMfdE21DomainService)) as LjEtlLxImpMfdE21DomainService;
             }
             // Pega o header http de acordo com a instancia do DomainService passada por parametro
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxImpMfdE21DomainService domainService = null)
