@@ -93,8 +93,8 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacaoValor
    public class ProdutosFichaImportacaoValorUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
    {
       /// <summary>
-      /// Kept across calls on the same attribute instance. Once set, later calls reuse it and never
-      /// look it up again from their context.
+      /// Set by Authorize for direct calls with no context. Calls that carry a context look the
+      /// service up from that context each time.
       /// </summary>
       LjEtlProdutosFichaImportacaoValorDomainService _domainService;
 
@@ -104,15 +104,14 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacaoValor
       /// </summary>
       protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
       {
-         // The lookup runs only while the field is empty. A null context, as passed by Authorize,
-         // leaves it null.
-         if (_domainService == null)
-            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoValorDomainService)) as LjEtlProdutosFichaImportacaoValorDomainService;
+         // The lookup runs on every call that has a context. A null context, as passed by Authorize,
+         // uses the service set by Authorize.
+         var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoValorDomainService)) as LjEtlProdutosFichaImportacaoValorDomainService;
 
          // With no domain service, the headers come from the current HTTP request. Otherwise the
          // service's own Headers are used, so the call works outside a request if a service is
          // given.
-         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
       }
 
       /// <summary>
@@ -140,10 +139,9 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacaoValor
       /// </summary>
       protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
       {
-         if (_domainService == null)
-            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoValorDomainService)) as LjEtlProdutosFichaImportacaoValorDomainService;
+         var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoValorDomainService)) as LjEtlProdutosFichaImportacaoValorDomainService;
 
-         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
       }
 
       /// <summary>
@@ -168,10 +166,9 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacaoValor
       /// </summary>
       protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
       {
-         if (_domainService == null)
-            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoValorDomainService)) as LjEtlProdutosFichaImportacaoValorDomainService;
+         var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoValorDomainService)) as LjEtlProdutosFichaImportacaoValorDomainService;
 
-         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
       }
 
       /// <summary>
@@ -196,10 +193,9 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacaoValor
       /// </summary>
       protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
       {
-         if (_domainService == null)
-            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoValorDomainService)) as LjEtlProdutosFichaImportacaoValorDomainService;
+         var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoValorDomainService)) as LjEtlProdutosFichaImportacaoValorDomainService;
 
-         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
       }
 
       /// <summary>
