@@ -74,11 +74,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 
             // The fixed order by tax code, state, version and tax exception makes Skip/Take pages
             // stable; for example skip 40 and take 20 gives rows 41 to 60 of that order.
-            IQueryable<TabelaAliquotaImpostoItem> ret = ObjectContext.TABELA_ALIQUOTA_IMPOSTO_ITEM.Where(stringQuery, parameters.ToArray()).OrderBy(entity0 => entity0.NCM_NBS).ThenBy(entity0 => entity0.UF).ThenBy(entity0 => entity0.VERSAO).ThenBy(entity0 => entity0.EXCESSAO_FISCAL_TABELA).Select((entity0) => (new TabelaAliquotaImpostoItem { AliqEstadual = entity0.ALIQ_ESTADUAL, AliqimpFederal = entity0.ALIQIMP_FEDERAL, AliqMunicipal = entity0.ALIQ_MUNICIPAL, AliqnacFederal = entity0.ALIQNAC_FEDERAL, Chave = entity0.CHAVE, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, ExcessaoFiscalTabela = entity0.EXCESSAO_FISCAL_TABELA, FimVigencia = entity0.FIM_VIGENCIA, Fonte = entity0.FONTE, InicioVigencia = entity0.INICIO_VIGENCIA, NcmNbs = entity0.NCM_NBS, Tabela = entity0.TABELA, Uf_Fk = entity0.UF, Versao = entity0.VERSAO })).Skip(skip).Take(take);
+            IQueryable<TabelaAliquotaImpostoItem> ret = ObjectContext.TABELA_ALIQUOTA_IMPOSTO_ITEM.Where(stringQuery, parameters.ToArray()).OrderBy(entity0 => entity0.NCM_NBS).ThenBy(entity0 => entity0.UF).ThenBy(entity0 => entity0.VERSAO).ThenBy(entity0 => entity0.EXCESSAO_FISCAL_TABELA).Select((entity0) => (new TabelaAliquotaImpostoItem { AliqEstadual = entity0.ALIQ_ESTADUAL, AliqimpFederal = entity0.ALIQIMP_FEDERAL, AliqMunicipal = entity0.ALIQ_MUNICIPAL, AliqnacFederal = entity0.ALIQNAC_FEDERAL, Chave = entity0.CHAVE, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, ExcessaoFiscalTabela = entity0.EXCESSAO_FISCAL_TABELA, FimVigencia = entity0.FIM_VIGENCIA, Fonte = entity0.FONTE, InicioVigencia = entity0.INICIO_VIGENCIA, NcmNbs = entity0.NCM_NBS, Tabela = entity0.TABELA, Uf_Fk = entity0.UF, Versao = entity0.VERSAO }));
 
-            // Both hooks get the query after paging, so any filter they add applies only within
-            // the current page.
+            // The business filter gets the query before paging, so any filter it adds applies to
+            // the whole result before Skip/Take; OnSearching gets the page already cut.
             SetTabelaAliquotaImpostoItemBusinessFilter(ref ret, searchFilter);
+            ret = ret.Skip(skip).Take(take);
             TabelaAliquotaImpostoItem.OnSearching(ref ret, true, searchFilter);
             
             return ret;
