@@ -13,13 +13,14 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
         private LjMsgRFIDLDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if(_domainService == null)
+            LjMsgRFIDLDomainService domainService = _domainService;
+            if(domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService : null;
             }
 
             return
-                BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType)AuthorizationType.Private, @"Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType)AuthorizationType.Private, @"Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
