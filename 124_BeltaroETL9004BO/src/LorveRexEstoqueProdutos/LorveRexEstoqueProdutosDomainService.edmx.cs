@@ -17,7 +17,9 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
         /// Marked as an invoke with side effects so the client sends it as a call and not a
         /// cacheable query.
         /// </summary>
+        [EstoqueProdutosQueryCustomAuthorizationAuto]
         [Invoke(HasSideEffects = true)]
+        [EstoqueProdutosQueryCustomAuthorization]
         public int GetEstoqueProdutosCounting(string serializedEntitySearch)
         {
 
