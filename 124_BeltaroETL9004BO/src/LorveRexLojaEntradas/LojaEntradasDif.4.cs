@@ -130,6 +130,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
                                                                                     && it.FILIAL.TrimEnd().Equals(lojaEntradasDif.Filial.TrimEnd(), StringComparison.CurrentCultureIgnoreCase))
                                                       .Select(it => new { ROMANEIO_PRODUTO = it.ROMANEIO_PRODUTO, FILIAL = it.FILIAL })
                                                       .FirstOrDefault();
+                    if (xRomaneios.IsNullOrEmpty())
+                        continue;
                     try
                     {
                         if (!xRomaneios.IsNullOrEmpty() && !xRomaneios.ROMANEIO_PRODUTO.IsNullOrEmpty() && !xRomaneios.FILIAL.IsNullOrEmpty())
@@ -145,7 +147,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
                     }
                     catch (Exception exception)
                     {
-                        // Only an SqlException with ErrorCode 2812, nested inside an
+                        // Only an SqlException with error number 2812, nested inside an
                         // UpdateException, is swallowed so processing continues. Every other
                         // failure is rethrown as a DomainException carrying the full message
                         // chain.
@@ -155,7 +157,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
                             if (entityEx.InnerException is System.Data.SqlClient.SqlException)
                             {
                                 var sqlEx = (System.Data.SqlClient.SqlException)entityEx.InnerException;
-                                if (sqlEx.ErrorCode != 2812)
+                                if (sqlEx.Number != 2812)
                                     throw new System.ServiceModel.DomainServices.Server.DomainException(exception.GetCompleteMessage());
                             }
                             else
@@ -184,7 +186,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             }
             catch (Exception exception)
             {
-                // Same rule as the fiscal entry step: only an SqlException with ErrorCode 2812,
+                // Same rule as the fiscal entry step: only an SqlException with error number 2812,
                 // nested inside an UpdateException, is ignored. If one order fails, the orders
                 // after it in the list are not processed.
                 if (exception.InnerException is System.Data.UpdateException)
@@ -193,7 +195,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
                     if (entityEx.InnerException is System.Data.SqlClient.SqlException)
                     {
                         var sqlEx = (System.Data.SqlClient.SqlException)entityEx.InnerException;
-                        if (sqlEx.ErrorCode != 2812)
+                        if (sqlEx.Number != 2812)
                             throw new System.ServiceModel.DomainServices.Server.DomainException(exception.GetCompleteMessage());
                     }
                     else
@@ -219,7 +221,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             }
             catch (Exception exception)
             {
-                // Same error rule as the two steps above: only an SqlException with ErrorCode
+                // Same error rule as the two steps above: only an SqlException with error number
                 // 2812, nested inside an UpdateException, is ignored, and every other failure is
                 // rethrown.
                 if (exception.InnerException is System.Data.UpdateException)
@@ -228,7 +230,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
                     if (entityEx.InnerException is System.Data.SqlClient.SqlException)
                     {
                         var sqlEx = (System.Data.SqlClient.SqlException)entityEx.InnerException;
-                        if (sqlEx.ErrorCode != 2812)
+                        if (sqlEx.Number != 2812)
                             throw new System.ServiceModel.DomainServices.Server.DomainException(exception.GetCompleteMessage());
                     }
                     else
