@@ -2073,7 +2073,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 					// Only the reference is stored. Filial and RomaneioProduto are not copied from
 					// the parent, so the key fields must already match it.
 					this._LojaEntradasDif = value;
-					this.RaisePropertyChanged("LojaEntradasDifList");
+					this.RaisePropertyChanged("LojaEntradasDif");
 				}
 			}
 		}
