@@ -167,7 +167,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                         ERRO = strError,
                         DATA_HORA_LOG = DateTime.Now
                     });
-                    context.SaveChanges();
+                    lg.SaveChanges();
 
                     // Holding back on error is deliberate: an order whose sale state cannot be
                     // confirmed is never passed on.
@@ -212,7 +212,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                         ERRO = strError,
                         DATA_HORA_LOG = DateTime.Now
                     });
-                    context.SaveChanges();
+                    lg.SaveChanges();
 
                     valResult = false;
                     return entity;
@@ -265,7 +265,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                         ERRO = strError,
                         DATA_HORA_LOG = DateTime.Now
                     });
-                    context.SaveChanges();
+                    lg.SaveChanges();
 
                     valResult = false;
                     return entity;
@@ -308,7 +308,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                         ERRO = strError,
                         DATA_HORA_LOG = DateTime.Now
                     });
-                    context.SaveChanges();
+                    lg.SaveChanges();
 
                     valResult = false;
                     return entity;
@@ -352,7 +352,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                         ERRO = strError,
                         DATA_HORA_LOG = DateTime.Now
                     });
-                    context.SaveChanges();
+                    lg.SaveChanges();
 
                     valResult = false;
                     return entity;
@@ -403,7 +403,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                         ERRO = strError,
                         DATA_HORA_LOG = DateTime.Now
                     });
-                    context.SaveChanges();
+                    lg.SaveChanges();
 
                     valResult = false;
                     return entity;
@@ -449,7 +449,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                         ERRO = strError,
                         DATA_HORA_LOG = DateTime.Now
                     });
-                    context.SaveChanges();
+                    lg.SaveChanges();
 
                     valResult = false;
                     return entity;
@@ -493,7 +493,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                         ERRO = strError,
                         DATA_HORA_LOG = DateTime.Now
                     });
-                    context.SaveChanges();
+                    lg.SaveChanges();
 
                     valResult = false;
                     return entity;
@@ -537,7 +537,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                         ERRO = strError,
                         DATA_HORA_LOG = DateTime.Now
                     });
-                    context.SaveChanges();
+                    lg.SaveChanges();
 
                     valResult = false;
                     return entity;
