@@ -392,14 +392,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido {
 				{
 					// Only reference equality is checked, and no validation or DataMemberChanging
 					// runs, so swapping the parent does not mark a key field dirty. The
-					// notification uses the name "LojaPedidoList", not "LojaPedido", so bindings
-					// to LojaPedido are not told of the change.
+					// notification uses the name "LojaPedido", so bindings
+					// to LojaPedido are told of the change.
 					if (_LojaPedido != value)
 					{
                         _LojaPedido = value;
 						// The raised name must match what bound views listen for. Renaming either
 						// side silently stops the refresh.
-						RaisePropertyChanged("LojaPedidoList");
+						RaisePropertyChanged("LojaPedido");
 					}
 				}
 			}
