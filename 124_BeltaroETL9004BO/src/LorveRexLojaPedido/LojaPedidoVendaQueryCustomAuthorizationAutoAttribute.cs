@@ -15,14 +15,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-            {
-                // Resolved once and cached; later calls reuse it, so a service passed to Authorize
-                // stays until replaced.
-                this._domainService = authorizationContext?.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
-            }
+            // Resolved from the context on each call; without a context, the service passed to
+            // Authorize is used.
+            LorveRexLojaPedidoDomainService domainService = authorizationContext == null
+                ? this._domainService
+                : authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
             // Without a domain service, headers come from the current HTTP request instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaPedidoDomainService domainService = null)
         {
