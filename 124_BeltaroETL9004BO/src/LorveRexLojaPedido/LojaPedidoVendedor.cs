@@ -435,14 +435,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
         {
             // Draws a random seller id from the first two bytes of a new Guid, read as a 16-bit
             // integer in machine byte order. For example, bytes 0x34, 0x12 on a little-endian host
-            // give 0x1234, which is 4660, and a negative reading such as -200 becomes 200. The
+            // give 0x1234, which is 4660, and the sign bit of a negative reading is masked off. The
             // result lands in the non-negative short range, so IdVendedor fits the short-typed,
             // key-flagged ID_VENDEDOR column. Being random rather than sequential, two sellers on
             // the same order can draw the same value, so the other key parts (Vendedor, Pedido,
             // CodigoFilialOrigem) carry uniqueness too.
-            this.IdVendedor = Math.Abs(
-                    BitConverter.ToInt16(
-                            Guid.NewGuid().ToByteArray(), 0));
+            this.IdVendedor = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         /// <summary>
