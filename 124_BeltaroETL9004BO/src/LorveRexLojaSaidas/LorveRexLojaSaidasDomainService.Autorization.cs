@@ -22,10 +22,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null) {
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
-			}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidasOrigem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidasOrigem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LorveRexLojaSaidasDomainService domainService = null)
@@ -68,10 +66,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null) {
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
-			}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LorveRexLojaSaidasDomainService domainService = null)
@@ -86,10 +82,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null) {
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
-			}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LorveRexLojaSaidasDomainService domainService = null)
@@ -104,10 +98,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null) {
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
-			}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LorveRexLojaSaidasDomainService domainService = null)
@@ -122,10 +114,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null) {
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
-			}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LorveRexLojaSaidasDomainService domainService = null)
