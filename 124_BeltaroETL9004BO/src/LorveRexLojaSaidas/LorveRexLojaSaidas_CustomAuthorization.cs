@@ -76,8 +76,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 	public class LojaSaidasUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This field is set either by Authorize or by the first IsAuthorized call that gets a
-		/// context. It decides which headers are sent to the permission check.
+		/// This field is set by Authorize. It decides which headers are sent to the permission
+		/// check when IsAuthorized gets no context.
 		/// </summary>
 		private LorveRexLojaSaidasDomainService _domainService;
 
@@ -86,20 +86,20 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 		/// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// The service is kept in a field on the attribute instance. Once it is set, later
-			// calls reuse it and no longer ask the context for a service.
-			if (this._domainService == null)
+			// The service is taken from the context of each call. Only a null context, as passed
+			// by Authorize, uses the service given to Authorize.
+			LorveRexLojaSaidasDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				// GetService is only reached when no service is cached. A null context, as passed
-				// by Authorize, leaves the field null, so the check falls back to the request
-				// headers.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+				// GetService is asked on every call that has a context, so no service from an
+				// earlier call is reused.
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
 			}
 
 			// Headers come from the domain service when one is known, and otherwise from
 			// ServiceHelper.GetHttpHeaders(). A direct Authorize() call with no service therefore
 			// still checks the user of the current request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -129,14 +129,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 		/// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
+			LorveRexLojaSaidasDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
 			}
 
 			// This is an Insert check. The key string and the header choice are the same as in the
 			// Update and Delete variants of LojaSaidas.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -161,14 +162,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 		/// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
+			LorveRexLojaSaidasDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
 			}
 
 			// This is a Delete check against the same LojaSaidas key used by the Update, Insert
 			// and Retrieve attributes. Only the AuthorizationType differs between the four.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -193,15 +195,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 		/// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
+			LorveRexLojaSaidasDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
 			}
 
 			// Query maps to AuthorizationType.Retrieve, not to a type named Query. The entity key
 			// is the full type name of LojaSaidas, so it must change if that class is renamed or
 			// moved.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Retrieve, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Retrieve, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
