@@ -2499,12 +2499,13 @@ public class wLojaTransitoEntradasProdutosVisualStateRule : INotifyPropertyChang
                     .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                     .Take(paginacaoTake);
 
-                // This is an inner join on the composite key (FiltroRep, TabelaRep). Headers
+                // This is an inner join on FiltroRep alone: the log names the table LOJA_ENTRADAS,
+                // whose key FiltroRep carries, while a header's TabelaRep names the view. Headers
                 // without a matching pending entry are dropped. A header matches one group
                 // even when its entries have two ETL types, so it appears once.
                 searchDefinition = searchDefinition.Join(repositorio,
-                    entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
-                    entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },
+                    entity0 => entity0.FiltroRep,
+                    entity1 => entity1.FILTRO,
                     (entity0, entity1) => entity0);
             }
         }
