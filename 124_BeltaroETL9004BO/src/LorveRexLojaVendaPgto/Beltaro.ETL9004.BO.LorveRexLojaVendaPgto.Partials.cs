@@ -927,8 +927,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 
                     try
                     {
-                        beltaroContext.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
-                        beltaroContext.AcceptAllChanges();
+                        beltaro9502Context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                        beltaro9502Context.AcceptAllChanges();
                     }
                     catch (Exception ex)
                     {
@@ -987,9 +987,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                         };
 
                         beltaro9502Context.AddToPRODUTOS_BARRA(insertedBarCode);
-                        // The save goes through the context passed in by the replication caller.
-                        context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
-                        context.AcceptAllChanges();
+                        // The save goes through the barcode context that holds the new row.
+                        beltaro9502Context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                        beltaro9502Context.AcceptAllChanges();
 
                         insertedBarCode = null;
                     }
