@@ -598,7 +598,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 				if ((this._LojaVendaParcelas != value))
 				{
 					this._LojaVendaParcelas = value;
-					this.RaisePropertyChanged("LojaVendaParcelasList");
+					this.RaisePropertyChanged("LojaVendaParcelas");
 				}
 			}
 		}
