@@ -101,10 +101,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                             objLog.DATA_HORA_LOG = DateTime.Now;
                             _pos9502.LJ_ETL_LOG.ApplyCurrentValues(objLog);
                         }
-                        // Persists the log entry through the caller's context and accepts its
+                        // Persists the log entry through the local POS9502 context and accepts its
                         // changes, so the tracked state is clean before any early return.
-                        context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
-                        context.AcceptAllChanges();
+                        _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                        _pos9502.AcceptAllChanges();
 
                         if (geraAuditoria)
                         {
@@ -133,7 +133,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                         CODIGO_FILIAL = lojaVendaPgto.CodigoFilial
                     });
 
-                    context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                    _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
 
                     valResult = false;
                     return entity;
@@ -194,7 +194,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     DATA_HORA_LOG = DateTime.Now
                 });
 
-                context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
 
                 valResult = false;
                 return entity;
@@ -233,7 +233,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     DATA_HORA_LOG = DateTime.Now
                 });
 
-                context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
 
                 valResult = false;
                 return entity;
@@ -271,7 +271,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     DATA_HORA_LOG = DateTime.Now
                 });
 
-                context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
                 valResult = false;
                 return entity;
             }
@@ -312,7 +312,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     DATA_HORA_LOG = DateTime.Now
                 });
 
-                context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
 
                 valResult = false;
                 return entity;
@@ -352,7 +352,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     DATA_HORA_LOG = DateTime.Now
                 });
 
-                context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
 
                 valResult = false;
                 return entity;
@@ -392,7 +392,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     DATA_HORA_LOG = DateTime.Now
                 });
 
-                context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
 
                 valResult = false;
                 return entity;
@@ -430,7 +430,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     ERRO = string.Format("CODIGO_FILIAL: [{0}] - TERMINAL: [{1}] - LANCAMENTO_CAIXA: [{2}] - Ocorreu um erro ao Verificar se existe nota fiscal de cancelamento pendente para envio à retaguarda. Erro: {3}", lojaVendaPgto.CodigoFilial, lojaVendaPgto.Terminal, lojaVendaPgto.LancamentoCaixa, ex.GetCompleteMessage()),
                     DATA_HORA_LOG = DateTime.Now
                 });
-                context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
 
                 valResult = false;
                 return entity;
@@ -477,7 +477,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     DATA_HORA_LOG = DateTime.Now
                 });
 
-                context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                _pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
 
                 valResult = false;
                 return entity;
