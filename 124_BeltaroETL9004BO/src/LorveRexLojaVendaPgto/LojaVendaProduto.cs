@@ -925,8 +925,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     {
                         // The save uses AcceptAllChangesAfterSave, and the call below accepts the
                         // changes again, so the tracked entries end up Unchanged.
-                        pos9508.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
-                        pos9508.AcceptAllChanges();
+                        pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+                        pos9502.AcceptAllChanges();
 
                     }
                     catch (Exception ex)
@@ -954,8 +954,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 			valResult = true;
 			review = string.Empty;
 
-			// A new POS9502 context is created on each call. The barcode row is added to this
-			// context while the save is called on the import context.
+			// A new POS9502 context is created on each call. The barcode row is added to and
+			// saved on this context.
 			var pos9502 = new POS9502();
 
 			// The incoming record is read by property name rather than through this instance.
@@ -988,12 +988,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 						// a null Tamanho gives an empty string.
 						var pb = new PRODUTOS_BARRA { CODIGO_BARRA = codigoBarra, PRODUTO_FK = produto, COR_PRODUTO_FK = corProduto, TAMANHO = tamanho, GRADE = strTamanho};
 						pos9502.AddToPRODUTOS_BARRA(pb);
-						// The save goes through the import context passed in by the caller. The
-						// entries it leaves tracked are removed by the finally block below.
-						context.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
+						// The save goes through the POS9502 context holding the new row. Entries
+						// tracked by the import context are removed by the finally block below.
+						pos9502.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
 						// Marks all tracked entries as Unchanged after the save, so a later save
 						// on the same context does not send them again.
-						context.AcceptAllChanges();
+						pos9502.AcceptAllChanges();
 						// Clears the local references after the save. Detaching from the context
 						// is done by the finally block.
 						pb = null;
