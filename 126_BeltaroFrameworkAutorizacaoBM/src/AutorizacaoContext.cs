@@ -177,11 +177,19 @@ namespace Beltaro.Framework.Autorizacao.BM
 			// for changes. Code that edits entity properties directly should call DetectChanges
 			// before relying on the change tracker or on validation.
 			base.Configuration.AutoDetectChangesEnabled = false;
-			// Every constructor path ends here, so building a context always opens a connection
-			// and runs this command. The database must be reachable at construction, not only at
-			// the first query. READ UNCOMMITTED lets reads see rows other sessions have not yet
-			// committed.
-			base.Database.ExecuteSqlCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED");
+			// Every constructor path ends here. READ UNCOMMITTED lets reads see rows other sessions
+			// have not yet committed. The context closes its connection after each command and the
+			// pool may reset the isolation level, so it is set at each opening outside a transaction.
+			var connection = base.Database.Connection;
+			connection.StateChange += (sender, e) =>
+			{
+				if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
+					using (var command = connection.CreateCommand())
+					{
+						command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
+						command.ExecuteNonQuery();
+					}
+			};
 		}
 
 		public AutorizacaoContext(string nameOrConnectionString)
@@ -572,15 +580,15 @@ namespace Beltaro.Framework.Autorizacao.BM
 				{
 					// Entity Framework wraps the SqlException two levels down: DbUpdateException,
 					// then UpdateException, then SqlException. Only that level is inspected.
-					if (ex2.InnerException.InnerException is SqlException)
+					if (ex2.InnerException?.InnerException is SqlException)
 					{
 						// The constraint map is built only on this path and lets BeltaroSqlErrors
 						// name the columns behind a violated key.
 						throw BeltaroSqlErrors.SqlException((SqlException)ex2.InnerException.InnerException, GetConstraintDescriptors());
 					}
 					// Errors that are not SQL errors surface with the full message of that same
-					// nested exception.
-					throw new Exception(ex2.InnerException.InnerException.GetCompleteMessage());
+					// nested exception, or of the deepest one present when the chain is shorter.
+					throw new Exception((ex2.InnerException?.InnerException ?? ex2.InnerException ?? ex2).GetCompleteMessage());
 				}
 			}
 			return 0;
