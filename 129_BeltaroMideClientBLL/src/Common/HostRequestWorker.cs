@@ -42,7 +42,7 @@ namespace Beltaro.Mid_e.Client.BLL.Common
 
             string sIpRequestClient = GetClientIp(request);
 
-            if (sIpRequestClient.Equals("localhost") || sIpRequestClient.Equals("127.0.0.1") || sIpRequestClient.Equals("::1"))
+            if (sIpRequestClient == null || sIpRequestClient.Equals("localhost") || sIpRequestClient.Equals("127.0.0.1") || sIpRequestClient.Equals("::1"))
             {
                 return "";
             }
