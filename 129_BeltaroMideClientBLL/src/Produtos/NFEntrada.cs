@@ -19,9 +19,8 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
     public class NFEntrada : AbstractProduto, IOperacoes, ICancela, IConsulta, IInutiliza, ICancelaXml, IConsultaXml, IInutilizaXml, IManifesta, IManifestaXml, IRecebeNF
     {
         /// <summary>
-        /// Once set by ManifestaSemNFe or ManifestaXmlSemNFe, this field is never cleared in this
-        /// class. Any later Manifesta or ManifestaXml call on the same instance therefore keeps
-        /// using the "SemNFe" endpoint. Only emptiness is tested; the stored text is never used as
+        /// Set by ManifestaSemNFe or ManifestaXmlSemNFe only for the duration of that call and
+        /// cleared afterwards. Only emptiness is tested; the stored text is never used as
         /// a path.
         /// </summary>
         private string enderecoManifestaNFeEntrada = "";
@@ -490,7 +489,14 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         {
 
             enderecoManifestaNFeEntrada = "EnviaManifestacaoNFeEntradaSemNFe";
-            return this.Manifesta(dadosManifestacao);
+            try
+            {
+                return this.Manifesta(dadosManifestacao);
+            }
+            finally
+            {
+                enderecoManifestaNFeEntrada = "";
+            }
         }
 
         public RetornoPadrao ManifestaXml(DadosXml dadosXml)
@@ -543,7 +549,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             try
             {
                 var sURL_Nome_Metodo_Especifico = "api/nfentradawebapi/enviamanifestacaonfeentradaxml";
-                // The same sticky field as in Manifesta selects the XML "SemNFe" endpoint.
+                // The same field as in Manifesta selects the XML "SemNFe" endpoint.
                 if (!string.IsNullOrEmpty(enderecoManifestaNFeEntrada))
                 {
                     sURL_Nome_Metodo_Especifico = "api/nfentradawebapi/EnviaManifestacaoNFeEntradaXmlSemNFe";
@@ -611,7 +617,14 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         public RetornoPadrao ManifestaXmlSemNFe(DadosXml dadosXml)
         {
             enderecoManifestaNFeEntrada = "EnviaManifestacaoNFeEntradaXmlSemNFe";
-            return this.ManifestaXml(dadosXml);
+            try
+            {
+                return this.ManifestaXml(dadosXml);
+            }
+            finally
+            {
+                enderecoManifestaNFeEntrada = "";
+            }
         }
 
         #region IRecebeNFE
