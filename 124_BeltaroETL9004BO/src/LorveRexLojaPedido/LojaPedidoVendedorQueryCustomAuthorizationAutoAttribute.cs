@@ -15,14 +15,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (authorizationContext != null)
             {
-                // Resolved once and cached, so a service set earlier through Authorize wins over
-                // the context.
-                this._domainService = authorizationContext?.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
+                // Resolved from each context, so a service set through Authorize is used only
+                // when no context is given.
+                domainService = authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
             }
             // Falls back to headers of the current HTTP request when no domain service exists.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaPedidoDomainService domainService = null)
         {

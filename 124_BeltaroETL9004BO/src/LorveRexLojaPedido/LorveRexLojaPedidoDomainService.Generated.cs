@@ -66,8 +66,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 	public partial class LojaPedidoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// This is set by Authorize or looked up lazily. When it stays null, permissions come from
-		/// the current HTTP headers instead.
+		/// This is set by Authorize. A call with a context looks its own service up instead; when
+		/// there is none, permissions come from the current HTTP headers.
 		/// </summary>
 		private LorveRexLojaPedidoDomainService _domainService = null;
 
@@ -77,14 +77,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			LorveRexLojaPedidoDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				// When the framework calls this method, the service is taken from the
-				// authorization context. A null context leaves the field null, which forces the
-				// header fallback.
-				this._domainService = (authorizationContext == null)? null : (authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService);
+				// When the framework calls this method, the service is taken from this call's
+				// authorization context. A null context, as Authorize passes, uses the service given
+				// to Authorize; without one, the check falls back to the headers.
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", this._domainService==null?ServiceHelper.GetHttpHeaders():this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", domainService==null?ServiceHelper.GetHttpHeaders():domainService.Headers);
 		}
 
 		/// <summary>
@@ -109,16 +110,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			LorveRexLojaPedidoDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = (authorizationContext == null)? null : (authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService);
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", this._domainService==null?ServiceHelper.GetHttpHeaders():this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", domainService==null?ServiceHelper.GetHttpHeaders():domainService.Headers);
 		}
 
 		/// <summary>
-		/// Overwrites any service cached by an earlier framework call on the same attribute
-		/// instance.
+		/// Sets the service that the check uses when it is called without a context.
 		/// </summary>
 		public AuthorizationResult Authorize(LorveRexLojaPedidoDomainService domainService = null)
 		{
@@ -136,11 +137,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			LorveRexLojaPedidoDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = (authorizationContext == null)? null : (authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService);
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", this._domainService==null?ServiceHelper.GetHttpHeaders():this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", domainService==null?ServiceHelper.GetHttpHeaders():domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexLojaPedidoDomainService domainService = null)
@@ -159,11 +161,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			LorveRexLojaPedidoDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = (authorizationContext == null)? null : (authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService);
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", this._domainService==null?ServiceHelper.GetHttpHeaders():this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", domainService==null?ServiceHelper.GetHttpHeaders():domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexLojaPedidoDomainService domainService = null)

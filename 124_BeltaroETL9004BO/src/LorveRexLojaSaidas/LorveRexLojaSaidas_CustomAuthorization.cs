@@ -295,17 +295,18 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 		/// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
+			LorveRexLojaSaidasDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
 				// The service type looked up is the LojaSaidas domain service. Origin records have
 				// no domain service of their own here.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
 			}
 
 			// The key here is LojaSaidasOrigem, not LojaSaidas. Permissions for origin records are
 			// asked for separately from those for the outbound records, even though both use
 			// LorveRexLojaSaidasDomainService.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidasOrigem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidasOrigem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -332,14 +333,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 		/// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
+			LorveRexLojaSaidasDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
 			}
 
 			// This is an Insert check on the LojaSaidasOrigem key. The headers are picked the same
 			// way as in the other Auto attributes.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidasOrigem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidasOrigem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -364,14 +366,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 		/// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
+			LorveRexLojaSaidasDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaSaidasDomainService)) as LorveRexLojaSaidasDomainService;
 			}
 
 			// This is a Delete check on the LojaSaidasOrigem key. It is reached through the same
-			// cached-service or request-header path.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidasOrigem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			// service or request-header path.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaSaidas.LojaSaidasOrigem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
