@@ -225,13 +225,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			LorveRexLojaPedidoDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = (authorizationContext == null)? null : (authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService);
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
 			}
 			// The update type and this resource string together decide the result inside
 			// ValidateAuthorization.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", this._domainService==null?ServiceHelper.GetHttpHeaders():this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", domainService==null?ServiceHelper.GetHttpHeaders():domainService.Headers);
 		}
 
 		/// <summary>
@@ -253,11 +254,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			LorveRexLojaPedidoDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = (authorizationContext == null)? null : (authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService);
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", this._domainService==null?ServiceHelper.GetHttpHeaders():this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", domainService==null?ServiceHelper.GetHttpHeaders():domainService.Headers);
 		}
 
 		/// <summary>
@@ -280,11 +282,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			LorveRexLojaPedidoDomainService domainService = this._domainService;
+			if (authorizationContext != null)
 			{
-				this._domainService = (authorizationContext == null)? null : (authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService);
+				domainService = authorizationContext.GetService(typeof(LorveRexLojaPedidoDomainService)) as LorveRexLojaPedidoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", this._domainService==null?ServiceHelper.GetHttpHeaders():this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedido", domainService==null?ServiceHelper.GetHttpHeaders():domainService.Headers);
 		}
 
 		/// <summary>
