@@ -60,8 +60,8 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
     public class LjEtlCriticasNegociosUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// The service is cached on the instance after the first lookup, so later calls reuse it
-        /// and never look it up again while it is non-null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         LjEtlCriticasNegociosDomainService _domainService = null;
 
@@ -69,14 +69,16 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
                                             System.Security.Principal.IPrincipal principal,
                                             AuthorizationContext authorizationContext)
         {
-            // The lookup runs only when nothing is cached; when the context is null, as it is from
-            // Authorize, the cached value stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
 
             // The resource name must match the name the permission store expects; without a domain
             // service, the headers come from the current HTTP request.
-            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.LjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.LjEtlCriticasNegocios", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return resultado;
         }
 
@@ -103,12 +105,13 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
                                             System.Security.Principal.IPrincipal principal,
                                             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
 
             // The resource name is the same as in the other three checks; only the operation type
             // changes.
-            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.LjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.LjEtlCriticasNegocios", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return resultado;
         }
 
@@ -131,10 +134,11 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
                                             System.Security.Principal.IPrincipal principal,
                                             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
 
-            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.LjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.LjEtlCriticasNegocios", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return resultado;
         }
 
@@ -157,10 +161,11 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
                                             System.Security.Principal.IPrincipal principal,
                                             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
 
-            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.LjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.LjEtlCriticasNegocios", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return resultado;
         }
 

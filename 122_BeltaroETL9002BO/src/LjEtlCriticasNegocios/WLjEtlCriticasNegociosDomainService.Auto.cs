@@ -71,7 +71,8 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
     public class WLjEtlCriticasNegociosUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached after the first non-null lookup; Authorize overwrites it on every call.
+        /// Set by Authorize, which overwrites it on every call; a service found in a call's context
+        /// is not kept here.
         /// </summary>
         LjEtlCriticasNegociosDomainService _domainService = null;
 
@@ -79,12 +80,13 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
                                             System.Security.Principal.IPrincipal principal,
                                             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
 
             // The resource name ends in WLjEtlCriticasNegocios, so permissions are kept apart from
             // the non-W checks even though the same service type supplies the headers.
-            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return resultado;
         }
 
@@ -111,11 +113,12 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
                                             System.Security.Principal.IPrincipal principal,
                                             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
 
             // The W resource name is used together with the Insert operation type.
-            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return resultado;
         }
 
@@ -138,10 +141,11 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
                                             System.Security.Principal.IPrincipal principal,
                                             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
 
-            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return resultado;
         }
 
@@ -164,10 +168,11 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
                                             System.Security.Principal.IPrincipal principal,
                                             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
 
-            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return resultado;
         }
 

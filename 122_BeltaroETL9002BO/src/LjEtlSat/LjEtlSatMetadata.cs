@@ -72,18 +72,20 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The cached service is kept once found, so a reused attribute instance keeps using it
-			// across calls.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
 				// Without an authorization context, or when the context cannot supply the service,
-				// _domainService stays null.
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				// the service stays null.
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// With no service available, headers are read from the current HTTP request instead of
 			// the service's Headers.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -126,14 +128,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -172,14 +177,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -218,14 +226,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -312,14 +323,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// The resource string passed here decides which permission is checked.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -359,14 +373,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -405,14 +422,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -451,14 +471,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -544,14 +567,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -590,14 +616,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -636,14 +665,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -682,14 +714,17 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 		/// </param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service cached by an earlier call is reused.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService))) as LjEtlSatDomainService;
 			}
 
 			// Falls back to the HTTP headers when no service was resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
