@@ -2230,6 +2230,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <param name="serializedEntitySearch">Condição a ser aplicada na pesquisa de dados.</param>
         /// <returns>Quantidade total de objetos do tipo WizardLojasVarejo.</returns>
         [Invoke(HasSideEffects = true)]
+        [WizardLojasVarejoQueryCustomAuthorization()]
+        [WizardLojasVarejoQueryCustomAuthorizationAuto()]
         public int GetWizardLojasVarejoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty()) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -2256,6 +2258,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <param name="serializedEntitySearch">Condição a ser aplicada na pesquisa de dados.</param>
         /// <returns>Quantidade total de objetos do tipo WizardLjLxEtlTipo.</returns>
         [Invoke(HasSideEffects = true)]
+        [WizardLjLxEtlTipoQueryCustomAuthorization()]
+        [WizardLjLxEtlTipoQueryCustomAuthorizationAuto()]
         public int GetWizardLjLxEtlTipoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty()) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -2351,6 +2355,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// <param name="serializedEntitySearch">Condição a ser aplicada na pesquisa de dados.</param>
         /// <returns>Quantidade total de objetos do tipo WizardLjLxEtlTipoFilial.</returns>
         [Invoke(HasSideEffects = true)]
+        [WizardLjLxEtlTipoFilialQueryCustomAuthorization()]
+        [WizardLjLxEtlTipoFilialQueryCustomAuthorizationAuto()]
         public int GetWizardLjLxEtlTipoFilialCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty()) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -813,6 +813,8 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
         }
 
         [InvokeAttribute(HasSideEffects=true)]
+        [LjLxEtlTipoQueryCustomAuthorization()]
+        [LjLxEtlTipoQueryCustomAuthorizationAuto()]
         public int GetLjLxEtlTipoCounting(String serializedEntitySearch)
         {
 
@@ -874,6 +876,8 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
         }
 
         [InvokeAttribute(HasSideEffects=true)]
+        [LjLxEtlTipoRetornaIdQueryCustomAuthorization()]
+        [LjLxEtlTipoRetornaIdQueryCustomAuthorizationAuto()]
         public int GetLjLxEtlTipoRetornaIdCounting(String serializedEntitySearch)
         {
 

@@ -1070,6 +1070,8 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 		/// Retorna o número de instâncias da entidade LjEtlCarga utilizando um objeto de critério.
 		/// </summary>
 		[InvokeAttribute(HasSideEffects = true)]
+		[LjEtlCargaQueryCustomAuthorization]
+		[LjEtlCargaQueryCustomAuthorizationAuto]
 		public int GetLjEtlCargaCounting(string serializedEntitySearch)
 		{
 			var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1096,6 +1098,8 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 		/// Retorna o número de instâncias da entidade LjEtlCargaColuna utilizando um objeto de critério.
 		/// </summary>
 		[InvokeAttribute(HasSideEffects = true)]
+		[LjEtlCargaColunaQueryCustomAuthorization]
+		[LjEtlCargaColunaQueryCustomAuthorizationAuto]
 		public int GetLjEtlCargaColunaCounting(string serializedEntitySearch)
 		{
 			var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -94,6 +94,8 @@ namespace Beltaro.ETL9003.BO.Monitor
 
 
         [global::System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
+        [LjEtlMonitorQueryCustomAuthorization()]
+        [LjEtlMonitorQueryCustomAuthorizationAuto()]
 		public int GetLjEtlMonitorCounting(string serializedEntitySearch)
 		{
             //BEGIN_REPLACE_LOCAL_QUERY_CUSTOM_AUTHORIZATION_IN_COUNTING_3.0//
@@ -116,6 +118,8 @@ namespace Beltaro.ETL9003.BO.Monitor
             
 		}
         [global::System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
+        [LjEtlMonitorDetalhesQueryCustomAuthorization]
+        [LjEtlMonitorDetalhesQueryCustomAuthorizationAuto]
         public int GetLjEtlMonitorDetalhesCounting(string serializedEntitySearch)
         {
             //BEGIN_REPLACE_LOCAL_QUERY_CUSTOM_AUTHORIZATION_IN_COUNTING_3.0//

@@ -62,6 +62,8 @@ namespace Beltaro.ETL9003.BO.Monitor
         }
         
         [Invoke(HasSideEffects = true)]
+        [LjEtlArquivoQueryCustomAuthorization]
+        [LjEtlArquivoQueryCustomAuthorizationAuto]
         public int GetLjEtlArquivoCounting(string serializedEntitySearch)
         {
             var entitySearches = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -80,6 +82,8 @@ namespace Beltaro.ETL9003.BO.Monitor
         }
         
         [Invoke(HasSideEffects = true)]
+        [LjEtlProcessoQueryCustomAuthorization]
+        [LjEtlProcessoQueryCustomAuthorizationAuto]
         public int GetLjEtlProcessoCounting(string serializedEntitySearch)
         {
             var entitySearches = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -148,6 +152,8 @@ namespace Beltaro.ETL9003.BO.Monitor
         }
 
         [Invoke(HasSideEffects = true)]
+        [LjEtlEstatisticaQueryCustomAuthorization]
+        [LjEtlEstatisticaQueryCustomAuthorizationAuto]
         public int GetLjEtlEstatisticaCounting(string serializedEntitySearch)
         {
             var entitySearches = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

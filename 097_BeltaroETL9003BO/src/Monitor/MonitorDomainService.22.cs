@@ -21,6 +21,8 @@ namespace Beltaro.ETL9003.BO.Monitor
         /// served from a cached GET.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [MonitorQueryCustomAuthorization]
+        [MonitorQueryCustomAuthorizationAuto]
         public int GetMonitorCounting(string serializedEntitySearch)
         {
             // The search string is narrowed in two steps, first for the monitor fields and then
