@@ -1220,6 +1220,8 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 		}
 
 		[Invoke(HasSideEffects = true)]
+		[WEtlAdministradorasCartaoBloqQueryCustomAuthorization]
+		[WEtlAdministradorasCartaoBloqQueryCustomAuthorizationAuto]
 		public int GetWEtlAdministradorasCartaoBloqCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> queryOperators = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1297,6 +1299,8 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 		}
 
 		[System.ServiceModel.DomainServices.Server.Invoke(HasSideEffects = true)]
+		[AdministradorasCartaoBloqQueryCustomAuthorization]
+		[AdministradorasCartaoBloqQueryCustomAuthorizationAuto]
 		public int GetAdministradorasCartaoBloqCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> queryOperators = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -1318,6 +1318,8 @@ using System.Data.Objects;
         /// </summary>
         /// <param name='serializedEntitySearch'>Lista de condições de pesquisa avançada serializada no formato Json.</param>
         [Invoke(HasSideEffects = true)]
+        [LxConfigBlocoxQueryCustomAuthorization()]
+        [LxConfigBlocoxQueryCustomAuthorizationAuto()]
         public int GetLxConfigBlocoxCounting(string serializedEntitySearch)
         {
             List<Beltaro.Tools.EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<Beltaro.Tools.EntitySearch>() : Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1342,6 +1344,8 @@ using System.Data.Objects;
         /// </summary>
         /// <param name='serializedEntitySearch'>Lista de condições de pesquisa avançada serializada no formato Json.</param>
         [Invoke(HasSideEffects = true)]
+        [LxConfigVersaoUfQueryCustomAuthorization()]
+        [LxConfigVersaoUfQueryCustomAuthorizationAuto()]
         public int GetLxConfigVersaoUfCounting(string serializedEntitySearch)
         {
             List<Beltaro.Tools.EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<Beltaro.Tools.EntitySearch>() : Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -966,6 +966,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
         ///[não invocar no cliente/silverlight]
         ///<summaty>
         [Invoke(HasSideEffects = true)]
+        [CclasstribQueryCustomAuthorization]
+        [CclasstribQueryCustomAuthorizationAuto]
         public int GetCclasstribCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

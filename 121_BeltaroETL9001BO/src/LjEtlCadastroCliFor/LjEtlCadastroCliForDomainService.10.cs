@@ -37,6 +37,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 		/// <param name="serializedEntitySearch">EntitySearch object serialized in a string</param>
 		/// <returns>Amount of result.</returns>
 		[Invoke(HasSideEffects = true)]
+		[CadastroCliForQueryCustomAuthorization()]
+		[CadastroCliForQueryCustomAuthorizationAuto()]
 		public int GetCadastroCliForCounting(string serializedEntitySearch)
 		{
 			// A null or empty filter gives an empty list, which builds no clause, so every

@@ -78,6 +78,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// Gets a paged query for TabelaLxCest entities counting.
         /// </summary>
         [InvokeAttribute(HasSideEffects = true)]
+        [TabelaLxCestQueryCustomAuthorization]
+        [TabelaLxCestQueryCustomAuthorizationAuto]
         public int GetTabelaLxCestCounting(String serializedEntitySearch)
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -169,6 +171,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// Gets a paged query for TabelaLxNcm entities counting.
         /// </summary>
         [InvokeAttribute(HasSideEffects = true)]
+        [TabelaLxNcmQueryCustomAuthorization]
+        [TabelaLxNcmQueryCustomAuthorizationAuto]
         public int GetTabelaLxNcmCounting(String serializedEntitySearch)
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -28,6 +28,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <param name="serializedEntitySearch">Filtros a serem aplicados na busca de cestNCM.</param>
         /// <returns>Counting dos registros de cestNCM de acordo com os filtros e ordenação aplicados.</returns>
         [Invoke(HasSideEffects = true)]
+        [CestNcmQueryCustomAuthorization()]
+        [CestNcmQueryCustomAuthorizationAuto]
         public int GetCestNcmCounting(String serializedEntitySearch)
         {
             // A null or empty string means no filters. Any other string must deserialize to a list
@@ -159,6 +161,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <param name="serializedEntitySearch">Filtros a serem aplicados na busca de UnidadesFederacaoIcmsPartilha.</param>
         /// <returns>Counting dos registros de UnidadesFederacaoIcmsPartilha de acordo com os filtros e ordenação aplicados.</returns>
         [Invoke(HasSideEffects = true)]
+        [UnidadesFederacaoIcmsPartilhaQueryCustomAuthorization()]
+        [UnidadesFederacaoIcmsPartilhaQueryCustomAuthorizationAuto()]
         public int GetUnidadesFederacaoIcmsPartilhaCounting(String serializedEntitySearch)
         {
             // Uses the same filter pipeline as GetPagedUnidadesFederacaoIcmsPartilha, so counts

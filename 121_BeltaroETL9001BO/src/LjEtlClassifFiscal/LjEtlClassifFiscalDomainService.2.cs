@@ -662,6 +662,8 @@ foreach (EntitySearchExpression ClassifFiscaltabelaRep in ClassifFiscal.Expressi
         #region GetClassifFiscalCounting
 
         [Invoke(HasSideEffects=true)]
+        [ClassifFiscalQueryCustomAuthorization()]
+        [ClassifFiscalQueryCustomAuthorizationAuto()]
         public int GetClassifFiscalCounting(string serializedEntitySearch){
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string whereClause = string.Empty;

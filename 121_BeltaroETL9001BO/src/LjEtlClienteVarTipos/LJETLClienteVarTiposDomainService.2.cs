@@ -814,6 +814,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
         /// Gets the total number of records on the entity search
         /// </summary>
 		[Invoke(HasSideEffects = true)]
+		[ClienteVarTiposQueryCustomAuthorization]
+		[ClienteVarTiposQueryCustomAuthorizationAuto]
         public int GetClienteVarTiposCounting(string serializedEntitySearch)
         {
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() :

@@ -90,6 +90,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         /// <param name="serializedEntitySearch"></param>
         /// <returns>Retorna a contagem de todos os registros do tipo '{0}'.</returns>
         [InvokeAttribute(HasSideEffects = true)]
+        [ClientesVarejoQueryCustomAuthorization]
+        [ClientesVarejoQueryCustomAuthorizationAuto]
         public int GetClientesVarejoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = (serializedEntitySearch.IsNullOrEmpty()) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -121,6 +123,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         /// <param name="serializedEntitySearch"></param>
         /// <returns>Retorna a contagem de todos os registros do tipo '{0}'.</returns>
         [InvokeAttribute(HasSideEffects = true)]
+        [PropClientesVarejoQueryCustomAuthorization]
+        [PropClientesVarejoQueryCustomAuthorizationAuto]
         public int GetPropClientesVarejoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = (serializedEntitySearch.IsNullOrEmpty()) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -26,6 +26,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         [Invoke(HasSideEffects=true)]
+        [WEtlLgpdClientesVarejoQueryCustomAuthorization]
+        [WEtlLgpdClientesVarejoQueryCustomAuthorizationAuto]
         public Int32 GetWEtlLgpdClientesVarejoCounting(String serializedEntitySearch)
         {
             // A null or empty search string gives an empty search list, which produces no filter

@@ -32,6 +32,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
         /// <param name="serializedEntitySearch">Objeto serializado que contém os dados da pesquisa.</param>
         /// <returns>Quantidade de registros retornados.</returns>
         [Invoke(HasSideEffects = true)]
+        [ClientesVarejoQueryCustomAuthorization()]
+        [ClientesVarejoQueryCustomAuthorizationAuto()]
         public int GetClientesVarejoCounting(string serializedEntitySearch)
         {
             // An empty or null search string gives an empty filter list, so the count covers every

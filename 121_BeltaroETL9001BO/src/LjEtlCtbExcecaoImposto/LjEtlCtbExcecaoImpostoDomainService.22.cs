@@ -91,6 +91,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
         /// <param name="serializedEntitySearch">JSON string para ser feita a pesquisa de entidades</param>
         /// <returns>Numero de registros</returns>
         [Invoke(HasSideEffects=true)]
+        [CtbExcecaoImpostoQueryCustomAuthorization()]
+        [CtbExcecaoImpostoQueryCustomAuthorizationAuto]
         public int GetCtbExcecaoImpostoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty()? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -114,6 +116,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
         /// <param name="serializedEntitySearch">JSON string para ser feita a pesquisa de entidades</param>
         /// <returns>Numero de registros</returns>
         [Invoke(HasSideEffects=true)]
+        [CtbExcecaoImpostoItemQueryCustomAuthorization()]
+        [CtbExcecaoImpostoItemQueryCustomAuthorizationAuto()]
         public int GetCtbExcecaoImpostoItemCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty()? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -137,6 +141,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
         /// <param name="serializedEntitySearch">JSON string para ser feita a pesquisa de entidades</param>
         /// <returns>Numero de registros</returns>
         [Invoke(HasSideEffects=true)]
+        [CtbExcecaoParametrosTipoQueryCustomAuthorization()]
+        [CtbExcecaoParametrosTipoQueryCustomAuthorizationAuto()]
         public int GetCtbExcecaoParametrosTipoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty()? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -160,6 +166,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
         /// <param name="serializedEntitySearch">JSON string para ser feita a pesquisa de entidades</param>
         /// <returns>Numero de registros</returns>
         [Invoke(HasSideEffects=true)]
+        [CtbExcecaoParametrosFiltroQueryCustomAuthorization()]
+        [CtbExcecaoParametrosFiltroQueryCustomAuthorizationAuto()]
         public int GetCtbExcecaoParametrosFiltroCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty()? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -15,6 +15,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         /// sends it as a POST instead of a cacheable GET, even though it only reads.
         /// </summary>
         [System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects=true)]
+        [WEtlCtbExcecaoImpostoItemAjusteQueryCustomAuthorization()]
+        [WEtlCtbExcecaoImpostoItemAjusteQueryCustomAuthorizationAuto()]
         public int GetWEtlCtbExcecaoImpostoItemAjusteCounting(string serializedEntitySearch)
         {
 			

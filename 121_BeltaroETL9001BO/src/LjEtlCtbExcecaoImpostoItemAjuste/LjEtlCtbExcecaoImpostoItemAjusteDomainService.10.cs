@@ -27,6 +27,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         /// <param name="serializedEntitySearch"></param>
         /// <returns>Quantidade de CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE</returns>
         [Invoke(HasSideEffects = true)]
+        [CtbExcecaoImpostoItemAjusteQueryCustomAuthorization]
+        [CtbExcecaoImpostoItemAjusteQueryCustomAuthorizationAuto]
         public Int32 GetCtbExcecaoImpostoItemAjusteCounting(string serializedEntitySearch)
         {
             // A null or empty argument yields an empty filter list, so the count covers the whole

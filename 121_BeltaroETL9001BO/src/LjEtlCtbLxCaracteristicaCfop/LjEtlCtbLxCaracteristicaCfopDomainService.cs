@@ -733,6 +733,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
         }
 
         [Invoke(HasSideEffects = true)]
+        [CtbLxCaracteristicaCfopQueryCustomAuthorization]
+        [CtbLxCaracteristicaCfopQueryCustomAuthorizationAuto]
         public int GetCtbLxCaracteristicaCfopCounting(string serializedEntitySearch) {
             List<EntitySearch> entityFilterList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string whereClause = string.Empty;

@@ -84,6 +84,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         /// </summary>
         /// <param name="serializedEntitySearch">Dados de pesquisa filtrados pelo Silverlight.</param>
         [Invoke(HasSideEffects = true)]
+        [VwLjEntFiscalQueryCustomAuthorization()]
+        [VwLjEntFiscalQueryCustomAuthorizationAuto()]
         public int GetVwLjEntFiscalCounting(string serializedEntitySearch)
         {
             List<EntitySearch> pesquisa = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -108,6 +110,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         /// </summary>
         /// <param name="serializedEntitySearch">Dados de pesquisa filtrados pelo Silverlight.</param>
         [Invoke(HasSideEffects = true)]
+        [VwLjEntFiscalItemQueryCustomAuthorization]
+        [VwLjEntFiscalItemQueryCustomAuthorizationAuto]
         public int GetVwLjEntFiscalItemCounting(string serializedEntitySearch)
         {
             List<EntitySearch> pesquisa = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -132,6 +136,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         /// </summary>
         /// <param name="serializedEntitySearch">Dados de pesquisa filtrados pelo Silverlight.</param>
         [Invoke(HasSideEffects = true)]
+        [VwLjEntFiscalImpostoQueryCustomAuthorization]
+        [VwLjEntFiscalImpostoQueryCustomAuthorizationAuto]
         public int GetVwLjEntFiscalImpostoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> pesquisa = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -139,6 +139,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 		#region GetLjEntFiscalCounting
 
 		[Invoke(HasSideEffects = true)]
+		[LjEntFiscalQueryCustomAuthorization]
+		[LjEntFiscalQueryCustomAuthorizationAuto]
 		public Int32 GetLjEntFiscalCounting(String serializedEntitySearch) {
 			List<EntitySearch> listEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string entityQueryExpression = String.Empty;

@@ -20,6 +20,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         /// and returns the number of LJ_ENT_FISCAL_ITEM rows that match the serialized filter.
         /// </summary>
         [Invoke(HasSideEffects=true)]
+        [LjEntFiscalItemQueryCustomAuthorization]
+        [LjEntFiscalItemQueryCustomAuthorizationAuto]
         public int GetLjEntFiscalItemCounting(string serializedEntitySearch)
         {
             // A null or empty argument yields an empty filter list, which ends up counting every
@@ -57,6 +59,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         /// taken from LjEntFiscalImposto.
         /// </summary>
         [Invoke(HasSideEffects=true)]
+        [LjEntFiscalImpostoQueryCustomAuthorization]
+        [LjEntFiscalImpostoQueryCustomAuthorizationAuto]
         public int GetLjEntFiscalImpostoCounting(string serializedEntitySearch)
         {
             // Null or empty input counts every row; other text must deserialize to a

@@ -23,6 +23,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
         /// Retorna o total de registros de WEtlEstoqueProdutos de acordo com os parâmetros de filtro e ordenação repassados
         /// </Summary>
         [Invoke(HasSideEffects = true)]
+        [WEtlEstoqueProdutoQueryCustomAuthorization()]
+        [WEtlEstoqueProdutoQueryCustomAuthorizationAuto()]
         public int GetWEtlEstoqueProdutoCounting(string serializedEntitySearch)
         {
             // A null or empty filter string yields an empty search list, so the count covers all

@@ -24,6 +24,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
         /// <param name="serializedEntitySearch">valores de pesquisa</param>
         /// <returns>count da entidade</returns>
         [Invoke(HasSideEffects = true)]
+        [EstoqueProdutosQueryCustomAuthorization()]
+        [EstoqueProdutosQueryCustomAuthorizationAuto()]
         public int GetEstoqueProdutosCounting(string serializedEntitySearch)
         {
             // A null or empty filter string gives an empty filter list, so every stock record is

@@ -90,6 +90,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 		/// <param name="serializedEntitySearch">A serialized List&lt;EntitySearch&gt; containing the search conditions.</param>
 		/// <returns>The results count that fulfill the search conditions.</returns>
 		[Invoke(HasSideEffects = true)]
+		[EstoqueSugestaoProdutoQueryCustomAuthorization]
+		[EstoqueSugestaoProdutoQueryCustomAuthorizationAuto]
 		public int GetEstoqueSugestaoProdutoCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -115,6 +117,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 		/// <param name="serializedEntitySearch">A serialized List&lt;EntitySearch&gt; containing the search conditions.</param>
 		/// <returns>The results count that fulfill the search conditions.</returns>
 		[Invoke(HasSideEffects = true)]
+		[EstoqueSugestaoTransferenciaQueryCustomAuthorization]
+		[EstoqueSugestaoTransferenciaQueryCustomAuthorizationAuto]
 		public int GetEstoqueSugestaoTransferenciaCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

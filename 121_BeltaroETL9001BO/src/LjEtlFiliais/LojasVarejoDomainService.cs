@@ -65,6 +65,8 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         }
 
         [Invoke(HasSideEffects = true)]
+        [FiliaisQueryCustomAuthorization]
+        [FiliaisQueryCustomAuthorizationAuto]
         public int GetFiliaisCounting(string serializedEntitySearch)
         {
             List<EntitySearch> tmpFilters = String.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() :  SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -81,6 +83,8 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         }
 
         [Invoke(HasSideEffects = true)]
+        [LojasVarejoQueryCustomAuthorization]
+        [LojasVarejoQueryCustomAuthorizationAuto]
         public int GetLojasVarejoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> tmpFilters = String.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() :  SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -97,6 +101,8 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         }
 
         [Invoke(HasSideEffects = true)]
+        [LojaTerminaisQueryCustomAuthorization()]
+        [LojaTerminaisQueryCustomAuthorizationAuto]
         public int GetLojaTerminaisCounting(string serializedEntitySearch)
         {
             List<EntitySearch> tmpFilters = String.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() :  SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

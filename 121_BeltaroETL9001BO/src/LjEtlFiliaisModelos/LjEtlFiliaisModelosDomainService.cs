@@ -816,6 +816,8 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos
 		/// </summary>
 
 		[Invoke(HasSideEffects = true)]
+		[FiliaisModelosQueryCustomAuthorization]
+		[FiliaisModelosQueryCustomAuthorizationAuto]
 		public int GetFiliaisModelosCounting(string serializedEntitySearch)
 		{
 			var entitySearchList = String.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

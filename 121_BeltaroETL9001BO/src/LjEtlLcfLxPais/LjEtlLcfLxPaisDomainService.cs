@@ -954,6 +954,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxPais
         }
 
         [System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
+        [LcfLxPaisQueryCustomAuthorization()]
+        [LcfLxPaisQueryCustomAuthorizationAuto()]
         public int GetLcfLxPaisCounting(string serializedEntitySearch)
         {
             //Deserializar a pesquisa e recuperar as informações.

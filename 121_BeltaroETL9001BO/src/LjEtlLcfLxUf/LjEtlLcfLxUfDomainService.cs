@@ -1500,6 +1500,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
         /// <param name="serializedEntitySearch"></param>
         /// <returns></returns>
         [Invoke(HasSideEffects = true)]
+        [LcfLxUfQueryCustomAuthorization()]
+        [LcfLxUfQueryCustomAuthorizationAuto()]
         public int GetLcfLxUfCounting(string serializedEntitySearch)
         {
             // Recria a collection de EntitySearch
@@ -1531,6 +1533,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
         /// <param name="serializedEntitySearch"></param>
         /// <returns></returns>
         [Invoke(HasSideEffects = true)]
+        [LcfLxMunicipioQueryCustomAuthorization()]
+        [LcfLxMunicipioQueryCustomAuthorizationAuto()]
         public int GetLcfLxMunicipioCounting(string serializedEntitySearch)
         {
             // Recria a collection de EntitySearch

@@ -54,6 +54,8 @@ IQueryable<Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.WCtbValesAReceber> query = 
         }
 
         [InvokeAttribute(HasSideEffects = true)]
+        [WCtbValesAReceberQueryCustomAuthorization]
+        [WCtbValesAReceberQueryCustomAuthorizationAuto]
         public Int32 GetWCtbValesAReceberCounting(string serializedEntitySearch)
 
         {

@@ -97,6 +97,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
         /// <param name="serializedEntitySearch"> Filtro serializado (lista de EntitySearch) para buscar os registros na base de dados</param>
         /// <returns>Quantidade de registros de LojaAReceberCheques</returns>
         [Invoke(HasSideEffects = true)]   
+        [LojaAReceberChequesQueryCustomAuthorization]
+        [LojaAReceberChequesQueryCustomAuthorizationAuto]
         public int GetLojaAReceberChequesCounting(string serializedEntitySearch)
         {
             #region searchBy

@@ -134,6 +134,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
         }
 
         [Invoke(HasSideEffects = true)]
+        [LjFidelidadeProgramaQueryCustomAuthorization]
+        [LjFidelidadeProgramaQueryCustomAuthorizationAuto]
         public int GetLjFidelidadeProgramaCounting(string serializedEntitySearch)
         {
             System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch> filtros = serializedEntitySearch.IsNullOrEmpty() ? new System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>() : SerializationManager<System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -151,6 +153,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
         }
 
         [Invoke(HasSideEffects = true)]
+        [LjFidelidadePontoQueryCustomAuthorization]
+        [LjFidelidadePontoQueryCustomAuthorizationAuto]
         public int GetLjFidelidadePontoCounting(string serializedEntitySearch)
         {
             System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch> filtros = serializedEntitySearch.IsNullOrEmpty() ? new System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>() : SerializationManager<System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -1208,6 +1208,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
         }
 
 		[Invoke(HasSideEffects = true)]
+		[LjPerfilUsuarioQueryCustomAuthorization]
+		[LjPerfilUsuarioQueryCustomAuthorizationAuto]
 		public int GetLjPerfilUsuarioCounting(String serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1223,6 +1225,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		}
 
 		[Invoke(HasSideEffects = true)]
+		[LjPerfilTransacaoQueryCustomAuthorization]
+		[LjPerfilTransacaoQueryCustomAuthorizationAuto]
 		public int GetLjPerfilTransacaoCounting(String serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

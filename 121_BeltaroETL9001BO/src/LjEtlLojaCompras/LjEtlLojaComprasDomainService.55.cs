@@ -19,6 +19,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         /// goes in the body.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LojaCompraQueryCustomAuthorization]
+        [LojaCompraQueryCustomAuthorizationAuto]
         public Int32 GetLojaCompraCounting(String serializedEntitySearch)
         {
             // A null or empty argument means no filters, so every record is counted.
@@ -43,6 +45,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         }
 
         [Invoke(HasSideEffects = true)]
+        [LojaCompraProdutoQueryCustomAuthorization]
+        [LojaCompraProdutoQueryCustomAuthorizationAuto]
         public int GetLojaCompraProdutoCounting(String serializedEntitySearch)
         {
             var entitySearchs = ((object)serializedEntitySearch).IsNullOrEmpty() 

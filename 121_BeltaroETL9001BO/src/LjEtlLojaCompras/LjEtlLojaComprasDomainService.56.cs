@@ -106,6 +106,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
         }
 
         [Invoke(HasSideEffects = true)]
+        [ComprasQueryCustomAuthorization]
+        [ComprasQueryCustomAuthorizationAuto]
         public int GetComprasCounting(System.String serializedEntitySearch) {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 

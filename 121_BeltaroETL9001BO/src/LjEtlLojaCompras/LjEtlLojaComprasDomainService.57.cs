@@ -101,6 +101,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         ///   Filtro de dados do serviço no formato serializado, para entender melhor o formato deste parâmetro, consulte o componente Hidden
         /// </param>
         [Invoke(HasSideEffects = true)]
+        [CondEntPgtosQueryCustomAuthorization()]
+        [CondEntPgtosQueryCustomAuthorizationAuto()]
         public int GetCondEntPgtosCounting(string serializedEntitySearch)
         {
             var searchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -50,6 +50,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         /// Descrição: 
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LojasVarejoQueryCustomAuthorization]
+        [LojasVarejoQueryCustomAuthorizationAuto]
         public int GetLojasVarejoCounting(string serializedEntitySearch)
         {
             System.Collections.Generic.List<EntitySearch> estatametoEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

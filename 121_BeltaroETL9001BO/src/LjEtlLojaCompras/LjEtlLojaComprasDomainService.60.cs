@@ -22,6 +22,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     {
         #region ComprasDocAutorizacao
         [Invoke(HasSideEffects = true)]
+        [CadastroCliForQueryCustomAuthorization]
+        [CadastroCliForQueryCustomAuthorizationAuto]
 		public int GetCadastroCliForCounting(String serializedEntitySearch) {
 			List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			String entityCommandText = String.Empty;
@@ -87,6 +89,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 			return query;
 		}
 		[Invoke(HasSideEffects = true)]
+		[ComprasStatusQueryCustomAuthorization]
+		[ComprasStatusQueryCustomAuthorizationAuto]
 		public int GetComprasStatusCounting(String serializedEntitySearch) {
 			List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			String entityCommandText = String.Empty;

@@ -17,6 +17,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     public partial class LjEtlLojaComprasDomainService
     {
         [Invoke(HasSideEffects = true)]
+        [ComprasProdutoQueryCustomAuthorization()]
+        [ComprasProdutoQueryCustomAuthorizationAuto()]
         public Int32 GetComprasProdutoCounting(String serializedEntitySearch)
         {
             // A null or empty search string means no filters, so all records are counted.

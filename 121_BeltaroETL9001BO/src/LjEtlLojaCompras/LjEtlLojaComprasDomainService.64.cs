@@ -20,6 +20,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     public partial class LjEtlLojaComprasDomainService
     {
 	[Invoke(HasSideEffects=true)]
+	[ComprasProdCanceladaQueryCustomAuthorization]
+	[ComprasProdCanceladaQueryCustomAuthorizationAuto]
 	public int GetComprasProdCanceladaCounting(String serializedEntitySearch)
 	{
 	    // Null or empty input means no filters, not a deserialization error.

@@ -25,6 +25,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     public partial class LjEtlLojaComprasDomainService
     {
         [Invoke(HasSideEffects = true)]
+        [wLojaCompraProdutoQueryCustomAuthorization()]
+        [wLojaCompraProdutoQueryCustomAuthorizationAuto()]
         public Int32 GetwLojaCompraProdutoCounting(String serializedEntitySearch)
         {
             String _serializedEntitySearch = serializedEntitySearch;
@@ -133,10 +135,12 @@ IQueryable<FiliaisCompras> result =  filiaisComprasPaged.Select(entity0 => new F
         
         /// <summary>
         /// Counts branches with the same filter translation as GetPagedFiliaisCompras, without
-        /// ordering or paging, so a client can work out the number of pages. Unlike the paged
-        /// query, this method makes no explicit authorization check.
+        /// ordering or paging, so a client can work out the number of pages. It checks the caller
+        /// with the same query attributes as the paged query.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [FiliaisComprasQueryCustomAuthorization]
+        [FiliaisComprasQueryCustomAuthorizationAuto]
         public Int32 GetFiliaisComprasCounting(String serializedEntitySearch)
         {
             List<EntitySearch> _esParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -69,6 +69,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
         }
         
         [Invoke(HasSideEffects = true)]
+        [LojaConsertoQueryCustomAuthorization()]
+        [LojaConsertoQueryCustomAuthorizationAuto()]
         public int GetLojaConsertoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
@@ -85,6 +87,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
         }
 
         [Invoke(HasSideEffects = true)]
+        [LojaConsertoItemQueryCustomAuthorization()]
+        [LojaConsertoItemQueryCustomAuthorizationAuto()]
         public int GetLojaConsertoItemCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
@@ -101,6 +105,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
         }
 
         [Invoke(HasSideEffects = true)]
+        [LojaConsertoItemMotivoQueryCustomAuthorization]
+        [LojaConsertoItemMotivoQueryCustomAuthorizationAuto]
         public int GetLojaConsertoItemMotivoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));

@@ -782,6 +782,8 @@ ClassName = "LojaTiposEntradaSaida", NameSpace = "Beltaro.ETL9001.BO.LjEtlLojaTi
         #endregion Query GetPagedLojaTiposEntradaSaida e GetJsonPagedLojaTiposEntradaSaida
 		
 		[Invoke(HasSideEffects=true)]
+		[LojaTiposEntradaSaidaQueryCustomAuthorization]
+		[LojaTiposEntradaSaidaQueryCustomAuthorizationAuto]
 		public int GetLojaTiposEntradaSaidaCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

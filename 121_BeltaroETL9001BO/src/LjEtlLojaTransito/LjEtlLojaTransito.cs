@@ -29,6 +29,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 		/// carries the serialized filter in the body rather than the query string.
 		/// </summary>
 		[Invoke(HasSideEffects=true)]
+		[LojaTransitoQueryCustomAuthorization]
+		[LojaTransitoQueryCustomAuthorizationAuto]
 		public int GetLojaTransitoCounting(string serializedEntitySearch)
 		{
 			// A null or empty search string becomes an empty list, which produces no filter
@@ -67,6 +69,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 		/// matches the filter is counted.
 		/// </summary>
 		[Invoke(HasSideEffects=true)]
+		[LojaTransitoProdutoQueryCustomAuthorization]
+		[LojaTransitoProdutoQueryCustomAuthorizationAuto]
 		public int GetLojaTransitoProdutoCounting(string serializedEntitySearch)
 		{
 			var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -20,6 +20,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		/*query*/											
 		[Invoke(HasSideEffects = true)]
+		[LojaEntradasQueryCustomAuthorization()]
+		[LojaEntradasQueryCustomAuthorizationAuto()]
 		public int GetLojaEntradasCounting(string serializedEntitySearch) 
 		{
 			List<EntitySearch> search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.
@@ -44,6 +46,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		/*query*/											
 		[Invoke(HasSideEffects = true)]
+		[LojaEntradasProdutoQueryCustomAuthorization()]
+		[LojaEntradasProdutoQueryCustomAuthorizationAuto()]
 		public int GetLojaEntradasProdutoCounting(string serializedEntitySearch) 
 		{
 			List<EntitySearch> search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.
@@ -149,6 +153,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		/*query*/											
 		[Invoke(HasSideEffects = true)]
+		[LojaEntradasDifQueryCustomAuthorization()]
+		[LojaEntradasDifQueryCustomAuthorizationAuto()]
 		public int GetLojaEntradasDifCounting(string serializedEntitySearch) 
 		{
 			List<EntitySearch> search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.

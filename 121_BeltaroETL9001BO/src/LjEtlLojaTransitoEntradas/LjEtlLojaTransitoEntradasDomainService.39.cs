@@ -5,6 +5,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     public partial class LjEtlLojaTransitoEntradasDomainService
     {
         [System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
+        [wLojaTransitoEntradasProdutosQueryCustomAuthorization]
+        [wLojaTransitoEntradasProdutosQueryCustomAuthorizationAuto]
         public int GetwLojaTransitoEntradasProdutosCounting(string serializedEntitySearch)
         {
             // Rewrites the client's search so it can run against LojaEntradasProduto instead of

@@ -15,6 +15,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         /// Implementa a lógica para consultar a quantidade de registros que vão ser retornados.
         /// </summary>
         [System.ServiceModel.DomainServices.Server.Invoke(HasSideEffects = true)]
+        [LojaTransitoEntradasQueryCustomAuthorization]
+        [LojaTransitoEntradasQueryCustomAuthorizationAuto]
         public int GetLojaTransitoEntradasCounting(string serializedEntitySearch)
         {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> entitySearch;
@@ -61,6 +63,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         /// Implementa a lógica para consultar a quantidade de registros que vão ser retornados.
         /// </summary>
         [System.ServiceModel.DomainServices.Server.Invoke(HasSideEffects = true)]
+        [LojaTransitoEntradasProdutoQueryCustomAuthorization]
+        [LojaTransitoEntradasProdutoQueryCustomAuthorizationAuto]
         public int GetLojaTransitoEntradasProdutoCounting(string serializedEntitySearch)
         {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> entitySearch;

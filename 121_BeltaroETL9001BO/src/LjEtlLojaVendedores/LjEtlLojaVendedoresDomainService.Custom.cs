@@ -89,6 +89,8 @@ public partial class LjEtlLojaVendedoresDomainService {
         /// MethodPatching
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LojaVendedoresQueryCustomAuthorization()]
+        [LojaVendedoresQueryCustomAuthorizationAuto()]
         public int GetLojaVendedoresCounting(string serializedEntitySearch)
         {
              List<EntitySearch> searchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

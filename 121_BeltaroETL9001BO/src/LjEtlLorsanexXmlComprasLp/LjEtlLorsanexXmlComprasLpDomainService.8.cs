@@ -78,6 +78,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
         }
         
 		[Invoke(HasSideEffects = true)]
+		[WEtlLorsanexXmlComprasLpQueryCustomAuthorization()]
+		[WEtlLorsanexXmlComprasLpQueryCustomAuthorizationAuto()]
         public int GetWEtlLorsanexXmlComprasLpCounting(string serializedEntitySearch)
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<Beltaro.Tools.EntitySearch>() : Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -103,6 +103,8 @@ using Beltaro.Tools;
             }).Skip(skip).Take(take);
         }
         [Invoke(HasSideEffects = true)]
+        [LxAdministradorasCartaoQueryCustomAuthorization()]
+        [LxAdministradorasCartaoQueryCustomAuthorizationAuto()]
         public int GetLxAdministradorasCartaoCounting(
                             string serializedEntitySearch)
         {
@@ -125,6 +127,8 @@ using Beltaro.Tools;
                 result.Select(entity => 1).Count();
         }
         [Invoke(HasSideEffects = true)]
+        [AdministradorasCartaoQueryCustomAuthorization]
+        [AdministradorasCartaoQueryCustomAuthorizationAuto]
         public int GetAdministradorasCartaoCounting(
                             string serializedEntitySearch)
         {

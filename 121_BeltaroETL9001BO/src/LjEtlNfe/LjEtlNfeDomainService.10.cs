@@ -70,6 +70,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         }
         
         [Invoke(HasSideEffects = true)]
+        [ControleSaldoStQueryCustomAuthorization]
+        [ControleSaldoStQueryCustomAuthorizationAuto]
         public int GetControleSaldoStCounting(string serializedEntitySearch)
         {
             List<EntitySearch> arrEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -133,6 +135,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         }
         
         [Invoke(HasSideEffects = true)]
+        [ControleSaldoStUfQueryCustomAuthorization]
+        [ControleSaldoStUfQueryCustomAuthorizationAuto]
         public int GetControleSaldoStUfCounting(string serializedEntitySearch)
         {
             List<EntitySearch> arrEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

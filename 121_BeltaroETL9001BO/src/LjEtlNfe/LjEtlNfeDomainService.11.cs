@@ -101,6 +101,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         /// <param name="serializedEntitySearch">Parâmetros de filtragem de dados</param>
         /// <returns>A quantidade/total de registros correspondentes ao filtro passado</returns>
         [InvokeAttribute(HasSideEffects = true)]
+        [VwEtlControleSaldoStQueryCustomAuthorization()]
+        [VwEtlControleSaldoStQueryCustomAuthorizationAuto()]
         public int GetVwEtlControleSaldoStCounting(string serializedEntitySearch)
         {
             List<EntitySearch> search = (serializedEntitySearch.IsNullOrEmpty()) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -73,6 +73,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         }
 
         [InvokeAttribute(HasSideEffects = true)]
+        [ProdutosQueryCustomAuthorization()]
+        [ProdutosQueryCustomAuthorizationAuto()]
         public int GetProdutosCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -93,6 +95,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         }
 
         [InvokeAttribute(HasSideEffects = true)]
+        [Etl02ProdutoCoresQueryCustomAuthorization]
+        [Etl02ProdutoCoresQueryCustomAuthorizationAuto]
         public int GetEtl02ProdutoCoresCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -113,6 +117,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         }
 
         [InvokeAttribute(HasSideEffects = true)]
+        [ProdutosPrecoCorQueryCustomAuthorization()]
+        [ProdutosPrecoCorQueryCustomAuthorizationAuto()]
         public int GetProdutosPrecoCorCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -133,6 +139,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         }
 
         [InvokeAttribute(HasSideEffects = true)]
+        [ProdutosPrecoCorLogQueryCustomAuthorization()]
+        [ProdutosPrecoCorLogQueryCustomAuthorizationAuto()]
         public int GetProdutosPrecoCorLogCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -153,6 +161,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         }
 
         [InvokeAttribute(HasSideEffects = true)]
+        [Etl01ProdutosPrecosQueryCustomAuthorization()]
+        [Etl01ProdutosPrecosQueryCustomAuthorizationAuto()]
         public int GetEtl01ProdutosPrecosCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -173,6 +183,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         }
 
         [InvokeAttribute(HasSideEffects = true)]
+        [ProdutosPrecoLogQueryCustomAuthorization]
+        [ProdutosPrecoLogQueryCustomAuthorizationAuto]
         public int GetProdutosPrecoLogCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -193,6 +205,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         }
 
         [InvokeAttribute(HasSideEffects = true)]
+        [Etl03ProdutosBarraQueryCustomAuthorization]
+        [Etl03ProdutosBarraQueryCustomAuthorizationAuto]
         public int GetEtl03ProdutosBarraCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -1011,6 +1011,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
         }
         
         [Invoke(HasSideEffects = true)]
+        [ProdutosIndicadorCfopQueryCustomAuthorization]
+        [ProdutosIndicadorCfopQueryCustomAuthorizationAuto]
         public int GetProdutosIndicadorCfopCounting(string serializedEntitySearch)
         {
             //Extraindo os dados do parâmetro string para EntitySearch

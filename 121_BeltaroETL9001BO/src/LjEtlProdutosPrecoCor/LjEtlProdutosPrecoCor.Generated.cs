@@ -114,6 +114,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         }
 
         [Invoke(HasSideEffects = true)]
+        [TabelasPrecoQueryCustomAuthorization()]
+        [TabelasPrecoQueryCustomAuthorizationAuto()]
         public int GetTabelasPrecoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> queryFilters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

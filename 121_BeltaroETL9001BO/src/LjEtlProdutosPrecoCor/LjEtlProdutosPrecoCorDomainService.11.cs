@@ -95,6 +95,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         #region Contadores de Registros
 
         [Invoke(HasSideEffects = true)]
+        [ProdutosPrecoCorQueryCustomAuthorization()]
+        [ProdutosPrecoCorQueryCustomAuthorizationAuto]
         public int GetProdutosPrecoCorCounting(string serializedEntitySearch)
         {
             List<EntitySearch> listEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -118,6 +120,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         }
 
         [Invoke(HasSideEffects = true)]
+        [ProdutosPrecoCorLogQueryCustomAuthorization]
+        [ProdutosPrecoCorLogQueryCustomAuthorizationAuto]
         public int GetProdutosPrecoCorLogCounting(string serializedEntitySearch)
         {
             List<EntitySearch> listEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -1081,6 +1081,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
         }
 
         [Invoke(HasSideEffects = true)]
+        [ProdutosPrecoFilialLogQueryCustomAuthorization]
+        [ProdutosPrecoFilialLogQueryCustomAuthorizationAuto]
         public int GetProdutosPrecoFilialLogCounting(String serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -95,6 +95,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
         }
 
         [Invoke(HasSideEffects = true)]
+        [ProdutosPrecoFilialQueryCustomAuthorization()]
+        [ProdutosPrecoFilialQueryCustomAuthorizationAuto()]
         public int GetProdutosPrecoFilialCounting(string serializedEntitySearch)
         {
             var searchEntityList = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -124,6 +126,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
         }
 
         [Invoke(HasSideEffects = true)]
+        [ProdutosPrecoFilialLogQueryCustomAuthorization]
+        [ProdutosPrecoFilialLogQueryCustomAuthorizationAuto]
         public int GetProdutosPrecoFilialLogCounting(string serializedEntitySearch)
         {
             var searchEntityList = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();

@@ -79,6 +79,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 
 
         [InvokeAttribute(HasSideEffects=true)]
+        [WEtlProdutosPrecoFilialQueryCustomAuthorization()]
+        [WEtlProdutosPrecoFilialQueryCustomAuthorizationAuto()]
         public Int32 GetWEtlProdutosPrecoFilialCounting(string serializedEntitySearch) { 
             //The 'serializedEntitySearch' argument is declared with 'string' type in order to prevent users from generating an exception when passing null argument in JSON requests.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -101,6 +101,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
         /// <param name="serializedEntitySearch">Filtros de pesquisa.</param>
         /// <returns>Quantidade do tipo Int.</returns>
         [Invoke(HasSideEffects = true)]
+        [ProdutosPrecosQueryCustomAuthorization()]
+        [ProdutosPrecosQueryCustomAuthorizationAuto()]
         public int GetProdutosPrecosCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchSerialize = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -127,9 +129,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
         /// <summary>
         /// Counts PRODUTOS_PRECO_LOG rows matching the same filters as GetPagedProdutosPrecoLog,
-        /// with no authorization check of its own, so a client can size the pages.
+        /// checking the caller as the paged query does, so a client can size the pages.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [ProdutosPrecoLogQueryCustomAuthorization]
+        [ProdutosPrecoLogQueryCustomAuthorizationAuto]
         public int GetProdutosPrecoLogCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchSerialize = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

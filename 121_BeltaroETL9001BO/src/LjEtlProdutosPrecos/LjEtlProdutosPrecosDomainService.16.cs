@@ -78,6 +78,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 		// Consultas de operações de contagem de entidades não são ordenadas 
 		// para evitar erro de sql gerado no EF.
 		[Invoke(HasSideEffects = true)]
+		[TabelasPrecoQueryCustomAuthorization]
+		[TabelasPrecoQueryCustomAuthorizationAuto]
 		public int GetTabelasPrecoCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> ListEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -107,6 +107,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
         /// <param name="serializedEntitySearch">Object list that defines the queried filter parameters (field name, values and filter operators) in the serialized format.</param>
         /// <returns>The total of "ProdutosPrecos" query filtered entity type counting.</returns>
         [Invoke(HasSideEffects = true)]
+        [ProdutosPrecosQueryCustomAuthorization()]
+        [ProdutosPrecosQueryCustomAuthorizationAuto()]
         public int GetProdutosPrecosCounting(String serializedEntitySearch)
         {
             /// Load the query filter
@@ -142,6 +144,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
         /// <param name="serializedEntitySearch">Object list that defines the queried filter parameters (field name, values and filter operators) in the serialized format.</param>
         /// <returns>The total of "ProdutosPrecoLog" query filtered entity type counting.</returns>
         [Invoke(HasSideEffects = true)]
+        [ProdutosPrecoLogQueryCustomAuthorization]
+        [ProdutosPrecoLogQueryCustomAuthorizationAuto]
         public int GetProdutosPrecoLogCounting(String serializedEntitySearch)
         {
             /// Load the query filter

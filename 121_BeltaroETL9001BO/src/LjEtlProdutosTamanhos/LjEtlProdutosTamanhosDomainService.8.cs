@@ -20,6 +20,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
         /// a query. It returns only a row count matching the filter, never the rows themselves.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [ProdutosTamanhosQueryCustomAuthorization()]
+        [ProdutosTamanhosQueryCustomAuthorizationAuto()]
         public int GetProdutosTamanhosCounting(string serializedEntitySearch)
         {
             // A null or empty string yields an empty filter list, which leads to the match-all

@@ -1022,6 +1022,8 @@ namespace Beltaro.ETL9001.BO.LjEtlSat
         }
 
         [Invoke(HasSideEffects = true)]
+        [CredenciadoraCartaoQueryCustomAuthorization()]
+        [CredenciadoraCartaoQueryCustomAuthorizationAuto()]
         public int GetCredenciadoraCartaoCounting(String serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1037,6 +1039,8 @@ namespace Beltaro.ETL9001.BO.LjEtlSat
         }
         
         [Invoke(HasSideEffects = true)]
+        [CredenciadoraCartaoExcessaoQueryCustomAuthorization()]
+        [CredenciadoraCartaoExcessaoQueryCustomAuthorizationAuto()]
         public int GetCredenciadoraCartaoExcessaoCounting(String serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

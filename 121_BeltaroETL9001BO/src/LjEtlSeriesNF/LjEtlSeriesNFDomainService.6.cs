@@ -79,6 +79,8 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
 		}
 
 		[Invoke]
+		[SeriesNfQueryCustomAuthorization]
+		[SeriesNfQueryCustomAuthorizationAuto]
 		public int GetSeriesNfCounting(string serializedEntitySearch)
 		{
 			

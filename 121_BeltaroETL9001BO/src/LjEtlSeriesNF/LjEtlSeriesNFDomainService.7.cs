@@ -45,6 +45,8 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         /// <param name="serializedEntitySearch">The entity search object serialized as string</param>
         /// <returns>The number of entities existing in the database that satisfies the search criterias</returns>
         [Invoke(HasSideEffects = true)]
+        [FaturamentoSequenciaisQueryCustomAuthorization()]
+        [FaturamentoSequenciaisQueryCustomAuthorizationAuto()]
         public int GetFaturamentoSequenciaisCounting(string serializedEntitySearch)
         {
             // A null or empty string yields an empty filter list, so the count then covers every

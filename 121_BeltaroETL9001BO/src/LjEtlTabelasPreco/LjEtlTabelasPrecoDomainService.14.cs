@@ -58,6 +58,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     
 
         [System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
+        [TabelasPrecoQueryCustomAuthorization()]
+        [TabelasPrecoQueryCustomAuthorizationAuto]
         public int GetTabelasPrecoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -76,6 +78,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     
 
         [System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
+        [LojaOperacoesVendaQueryCustomAuthorization]
+        [LojaOperacoesVendaQueryCustomAuthorizationAuto]
         public int GetLojaOperacoesVendaCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -94,6 +98,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     
 
         [System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
+        [LojaOperacoesPgtosQueryCustomAuthorization()]
+        [LojaOperacoesPgtosQueryCustomAuthorizationAuto]
         public int GetLojaOperacoesPgtosCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -112,6 +118,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     
 
         [System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
+        [LjFidelidadeOperacaoVendaQueryCustomAuthorization()]
+        [LjFidelidadeOperacaoVendaQueryCustomAuthorizationAuto()]
         public int GetLjFidelidadeOperacaoVendaCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
