@@ -1107,6 +1107,8 @@ LinxpayLogEnvioRecebimento.OnSearching(ref query, true, null);
         }
 
         [Invoke(HasSideEffects = true)]
+        [LinxpayLogEnvioRecebimentoQueryCustomAuthorization]
+        [LinxpayLogEnvioRecebimentoQueryCustomAuthorizationAuto]
         public int GetLinxpayLogEnvioRecebimentoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -1218,6 +1218,8 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
         #region BlocoxControleGeraXml Methods for Query Counting
 
         [Invoke(HasSideEffects = true)]
+        [BlocoxControleGeraXmlQueryCustomAuthorization]
+        [BlocoxControleGeraXmlQueryCustomAuthorizationAuto]
         public int GetBlocoxControleGeraXmlCounting(string serializedEntitySearch)
         {
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1242,6 +1244,8 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
         #region BlocoxXml Methods for Query Counting
 
         [Invoke(HasSideEffects = true)]
+        [BlocoxXmlQueryCustomAuthorization]
+        [BlocoxXmlQueryCustomAuthorizationAuto]
         public int GetBlocoxXmlCounting(string serializedEntitySearch)
         {
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -71,6 +71,8 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
 		}
 		
 		[InvokeAttribute(HasSideEffects = true)]
+		[LjEtlCriticasNegociosQueryCustomAuthorization]
+		[LjEtlCriticasNegociosQueryCustomAuthorizationAuto]
 		public int GetLjEtlCriticasNegociosCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -1640,6 +1640,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
         /// <param name="serializedEntitySearch">Informações de pesquisa no formato serializado.</param>
         /// <returns>Total de registros para salvar na memória do client.</returns>
         [Invoke(HasSideEffects=true)]
+        [LjBlocoxControleGeraXmlQueryCustomAuthorization()]
+        [LjBlocoxControleGeraXmlQueryCustomAuthorizationAuto()]
         public int GetLjBlocoxControleGeraXmlCounting(string serializedEntitySearch)
         {
             //Busca para encontrar os registros relacionados a partir do entitySearchId
@@ -1673,6 +1675,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
         /// <param name="serializedEntitySearch">Informações de pesquisa no formato serializado.</param>
         /// <returns>Total de registros para salvar na memória do client.</returns>
         [Invoke(HasSideEffects=true)]
+        [LjBlocoxXmlQueryCustomAuthorization()]
+        [LjBlocoxXmlQueryCustomAuthorizationAuto()]
         public int GetLjBlocoxXmlCounting(string serializedEntitySearch)
         {
             //Busca para encontrar os registros relacionados a partir do entitySearchId

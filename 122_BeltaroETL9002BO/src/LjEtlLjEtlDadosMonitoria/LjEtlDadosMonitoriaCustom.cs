@@ -25,6 +25,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
         /// not cache the count as a plain query would be.
         /// </summary>
         [Invoke(HasSideEffects=true)]
+        [LjEtlDadosMonitoriaQueryCustomAuthorization]
+        [LjEtlDadosMonitoriaQueryCustomAuthorizationAuto]
         public int GetLjEtlDadosMonitoriaCounting(string serializedEntitySearch)
         {
             // A null or empty filter string becomes an empty search list, so the count then covers

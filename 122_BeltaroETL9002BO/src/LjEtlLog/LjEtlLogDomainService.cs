@@ -1441,6 +1441,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
         /// SetLjEtlLogBusinessFilter are not part of this count.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LjEtlLogQueryCustomAuthorization]
+        [LjEtlLogQueryCustomAuthorizationAuto]
         public int GetLjEtlLogCounting(string serializedEntitySearch)
         {
             
@@ -1531,6 +1533,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
         /// Counts by the where clause only, without the computed field filters.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LjEtlLogStatusQueryCustomAuthorization]
+        [LjEtlLogStatusQueryCustomAuthorizationAuto]
         public int GetLjEtlLogStatusCounting(string serializedEntitySearch)
         {
             

@@ -1247,6 +1247,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
 		/// </summary>
 		/// <returns>Returns those results in a total db rows number way.</returns>
 		[Invoke(HasSideEffects=true)]
+		[WEtlLogOmsHistoricoConsultaQueryCustomAuthorization()]
+		[WEtlLogOmsHistoricoConsultaQueryCustomAuthorizationAuto()]
 		public int GetWEtlLogOmsHistoricoConsultaCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1331,6 +1333,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
 		/// </summary>
 		/// <returns>Returns those results in a total db rows number way.</returns>
 		[Invoke(HasSideEffects=true)]
+		[LogOmsHistoricoConsultaQueryCustomAuthorization()]
+		[LogOmsHistoricoConsultaQueryCustomAuthorizationAuto()]
 		public int GetLogOmsHistoricoConsultaCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);

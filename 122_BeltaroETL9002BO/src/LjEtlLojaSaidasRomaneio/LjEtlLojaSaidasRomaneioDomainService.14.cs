@@ -23,6 +23,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 		/// deserializes to no filters, so every row is counted.
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[LojaSaidasRomaneioQueryCustomAuthorization()]
+		[LojaSaidasRomaneioQueryCustomAuthorizationAuto()]
 		public int GetLojaSaidasRomaneioCounting(string serializedEntitySearch) 
 		{
 			List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -57,6 +59,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 		/// manifest count.
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[LojaSaidasRomaneioProdutoQueryCustomAuthorization]
+		[LojaSaidasRomaneioProdutoQueryCustomAuthorizationAuto()]
 		public int GetLojaSaidasRomaneioProdutoCounting(string serializedEntitySearch) 
 		{
 			List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -84,6 +88,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 		/// manifest count.
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[LojaSaidasRomaneioFiscalQueryCustomAuthorization]
+		[LojaSaidasRomaneioFiscalQueryCustomAuthorizationAuto]
 		public int GetLojaSaidasRomaneioFiscalCounting(string serializedEntitySearch) 
 		{
 			List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

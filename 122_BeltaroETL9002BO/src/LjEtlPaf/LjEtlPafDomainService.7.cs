@@ -78,6 +78,8 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 		/// Obtém a quantidade de todos os registros LjIdPafEcf conforme o criterio passado
 		/// </summary>
         [Invoke(HasSideEffects = true)]
+        [LjIdPafEcfQueryCustomAuthorization]
+        [LjIdPafEcfQueryCustomAuthorizationAuto]
 		public int GetLjIdPafEcfCounting(string serializedEntitySearch)
 		{			
 			var entitySearch = serializedEntitySearch.IsNullOrEmpty() ?

@@ -79,6 +79,8 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf {
 
 
 		[Invoke(HasSideEffects = true)]
+		[LjIdPafEcfFilialQueryCustomAuthorization]
+		[LjIdPafEcfFilialQueryCustomAuthorizationAuto]
 		public int GetLjIdPafEcfFilialCounting(string serializedEntitySearch) {
 			var entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 

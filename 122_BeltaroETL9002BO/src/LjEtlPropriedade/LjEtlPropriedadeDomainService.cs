@@ -1148,6 +1148,8 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 
         #region [ Counting Method for .net RIA Domain Services ]
         [Invoke(HasSideEffects=true)]
+        [PropriedadeQueryCustomAuthorization]
+        [PropriedadeQueryCustomAuthorizationAuto]
         public int GetPropriedadeCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() :
@@ -1168,6 +1170,8 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
         }
 
 		[Invoke(HasSideEffects=true)]
+		[PropriedadeValidaQueryCustomAuthorization]
+		[PropriedadeValidaQueryCustomAuthorizationAuto]
         public int GetPropriedadeValidaCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() :

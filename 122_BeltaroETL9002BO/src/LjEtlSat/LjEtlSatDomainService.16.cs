@@ -78,6 +78,8 @@ namespace Beltaro.ETL9002.BO.LjEtlSat{
 		}
 
 		[Invoke(HasSideEffects = true)]
+		[LojaCfSatQueryCustomAuthorization]
+		[LojaCfSatQueryCustomAuthorizationAuto]
 		public Int32 GetLojaCfSatCounting(System.String serializedEntitySearch)
 		{
 			var entities = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -96,6 +98,8 @@ namespace Beltaro.ETL9002.BO.LjEtlSat{
 		}
 
 		[Invoke(HasSideEffects = true)]
+		[LojaCfSatItemQueryCustomAuthorization]
+		[LojaCfSatItemQueryCustomAuthorizationAuto]
 		public Int32 GetLojaCfSatItemCounting(System.String serializedEntitySearch)
 		{
 			var entities = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -114,6 +118,8 @@ namespace Beltaro.ETL9002.BO.LjEtlSat{
 		}
 
 		[Invoke(HasSideEffects = true)]
+		[LojaCfSatImpostoQueryCustomAuthorization()]
+		[LojaCfSatImpostoQueryCustomAuthorizationAuto()]
 		public Int32 GetLojaCfSatImpostoCounting(System.String serializedEntitySearch)
 		{
 			var entities = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -161,6 +161,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <param name="serializedEntitySearch">Lista de Filtro.</param>
         /// <returns>Int32</returns>
         [Invoke(HasSideEffects = true)]
+        [UnicoVitrinePedidoQueryCustomAuthorization]
+        [UnicoVitrinePedidoQueryCustomAuthorizationAuto]
         public Int32 GetUnicoVitrinePedidoCounting(string serializedEntitySearch)
         {
             var entitySearch = String.IsNullOrEmpty(serializedEntitySearch)
@@ -192,6 +194,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <param name="serializedEntitySearch">Lista de Filtro.</param>
         /// <returns>Int32</returns>
         [Invoke(HasSideEffects = true)]
+        [UnicoVitrinePedidoItemQueryCustomAuthorization]
+        [UnicoVitrinePedidoItemQueryCustomAuthorizationAuto]
         public Int32 GetUnicoVitrinePedidoItemCounting(string serializedEntitySearch)
         {
             var entitySearch = String.IsNullOrEmpty(serializedEntitySearch)

@@ -124,6 +124,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         }
 
         [InvokeAttribute(HasSideEffects = true)]
+        [WEtlUnicoVitrinePedidoQueryCustomAuthorization()]
+        [WEtlUnicoVitrinePedidoQueryCustomAuthorizationAuto()]
         public Int32 GetWEtlUnicoVitrinePedidoCounting(string serializedEntitySearch)
         {
             var searching = ((serializedEntitySearch.IsNullOrEmpty() == true) ? (new List<Beltaro.Tools.EntitySearch>()) : (SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch)));

@@ -27,6 +27,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// serialized filter out of the query string; the method itself only reads.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [WEtlUnicoVitrinePedidoItemQueryCustomAuthorization]
+        [WEtlUnicoVitrinePedidoItemQueryCustomAuthorizationAuto]
         public int GetWEtlUnicoVitrinePedidoItemCounting(string serializedEntitySearch)
         {
             // A null or empty filter string yields an empty search list, so every item row is

@@ -986,6 +986,8 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
         /// Recuperar os registros da entidade LojaVendaTrocaTicket respeitando os filtros passados.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LojaVendaTrocaTicketQueryCustomAuthorization()]
+        [LojaVendaTrocaTicketQueryCustomAuthorizationAuto()]
         public int GetLojaVendaTrocaTicketCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
