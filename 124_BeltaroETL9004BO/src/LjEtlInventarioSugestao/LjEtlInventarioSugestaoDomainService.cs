@@ -1085,6 +1085,8 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao
 		}
 
 		[Invoke(HasSideEffects = true)]
+		[InventarioSugestaoQueryCustomAuthorization]
+		[InventarioSugestaoQueryCustomAuthorizationAuto]
 		public int GetInventarioSugestaoCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1110,6 +1112,8 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao
 		}
 
 		[Invoke(HasSideEffects = true)]
+		[InventarioSugestaoProdutoQueryCustomAuthorization]
+		[InventarioSugestaoProdutoQueryCustomAuthorizationAuto]
 		public int GetInventarioSugestaoProdutoCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -85,6 +85,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
         
         // Método de Contagem de Registros que pode receber Parâmetros de Filtros de Negócios.
         [Invoke(HasSideEffects=true)]
+        [LjEcfAc1704E14QueryCustomAuthorization()]
+        [LjEcfAc1704E14QueryCustomAuthorizationAuto()]
         public int GetLjEcfAc1704E14Counting(string serializedEntitySearch) {
             // Verificando e configurando os valores de inicialização dos Parâmetros Filtros de descrição do SQL.
             List<EntitySearch> entityFilters = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));

@@ -24,6 +24,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         [Invoke(HasSideEffects = true)]
+        [LjEcfAc1704E01QueryCustomAuthorization]
+        [LjEcfAc1704E01QueryCustomAuthorizationAuto]
         public Int32 GetLjEcfAc1704E01Counting(String serializedEntitySearch)
         {
     
@@ -118,6 +120,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 
 
         [Invoke(HasSideEffects = true)]
+        [LjEcfAc1704E12QueryCustomAuthorization]
+        [LjEcfAc1704E12QueryCustomAuthorizationAuto]
         public Int32 GetLjEcfAc1704E12Counting(String serializedEntitySearch)
         {
     

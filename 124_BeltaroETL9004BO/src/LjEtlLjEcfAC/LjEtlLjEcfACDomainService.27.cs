@@ -69,6 +69,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
         }
 
         [Invoke(HasSideEffects = true)]
+        [LjEcfAc1704E13QueryCustomAuthorization]
+        [LjEcfAc1704E13QueryCustomAuthorizationAuto]
         public int GetLjEcfAc1704E13Counting(string serializedEntitySearch) {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             String entityQueryExpression = string.Empty;

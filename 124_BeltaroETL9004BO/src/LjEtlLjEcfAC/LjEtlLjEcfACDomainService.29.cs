@@ -32,6 +32,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 		#region Enum e Entity: LjEcfAc1704E15
 
 		[Invoke(HasSideEffects = true)]
+		[LjEcfAc1704E15QueryCustomAuthorization()]
+		[LjEcfAc1704E15QueryCustomAuthorizationAuto()]
 		public int GetLjEcfAc1704E15Counting(string serializedEntitySearch) 
 		{
 			// A null or empty search string means no criteria, so every row is counted.
@@ -163,6 +165,8 @@ TabelaRep = "LJ_ECF_AC1704_E21"
 		}		
 		
 		[Invoke(HasSideEffects = true)]
+		[LjEcfAc1704E21QueryCustomAuthorization()]
+		[LjEcfAc1704E21QueryCustomAuthorizationAuto()]
 		public int GetLjEcfAc1704E21Counting(string serializedEntitySearch) 
 		{
 			// A null or empty search string means no criteria, so every row is counted.

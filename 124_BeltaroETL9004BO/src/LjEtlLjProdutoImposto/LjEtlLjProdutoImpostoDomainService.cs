@@ -716,6 +716,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto {
 			return returnEntities;
 		}
 		[Invoke(HasSideEffects = true)]
+		[LjProdutoImpostoQueryCustomAuthorization()]
+		[LjProdutoImpostoQueryCustomAuthorizationAuto()]
 		public int GetLjProdutoImpostoCounting(String serializedEntitySearch) {
 			var entitySearchList = (serializedEntitySearch.IsNullOrEmpty()) ?  new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			string tmpQuery = string.Empty;

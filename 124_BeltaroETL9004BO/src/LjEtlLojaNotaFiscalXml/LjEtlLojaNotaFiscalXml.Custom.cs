@@ -756,6 +756,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
         #region Count
 
         [Invoke()]
+        [LojaNotaFiscalXmlQueryCustomAuthorization]
+        [LojaNotaFiscalXmlQueryCustomAuthorizationAuto]
         public int GetLojaNotaFiscalXmlCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -984,11 +984,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
         }
 
         /// <summary>
-        /// The count skips the per-operation authorization check, the business filter and
+        /// The count skips the business filter and
         /// OnSearching. It counts store rows that match the Entity SQL criteria only, so it can
         /// differ from what the paged query returns.
         /// </summary>
         [Invoke(HasSideEffects=true)]
+        [LxImpMfdE15QueryCustomAuthorization()]
+        [LxImpMfdE15QueryCustomAuthorizationAuto()]
         public int GetLxImpMfdE15Counting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ?

@@ -851,6 +851,8 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao
         /// <param name="serializedEntitySearch"></param>
         /// <returns></returns>
         [Invoke(HasSideEffects = true)]
+        [ProdutosFichaImportacaoQueryCustomAuthorization]
+        [ProdutosFichaImportacaoQueryCustomAuthorizationAuto()]
         public int GetProdutosFichaImportacaoCounting(String serializedEntitySearch)
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -135,6 +135,8 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
         /// Returns a count of TabelaAliquotaImpostoItem entities found, filtered by the specified criteria.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [TabelaAliquotaImpostoItemQueryCustomAuthorization]
+        [TabelaAliquotaImpostoItemQueryCustomAuthorizationAuto]
         public int GetTabelaAliquotaImpostoItemCounting(string serializedEntitySearch)
         {
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ?  new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -75,6 +75,8 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
         }
 
         [Invoke(HasSideEffects = true)]
+        [FiliaisQueryCustomAuthorization()]
+        [FiliaisQueryCustomAuthorizationAuto()]
         public int GetFiliaisCounting(string serializedEntitySearch)
         {
             //Deserializing search expression.

@@ -34,6 +34,8 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL {
         /// <param name="serializedEntitySearch">Lista serializada com as pesquisas feitas sobre a entidade em questão.</param>
         /// <returns>Quantidade de registros encontrados.</returns>
         [Invoke(HasSideEffects = true)]
+        [MegaEpcMovItemQueryCustomAuthorization]
+        [MegaEpcMovItemQueryCustomAuthorizationAuto]
         public int GetMegaEpcMovItemCounting(string serializedEntitySearch)
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -156,6 +156,8 @@ result = query.Select(System.Linq.Expressions.Expression.Lambda<Func<Beltaro.POS
         }
 
         [Invoke(HasSideEffects = true)]
+        [MegaEpcMovQueryCustomAuthorization]
+        [MegaEpcMovQueryCustomAuthorizationAuto]
         public int GetMegaEpcMovCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -177,6 +179,8 @@ result = query.Select(System.Linq.Expressions.Expression.Lambda<Func<Beltaro.POS
         }
 
         [Invoke(HasSideEffects = true)]
+        [MegaEpcMovWsQueryCustomAuthorization]
+        [MegaEpcMovWsQueryCustomAuthorizationAuto]
         public int GetMegaEpcMovWsCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -73,6 +73,8 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		/// <param name="serializedEntitySearch">Filtros para a consulta</param>
 		/// <returns>Quantidade de registros</returns>
 		[Invoke(HasSideEffects = true)]
+		[MegaEpcDetalheQueryCustomAuthorization]
+		[MegaEpcDetalheQueryCustomAuthorizationAuto]
 		public int GetMegaEpcDetalheCounting(String serializedEntitySearch)
 		{
 			var filters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager.StringToObject(serializedEntitySearch);
@@ -163,6 +165,8 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		/// <param name="serializedEntitySearch">Filtros para a consulta</param>
 		/// <returns>Quantidade de registros</returns>
 		[Invoke(HasSideEffects = true)]
+		[MegaEpcMovLogQueryCustomAuthorization]
+		[MegaEpcMovLogQueryCustomAuthorizationAuto]
 		public int GetMegaEpcMovLogCounting(String serializedEntitySearch)
 		{
 			var filters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager.StringToObject(serializedEntitySearch);

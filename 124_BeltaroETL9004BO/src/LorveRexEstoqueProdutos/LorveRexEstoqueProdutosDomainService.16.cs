@@ -27,6 +27,8 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
         /// <param name="serializedEntitySearch">Entidade de pesquisa</param>
         /// <returns>Quantidade de registros processados.</returns>
         [InvokeAttribute(HasSideEffects = true)]
+        [WEtlEstoqueProdutoQueryCustomAuthorization()]
+        [WEtlEstoqueProdutoQueryCustomAuthorizationAuto]
         public Int32 GetWEtlEstoqueProdutoCounting(string serializedEntitySearch)
         {
             // A null or empty payload becomes an empty filter list, so the count then covers every

@@ -109,6 +109,8 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
         /// <param name="serializedEntitySearch">Entidade de busca</param>
         /// <returns>Quantidade de itens encontrados com as pesquisas passadas na entity de busca</returns>
         [Invoke(HasSideEffects = true)]
+        [EstoqueSugestaoProdutoQueryCustomAuthorization]
+        [EstoqueSugestaoProdutoQueryCustomAuthorizationAuto]
         public int GetEstoqueSugestaoProdutoCounting(string serializedEntitySearch)
         {            
             var objEntitySearch = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
@@ -138,6 +140,8 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
         /// <param name="serializedEntitySearch">Entidade de busca</param>
         /// <returns>Quantidade de itens encontrados com as pesquisas passadas na entity de busca</returns>
         [Invoke(HasSideEffects = true)]
+        [EstoqueSugestaoTransferenciaQueryCustomAuthorization]
+        [EstoqueSugestaoTransferenciaQueryCustomAuthorizationAuto]
         public int GetEstoqueSugestaoTransferenciaCounting(string serializedEntitySearch)
         {            
             var objEntitySearch = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));

@@ -33,6 +33,8 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 		/// cached, even though it only reads.
 		/// </summary>
 		[System.ServiceModel.DomainServices.Server.Invoke(HasSideEffects = true)]
+		[InventarioQueryCustomAuthorization()]
+		[InventarioQueryCustomAuthorizationAuto]
 		public int GetInventarioCounting(string serializedEntitySearch)
 		{
 			// A null or empty filter string becomes an empty filter list, so with no criteria the
@@ -59,6 +61,8 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 		}
 
 		[System.ServiceModel.DomainServices.Server.Invoke(HasSideEffects = true)]
+		[InventarioProdutoQueryCustomAuthorization]
+		[InventarioProdutoQueryCustomAuthorizationAuto]
 		public int GetInventarioProdutoCounting(string serializedEntitySearch)
 		{
 			// A null or empty filter string becomes an empty list, and every INVENTARIO_PRODUTO
@@ -78,6 +82,8 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 		}
 
 		[System.ServiceModel.DomainServices.Server.Invoke(HasSideEffects = true)]
+		[InventarioSetorQueryCustomAuthorization]
+		[InventarioSetorQueryCustomAuthorizationAuto]
 		public int GetInventarioSetorCounting(string serializedEntitySearch)
 		{
 			// A null or empty filter string becomes an empty list, and every INVENTARIO_SETOR row
@@ -96,6 +102,8 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 		}
 
 		[System.ServiceModel.DomainServices.Server.Invoke(HasSideEffects = true)]
+		[InventarioAjusteQueryCustomAuthorization]
+		[InventarioAjusteQueryCustomAuthorizationAuto]
 		public int GetInventarioAjusteCounting(string serializedEntitySearch)
 		{
 			// A null or empty filter string becomes an empty list, and every INVENTARIO_AJUSTE row
@@ -114,6 +122,8 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 		}
 
 		[System.ServiceModel.DomainServices.Server.Invoke(HasSideEffects = true)]
+		[InventarioSaldoEstoqueQueryCustomAuthorization()]
+		[InventarioSaldoEstoqueQueryCustomAuthorizationAuto()]
 		public int GetInventarioSaldoEstoqueCounting(string serializedEntitySearch)
 		{
 			// A null or empty filter string becomes an empty list, and every

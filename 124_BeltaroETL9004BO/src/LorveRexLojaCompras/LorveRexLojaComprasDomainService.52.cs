@@ -120,6 +120,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         }
         
 	    [InvokeAttribute(HasSideEffects=true)]
+	    [ComprasQueryCustomAuthorization()]
+	    [ComprasQueryCustomAuthorizationAuto()]
         public int GetComprasCounting(string serializedEntitySearch)
 	    {
             List<EntitySearch> searches =  serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

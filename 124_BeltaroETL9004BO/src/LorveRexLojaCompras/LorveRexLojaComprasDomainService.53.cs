@@ -127,9 +127,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
 		/// <summary>
 		/// Counts with the same filter steps as the paged query, so the total agrees with the
-		/// pages; a change to one filter must be made in both. No authorization check is done here.
+		/// pages; a change to one filter must be made in both. The caller is checked as for the query.
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[CondEntPgtosQueryCustomAuthorization()]
+		[CondEntPgtosQueryCustomAuthorizationAuto()]
 		public int GetCondEntPgtosCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchList;

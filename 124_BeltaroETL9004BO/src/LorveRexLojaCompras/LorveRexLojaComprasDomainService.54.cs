@@ -61,6 +61,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         }
 
         [Invoke(HasSideEffects = true)]
+        [LojasVarejoQueryCustomAuthorization()]
+        [LojasVarejoQueryCustomAuthorizationAuto()]
         public int GetLojasVarejoCounting(String serializedEntitySearch)
         {
             #region SerializedEntitySearch
@@ -140,6 +142,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         }
 
         [Invoke(HasSideEffects = true)]
+        [FiliaisComprasQueryCustomAuthorization()]
+        [FiliaisComprasQueryCustomAuthorizationAuto()]
         public int GetFiliaisComprasCounting(String serializedEntitySearch)
         {
             #region SerializedEntitySearch

@@ -20,6 +20,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         /// <param name="serializedEntitySearch">String com os filtros da entidade.</param>
         /// <returns>Contador da query</returns>
         [Invoke(HasSideEffects = true)]
+        [CadastroCliForQueryCustomAuthorization]
+        [CadastroCliForQueryCustomAuthorizationAuto]
         public int GetCadastroCliForCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty()

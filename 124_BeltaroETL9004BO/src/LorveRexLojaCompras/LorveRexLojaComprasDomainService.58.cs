@@ -24,6 +24,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext {
 		[Invoke(HasSideEffects = true)]
+		[ComprasProdutoQueryCustomAuthorization()]
+		[ComprasProdutoQueryCustomAuthorizationAuto()]
         public int GetComprasProdutoCounting(string serializedEntitySearch) {
 			List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			string entityKeyFilterExpression = "";

@@ -18,6 +18,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		, Beltaro.Data.IDataServiceContext
 	{
 		[InvokeAttribute(HasSideEffects = true)]
+		[ComprasProdCanceladaQueryCustomAuthorization]
+		[ComprasProdCanceladaQueryCustomAuthorizationAuto]
 		public Int32 GetComprasProdCanceladaCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty() 
@@ -127,6 +129,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 												
 		 
 		[InvokeAttribute(HasSideEffects = true)]
+		[ComprasStatusQueryCustomAuthorization()]
+		[ComprasStatusQueryCustomAuthorizationAuto()]
 		public Int32 GetComprasStatusCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty() 

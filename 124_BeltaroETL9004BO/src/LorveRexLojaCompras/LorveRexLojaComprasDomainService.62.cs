@@ -30,6 +30,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         /// Queried entity count.
         /// </returns>
         [Invoke(HasSideEffects = true)]
+        [LojaCompraQueryCustomAuthorization]
+        [LojaCompraQueryCustomAuthorizationAuto]
         public int GetLojaCompraCounting(string serializedEntitySearch)
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -55,6 +57,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         /// Queried entity count.
         /// </returns>
         [Invoke(HasSideEffects = true)]
+        [LojaCompraProdutoQueryCustomAuthorization]
+        [LojaCompraProdutoQueryCustomAuthorizationAuto]
         public int GetLojaCompraProdutoCounting(string serializedEntitySearch)
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -28,6 +28,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		/// true makes RIA Services send the call as a POST, so the response is not cached.
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[wLojaCompraQueryCustomAuthorization()]
+		[wLojaCompraQueryCustomAuthorizationAuto()]
 	    public Int32 GetwLojaCompraCounting(string serializedEntitySearch)
 		{
 		 
@@ -74,6 +76,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		/// GetwLojaCompraCounting, it adds no quantity condition, so every matching row counts.
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[wLojaCompraProdutoQueryCustomAuthorization()]
+		[wLojaCompraProdutoQueryCustomAuthorizationAuto()]
 	    public Int32 GetwLojaCompraProdutoCounting(string serializedEntitySearch)
 		{
 		 

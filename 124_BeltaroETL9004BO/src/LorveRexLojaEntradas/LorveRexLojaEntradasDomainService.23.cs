@@ -18,6 +18,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         [Invoke(HasSideEffects = true)]
+        [LojaEntradasQueryCustomAuthorization()]
+        [LojaEntradasQueryCustomAuthorizationAuto()]
         public int GetLojaEntradasCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -33,6 +35,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
         }
 
         [Invoke(HasSideEffects = true)]
+        [LojaEntradasProdutoQueryCustomAuthorization]
+        [LojaEntradasProdutoQueryCustomAuthorizationAuto]
         public int GetLojaEntradasProdutoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

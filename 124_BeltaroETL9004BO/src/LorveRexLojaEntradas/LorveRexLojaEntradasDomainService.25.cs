@@ -25,6 +25,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
         /// counts every discrepancy record.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LojaEntradasDifQueryCustomAuthorization]
+        [LojaEntradasDifQueryCustomAuthorizationAuto]
         public int GetLojaEntradasDifCounting(String serializedEntitySearch)
         {
             // An empty or null string gives an empty criteria list, so no filter text is built
@@ -53,6 +55,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
         /// against the LojaEntradasProdutoDif field keys.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LojaEntradasProdutoDifQueryCustomAuthorization()]
+        [LojaEntradasProdutoDifQueryCustomAuthorizationAuto()]
         public int GetLojaEntradasProdutoDifCounting(String serializedEntitySearch)
         {
             // An empty or null string gives an empty criteria list.

@@ -28,6 +28,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
         /// <param name="serializedEntitySearch">Filtros sob a forma string serializada.</param>
         /// <returns>Total de registros da Entidade.</returns>
         [Invoke(HasSideEffects=true)]        
+        [LojaPedidoQueryCustomAuthorization]
+        [LojaPedidoQueryCustomAuthorizationAuto()]
         public int GetLojaPedidoCounting(string serializedEntitySearch)
         {
             // Inicializa lista de filtros para ObjectQuery.
@@ -70,6 +72,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
         /// <param name="serializedEntitySearch">Filtros sob a forma string serializada.</param>
         /// <returns>Total de registros da Entidade.</returns>
         [Invoke(HasSideEffects=true)]        
+        [LojaPedidoProdutoQueryCustomAuthorization()]
+        [LojaPedidoProdutoQueryCustomAuthorizationAuto()]
         public int GetLojaPedidoProdutoCounting(string serializedEntitySearch)
         {
             // Inicializa lista de filtros para ObjectQuery.
@@ -111,6 +115,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
         /// <param name="serializedEntitySearch">Filtros sob a forma string serializada.</param>
         /// <returns>Total de registros da Entidade.</returns>
         [Invoke(HasSideEffects=true)]        
+        [LojaPedidoPgtoQueryCustomAuthorization]
+        [LojaPedidoPgtoQueryCustomAuthorizationAuto]
         public int GetLojaPedidoPgtoCounting(string serializedEntitySearch)
         {
             // Inicializa lista de filtros para ObjectQuery.
@@ -151,6 +157,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
         /// <param name="serializedEntitySearch">Filtros sob a forma string serializada.</param>
         /// <returns>Total de registros da Entidade.</returns>
         [Invoke(HasSideEffects=true)]        
+        [LojaPedidoVendedorQueryCustomAuthorization]
+        [LojaPedidoVendedorQueryCustomAuthorizationAuto]
         public int GetLojaPedidoVendedorCounting(string serializedEntitySearch)
         {
             // Inicializa lista de filtros para ObjectQuery.
@@ -191,6 +199,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
         /// <param name="serializedEntitySearch">Filtros sob a forma string serializada.</param>
         /// <returns>Total de registros da Entidade.</returns>
         [Invoke(HasSideEffects=true)]        
+        [LojaPedidoDevolucaoQueryCustomAuthorization]
+        [LojaPedidoDevolucaoQueryCustomAuthorizationAuto]
         public int GetLojaPedidoDevolucaoCounting(string serializedEntitySearch)
         {
             // Inicializa lista de filtros para ObjectQuery.
@@ -231,6 +241,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
         /// <param name="serializedEntitySearch">Filtros sob a forma string serializada.</param>
         /// <returns>Total de registros da Entidade.</returns>
         [Invoke(HasSideEffects=true)]        
+        [LojaPedidoVendaQueryCustomAuthorization]
+        [LojaPedidoVendaQueryCustomAuthorizationAuto]
         public int GetLojaPedidoVendaCounting(string serializedEntitySearch)
         {
             // Inicializa lista de filtros para ObjectQuery.
@@ -271,6 +283,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
         /// <param name="serializedEntitySearch">Filtros sob a forma string serializada.</param>
         /// <returns>Total de registros da Entidade.</returns>
         [Invoke(HasSideEffects=true)]        
+        [LojaPedidoEntregaQueryCustomAuthorization]
+        [LojaPedidoEntregaQueryCustomAuthorizationAuto]
         public int GetLojaPedidoEntregaCounting(string serializedEntitySearch)
         {
             // Inicializa lista de filtros para ObjectQuery.

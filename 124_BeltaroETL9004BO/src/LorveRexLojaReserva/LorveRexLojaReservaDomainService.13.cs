@@ -24,6 +24,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
         /// filter list travels in the request body rather than the query string.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LojaReservaQueryCustomAuthorization]
+        [LojaReservaQueryCustomAuthorizationAuto]
         public int GetLojaReservaCounting(String serializedEntitySearch)
         {
             // A null or empty string yields an empty filter list, which ends up as the "true"
@@ -59,6 +61,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
         }
         
         [Invoke(HasSideEffects = true)]
+        [LojaReservaProdutoQueryCustomAuthorization]
+        [LojaReservaProdutoQueryCustomAuthorizationAuto]
         public int GetLojaReservaProdutoCounting(String serializedEntitySearch)
         {
             // Same as the LojaReserva count. A null or empty input counts every

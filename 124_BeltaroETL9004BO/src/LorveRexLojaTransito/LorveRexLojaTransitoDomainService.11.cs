@@ -367,6 +367,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
         #region Default Queries and Methods
 
         [Invoke(HasSideEffects = true)]
+        [LojaTransitoQueryCustomAuthorization]
+        [LojaTransitoQueryCustomAuthorizationAuto]
         
         public int GetLojaTransitoCounting(string serializedEntitySearch)
         {
@@ -390,6 +392,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
             return query;
         }
         [Invoke(HasSideEffects = true)]
+        [LojaTransitoProdutoQueryCustomAuthorization()]
+        [LojaTransitoProdutoQueryCustomAuthorizationAuto()]
         public int GetLojaTransitoProdutoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> propertySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -27,6 +27,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         /// <param name="serializedEntitySearch">Lista de objetos do tipo EntitySearch serializada "Nome de campo e valor a ser pesquisado"</param>
         /// <returns>Retorna o total de itens filtrados para a paginação na tela</returns>
         [Invoke(HasSideEffects = true)]
+        [LojaEntradasQueryCustomAuthorization]
+        [LojaEntradasQueryCustomAuthorizationAuto]
         public int GetLojaEntradasCounting(string serializedEntitySearch)
         {
             // A null or empty search string becomes an empty list, which applies no filter and
@@ -71,6 +73,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         /// <param name="serializedEntitySearch">Lista de objetos do tipo EntitySearch serializada "Nome de campo e valor a ser pesquisado"</param>
         /// <returns>Retorna o total de itens filtrados para a paginação na tela</returns>
         [Invoke(HasSideEffects = true)]
+        [LojaEntradasProdutoQueryCustomAuthorization()]
+        [LojaEntradasProdutoQueryCustomAuthorizationAuto()]
         public int GetLojaEntradasProdutoCounting(string serializedEntitySearch)
         {
             // A null or empty search string gives an empty list and therefore counts every product
@@ -229,6 +233,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         /// <param name="serializedEntitySearch">Lista de objetos do tipo EntitySearch serializada "Nome de campo e valor a ser pesquisado"</param>
         /// <returns>Retorna o total de itens filtrados para a paginação na tela</returns>
         [Invoke(HasSideEffects = true)]
+        [LojaEntradasDifQueryCustomAuthorization]
+        [LojaEntradasDifQueryCustomAuthorizationAuto]
         public int GetLojaEntradasDifCounting(string serializedEntitySearch)
         {
             // The filter must be parsed and applied the same way as in GetPagedLojaEntradasDif, or

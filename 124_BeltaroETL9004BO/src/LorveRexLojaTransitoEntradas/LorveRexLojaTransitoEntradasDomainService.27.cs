@@ -34,6 +34,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         /// Marked with side effects so the call goes as a POST rather than a cacheable GET.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [LojaTransitoEntradasQueryCustomAuthorization()]
+        [LojaTransitoEntradasQueryCustomAuthorizationAuto()]
         public int GetLojaTransitoEntradasCounting(string serializedEntitySearch)
         {
             // A null or empty argument means no filter, so every in-transit entry is counted.
@@ -68,6 +70,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         }
 
         [Invoke(HasSideEffects = true)]
+        [LojaTransitoEntradasProdutoQueryCustomAuthorization]
+        [LojaTransitoEntradasProdutoQueryCustomAuthorizationAuto]
         public int GetLojaTransitoEntradasProdutoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> lEntitySearch = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));

@@ -21,6 +21,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         /// query and the filter is sent with each request.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [wLojaTransitoEntradasQueryCustomAuthorization]
+        [wLojaTransitoEntradasQueryCustomAuthorizationAuto]
         public Int32 GetwLojaTransitoEntradasCounting(string serializedEntitySearch)
         {
             #region Parametros
@@ -63,6 +65,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         /// Same counting scheme as the header count, applied to the item staging table.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [wLojaTransitoEntradasProdutosQueryCustomAuthorization()]
+        [wLojaTransitoEntradasProdutosQueryCustomAuthorizationAuto()]
         public Int32 GetwLojaTransitoEntradasProdutosCounting(string serializedEntitySearch)
         {
             #region Parametros
