@@ -25,6 +25,8 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
         /// <param name="serializedEntitySearch">Entidade filtro.</param>
         /// <returns></returns>
         [Invoke(HasSideEffects = true)]
+        [LjEtlArquivoQueryCustomAuthorization()]
+        [LjEtlArquivoQueryCustomAuthorizationAuto()]
         public int GetLjEtlArquivoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entityListSearch = (serializedEntitySearch.IsNullOrEmpty()) ?
@@ -61,6 +63,8 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
         /// <param name="serializedEntitySearch">Entidade filtro.</param>
         /// <returns></returns>
         [Invoke(HasSideEffects=true)]
+        [LjEtlProcessoQueryCustomAuthorization()]
+        [LjEtlProcessoQueryCustomAuthorizationAuto()]
         public int GetLjEtlProcessoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entityListSearch = (serializedEntitySearch.IsNullOrEmpty()) ?
@@ -92,6 +96,8 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
         /// <param name="serializedEntitySearch">Entidade filtro.</param>
         /// <returns></returns>
         [Invoke(HasSideEffects=true)]
+        [LjEtlEstatisticaQueryCustomAuthorization]
+        [LjEtlEstatisticaQueryCustomAuthorizationAuto]
         public int GetLjEtlEstatisticaCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entityListSearch = (serializedEntitySearch.IsNullOrEmpty()) ?

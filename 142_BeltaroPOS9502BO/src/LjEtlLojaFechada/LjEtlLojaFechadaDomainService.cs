@@ -444,6 +444,8 @@ namespace Beltaro.POS9502.BO.LjEtlLojaFechada {
 		}
 
 		[Invoke(HasSideEffects = true)]
+		[LjLojaFechadaQueryCustomAuthorization()]
+		[LjLojaFechadaQueryCustomAuthorizationAuto()]
 		public int GetLjLojaFechadaCounting(string serializedEntitySearch) {
 			List<EntitySearch> entitySearchCollection = (serializedEntitySearch.IsNullOrEmpty()) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			string queryExpression = string.Empty;

@@ -178,6 +178,8 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
         }
 
         [Invoke(HasSideEffects = true)]
+        [LjEtlRepositorioQueryCustomAuthorization]
+        [LjEtlRepositorioQueryCustomAuthorizationAuto()]
         public int GetLjEtlRepositorioCounting(string serializedEntitySearch)
         {
             List<EntitySearch> lstEntitySearch = serializedEntitySearch.IsNullOrEmpty()
@@ -207,6 +209,8 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
         }
 
         [Invoke(HasSideEffects = true)]
+        [LjEtlProcessoRetaguardaQueryCustomAuthorization]
+        [LjEtlProcessoRetaguardaQueryCustomAuthorizationAuto()]
         public int GetLjEtlProcessoRetaguardaCounting(string serializedEntitySearch)
         {
             List<EntitySearch> lstEntitySearch = serializedEntitySearch.IsNullOrEmpty()
