@@ -28,6 +28,8 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
         /// filter out of the query string.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [MidCadastroCertificadoQueryCustomAuthorization]
+        [MidCadastroCertificadoQueryCustomAuthorizationAuto]
         public int GetMidCadastroCertificadoCounting(string serializedEntitySearch)
         {
             // The field list maps each searchable property to itself as "Property#Property"; a
@@ -55,6 +57,8 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
         /// the certificate count.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [MidTokenCadastroQueryCustomAuthorization]
+        [MidTokenCadastroQueryCustomAuthorizationAuto]
         public int GetMidTokenCadastroCounting(string serializedEntitySearch)
         {
             // As with certificates, only properties listed here as "Property#Property" can be

@@ -654,6 +654,8 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 
     
         [InvokeAttribute(HasSideEffects = true)]
+        [MidUrlConsultaQueryCustomAuthorization()]
+        [MidUrlConsultaQueryCustomAuthorizationAuto()]
         public int GetMidUrlConsultaCounting(string serializedEntitySearch)
         {
             List<EntitySearch> searchParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

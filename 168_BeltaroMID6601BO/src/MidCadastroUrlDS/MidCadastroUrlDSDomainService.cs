@@ -844,6 +844,8 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
         #region MidUrl
 
         [InvokeAttribute(HasSideEffects = true)]
+        [MidUrlQueryCustomAuthorization]
+        [MidUrlQueryCustomAuthorizationAuto]
         public int GetMidUrlCounting(string serializedEntitySearch)
         {
             var entitySearchDefinition = OBJ.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -1114,6 +1114,8 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS {
         }
         
         [Invoke(HasSideEffects = true)]
+        [MidEmailEntradaQueryCustomAuthorization()]
+        [MidEmailEntradaQueryCustomAuthorizationAuto()]
         public int GetMidEmailEntradaCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

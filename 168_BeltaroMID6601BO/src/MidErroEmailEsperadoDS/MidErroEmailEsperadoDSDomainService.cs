@@ -726,6 +726,8 @@ namespace Beltaro.MID6601.BO.MidErroEmailEsperadoDS
 		}		
 
 		[Invoke(HasSideEffects = true)]
+		[MidErroEmailEsperadoQueryCustomAuthorization]
+		[MidErroEmailEsperadoQueryCustomAuthorizationAuto]
 		public int GetMidErroEmailEsperadoCounting(string serializedEntitySearch)
 		{
 			List<EntitySearch> searchPropertiesExamples = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -713,6 +713,8 @@ namespace Beltaro.MID6601.BO.MidExportaXmlDS
         /// <param name="serializedEntitySearch"></param>
         /// <returns></returns>
         [Invoke(HasSideEffects = true)]
+        [MidExportaXmlConfigQueryCustomAuthorization]
+        [MidExportaXmlConfigQueryCustomAuthorizationAuto]
         public int GetMidExportaXmlConfigCounting(string serializedEntitySearch)
         {
             List<EntitySearch> query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : Beltaro.Tools.SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -101,6 +101,8 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         /// <param name="serializedEntitySearch">'SerializedEntitySearch' parameter.</param>
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [MidFatGrupoMovQueryCustomAuthorization()]
+        [MidFatGrupoMovQueryCustomAuthorizationAuto()]
         public int GetMidFatGrupoMovCounting(string serializedEntitySearch)
         {
             // Deserializes the entity search.
@@ -289,6 +291,8 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         /// <param name="serializedEntitySearch">'SerializedEntitySearch' parameter.</param>
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [MidCadastroQueryCustomAuthorization()]
+        [MidCadastroQueryCustomAuthorizationAuto()]
         public int GetMidCadastroCounting(string serializedEntitySearch)
         {
             // Deserializes the entity search.

@@ -628,6 +628,8 @@ namespace Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS
         }
 
         [Invoke(HasSideEffects = true)]
+        [MidLogHistoricoAlteracaoQueryCustomAuthorization()]
+        [MidLogHistoricoAlteracaoQueryCustomAuthorizationAuto()]
         public Int32 GetMidLogHistoricoAlteracaoCounting(string serializedEntitySearch)
         {
             var gridSearch = (

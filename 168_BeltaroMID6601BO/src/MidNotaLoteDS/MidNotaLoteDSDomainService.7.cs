@@ -34,6 +34,8 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 		
 
 		[Invoke(HasSideEffects = true)]
+		[MidNotaLoteMovQueryCustomAuthorization]
+		[MidNotaLoteMovQueryCustomAuthorizationAuto]
 		public int GetMidNotaLoteMovCounting(string serializedEntitySearch)
 		{                
 			var ess = serializedEntitySearch;
@@ -90,6 +92,8 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 		
 
 		[Invoke(HasSideEffects = true)]
+		[MidNotaLoteMovEmailQueryCustomAuthorization()]
+		[MidNotaLoteMovEmailQueryCustomAuthorizationAuto()]
 		public int GetMidNotaLoteMovEmailCounting(string serializedEntitySearch)
 		{                
 			var ess = serializedEntitySearch;
@@ -183,6 +187,8 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 		
 
 		[Invoke(HasSideEffects = true)]
+		[MidNotaLoteAuxQueryCustomAuthorization]
+		[MidNotaLoteAuxQueryCustomAuthorizationAuto]
 		public int GetMidNotaLoteAuxCounting(string serializedEntitySearch)
 		{
             var ess = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : (List<EntitySearch>)SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));

@@ -405,6 +405,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
             #endregion
             #region MidNotaNfcEvento
             [InvokeAttribute(HasSideEffects = true)]
+            [MidNotaNfcEventoQueryCustomAuthorization()]
+            [MidNotaNfcEventoQueryCustomAuthorizationAuto()]
             public int GetMidNotaNfcEventoCounting(string serializedEntitySearch)
             {
                 //Por padro a entidade  filtrada automaticamente na expresso da entidade principal atravs do EntitySearch.FilterExpressionFields.
@@ -420,9 +422,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     				"XmlEventoDistribuicao#XmlEventoDistribuicao"
                 });
                 
-                // In this counting path there is no authorization check before IsSecure is passed
-                // on. Whether the inner service enforces anything therefore depends on the value
-                // IsSecure already has.
+                // The count's own attributes check the caller; IsSecure is passed on as it is, so
+                // whether the inner service checks again depends on the value IsSecure already has.
                 var midNotaNfcEventoDSDomainService = new Beltaro.MID6601.BO.MidNotaNfcEventoDS.MidNotaNfcEventoDSDomainService(GetEDM(), this.Headers)
                 {
             		IsSecure = this.IsSecure

@@ -818,6 +818,8 @@ public override void Initialize(DomainServiceContext context)
         }
 
 		[Invoke(HasSideEffects = true)]
+		[MidNotaNfcQueryCustomAuthorization]
+		[MidNotaNfcQueryCustomAuthorizationAuto]
         public int GetMidNotaNfcCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? 

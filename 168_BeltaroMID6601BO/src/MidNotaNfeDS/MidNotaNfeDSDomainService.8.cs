@@ -123,6 +123,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
 
 
 		[InvokeAttribute(HasSideEffects=true)]
+		[MidNotaNfeEventoQueryCustomAuthorization()]
+		[MidNotaNfeEventoQueryCustomAuthorizationAuto()]
 		public int GetMidNotaNfeEventoCounting(string serializedEntitySearch) 
 		{
 				
@@ -138,6 +140,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
 
 
 		[InvokeAttribute(HasSideEffects=true)]
+		[MidNotaNfeLogQueryCustomAuthorization()]
+		[MidNotaNfeLogQueryCustomAuthorizationAuto()]
 		public int GetMidNotaNfeLogCounting(string serializedEntitySearch) 
 		{
 				
@@ -153,6 +157,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
 
 
 		[InvokeAttribute(HasSideEffects=true)]
+		[MidNotaLoteQueryCustomAuthorization()]
+		[MidNotaLoteQueryCustomAuthorizationAuto()]
 		public int GetMidNotaLoteCounting(string serializedEntitySearch) 
 		{
 				

@@ -851,6 +851,8 @@ namespace Beltaro.MID6601.BO.MidPfjAssinaturaSatDS
         
 
         [Invoke(HasSideEffects = true)]
+        [MidPfjAssinaturaSatQueryCustomAuthorization()]
+        [MidPfjAssinaturaSatQueryCustomAuthorizationAuto()]
         public int GetMidPfjAssinaturaSatCounting(String serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));

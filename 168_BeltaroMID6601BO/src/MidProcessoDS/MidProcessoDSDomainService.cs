@@ -840,6 +840,8 @@ namespace Beltaro.MID6601.BO.MidProcessoDS {
         /// <param name="serializedEntitySearch">Objeto que representa a pesquisa serializado</param>
         /// <returns>Contagem de registros de MidProcesso</returns>
         [Invoke(HasSideEffects = true)]
+        [MidProcessoQueryCustomAuthorization()]
+        [MidProcessoQueryCustomAuthorizationAuto()]
         public int GetMidProcessoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> searches = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -19,6 +19,8 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
         /// body and the result is not cached. A null or empty filter counts every row.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [MidProcessoServidorAgendaQueryCustomAuthorization()]
+        [MidProcessoServidorAgendaQueryCustomAuthorizationAuto()]
         public int GetMidProcessoServidorAgendaCounting(string serializedEntitySearch)
         {
             // A null or empty input becomes an empty search list, so no filter is built and the
@@ -52,6 +54,8 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
         /// schedule count: a null or empty filter counts every row.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [MidProcessoServidorGpconQueryCustomAuthorization()]
+        [MidProcessoServidorGpconQueryCustomAuthorizationAuto()]
         public int GetMidProcessoServidorGpconCounting(string serializedEntitySearch)
         {
             var ee = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -754,6 +754,8 @@ namespace Beltaro.MID6601.BO.MidSatDS {
             }
 
             [InvokeAttribute(HasSideEffects = true)]
+            [MidSatProcessarQueryCustomAuthorization]
+            [MidSatProcessarQueryCustomAuthorizationAuto]
             public int GetMidSatProcessarCounting(string serializedEntitySearch) {
                 List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 

@@ -94,6 +94,8 @@ namespace Beltaro.MID6601.BO.MidServicoDS
         #region Outros tipos de filtros.
 
         [Invoke(HasSideEffects = true)]
+        [MidServicoAuxQueryCustomAuthorization()]
+        [MidServicoAuxQueryCustomAuthorizationAuto()]
         public int GetMidServicoAuxCounting(string serializedEntitySearch)
         {
             #region Criando o filtro.

@@ -822,6 +822,8 @@ namespace Beltaro.MID6601.BO.MidServidorDS
 
         #region Queries With Counting
         [Invoke(HasSideEffects = true)]
+        [MidServidorQueryCustomAuthorization()]
+        [MidServidorQueryCustomAuthorizationAuto()]
         public int GetMidServidorCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

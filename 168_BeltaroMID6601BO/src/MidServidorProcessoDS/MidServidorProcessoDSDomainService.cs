@@ -824,6 +824,8 @@ namespace Beltaro.MID6601.BO.MidServidorProcessoDS
         }
 
         [Invoke(HasSideEffects = true)]
+        [MidServidorQueryCustomAuthorization]
+        [MidServidorQueryCustomAuthorizationAuto]
         public int GetMidServidorCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -830,6 +830,8 @@ MidUrlSolucao.OnTransactedContextChanges(this, changeSet.ChangeSetEntries.Where(
         /// Query method GetMidSolucaoCount.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [MidSolucaoQueryCustomAuthorization]
+        [MidSolucaoQueryCustomAuthorizationAuto]
         public Int32 GetMidSolucaoCounting(String serializedEntitySearch)
         {
             List<EntitySearch> entitySearchContext = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

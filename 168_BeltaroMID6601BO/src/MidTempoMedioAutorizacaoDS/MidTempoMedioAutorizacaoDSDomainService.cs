@@ -779,6 +779,8 @@ result = objectSet.Select(Expression.Lambda<Func<MID_TEMPO_MEDIO_AUTORIZACAO, Mi
         /// <param name="serializedEntitySearch"></param>
         /// <returns></returns>
         [Invoke(HasSideEffects = true)]
+        [MidTempoMedioAutorizacaoQueryCustomAuthorization()]
+        [MidTempoMedioAutorizacaoQueryCustomAuthorizationAuto()]
         public int GetMidTempoMedioAutorizacaoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -524,6 +524,8 @@ namespace Beltaro.MID6601.BO.TbcGrupoEconomicoDS
 		}
 
 		[Invoke(HasSideEffects = true)]
+		[TbcGrupoEconomicoQueryCustomAuthorization]
+		[TbcGrupoEconomicoQueryCustomAuthorizationAuto]
 		public int GetTbcGrupoEconomicoCounting (string serializedEntitySearch){
 			var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			var queryFilter = string.Empty;

@@ -1137,6 +1137,8 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
 		#region TcsParametroCounting Methods		
 		
 		[Invoke(HasSideEffects = true)]
+		[TcsParametroQueryCustomAuthorization]
+		[TcsParametroQueryCustomAuthorizationAuto]
         public int GetTcsParametroCounting(string serializedEntitySearch)
         {
         	List<EntitySearch> searchFields = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1158,6 +1160,8 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         }
         
         [Invoke(HasSideEffects = true)]
+        [TcsParametroValorQueryCustomAuthorization]
+        [TcsParametroValorQueryCustomAuthorizationAuto]
         public int GetTcsParametroValorCounting(string serializedEntitySearch)
         {
         	List<EntitySearch> searchFields = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1233,6 +1237,8 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
 		#region TcsParametroGrupoCounting Methods		
 		
 		[Invoke(HasSideEffects = true)]
+		[TcsParametroGrupoQueryCustomAuthorization]
+		[TcsParametroGrupoQueryCustomAuthorizationAuto]
         public int GetTcsParametroGrupoCounting(string serializedEntitySearch)
         {
         	List<EntitySearch> searchFields = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

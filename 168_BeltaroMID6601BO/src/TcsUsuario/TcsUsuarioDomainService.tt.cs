@@ -172,6 +172,8 @@ namespace Beltaro.MID6601.BO.TcsUsuario
         /// </summary>
         /// <returns>Qunatidade de registros.</returns>
         [Invoke(HasSideEffects = true)]
+        [TcsUsuarioQueryCustomAuthorization]
+        [TcsUsuarioQueryCustomAuthorizationAuto]
         public int GetTcsUsuarioCounting(String serializedEntitySearch)
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

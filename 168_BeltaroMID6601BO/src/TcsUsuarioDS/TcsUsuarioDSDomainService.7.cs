@@ -137,6 +137,8 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// </summary>
         /// <returns>Number of records</returns>
         [Invoke(HasSideEffects = true)]
+        [TcsUsuarioAutenticacaoQueryCustomAuthorization()]
+        [TcsUsuarioAutenticacaoQueryCustomAuthorizationAuto()]
         public int GetTcsUsuarioAutenticacaoCounting(string serializedEntitySearch)
         {
             List<EntitySearch> listEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -159,6 +161,8 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// </summary>
         /// <returns>Number of records</returns>
         [Invoke(HasSideEffects = true)]
+        [TcsIdentidadeExternaQueryCustomAuthorization]
+        [TcsIdentidadeExternaQueryCustomAuthorizationAuto]
         public int GetTcsIdentidadeExternaCounting(string serializedEntitySearch)
         {
             List<EntitySearch> listEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -184,6 +188,8 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         /// </summary>
         /// <returns>Number of records</returns>
         [Invoke(HasSideEffects = true)]
+        [TcsUsuarioPerfilQueryCustomAuthorization]
+        [TcsUsuarioPerfilQueryCustomAuthorizationAuto]
         public int GetTcsUsuarioPerfilCounting(string serializedEntitySearch)
         {
 		

@@ -77,6 +77,8 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
         }
         
         [Invoke(HasSideEffects = true)]
+        [TcsAplicacaoQueryCustomAuthorization]
+        [TcsAplicacaoQueryCustomAuthorizationAuto]
         public Int32 GetTcsAplicacaoCounting(String serializedEntitySearch)
         {
             List<Tools.EntitySearch> entitySearch = String.IsNullOrEmpty(serializedEntitySearch) ? new List<Tools.EntitySearch>() : Tools.SerializationManager<List<Tools.EntitySearch>>.StringToObject(serializedEntitySearch);

@@ -98,6 +98,8 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 		/// </summary>
 		/// <param name="serializedEntitySearch">Objeto que contém os filtros no formato EntitySearch serializado em String</param>
 		[Invoke(HasSideEffects = true)]
+		[MidCadastroForEmailQueryCustomAuthorization()]
+		[MidCadastroForEmailQueryCustomAuthorizationAuto()]
 		public int GetMidCadastroForEmailCounting(string serializedEntitySearch)
 		{
 			string filters = serializedEntitySearch;

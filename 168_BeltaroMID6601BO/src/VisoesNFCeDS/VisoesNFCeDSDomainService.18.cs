@@ -52,6 +52,8 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS {
             return result;
         }
         [Invoke(HasSideEffects = true)]
+        [MidServidorIISQueryCustomAuthorization()]
+        [MidServidorIISQueryCustomAuthorizationAuto()]
         public int GetMidServidorIISCounting(string serializedEntitySearch) {
             string searchExpression = serializedEntitySearch;
             searchExpression = EntitySearch.FilterExpressionFields(searchExpression, "MidServidorIIS", "MidServidor", 0, "IdServidor#IdServidor", "LxTipoServidor#LxTipoServidor", "ProxyDominioUsuario#ProxyDominioUsuario", "ProxyIndicaUsuarioFixo#ProxyIndicaUsuarioFixo", "ProxyPorta#ProxyPorta", "ProxySenhaUsuario#ProxySenhaUsuario", "ProxyServidor#ProxyServidor", "ProxyUsuario#ProxyUsuario", "ProxyUtiliza#ProxyUtiliza", "Servidor#Servidor", "Inativo#Inativo", "IndicaCriptografado#IndicaCriptografado", "SmtpDisplayName#SmtpDisplayName", "SmtpEmailDe#SmtpEmailDe", "SmtpHost#SmtpHost", "SmtpIndicaCredencial#SmtpIndicaCredencial", "SmtpIndicaSsl#SmtpIndicaSsl", "SmtpPorta#SmtpPorta", "SmtpSenhaUsuario#SmtpSenhaUsuario", "SmtpUsuario#SmtpUsuario", "UidGrupoAcesso#UidGrupoAcesso");

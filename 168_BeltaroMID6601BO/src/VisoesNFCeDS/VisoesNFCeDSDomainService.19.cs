@@ -84,6 +84,8 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 
         // the operation is going to get the Queryable with the fitered data and apply the counting to than generate the respective scalar value.
         [Invoke(HasSideEffects = true)]
+        [MidNotaLoteDeleteQueryCustomAuthorization]
+        [MidNotaLoteDeleteQueryCustomAuthorizationAuto]
         public int GetMidNotaLoteDeleteCounting(String serializedEntitySearch)
         {
             System.String serializedEntitySearch_Conv = serializedEntitySearch;

@@ -61,6 +61,8 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         }
 
         [InvokeAttribute(HasSideEffects=true)]
+        [MidCadastroCertificadoQueryCustomAuthorization]
+        [MidCadastroCertificadoQueryCustomAuthorizationAuto]
         public int GetMidCadastroCertificadoCounting(string serializedEntitySearch)
         {
             #region Build filter
@@ -77,6 +79,8 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         }
 
         [InvokeAttribute(HasSideEffects=true)]
+        [MidCadastroProdutoQueryCustomAuthorization()]
+        [MidCadastroProdutoQueryCustomAuthorizationAuto()]
         public int GetMidCadastroProdutoCounting(string serializedEntitySearch)
         {
             #region Build filter

@@ -23,6 +23,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// though it only reads.
         /// </summary>
         [Invoke(HasSideEffects = true)]
+        [MidNotaLoteMovQueryCustomAuthorization()]
+        [MidNotaLoteMovQueryCustomAuthorizationAuto()]
         public int GetMidNotaLoteMovCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -63,6 +65,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaLoteMovEmail
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaLoteMovEmailQueryCustomAuthorization()]
+        [MidNotaLoteMovEmailQueryCustomAuthorizationAuto()]
         public int GetMidNotaLoteMovEmailCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -93,6 +97,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaLoteDelete
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaLoteDeleteQueryCustomAuthorization()]
+        [MidNotaLoteDeleteQueryCustomAuthorizationAuto()]
         public int GetMidNotaLoteDeleteCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -120,6 +126,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaEntrada
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaEntradaQueryCustomAuthorization]
+        [MidNotaEntradaQueryCustomAuthorizationAuto]
         public int GetMidNotaEntradaCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -146,6 +154,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaEntradaEvento
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaEntradaEventoQueryCustomAuthorization]
+        [MidNotaEntradaEventoQueryCustomAuthorizationAuto]
         public int GetMidNotaEntradaEventoCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -173,6 +183,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaNfe
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaNfeQueryCustomAuthorization]
+        [MidNotaNfeQueryCustomAuthorizationAuto]
         public int GetMidNotaNfeCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -199,6 +211,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaNfeEvento
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaNfeEventoQueryCustomAuthorization]
+        [MidNotaNfeEventoQueryCustomAuthorizationAuto]
         public int GetMidNotaNfeEventoCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -226,6 +240,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaNfeLog
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaNfeLogQueryCustomAuthorization]
+        [MidNotaNfeLogQueryCustomAuthorizationAuto]
         public int GetMidNotaNfeLogCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -252,6 +268,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaNfs
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaNfsQueryCustomAuthorization]
+        [MidNotaNfsQueryCustomAuthorizationAuto]
         public int GetMidNotaNfsCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -278,6 +296,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaNfsEvento
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaNfsEventoQueryCustomAuthorization]
+        [MidNotaNfsEventoQueryCustomAuthorizationAuto]
         public int GetMidNotaNfsEventoCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -305,6 +325,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaNfsLog
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaNfsLogQueryCustomAuthorization]
+        [MidNotaNfsLogQueryCustomAuthorizationAuto]
         public int GetMidNotaNfsLogCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa
@@ -331,6 +353,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         #region MidNotaCc
 
         [Invoke(HasSideEffects = true)]
+        [MidNotaCcQueryCustomAuthorization()]
+        [MidNotaCcQueryCustomAuthorizationAuto()]
         public int GetMidNotaCcCounting(string serializedEntitySearch)
         {
              //deserializa a lista de Pesquisas e retorna a lista de registros do banco conforme pesquisa

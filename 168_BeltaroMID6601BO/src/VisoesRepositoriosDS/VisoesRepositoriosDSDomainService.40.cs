@@ -92,6 +92,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
    		/// <br /> Table/View comment: Repositório de notas fiscais emitidas
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[MidNotaQueryCustomAuthorization()]
+		[MidNotaQueryCustomAuthorizationAuto()]
 		public Int32 GetMidNotaCounting(string serializedEntitySearch)
 		{
      		var searchParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -116,6 +118,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
    		/// <br /> Table/View comment: Contém os status e eventos atuais de cada NF-C e NF-CE enviada ao SEFAZ realizando ou não uma operação.
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[MidNotaNfcQueryCustomAuthorization()]
+		[MidNotaNfcQueryCustomAuthorizationAuto()]
 		public Int32 GetMidNotaNfcCounting(string serializedEntitySearch)
 		{
      		var searchParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -138,6 +142,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
    		/// <br /> Table/View comment: Eventos que ocorreram em cada NF-C
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[MidNotaNfcEventoQueryCustomAuthorization()]
+		[MidNotaNfcEventoQueryCustomAuthorizationAuto]
 		public Int32 GetMidNotaNfcEventoCounting(string serializedEntitySearch)
 		{
      		var searchParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -159,6 +165,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
    		/// <br /> Table/View comment: Logs de envio, armazenamento e recebimento de NF-C pelo SEFAZ
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[MidNotaNfcLogQueryCustomAuthorization()]
+		[MidNotaNfcLogQueryCustomAuthorizationAuto]
 		public Int32 GetMidNotaNfcLogCounting(string serializedEntitySearch)
 		{
      		var searchParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -180,6 +188,8 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
    		/// <br /> Table/View comment: Informacoes do lote de emissao, se utilizado, que estao sendo processadas
 		/// </summary>
 		[Invoke(HasSideEffects = true)]
+		[MidNotaLoteQueryCustomAuthorization()]
+		[MidNotaLoteQueryCustomAuthorizationAuto]
 		public Int32 GetMidNotaLoteCounting(string serializedEntitySearch)
 		{
      		var searchParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
