@@ -59,15 +59,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 				var versao = (string)param.GetExpressionValue("VERSAO", 1);
 
 				// Only for an incremental export: the store records are kept only when their
-				// FiltroRep and TabelaRep match a pending LJ_ETL_REPOSITORIO entry for table
-				// LOJA_ENTRADAS, created at or before the read time and with the same version. A
+				// FiltroRep matches a pending LJ_ETL_REPOSITORIO entry for table LOJA_ENTRADAS (the
+				// table whose key FiltroRep carries; TabelaRep names the view), created at or before
+				// the read time and with the same version. A
 				// full load never reaches this filter, so it leaves searchDefinition unchanged and
 				// returns every record. The repository entries are grouped by filter and
 				// table, so many log rows for the same key count as one page slot. Take then keeps
 				// at most take of those groups. For example, with take = 50 and 120 pending keys,
 				// this call covers 50 keys and leaves the other 70 for later pages. A take of 0
-				// keeps no groups, so the join returns no records. The join matches on filter
-				// and table, the grouping key, so a record is selected once.
+				// keeps no groups, so the join returns no records. The join matches on the filter,
+				// one group per filter of that table, so a record is selected once.
 				// The query stays deferred, so it runs when the
 				// caller enumerates it, not here.
 				searchDefinition = (
@@ -83,8 +84,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 								FILTRO = rg0.Key.FiltroRep, 
 								TABELA = rg0.Key.TabelaRep }) )
 							.Take( take )
-							on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }
-							equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }
+							on entity0.FiltroRep
+							equals entity1.FILTRO
 						select entity0
 					
 				);
