@@ -19,6 +19,7 @@ namespace Backend.Tests.BackOffice
         const string Receipts = "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LorveRexLojaEntradasDomainService";
         const string Receipt = "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas";
         const string ProductTaxes = "Beltaro.ETL9004.BO.LjEtlLjProdutoImposto.LjEtlLjProdutoImpostoDomainService";
+        const string TransitEntries = "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LorveRexLojaTransitoEntradasDomainService";
 
         static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
 
@@ -161,6 +162,24 @@ namespace Backend.Tests.BackOffice
             Assert.True(export.ExitCode == 0, export.Output);
             Assert.Contains("PRODUTO=P5{#}UF=RJ", export.Output);
             Assert.DoesNotContain("PRODUTO=P4{#}UF=RJ", export.Output);
+        }
+
+        [Fact]
+        public void ExportHandsOnTheTransitEntryTheLogListsUnderLojaEntradas()
+        {
+            var folder = MonoProgram.NewFolder();
+            NewDatabase(folder, "POS9508", "147_BeltaroPOS9508EDM",
+                "INSERT INTO W_ETL_LOJA_TRANSITO_ENTRADAS (CODIGO_FILIAL, EMISSAO, FILIAL, NUMERO_NF_TRANSFERENCIA, ROMANEIO_PRODUTO) VALUES " +
+                "('000001', '2026-01-10 00:00:00', 'LOJA CENTRO', '000123', 'R1'), ('000001', '2026-01-11 00:00:00', 'LOJA CENTRO', '000124', 'R2');" +
+                "INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, DATA_HORA_CRIACAO, VERSAO) VALUES " +
+                "(1, 'LOJA_ENTRADAS', 'FILIAL=" + "LOJA CENTRO".PadRight(25) + "{#}ROMANEIO_PRODUTO=R1', 1, 0, '2026-01-15 00:00:00', '1')");
+
+            // An export (CARGA false) hands on the entry whose key the log lists under its table, LOJA_ENTRADAS.
+            var export = Run(folder, TransitEntries, "query GetwLojaTransitoEntradasByEntitySearchNoAssociations " + StoreMovementsTests.Searches(StoreMovementsTests.Search("Exporting", false,
+                "CARGA", "==", false, "PAGINACAO_TAKE", "==", 10, "DATA_HORA_CRIACAO", "==", new System.DateTime(2026, 2, 1), "VERSAO", "==", "1")));
+            Assert.True(export.ExitCode == 0, export.Output);
+            Assert.Contains("\"RomaneioProduto\": \"R1\"", export.Output);
+            Assert.DoesNotContain("\"RomaneioProduto\": \"R2\"", export.Output);
         }
     }
 }
