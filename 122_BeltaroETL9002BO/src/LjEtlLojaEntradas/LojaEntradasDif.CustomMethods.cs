@@ -141,11 +141,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
                             if (ue.InnerException is System.Data.SqlClient.SqlException)
                             {
                                 var se = (System.Data.SqlClient.SqlException)ue.InnerException;
-                                // Only an SqlException whose ErrorCode is 2812 is silently ignored
+                                // Only an SqlException whose error number is 2812 is silently ignored
                                 // here. Because this try sits inside the loop, processing then
                                 // moves on to the next order pair. Any other database error is
                                 // rethrown as a DomainException so the operator sees it.
-                                if (se.ErrorCode != 2812)
+                                if (se.Number != 2812)
                                 {
                                     // Only the SQL message is passed on here, while the other
                                     // steps pass the complete message.
@@ -185,10 +185,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
                     if (ue.InnerException is System.Data.SqlClient.SqlException)
                     {
                         var se = (System.Data.SqlClient.SqlException)ue.InnerException;
-                        // An SqlException with ErrorCode 2812 is ignored, but the catch is outside
+                        // An SqlException with error number 2812 is ignored, but the catch is outside
                         // the loop. The remaining purchase orders are therefore not moved, and the
                         // method goes on to the balance step.
-                        if (se.ErrorCode != 2812)
+                        if (se.Number != 2812)
                         {
                             throw new DomainException(ex.GetCompleteMessage());
                         }
@@ -224,10 +224,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
                     if (ue.InnerException is System.Data.SqlClient.SqlException)
                     {
                         var se = (System.Data.SqlClient.SqlException)ue.InnerException;
-                        // An SqlException with ErrorCode 2812 is ignored, and the remaining
+                        // An SqlException with error number 2812 is ignored, and the remaining
                         // balances in the list are skipped. Every other failure reaches the
                         // operator as a DomainException.
-                        if (se.ErrorCode != 2812)
+                        if (se.Number != 2812)
                         {
                             throw new DomainException(ex.GetCompleteMessage());
                         }
