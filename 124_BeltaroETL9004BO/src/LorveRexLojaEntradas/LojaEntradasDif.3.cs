@@ -72,6 +72,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
                     // column is null, so receipts entered without a transfer are still found by
                     // their own receipt number.
                     var ljDif_it = ctxPOS9508.LOJA_ENTRADAS.Where(it => (it.ROMANEIO_NF_SAIDA ?? it.ROMANEIO_PRODUTO).TrimEnd().Equals(RomaneioNfSaida.TrimEnd(), StringComparison.CurrentCultureIgnoreCase) && it.FILIAL.TrimEnd().Equals(Filial.TrimEnd(), StringComparison.CurrentCultureIgnoreCase)).Select(it => new { ROMANEIO_PRODUTO = it.ROMANEIO_PRODUTO, FILIAL = it.FILIAL}).FirstOrDefault();
+                    if (ljDif_it.IsNullOrEmpty())
+                        continue;
                     try 
                     {
                         if (!ljDif_it.IsNullOrEmpty() && !ljDif_it.ROMANEIO_PRODUTO.IsNullOrEmpty() && !ljDif_it.FILIAL.IsNullOrEmpty())
