@@ -312,7 +312,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                     // it is not tracked as a data member change.
                     this._LojaPedido = value;
                     // Notifica a alteração na propriedade de navegação para o XAML
-                    this.RaisePropertyChanged("LojaPedidoList");
+                    this.RaisePropertyChanged("LojaPedido");
                 }
             }
         }

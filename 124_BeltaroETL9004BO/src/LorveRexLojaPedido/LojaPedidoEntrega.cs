@@ -389,9 +389,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                 if (!object.ReferenceEquals(_LojaPedido, value))
                 {
                     _LojaPedido = value;
-                    // The notification raised is named LojaPedidoList, not LojaPedido, so bindings
-                    // to the LojaPedido property get no change notice from this setter.
-                    this.RaisePropertyChanged("LojaPedidoList");
+                    // The notification raised is named LojaPedido, so bindings to the LojaPedido
+                    // property get a change notice from this setter.
+                    this.RaisePropertyChanged("LojaPedido");
                 }
             }
         }

@@ -954,9 +954,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 					// RaiseDataMemberChanging, so changing it is not tracked like a data member.
 					// Only the property-changed notice below is raised.
 					this._LojaPedido = value;
-					// The notice goes out under the name "LojaPedidoList", not "LojaPedido", so
-					// only listeners bound to that name are told of the change.
-					this.RaisePropertyChanged("LojaPedidoList");
+					// The notice goes out under the name "LojaPedido", so listeners bound to
+					// this property are told of the change.
+					this.RaisePropertyChanged("LojaPedido");
 				}
 			}
 		}

@@ -1123,7 +1123,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                 if (!ReferenceEquals(_LojaPedido, value))
                 {
                     _LojaPedido = value;                    
-                    RaisePropertyChanged("LojaPedidoList");
+                    RaisePropertyChanged("LojaPedido");
                 }
             }
         }

@@ -313,7 +313,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                 if ((this._LojaPedido != value))
                 {
                     this._LojaPedido = value;
-                    this.RaisePropertyChanged("LojaPedidoList");
+                    this.RaisePropertyChanged("LojaPedido");
                 }
             }
         }

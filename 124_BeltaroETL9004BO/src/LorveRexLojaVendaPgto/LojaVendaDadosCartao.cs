@@ -370,7 +370,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 				if ((_LojaVendaParcelas != value))
 				{
 					_LojaVendaParcelas = value;
-					RaisePropertyChanged("LojaVendaParcelasList");
+					RaisePropertyChanged("LojaVendaParcelas");
 				}
 			}
 		}
