@@ -2165,7 +2165,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
                     // No ValidateProperty or DataMemberChanging call is made for the parent link,
                     // unlike for data fields.
                     _LojaEntradasDif = value;
-                    this.RaisePropertyChanged("LojaEntradasDifList");
+                    this.RaisePropertyChanged("LojaEntradasDif");
                 }
             }
         }

@@ -285,7 +285,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
                 if (this._LojaPedido != value)
                 {
                     this._LojaPedido = value;
-                    RaisePropertyChanged("LojaPedidoList");
+                    RaisePropertyChanged("LojaPedido");
                 }
             }
         }

@@ -546,7 +546,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 					// This setter runs no validation and raises no Changing or Changed data member
 					// events. It only raises the single property notification below.
 					_LojaPedido = value;
-					RaisePropertyChanged("LojaPedidoList");
+					RaisePropertyChanged("LojaPedido");
 				}
 			}
 		}

@@ -1038,7 +1038,7 @@ public override List<EdmEntityMetaData> CreateMetaDataMaps()
 				if(!ReferenceEquals(_LojaPedido, value))
 				{
 					_LojaPedido = value;
-					RaisePropertyChanged("LojaPedidoList");
+					RaisePropertyChanged("LojaPedido");
 				}
 			}
 		}

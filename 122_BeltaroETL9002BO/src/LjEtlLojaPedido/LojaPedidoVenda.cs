@@ -303,7 +303,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 				if (_LojaPedido != value)
 				{
 					_LojaPedido = value;
-					RaisePropertyChanged("LojaPedidoList");
+					RaisePropertyChanged("LojaPedido");
 				}
 			}
 		}	

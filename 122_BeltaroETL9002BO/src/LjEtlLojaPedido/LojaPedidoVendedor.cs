@@ -300,9 +300,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 				if (this._LojaPedido != value)
 				{
 					this._LojaPedido = value;
-					// The change notification is raised under the name "LojaPedidoList", not under
-					// this property's name.
-					RaisePropertyChanged("LojaPedidoList");
+					// The change notification is raised under this property's name.
+					RaisePropertyChanged("LojaPedido");
 				}
 			}
 		}		

@@ -424,7 +424,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 				if ((_LojaVendaParcelas != value))
 				{
 					_LojaVendaParcelas = value;
-					this.RaisePropertyChanged("LojaVendaParcelasList");
+					this.RaisePropertyChanged("LojaVendaParcelas");
 				}
 			}
 		}

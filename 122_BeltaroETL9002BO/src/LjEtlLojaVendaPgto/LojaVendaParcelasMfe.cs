@@ -571,7 +571,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 					// events. Only a property-changed notification is raised, under the name
 					// passed on the next line.
 					_LojaVendaParcelas = value;
-					this.RaisePropertyChanged("LojaVendaParcelasList");
+					this.RaisePropertyChanged("LojaVendaParcelas");
 				}
 			}
 		}
