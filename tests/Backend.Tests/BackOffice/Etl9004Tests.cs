@@ -20,6 +20,8 @@ namespace Backend.Tests.BackOffice
         const string Receipt = "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas";
         const string ProductTaxes = "Beltaro.ETL9004.BO.LjEtlLjProdutoImposto.LjEtlLjProdutoImpostoDomainService";
         const string TransitEntries = "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LorveRexLojaTransitoEntradasDomainService";
+        const string Sales = "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LorveRexLojaVendaPgtoDomainService";
+        const string SaleLine = "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaProduto";
 
         static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
 
@@ -180,6 +182,21 @@ namespace Backend.Tests.BackOffice
             Assert.True(export.ExitCode == 0, export.Output);
             Assert.Contains("\"RomaneioProduto\": \"R1\"", export.Output);
             Assert.DoesNotContain("\"RomaneioProduto\": \"R2\"", export.Output);
+        }
+
+        [Fact]
+        public void RegistersTheUnknownBarcodeOfASavedSaleLine()
+        {
+            // A sale line whose barcode the back office does not know: its save registers the barcode (POS9502) for the line's product.
+            var folder = MonoProgram.NewFolder();
+            NewDatabase(folder, "POS9508", "147_BeltaroPOS9508EDM", "SELECT 1");
+            NewDatabase(folder, "POS9502", "145_BeltaroPOS9502EDM",
+                "INSERT INTO PRODUTOS_BARRA (CODIGO_BARRA, GRADE, COR_PRODUTO_FK, TAMANHO, PRODUTO_FK) VALUES ('7890000', '1', '01', 1, 'P000')");
+
+            var insert = Run(folder, Sales, "submit Insert " + SaleLine + " \"{'CodigoFilial':'LOJA01','Ticket':'T1','DataVenda':'2026-03-01T00:00:00','Item':'001'," +
+                "'CodigoBarra':'7890001','Produto':'P001','CorProduto':'01','Tamanho':2,'Qtde':1,'ItemExcluido':false,'NaoMovimentaEstoque':false,'IndicaEntregaFutura':false}\"");
+            Assert.True(insert.ExitCode == 0, insert.Output);
+            Assert.Equal("7890000=P000;7890001=P001", Rows(folder, "POS9502", "SELECT CODIGO_BARRA, PRODUTO_FK FROM PRODUTOS_BARRA ORDER BY 1"));
         }
     }
 }
