@@ -327,9 +327,19 @@ namespace Beltaro.Framework.ControleSistema.BM
             // after DetectChanges() or an explicit state change, and before that SaveChanges would
             // not persist them.
             this.Configuration.AutoDetectChangesEnabled = false;
-            // This runs at once, so every constructor opens the connection. Later queries on that
-            // session read uncommitted rows from other transactions.
-            this.Database.ExecuteSqlCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED");
+            // Queries read uncommitted rows from other transactions. The context closes its
+            // connection after each command and the pool may reset the isolation level, so it is
+            // set at each opening outside a transaction.
+            var connection = this.Database.Connection;
+            connection.StateChange += (sender, e) =>
+            {
+                if (e.CurrentState == ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                    using (var command = connection.CreateCommand())
+                    {
+                        command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED";
+                        command.ExecuteNonQuery();
+                    }
+            };
         }
 
         /// <summary>
