@@ -862,10 +862,10 @@ namespace Beltaro.Framework.ControleSistema.BM
                     // A SqlException two levels down is turned into a message using the constraint
                     // descriptors. Any other failure is rethrown with the full message text of
                     // that same nested exception.
-                    if (ex.InnerException.InnerException is SqlException)
+                    if (ex.InnerException?.InnerException is SqlException)
                         throw BeltaroSqlErrors.SqlException((SqlException)ex.InnerException.InnerException, GetConstraintDescriptors());
 
-                    throw new Exception(ex.InnerException.InnerException.GetCompleteMessage());
+                    throw new Exception((ex.InnerException?.InnerException ?? ex.InnerException ?? ex).GetCompleteMessage());
 
                 }
             }

@@ -349,10 +349,10 @@ static ConectorPRM()
       			// and its inner exception. A SqlClient error is mapped through BeltaroSqlErrors
       			// using the constraint table below. Any other provider error is flattened into a
       			// plain Exception built from the full message chain.
-      			if (dbUex.InnerException.InnerException is System.Data.SqlClient.SqlException)
+      			if (dbUex.InnerException?.InnerException is System.Data.SqlClient.SqlException)
       				throw BeltaroSqlErrors.SqlException(dbUex.InnerException.InnerException as SqlException, GetConstraintDescriptors());
       			else
-      				throw new Exception(dbUex.InnerException.InnerException.GetCompleteMessage());
+      				throw new Exception((dbUex.InnerException?.InnerException ?? dbUex.InnerException ?? dbUex).GetCompleteMessage());
       		}
 	        catch (Exception ex)
 	        {

@@ -641,11 +641,11 @@ namespace SolsaDex.BM {
 					// UpdateException, which wraps the driver exception. SqlException is
 					// translated with the constraint map, and anything else is rethrown with its
 					// full message.
-					if (e.InnerException.InnerException is SqlException) {
+					if (e.InnerException?.InnerException is SqlException) {
 						throw BeltaroSqlErrors.SqlException((SqlException)e.InnerException.InnerException, GetConstraintDescriptors());
 					}
 					else {
-						throw new Exception(e.InnerException.InnerException.GetCompleteMessage());
+						throw new Exception((e.InnerException?.InnerException ?? e.InnerException ?? e).GetCompleteMessage());
 					}
 				}
 				catch (Exception ex) {
