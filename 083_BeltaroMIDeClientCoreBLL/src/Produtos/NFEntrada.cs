@@ -176,9 +176,8 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             }
 
             string url = "api/nfentradawebapi/enviamanifestacaonfeentrada";
-            // enderecoManifestaNFeEntrada is set only by ManifestaSemNFe and ManifestaXmlSemNFe
-            // and is never cleared, so once either has run on this instance, every later Manifesta
-            // and ManifestaXml call also goes to the "SemNFe" route. Its text is only tested for
+            // enderecoManifestaNFeEntrada is set by ManifestaSemNFe and ManifestaXmlSemNFe only for
+            // the duration of that call and cleared afterwards. Its text is only tested for
             // emptiness; the value itself is never used as the URL.
             if (!string.IsNullOrEmpty(this.enderecoManifestaNFeEntrada))
             {
@@ -221,9 +220,16 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         public RetornoPadrao ManifestaSemNFe(DadosEvento dadosManifestacao)
         {
             // This flag must be set before Manifesta runs, because Manifesta picks the URL from
-            // it. It is never reset, so this instance keeps the "SemNFe" route from now on.
+            // it. It is cleared afterwards, so later calls on this instance keep their own route.
             this.enderecoManifestaNFeEntrada = "EnviaManifestacaoNFeEntradaSemNFe";
-            return this.Manifesta(dadosManifestacao);
+            try
+            {
+                return this.Manifesta(dadosManifestacao);
+            }
+            finally
+            {
+                this.enderecoManifestaNFeEntrada = "";
+            }
         }
 
         [Obsolete("O emissor no serviço de NF-e Entrada não recebe um XML de Evento, por conta disso o método Ator Interessado é instável para essa finalidade, não se aconselha utilizar até que o mesmo seja reconstruído.", false)]
@@ -259,7 +265,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             {
                 string url = "api/nfentradawebapi/enviamanifestacaonfeentradaxml";
                 // Same rule as in Manifesta: any non-empty enderecoManifestaNFeEntrada selects the
-                // "XmlSemNFe" route, and the field stays set for the life of the instance.
+                // "XmlSemNFe" route.
                 if (!string.IsNullOrEmpty(this.enderecoManifestaNFeEntrada)) {
                     url = "api/nfentradawebapi/EnviaManifestacaoNFeEntradaXmlSemNFe";
                 }
@@ -305,10 +311,17 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         public RetornoPadrao ManifestaXmlSemNFe(DadosXml dadosXml)
         {
             // This flag must be set before ManifestaXml runs, because ManifestaXml picks the URL
-            // from it. It is never reset, so this instance keeps the "XmlSemNFe" route from now
-            // on.
+            // from it. It is cleared afterwards, so later calls on this instance keep their own
+            // route.
             this.enderecoManifestaNFeEntrada = "EnviaManifestacaoNFeEntradaXmlSemNFe";
-            return this.ManifestaXml(dadosXml);
+            try
+            {
+                return this.ManifestaXml(dadosXml);
+            }
+            finally
+            {
+                this.enderecoManifestaNFeEntrada = "";
+            }
         }
 
         public DadosNfEntradaStatusHubFiscal AlteraNFeEntradaStatusHubFiscal(DadosNfEntradaStatusHubFiscal dadosNfEntradaStatusHubFiscal)
