@@ -710,7 +710,7 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
 				if ((_CrmPfj != value))
 				{
 					_CrmPfj = value;
-					this.RaisePropertyChanged("CrmPfjList");
+					this.RaisePropertyChanged("CrmPfj");
 				}
 			}
 		}
