@@ -305,7 +305,7 @@ namespace SolsaDex.App.SolsaDexApp
                 if ((this._Parametros != value))
                 {
                     this._Parametros = value;
-                    this.RaisePropertyChanged("ParametrosList");
+                    this.RaisePropertyChanged("Parametros");
                 }
             }
         }

@@ -251,9 +251,7 @@ public class LjEtlLogStatusItem : global::Beltaro.Data.Entity
             if (this._LjEtlLogStatus != value)
             {
                 this._LjEtlLogStatus = value;
-                // Raises "LjEtlLogStatusList", not "LjEtlLogStatus", so a listener bound to this
-                // property's own name gets no notice when the parent reference changes.
-                this.RaisePropertyChanged("LjEtlLogStatusList");
+                this.RaisePropertyChanged("LjEtlLogStatus");
             }
         }
 	}
