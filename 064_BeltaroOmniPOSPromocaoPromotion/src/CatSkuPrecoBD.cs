@@ -529,11 +529,9 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
                 if ((this._CatSkuBD != value))
                 {
                     this._CatSkuBD = value;
-                    // The change notification here uses the name "CatSkuBDList", not the
-                    // property's own name. Listeners bound to "CatSkuBD" are not notified by this
-                    // setter. The parent is also assigned without ValidateProperty or the
+                    // The parent is also assigned without ValidateProperty or the
                     // DataMemberChanging/Changed pair.
-                    this.RaisePropertyChanged("CatSkuBDList");
+                    this.RaisePropertyChanged("CatSkuBD");
                 }
             }
         }

@@ -326,10 +326,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				if ((object.ReferenceEquals(this._PrmPromocaoTipoOferta, value) != true))
 				{
 					this._PrmPromocaoTipoOferta = value;
-					// The change notification is raised under the name
-					// "PrmPromocaoTipoOfertaList", not under this property's own name. Listeners
-					// bound to "PrmPromocaoTipoOferta" will not be notified.
-					this.RaisePropertyChanged("PrmPromocaoTipoOfertaList");
+					this.RaisePropertyChanged("PrmPromocaoTipoOferta");
 				}
 			}
 		}

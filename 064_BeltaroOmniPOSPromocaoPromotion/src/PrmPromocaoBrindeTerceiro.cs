@@ -317,7 +317,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
                 if (_PrmPromocaoTipoOferta != value)
                 {
                     _PrmPromocaoTipoOferta = value;
-                    RaisePropertyChanged("PrmPromocaoTipoOfertaList");
+                    RaisePropertyChanged("PrmPromocaoTipoOferta");
                 }
             }
         }

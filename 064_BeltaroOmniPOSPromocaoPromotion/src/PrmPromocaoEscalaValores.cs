@@ -351,10 +351,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				if ((this._PrmPromocaoTipoOferta != value))
 				{
 					this._PrmPromocaoTipoOferta = value;
-					// The notification names "PrmPromocaoTipoOfertaList" rather than this
-					// property, so listeners bound to "PrmPromocaoTipoOferta" itself get no event
-					// when the parent is replaced.
-					this.RaisePropertyChanged("PrmPromocaoTipoOfertaList");
+					this.RaisePropertyChanged("PrmPromocaoTipoOferta");
 				}
 			}
 		}

@@ -139,9 +139,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
                 if ((this._PrmPromocao != value))
                 {
                     this._PrmPromocao = value;
-                    // As with the schedule entity, the change is announced under
-                    // "PrmPromocaoList", not "PrmPromocao".
-                    this.RaisePropertyChanged("PrmPromocaoList");
+                    this.RaisePropertyChanged("PrmPromocao");
                 }
             }
         }

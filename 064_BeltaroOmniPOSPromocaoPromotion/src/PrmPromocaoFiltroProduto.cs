@@ -423,7 +423,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
                 if (this._PrmPromocao != value)
                 {
                     this._PrmPromocao = value;
-                    this.RaisePropertyChanged("PrmPromocaoList");
+                    this.RaisePropertyChanged("PrmPromocao");
                 }
             }
         }

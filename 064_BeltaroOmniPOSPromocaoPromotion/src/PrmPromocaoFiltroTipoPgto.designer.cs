@@ -344,7 +344,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				if ((this._PrmPromocao != value))
 				{
 					this._PrmPromocao = value;
-                    RaisePropertyChanged("PrmPromocaoList");
+                    RaisePropertyChanged("PrmPromocao");
 				}
 			}
 		}

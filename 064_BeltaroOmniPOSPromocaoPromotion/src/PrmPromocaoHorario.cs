@@ -272,10 +272,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
                 if ((this._PrmPromocao != value))
                 {
                     this._PrmPromocao = value;
-                    // The notification is raised under the name "PrmPromocaoList", not
-                    // "PrmPromocao", so bindings must listen for that name to see the parent
-                    // change.
-                    this.RaisePropertyChanged("PrmPromocaoList");
+                    this.RaisePropertyChanged("PrmPromocao");
                 }
             }
         }

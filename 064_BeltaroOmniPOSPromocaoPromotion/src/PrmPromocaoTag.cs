@@ -306,10 +306,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
                 if ((this._PrmPromocao != value))
                 {
                     this._PrmPromocao = value;
-                    // The notification names "PrmPromocaoList" rather than "PrmPromocao", so
-                    // listeners bound to the property name "PrmPromocao" are not told of a new
-                    // parent. Any binding that depends on this name must match it exactly.
-                    this.RaisePropertyChanged("PrmPromocaoList");
+                    this.RaisePropertyChanged("PrmPromocao");
                 }
             }
         }

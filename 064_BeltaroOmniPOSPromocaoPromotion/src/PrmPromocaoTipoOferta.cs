@@ -950,7 +950,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
                 // The change event here is raised under a name other than this property's.
                 if ((this._PrmPromocao != value)) {
                     this._PrmPromocao = value;
-                    this.RaisePropertyChanged("PrmPromocaoList");
+                    this.RaisePropertyChanged("PrmPromocao");
                 }
             }
         }

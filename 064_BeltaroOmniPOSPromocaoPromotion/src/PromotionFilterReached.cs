@@ -348,7 +348,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
                 if ((this._PrmPromocao != value))
                 {
                     this._PrmPromocao = value;
-                    this.RaisePropertyChanged("PrmPromocaoList");
+                    this.RaisePropertyChanged("PrmPromocao");
                 }
             }
         }
