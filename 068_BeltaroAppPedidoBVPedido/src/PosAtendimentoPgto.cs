@@ -824,7 +824,7 @@ namespace Beltaro.AppPedido.BV.Pedido
                     // Only the reference is stored. IdAtendimento is not updated here, so a caller
                     // assigning a different parent must keep the key in step.
                     _PosAtendimento = value;
-                    RaisePropertyChanged("PosAtendimentoList");
+                    RaisePropertyChanged("PosAtendimento");
                 }
             }
         }

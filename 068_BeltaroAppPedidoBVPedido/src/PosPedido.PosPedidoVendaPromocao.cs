@@ -704,10 +704,8 @@ namespace Beltaro.AppPedido.BV.Pedido
 			  if ((this._PosPedido != value))
 			  {
 				    this._PosPedido = value;
-				    // The notification names "PosPedidoList", not "PosPedido", so a binding to the
-				    // PosPedido property itself is not told of the change; no Changing event or
-				    // validation runs for this navigation property either.
-				    this.RaisePropertyChanged("PosPedidoList");
+				    // No Changing event or validation runs for this navigation property either.
+				    this.RaisePropertyChanged("PosPedido");
 			  }
 		  }
 		}

@@ -661,9 +661,7 @@ namespace Beltaro.AppPedido.BV.Pedido
                 {
                     _PosPedido = value;
 
-                    // The notification is raised under the name "PosPedidoList", not "PosPedido".
-                    // Bindings must listen for that name.
-                    this.RaisePropertyChanged("PosPedidoList");
+                    this.RaisePropertyChanged("PosPedido");
                 }
             }
         }

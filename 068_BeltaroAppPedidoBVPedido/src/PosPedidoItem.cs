@@ -1852,7 +1852,7 @@ namespace Beltaro.AppPedido.BV.Pedido
                 {
                     
                     this._PosPedido = value;
-					this.RaisePropertyChanged("PosPedidoList");
+					this.RaisePropertyChanged("PosPedido");
                 }
             }
         }

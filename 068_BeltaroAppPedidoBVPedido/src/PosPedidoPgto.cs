@@ -1579,7 +1579,7 @@ namespace Beltaro.AppPedido.BV.Pedido
                 if (!ReferenceEquals(_PosPedido, value))
                 {
                     _PosPedido = value;
-                    RaisePropertyChanged("PosPedidoList");
+                    RaisePropertyChanged("PosPedido");
                 }
             }
         }
