@@ -357,11 +357,9 @@ namespace SolsaDex.BV.LjvEtl
 				if ((this._LjEtlExpProcesso != value))
 				{
 					this._LjEtlExpProcesso = value;
-					// The notification uses the name "LjEtlExpProcessoList", which is not this
-					// property's name, so binding to LjEtlExpProcesso gets no change signal from
-					// here. The setter also never updates IdEtlExpProcesso, so the object
-					// reference and the key column can disagree.
-					this.RaisePropertyChanged("LjEtlExpProcessoList");
+					// The setter also never updates IdEtlExpProcesso, so the object reference
+					// and the key column can disagree.
+					this.RaisePropertyChanged("LjEtlExpProcesso");
 				}
 			}
 		}

@@ -1886,7 +1886,7 @@ public void LoadParent(SolsaDex.BV.LjvEtlAtendimento.LjvEtlAtendimentoDomainServ
                 if (this._LjvAtendimento != value)
                 {
                     this._LjvAtendimento = value;
-                    this.RaisePropertyChanged("LjvAtendimentoList");
+                    this.RaisePropertyChanged("LjvAtendimento");
                 }
             }
         }

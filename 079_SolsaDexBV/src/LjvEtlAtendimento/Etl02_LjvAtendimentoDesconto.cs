@@ -476,11 +476,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
                 if (!object.ReferenceEquals(this._LjvAtendimento, value))
                 {
                     this._LjvAtendimento = value;
-                    // The notification names "LjvAtendimentoList" rather than this property's own
-                    // name, so listeners bound to "LjvAtendimento" are not told about the new
-                    // parent. The comparison is by reference, so assigning a different object with
-                    // the same key still counts as a change.
-                    this.RaisePropertyChanged("LjvAtendimentoList");
+                    // The comparison is by reference, so assigning a different object with the
+                    // same key still counts as a change.
+                    this.RaisePropertyChanged("LjvAtendimento");
                 }
             }
         }

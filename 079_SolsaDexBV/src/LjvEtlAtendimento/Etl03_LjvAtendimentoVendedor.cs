@@ -248,7 +248,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 				if (_LjvAtendimento != value)
 				{
 					_LjvAtendimento = value;
-					this.RaisePropertyChanged("LjvAtendimentoList");
+					this.RaisePropertyChanged("LjvAtendimento");
 				}
 			}
 		}

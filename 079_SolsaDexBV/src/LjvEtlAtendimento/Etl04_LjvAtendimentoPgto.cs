@@ -1468,7 +1468,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
                 if (_LjvAtendimento != value)
                 {
 					_LjvAtendimento = value;
-					RaisePropertyChanged("LjvAtendimentoList");
+					RaisePropertyChanged("LjvAtendimento");
                 }
 
 			}

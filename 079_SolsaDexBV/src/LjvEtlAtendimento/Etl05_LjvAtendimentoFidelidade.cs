@@ -321,7 +321,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
                     // references and then raises a property-changed notification under the name
                     // given here. Anything that listens for changes to the parent link must listen
                     // for that name.
-                    base.RaisePropertyChanged("LjvAtendimentoList");
+                    base.RaisePropertyChanged("LjvAtendimento");
                 }
             }
         }

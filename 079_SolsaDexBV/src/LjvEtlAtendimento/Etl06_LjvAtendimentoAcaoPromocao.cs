@@ -270,10 +270,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
                 if (_LjvAtendimento != value)
                 {
                     _LjvAtendimento = value; 
-                    // The notification names "LjvAtendimentoList", not "LjvAtendimento", so
-                    // listeners bound to the property name itself are not told when the parent is
-                    // replaced.
-                    RaisePropertyChanged("LjvAtendimentoList");
+                    RaisePropertyChanged("LjvAtendimento");
                 }
             }
         }

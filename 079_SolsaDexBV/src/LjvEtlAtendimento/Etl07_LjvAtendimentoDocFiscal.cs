@@ -884,7 +884,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
                     // The setter does not change IdAtendimento, so the parent object and the
                     // foreign key can drift apart if only one is set.
                     this._LjvAtendimento = value;
-                    this.RaisePropertyChanged("LjvAtendimentoList");
+                    this.RaisePropertyChanged("LjvAtendimento");
                 }
             }
         }

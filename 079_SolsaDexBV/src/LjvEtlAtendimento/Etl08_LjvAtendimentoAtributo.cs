@@ -248,7 +248,7 @@ public class Etl08_LjvAtendimentoAtributo : Beltaro.Data.Entity
 				_LjvAtendimento = value;
 
 				// Raise property changed
-                this.RaisePropertyChanged("LjvAtendimentoList");
+                this.RaisePropertyChanged("LjvAtendimento");
             }
         }
     }

@@ -435,10 +435,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 				{
 					_LjvAtendimento = value;
 
-					// The change notification names "LjvAtendimentoList", not the name of this
-					// property. Listeners bound to "LjvAtendimento" receive no event from this
-					// setter.
-					RaisePropertyChanged("LjvAtendimentoList");
+					RaisePropertyChanged("LjvAtendimento");
 				}
 			}
 		}

@@ -423,7 +423,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
                     // Setting the object does not update IdAtendimentoEntrega. The foreign key and
                     // the navigation property must be kept consistent by the caller.
                     _LjvAtendimentoEntrega = value;
-                    RaisePropertyChanged("LjvAtendimentoEntregaList");
+                    RaisePropertyChanged("LjvAtendimentoEntrega");
                 }
             }
         }

@@ -336,13 +336,11 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             set
             {
                 // Compared by reference, not by key. A different instance of the same parent still
-                // replaces the current one. This setter only raises a property-changed
-                // notification under the name "LjvAtendimentoEntregaList". It does not update
-                // IdAtendimentoEntrega.
+                // replaces the current one. It does not update IdAtendimentoEntrega.
                 if(!object.ReferenceEquals(this._LjvAtendimentoEntrega, value))
                 {
                     this._LjvAtendimentoEntrega = value;
-                    this.RaisePropertyChanged("LjvAtendimentoEntregaList");
+                    this.RaisePropertyChanged("LjvAtendimentoEntrega");
                 }
             }
         }

@@ -693,10 +693,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             if (!ReferenceEquals(_Etl01_LjvAtendimentoItem, value))
             {
                 _Etl01_LjvAtendimentoItem = value;
-                // The change notification carries the name "Etl01_LjvAtendimentoItemList", not the
-                // property's own name, so listeners bound to "Etl01_LjvAtendimentoItem" are not
-                // notified by this setter.
-                RaisePropertyChanged("Etl01_LjvAtendimentoItemList");
+                RaisePropertyChanged("Etl01_LjvAtendimentoItem");
             }
         }
     }

@@ -141,7 +141,7 @@ this.RaiseDataMemberChanged("IdAtendimentoVendedor");
                     if (!object.ReferenceEquals(this._Etl03_LjvAtendimentoVendedor, value))
                     {
                         this._Etl03_LjvAtendimentoVendedor = value;
-                        this.RaisePropertyChanged("Etl03_LjvAtendimentoVendedorList");
+                        this.RaisePropertyChanged("Etl03_LjvAtendimentoVendedor");
                     }
                 }
          }

@@ -610,10 +610,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 				if(!object.ReferenceEquals(_LjvCaixaLancamento, value))
 				{
 					_LjvCaixaLancamento = value;
-					// The event is raised with the name "LjvCaixaLancamentoList", not the property
-					// name "LjvCaixaLancamento", so binding listeners have to match on that
-					// string.
-					RaisePropertyChanged("LjvCaixaLancamentoList");
+					RaisePropertyChanged("LjvCaixaLancamento");
 				}
 			}
 		}

@@ -471,10 +471,7 @@ public class LjvCaixaRecebimentoDoc: Beltaro.Data.Entity
 			if (_LjvCaixaRecebimento != value)
 			{
 				_LjvCaixaRecebimento = value;
-				// The notification names "LjvCaixaRecebimentoList", not this property's own name,
-				// so bindings that listen for "LjvCaixaRecebimento" are not told when the parent
-				// changes.
-				RaisePropertyChanged("LjvCaixaRecebimentoList");
+				RaisePropertyChanged("LjvCaixaRecebimento");
 			}
 		}
 	}

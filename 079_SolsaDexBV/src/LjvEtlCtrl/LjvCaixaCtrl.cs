@@ -370,9 +370,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
 				if (this._LjvCtrl != value)
 				{
 					_LjvCtrl = value;
-					// The notification names "LjvCtrlList", not the property name "LjvCtrl", so
-					// listeners bound to "LjvCtrl" get no event from this setter.
-					RaisePropertyChanged("LjvCtrlList");
+					RaisePropertyChanged("LjvCtrl");
 				}
 			}
 		}

@@ -279,7 +279,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
                 if ((this._LjvCaixaCtrl != value))
                 {
                     this._LjvCaixaCtrl = value;
-                    this.RaisePropertyChanged("LjvCaixaCtrlList");
+                    this.RaisePropertyChanged("LjvCaixaCtrl");
                 }
             }
         }

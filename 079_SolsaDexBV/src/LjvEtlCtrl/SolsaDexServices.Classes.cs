@@ -293,7 +293,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
                 if ((this._LjvCtrl != value))
                 {
                     this._LjvCtrl = value;
-                    this.RaisePropertyChanged("LjvCtrlList");
+                    this.RaisePropertyChanged("LjvCtrl");
                 }
             }
         }

@@ -375,7 +375,7 @@ using Beltaro.Tools;
                 {
                     _LjvEcf = value;
                     // Only a property change notification is raised here, under the name shown.
-                    RaisePropertyChanged("LjvEcfList");
+                    RaisePropertyChanged("LjvEcf");
                 }
             }
         }

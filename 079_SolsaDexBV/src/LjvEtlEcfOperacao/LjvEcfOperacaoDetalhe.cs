@@ -606,10 +606,7 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
                 if (((object)this._LjvEcfOperacao != (object)value))
                 {
                     this._LjvEcfOperacao = value;
-                    // The notification is raised under the name "LjvEcfOperacaoList", not under
-                    // this property's own name, so bindings listening for "LjvEcfOperacao" are not
-                    // told when the parent changes.
-                    this.RaisePropertyChanged("LjvEcfOperacaoList");
+                    this.RaisePropertyChanged("LjvEcfOperacao");
                 }
             }
         }

@@ -311,7 +311,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
             if ((this._LjvEcfReducao != value))
             {
                 this._LjvEcfReducao = value;
-                this.RaisePropertyChanged("LjvEcfReducaoList");
+                this.RaisePropertyChanged("LjvEcfReducao");
             }
         }
     }

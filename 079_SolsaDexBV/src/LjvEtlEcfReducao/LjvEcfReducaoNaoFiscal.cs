@@ -221,7 +221,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao {
             // replaces the parent. No validation runs and IdEcfReducao is not updated to match.
             set { if (((object)this._LjvEcfReducao != (object)value)) {
                 this._LjvEcfReducao = value;
-                this.RaisePropertyChanged("LjvEcfReducaoList"); } }
+                this.RaisePropertyChanged("LjvEcfReducao"); } }
         }
 
         public override List<EdmEntityMetaData> CreateMetaDataMaps() {

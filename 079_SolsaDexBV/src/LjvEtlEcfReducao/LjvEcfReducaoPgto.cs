@@ -295,7 +295,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 				if (!ReferenceEquals(_LjvEcfReducao, value))
 				{
 					_LjvEcfReducao = value;
-					this.RaisePropertyChanged("LjvEcfReducaoList");
+					this.RaisePropertyChanged("LjvEcfReducao");
 				}
 			}
 		}

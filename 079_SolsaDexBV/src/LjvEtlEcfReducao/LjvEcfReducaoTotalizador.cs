@@ -342,7 +342,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 					// Assigning the parent does not update IdEcfReducao. The association and the
 					// foreign key value are kept in step separately.
 					_LjvEcfReducao= value;
-					RaisePropertyChanged("LjvEcfReducaoList");
+					RaisePropertyChanged("LjvEcfReducao");
 				}
 			}
 		}

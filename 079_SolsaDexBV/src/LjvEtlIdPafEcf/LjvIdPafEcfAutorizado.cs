@@ -260,9 +260,7 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
                 if (this._LjvIdPafEcf != value)
                 {
                     this._LjvIdPafEcf = value;
-                    // The notification names "LjvIdPafEcfList", not "LjvIdPafEcf", so listeners
-                    // bound to the LjvIdPafEcf property name are not told of this change.
-                    this.RaisePropertyChanged("LjvIdPafEcfList");
+                    this.RaisePropertyChanged("LjvIdPafEcf");
                 }
             }
         }

@@ -654,10 +654,9 @@ namespace SolsaDex.BV.LjvEtlPedido
                 if (!ReferenceEquals(_LjvPedido, value))
                 {
                     _LjvPedido = value;
-                    // The notification names "LjvPedidoList", not "LjvPedido", so bindings to the
-                    // LjvPedido property itself are not told of the change; no data-member
-                    // changing or changed events are raised for the association either.
-                    RaisePropertyChanged("LjvPedidoList");
+                    // No data-member changing or changed events are raised for the association
+                    // either.
+                    RaisePropertyChanged("LjvPedido");
                 }
             }
         }

@@ -370,11 +370,9 @@ namespace SolsaDex.BV.LjvEtlPedido
                 if ((this._LjvPedido != value))
                 {
                     this._LjvPedido = value;
-                    // This raises "LjvPedidoList", not "LjvPedido", so bindings on the LjvPedido
-                    // property get no change notification from this setter; the validation and
-                    // data-member change events used by the other properties are not raised here
-                    // either.
-                    this.RaisePropertyChanged("LjvPedidoList");
+                    // The validation and data-member change events used by the other properties
+                    // are not raised here either.
+                    this.RaisePropertyChanged("LjvPedido");
                 }
             }
         }

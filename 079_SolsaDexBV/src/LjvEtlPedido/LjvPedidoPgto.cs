@@ -911,7 +911,7 @@ namespace SolsaDex.BV.LjvEtlPedido
 				if ((this._LjvPedido != value))
 				{
 					this._LjvPedido = (LjvPedido)value;
-					this.RaisePropertyChanged("LjvPedidoList");
+					this.RaisePropertyChanged("LjvPedido");
 				}
 			}
 		}

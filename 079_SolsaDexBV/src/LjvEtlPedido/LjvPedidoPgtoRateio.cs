@@ -232,11 +232,9 @@ namespace SolsaDex.BV.LjvEtlPedido
 				if (this._LjvPedidoPgto != value)
 				{
 					_LjvPedidoPgto = value;
-					// The change notice is raised under the name "LjvPedidoPgtoList", not
-					// "LjvPedidoPgto", so bindings on the navigation property itself get no
-					// notification; any listener must use the name raised here. No changing event
-					// and no validation run for this association, unlike the scalar properties.
-					RaisePropertyChanged("LjvPedidoPgtoList");
+					// No changing event and no validation run for this association, unlike the
+					// scalar properties.
+					RaisePropertyChanged("LjvPedidoPgto");
 				}
 			}
 		}
