@@ -230,7 +230,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
 				if ((this._WizardPrincipal != value))
 				{
 					this._WizardPrincipal = value;
-					this.RaisePropertyChanged("WizardPrincipalList");
+					this.RaisePropertyChanged("WizardPrincipal");
 				}
 			}
 		}

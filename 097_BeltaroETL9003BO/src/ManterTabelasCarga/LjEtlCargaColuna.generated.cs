@@ -404,9 +404,7 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga{
                 if ((this._LjEtlCarga != value))
                 {
                     this._LjEtlCarga = value;
-                    // The notification names LjEtlCargaList, not LjEtlCarga, so listeners bound to
-                    // LjEtlCarga are not told about this change.
-                    this.RaisePropertyChanged("LjEtlCargaList");
+                    this.RaisePropertyChanged("LjEtlCarga");
                 }
             }
         }

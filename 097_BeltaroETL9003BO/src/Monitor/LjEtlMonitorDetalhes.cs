@@ -590,9 +590,7 @@ namespace Beltaro.ETL9003.BO.Monitor
                 // the parent.
                 if (_LjEtlMonitor != value) {
                     _LjEtlMonitor = value;
-                    // The notice carries the name "LjEtlMonitorList", not the property's own name.
-                    // Bindings that listen for "LjEtlMonitor" do not see this event.
-                    RaisePropertyChanged("LjEtlMonitorList");
+                    RaisePropertyChanged("LjEtlMonitor");
                  }
             }
         }

@@ -373,9 +373,7 @@ namespace Beltaro.ETL9003.BO.Monitor
                 if (!ReferenceEquals(_LjEtlArquivo, value))
                 {
                     _LjEtlArquivo = value;
-                    // The notification uses the name "LjEtlArquivoList", not the property name.
-                    // Bindings listening for "LjEtlArquivo" receive no event from this setter.
-                    RaisePropertyChanged("LjEtlArquivoList");
+                    RaisePropertyChanged("LjEtlArquivo");
                 }
             }
         }
