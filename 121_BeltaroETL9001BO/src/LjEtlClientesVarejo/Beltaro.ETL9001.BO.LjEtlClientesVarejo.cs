@@ -646,7 +646,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 				if ((this._ClientesVarejo != value))
 				{					
 					this._ClientesVarejo = value;
-					RaisePropertyChanged("ClientesVarejoList");																	
+					RaisePropertyChanged("ClientesVarejo");																	
 				}
 			}
 		}

@@ -238,7 +238,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
                 if (_ClientesVarejo != value)
                 {
 					_ClientesVarejo = value;
-					RaisePropertyChanged("ClientesVarejoList");
+					RaisePropertyChanged("ClientesVarejo");
 					
                 }
             }

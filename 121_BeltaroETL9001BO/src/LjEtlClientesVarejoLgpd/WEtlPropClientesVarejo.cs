@@ -223,15 +223,13 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 			{
 				return _WEtlLgpdClientesVarejo;
 			}
-			// Sets the parent link without validation or changing events. The notification names
-			// WEtlLgpdClientesVarejoList rather than this property, so bindings to
-			// WEtlLgpdClientesVarejo itself get no change event from here.
+			// Sets the parent link without validation or changing events.
 			set
 			{
 				if (_WEtlLgpdClientesVarejo != value)
 				{
 					_WEtlLgpdClientesVarejo = value;
-					RaisePropertyChanged("WEtlLgpdClientesVarejoList");
+					RaisePropertyChanged("WEtlLgpdClientesVarejo");
 				}
 			}
 		}

@@ -1045,7 +1045,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
                     // Unlike the column properties, the parent is written without ValidateProperty
                     // or the data-member changing and changed pair.
                     this._CtbExcecaoImposto = value;
-                    this.RaisePropertyChanged("CtbExcecaoImpostoList");
+                    this.RaisePropertyChanged("CtbExcecaoImposto");
                 }
             }
         }

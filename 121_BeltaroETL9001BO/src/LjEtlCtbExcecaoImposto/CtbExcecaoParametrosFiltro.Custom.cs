@@ -699,9 +699,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
                 if (!ReferenceEquals(_CtbExcecaoImposto, value))
                 {
                     _CtbExcecaoImposto = value;
-                    // The notification name raised here differs from the property name, so
-                    // bindings listening for "CtbExcecaoImposto" are not notified by this setter.
-                    RaisePropertyChanged("CtbExcecaoImpostoList");
+                    RaisePropertyChanged("CtbExcecaoImposto");
                 }
             }
         }

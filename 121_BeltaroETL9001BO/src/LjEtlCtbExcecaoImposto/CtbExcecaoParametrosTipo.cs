@@ -811,7 +811,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 				if(this._CtbExcecaoImposto != value)
 				{
 					this._CtbExcecaoImposto = value;
-					this.RaisePropertyChanged("CtbExcecaoImpostoList");
+					this.RaisePropertyChanged("CtbExcecaoImposto");
 				}
 			}
 		}

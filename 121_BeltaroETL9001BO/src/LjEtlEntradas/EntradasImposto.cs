@@ -459,7 +459,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 				if(_Entradas != value)
 				{
 					_Entradas = value;
-					RaisePropertyChanged("EntradasList");
+					RaisePropertyChanged("Entradas");
 				}
 			}
 		}

@@ -329,7 +329,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
                         // Only the reference is stored here. The three foreign-key string
                         // properties are not copied from the header.
                         this._Entradas = value;
-                        this.RaisePropertyChanged("EntradasList");
+                        this.RaisePropertyChanged("Entradas");
                     }
                 }
             }			

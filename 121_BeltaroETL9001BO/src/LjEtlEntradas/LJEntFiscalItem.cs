@@ -321,7 +321,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 				if((this._LjEntFiscal != value))
 				{
 					this._LjEntFiscal = value;
-					this.RaisePropertyChanged("LjEntFiscalList");
+					this.RaisePropertyChanged("LjEntFiscal");
 				}
 			}
 		}

@@ -421,7 +421,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 					// Only the reference changes here. The three key strings of this line are not
 					// copied from the parent.
 					this._LjEntFiscal = value;
-					RaisePropertyChanged("LjEntFiscalList");
+					RaisePropertyChanged("LjEntFiscal");
 				}
 			}
 		}

@@ -727,12 +727,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
             set
             {
                 // Unlike the data fields, setting the parent skips validation and the DataMember
-                // change events. It only raises PropertyChanged, and under the name
-                // "LjEntFiscalList" rather than this property's own name.
+                // change events.
                 if ((this._LjEntFiscal != value))
                 {
                     this._LjEntFiscal = value;
-                    this.RaisePropertyChanged("LjEntFiscalList");
+                    this.RaisePropertyChanged("LjEntFiscal");
                 }
             }
         }

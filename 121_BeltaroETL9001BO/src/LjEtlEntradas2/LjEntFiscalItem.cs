@@ -569,7 +569,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
                 if ((_LjEntFiscal != value))
                 {
                     _LjEntFiscal = value;
-                    this.RaisePropertyChanged("LjEntFiscalList");
+                    this.RaisePropertyChanged("LjEntFiscal");
                 }
             }
         }

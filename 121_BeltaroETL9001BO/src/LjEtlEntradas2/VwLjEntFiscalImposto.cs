@@ -440,7 +440,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
                 if (!ReferenceEquals(_VwLjEntFiscal, value))
                 {
                     _VwLjEntFiscal = value;
-                    RaisePropertyChanged("VwLjEntFiscalList");
+                    RaisePropertyChanged("VwLjEntFiscal");
                 }
             }
         }

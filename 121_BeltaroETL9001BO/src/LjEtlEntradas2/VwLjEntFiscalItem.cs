@@ -634,7 +634,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
                 if((this._VwLjEntFiscal != value))
                 {
                     this._VwLjEntFiscal = value;
-                    this.RaisePropertyChanged("VwLjEntFiscalList");
+                    this.RaisePropertyChanged("VwLjEntFiscal");
                 }
             }
         }

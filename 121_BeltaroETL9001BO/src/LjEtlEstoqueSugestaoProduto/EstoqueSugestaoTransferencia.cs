@@ -288,12 +288,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
             }
             set
             {
-                // Assigning the association does not validate. It raises a property-changed event
-                // named "EstoqueSugestaoProdutoList", not the name of this property.
+                // Assigning the association does not validate.
                 if ((this._EstoqueSugestaoProduto != value))
                 {
                     this._EstoqueSugestaoProduto = value;
-                    this.RaisePropertyChanged("EstoqueSugestaoProdutoList");
+                    this.RaisePropertyChanged("EstoqueSugestaoProduto");
                 }
             }
 		}

@@ -272,7 +272,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 				if (this._LojasVarejo != value)
 				{
 					this._LojasVarejo = value;
-					this.RaisePropertyChanged("LojasVarejoList");
+					this.RaisePropertyChanged("LojasVarejo");
 				}
 			}
 		}

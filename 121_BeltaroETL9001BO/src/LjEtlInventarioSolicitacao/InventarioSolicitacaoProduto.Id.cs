@@ -239,7 +239,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao {
                     // change notices. The key value stays in IdInventario, which the Association
                     // matches against the parent's IdInventario.
                     this._InventarioSolicitacao = value;
-                    this.RaisePropertyChanged("InventarioSolicitacaoList");
+                    this.RaisePropertyChanged("InventarioSolicitacao");
                 }
             }
         }

@@ -288,7 +288,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 				if (_LjFidelidadePrograma != value)
 				{
 					_LjFidelidadePrograma = value;
-					RaisePropertyChanged("LjFidelidadeProgramaList");
+					RaisePropertyChanged("LjFidelidadePrograma");
 				}
 			}
 		}

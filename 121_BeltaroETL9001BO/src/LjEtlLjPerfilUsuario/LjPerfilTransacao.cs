@@ -369,7 +369,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
                 if ((_LjPerfilUsuario != value))
                 {
                     _LjPerfilUsuario = value;
-                    this.RaisePropertyChanged("LjPerfilUsuarioList");
+                    this.RaisePropertyChanged("LjPerfilUsuario");
                 }
             }
         }

@@ -69,12 +69,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
                 return _LojaCompra;
             }
             // Unlike the scalar setters, this one skips ValidateProperty and the changing/changed
-            // pair and announces "LojaCompraList", so listeners bound to "LojaCompra" get no
-            // notification when the parent purchase is replaced.
+            // pair and announces "LojaCompra".
             set {
                 if ((_LojaCompra != value)) {
                     _LojaCompra = value;
-                    this.RaisePropertyChanged("LojaCompraList");
+                    this.RaisePropertyChanged("LojaCompra");
                 }
             }
         }

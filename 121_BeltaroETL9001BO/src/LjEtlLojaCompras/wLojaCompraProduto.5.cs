@@ -346,7 +346,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 if ((this._wLojaCompra != value))
                 {
                     this._wLojaCompra = value;
-                    this.RaisePropertyChanged("wLojaCompraList");
+                    this.RaisePropertyChanged("wLojaCompra");
                 }
             }
         }	

@@ -823,7 +823,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
                 if ((this._LojaConserto != value))
                 {
                     this._LojaConserto = value;
-                    this.RaisePropertyChanged("LojaConsertoList");
+                    this.RaisePropertyChanged("LojaConserto");
                 }
             }
         }

@@ -255,7 +255,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 				if (!object.ReferenceEquals(_LojaConsertoItem, value))
 				{
 					_LojaConsertoItem = value;
-					RaisePropertyChanged("LojaConsertoItemList");
+					RaisePropertyChanged("LojaConsertoItem");
 				}
 				#pragma warning restore 1718
 			}

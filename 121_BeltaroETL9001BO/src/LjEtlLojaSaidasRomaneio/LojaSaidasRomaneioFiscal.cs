@@ -600,7 +600,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio {
                 set {
                     if((_LojaSaidasRomaneioProduto != value)) {
                         _LojaSaidasRomaneioProduto = value;
-                        this.RaisePropertyChanged("LojaSaidasRomaneioProdutoList");
+                        this.RaisePropertyChanged("LojaSaidasRomaneioProduto");
                     }
                 }
             }

@@ -1762,7 +1762,7 @@ public System.Nullable<decimal> Valor
                 if ((_LojaTransito != value))
                 {
                     _LojaTransito = value;
-                    RaisePropertyChanged("LojaTransitoList");
+                    RaisePropertyChanged("LojaTransito");
                 }
             }
         }

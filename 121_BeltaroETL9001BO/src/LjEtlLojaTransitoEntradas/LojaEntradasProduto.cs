@@ -2110,7 +2110,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                 if(_LojaEntradas != value)
                 {
                     _LojaEntradas = value;
-                    this.RaisePropertyChanged("LojaEntradasList");
+                    this.RaisePropertyChanged("LojaEntradas");
                 }
             }
         }

@@ -1748,9 +1748,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                     // events, so it is not recorded as a change to a persisted column. The keys
                     // RomaneioProduto and Filial are what actually link the rows.
                     _LojaTransitoEntradas = value;
-                    // The notification names "LojaTransitoEntradasList", not the name of this
-                    // property, so bindings must listen for that name.
-                    this.RaisePropertyChanged("LojaTransitoEntradasList");
+                    this.RaisePropertyChanged("LojaTransitoEntradas");
                 }
             }
         }

@@ -1915,11 +1915,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                     // row. The key pair and this reference stay in step only if the caller assigns
                     // both.
                     this._wLojaTransitoEntradas = value;
-                    // The name raised is wLojaTransitoEntradasList, not this property's own name.
-                    // A binding that listens for wLojaTransitoEntradas hears nothing from this
-                    // setter. Unlike the data properties, no ValidateProperty or changing
-                    // notification runs here.
-                    RaisePropertyChanged("wLojaTransitoEntradasList");
+                    // Unlike the data properties, no ValidateProperty or changing notification
+                    // runs here.
+                    RaisePropertyChanged("wLojaTransitoEntradas");
                 }
             }
         }

@@ -699,10 +699,9 @@ public class AdministradorasCartao: Beltaro.Data.Entity
             if ((this._LxAdministradorasCartao != value))
             {
                 this._LxAdministradorasCartao = value;
-                // Only a "LxAdministradorasCartaoList" change notification is raised here, not one
-                // for this property's own name, and no validation or data-member events run, so
-                // the navigation value is not tracked as a data member.
-                this.RaisePropertyChanged("LxAdministradorasCartaoList");
+                // Only a "LxAdministradorasCartao" change notification is raised here, and no validation
+                // or data-member events run, so the navigation value is not tracked as a data member.
+                this.RaisePropertyChanged("LxAdministradorasCartao");
             }
         }
     }

@@ -166,7 +166,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
         /// <summary>
         /// This is the navigation to the parent currency, matched on Moeda. It bypasses
         /// ValidateProperty and the data-member events. The notification it raises uses the name
-        /// "MoedasList", not "Moedas".
+        /// "Moedas".
         /// </summary>
         private Moedas _Moedas = null;
         [DataMemberAttribute(Name = "Moedas", EmitDefaultValue = true)]
@@ -187,7 +187,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
                 if ((this._Moedas != value))
                 {
                     this._Moedas = value;
-                    this.RaisePropertyChanged("MoedasList");
+                    this.RaisePropertyChanged("Moedas");
                 }
             }
         }

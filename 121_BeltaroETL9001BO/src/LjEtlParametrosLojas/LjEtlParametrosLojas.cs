@@ -322,9 +322,7 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojas
                 if (!ReferenceEquals(_ParametrosLoja ,value ))
                 {
                     _ParametrosLoja = value;
-                    // The notification name is ParametrosLojaList, not the property name, so
-                    // bindings to ParametrosLoja itself receive no change event from this setter.
-                    RaisePropertyChanged("ParametrosLojaList");
+                    RaisePropertyChanged("ParametrosLoja");
                 }
             }
         }    

@@ -581,7 +581,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                 if (!ReferenceEquals(_Produtos, value))
                 {
                     _Produtos = value;
-                    RaisePropertyChanged("ProdutosList");
+                    RaisePropertyChanged("Produtos");
                 }
             }
         }

@@ -1210,7 +1210,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                     _Produtos = value;
                     // The notification name differs from the property name Produtos. Listeners
                     // bound to "Produtos" get no notification from this setter.
-                    RaisePropertyChanged("ProdutosList");
+                    RaisePropertyChanged("Produtos");
                 }
             }
         }

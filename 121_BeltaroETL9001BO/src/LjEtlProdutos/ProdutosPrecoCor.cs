@@ -562,7 +562,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
 				if ((object.ReferenceEquals(this._Etl02ProdutoCores, value) == false))
 				{
 					this._Etl02ProdutoCores = value;
-					this.RaisePropertyChanged("Etl02ProdutoCoresList");
+					this.RaisePropertyChanged("Etl02ProdutoCores");
 				}
 			}
 		}

@@ -574,7 +574,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                 if (!ReferenceEquals(_ProdutosPrecoCor, value))
                 {
                     _ProdutosPrecoCor = value;
-                    RaisePropertyChanged("ProdutosPrecoCorList");
+                    RaisePropertyChanged("ProdutosPrecoCor");
                 }
             }
 		}

@@ -1026,7 +1026,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                     // The foreign key values CodigoTabPreco and Produto are not copied from the
                     // assigned entity. They have to be set through their own properties.
                     _Etl01ProdutosPrecos = value;
-                    RaisePropertyChanged("Etl01ProdutosPrecosList");
+                    RaisePropertyChanged("Etl01ProdutosPrecos");
                 }
             }
         }

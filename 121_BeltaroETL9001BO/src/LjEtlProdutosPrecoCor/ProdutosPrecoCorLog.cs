@@ -807,7 +807,7 @@ public class ProdutosPrecoCorLog : Entity
                 // Navigation assignment skips ValidateProperty and the data-member change events,
                 // so it does not mark any column as changed.
                 this._ProdutosPrecoCor = value;
-                this.RaisePropertyChanged("ProdutosPrecoCorList");
+                this.RaisePropertyChanged("ProdutosPrecoCor");
             }
         }
     }

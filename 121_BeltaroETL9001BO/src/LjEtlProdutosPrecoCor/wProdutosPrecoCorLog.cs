@@ -527,9 +527,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor {
                     // Only the reference is stored. No check is made here that the related
                     // record's Produto, CodigoTabPreco and CorProduto match this row's key values.
                     this._wProdutosPrecoCor = value;
-                    // The notification uses the name "wProdutosPrecoCorList", not the property
-                    // name. Listeners bound to "wProdutosPrecoCor" do not receive it.
-                    this.RaisePropertyChanged("wProdutosPrecoCorList");
+                    this.RaisePropertyChanged("wProdutosPrecoCor");
                 }
             }
         }

@@ -684,7 +684,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
                 if (!object.ReferenceEquals(_ProdutosPrecoFilial, value))
                 {
                     _ProdutosPrecoFilial = value;
-                    this.RaisePropertyChanged("ProdutosPrecoFilialList");
+                    this.RaisePropertyChanged("ProdutosPrecoFilial");
                 }
             }
         }		

@@ -705,7 +705,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 				if(_ProdutosPrecoFilial != value)
 				{
 					_ProdutosPrecoFilial = value;
-					RaisePropertyChanged("ProdutosPrecoFilialList");
+					RaisePropertyChanged("ProdutosPrecoFilial");
 				} // if
 			} // set
 		} // ProdutosPrecoFilial

@@ -497,9 +497,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
                 if (!ReferenceEquals(_ProdutosPrecos, value))
                 {
                     _ProdutosPrecos = value;
-                    // The notification here is sent under the name given, not under the property's
-                    // own name. Bindings listen for that exact string.
-                    RaisePropertyChanged("ProdutosPrecosList");
+                    RaisePropertyChanged("ProdutosPrecos");
                 }
             }
         }

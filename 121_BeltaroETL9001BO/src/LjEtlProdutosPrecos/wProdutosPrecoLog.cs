@@ -612,11 +612,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
                 if (!ReferenceEquals(_wProdutosPrecos, value))
                 {
                     _wProdutosPrecos = value;
-                    // The notification names "wProdutosPrecosList", not this property's own name,
-                    // so a listener bound to wProdutosPrecos by name is not told when it changes.
                     // It also skips validation and the DataMember Changing/Changed pair, so
                     // swapping the parent does not mark the entity as modified.
-                    RaisePropertyChanged("wProdutosPrecosList");
+                    RaisePropertyChanged("wProdutosPrecos");
                 }
             }
         }

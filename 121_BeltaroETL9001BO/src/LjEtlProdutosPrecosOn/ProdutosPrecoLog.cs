@@ -519,10 +519,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
 		        if(this._ProdutosPrecos != value)
 				{
 					// This setter skips ValidateProperty and the DataMemberChanging/Changed pair.
-					// Only a RaisePropertyChanged notice is sent, under the name given on the next
-					// line, not this property's own name.
 					this._ProdutosPrecos = value;
-					RaisePropertyChanged("ProdutosPrecosList");
+					RaisePropertyChanged("ProdutosPrecos");
 				}
 			}
         }

@@ -244,7 +244,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 					// This setter does not validate and raises no changing notification, unlike
 					// the column properties.
 					this._Propriedade = value;
-					this.RaisePropertyChanged("PropriedadeList");
+					this.RaisePropertyChanged("Propriedade");
 				}
 			}
 		}

@@ -205,7 +205,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSat {
 				if ((this._CredenciadoraCartao != value))
 				{
 					this._CredenciadoraCartao = value;
-					this.RaisePropertyChanged("CredenciadoraCartaoList");
+					this.RaisePropertyChanged("CredenciadoraCartao");
 				}
 			}
 		}

@@ -169,9 +169,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
 			  if (!object.ReferenceEquals(this._LojaOperacoesVenda, value)) 
 			  {
 				this._LojaOperacoesVenda = value;
-				// The notification names "LojaOperacoesVendaList" rather than this property, so
-				// bindings on "LojaOperacoesVenda" are not notified by this setter.
-				this.RaisePropertyChanged("LojaOperacoesVendaList");
+				this.RaisePropertyChanged("LojaOperacoesVenda");
 			  }
 			}
 		} 

@@ -210,7 +210,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
                     // Only the reference is stored. OperacaoVenda is not updated from the related
                     // object, so the key and the association can be set independently.
                     _LojaOperacoesVenda = value;
-                    this.RaisePropertyChanged("LojaOperacoesVendaList");
+                    this.RaisePropertyChanged("LojaOperacoesVenda");
                 }
             }
         }
