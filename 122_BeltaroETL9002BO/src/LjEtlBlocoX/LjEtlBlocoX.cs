@@ -508,7 +508,7 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 						if (_BlocoxControleGeraXml != value)
 						{		
 							_BlocoxControleGeraXml = value;
-							RaisePropertyChanged("BlocoxControleGeraXmlList");
+							RaisePropertyChanged("BlocoxControleGeraXml");
 						}
 					}
 				}

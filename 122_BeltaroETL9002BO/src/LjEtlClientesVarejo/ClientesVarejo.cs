@@ -244,7 +244,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
 				if ((_ClientesVarejo != value))
 				{
 					_ClientesVarejo = value;
-					this.RaisePropertyChanged("ClientesVarejoList");
+					this.RaisePropertyChanged("ClientesVarejo");
 				}
 			}
 		}

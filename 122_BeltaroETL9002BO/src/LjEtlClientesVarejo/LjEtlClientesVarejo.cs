@@ -237,7 +237,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
 				if ((_ClientesVarejo != value))
 				{
 					_ClientesVarejo = value;
-					RaisePropertyChanged("ClientesVarejoList");
+					RaisePropertyChanged("ClientesVarejo");
 				}
 			}
 		}

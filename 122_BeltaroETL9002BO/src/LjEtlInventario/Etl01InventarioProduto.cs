@@ -1736,7 +1736,7 @@ public IBusinessContextControl BusinessControl
                 if(this._Inventario != value)
                 {
 					this._Inventario = value;
-                    this.RaisePropertyChanged("InventarioList");
+                    this.RaisePropertyChanged("Inventario");
                 }
 			}
 		}

@@ -2932,7 +2932,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
                     // Only the reference changes here. The Filial and CodigoInventario key values
                     // on this row are not updated from the assigned object.
                     this._Inventario = value;
-                    RaisePropertyChanged("InventarioList");
+                    RaisePropertyChanged("Inventario");
                 }
             }
         }

@@ -1749,7 +1749,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
 					// parts must be kept in step with the parent separately, or the association
 					// and the stored keys disagree.
 					this._Inventario = value;
-                    this.RaisePropertyChanged("InventarioList");
+                    this.RaisePropertyChanged("Inventario");
 				}
 			}
 		}

@@ -3276,7 +3276,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
 				if (_Inventario != value)
 				{
 					this._Inventario = value;
-					this.RaisePropertyChanged("InventarioList");
+					this.RaisePropertyChanged("Inventario");
 				}
 			}
 		}

@@ -234,13 +234,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
             
             set
             {
-				// Assigning the parent raises a notification named LjBlocoxControleGeraXmlList,
-				// not the property name, and does not go through the data-member changing and
-				// changed events, so this reference is not validated.
+				// Assigning the parent raises a notification named LjBlocoxControleGeraXml and does not
+				// go through the data-member changing and changed events, so this reference is not
+				// validated.
 				if (_LjBlocoxControleGeraXml != value)
 				{
 					_LjBlocoxControleGeraXml = value;
-					RaisePropertyChanged("LjBlocoxControleGeraXmlList");
+					RaisePropertyChanged("LjBlocoxControleGeraXml");
 				}
 			}
 		}

@@ -463,7 +463,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos {
                 // part in the tracking used by the scalar fields.
                 if (_LojaCaixaLote != value) {
                     _LojaCaixaLote = value;
-                    this.RaisePropertyChanged("LojaCaixaLoteList");
+                    this.RaisePropertyChanged("LojaCaixaLote");
                 }
             }
         }

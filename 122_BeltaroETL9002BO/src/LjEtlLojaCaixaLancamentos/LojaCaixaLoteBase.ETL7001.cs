@@ -469,7 +469,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 				if (this._LojaCaixaLancamentos != value)
 				{
 					this._LojaCaixaLancamentos = value;
-					this.RaisePropertyChanged("LojaCaixaLancamentosList");
+					this.RaisePropertyChanged("LojaCaixaLancamentos");
 				}
 			}
 		}

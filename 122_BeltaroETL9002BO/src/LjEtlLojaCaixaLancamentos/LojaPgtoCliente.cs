@@ -830,7 +830,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
                 if ((this._LojaCaixaLancamentos != value))
                 {
                     this._LojaCaixaLancamentos = value;
-                    this.RaisePropertyChanged("LojaCaixaLancamentosList");
+                    this.RaisePropertyChanged("LojaCaixaLancamentos");
                 }
             }
         }

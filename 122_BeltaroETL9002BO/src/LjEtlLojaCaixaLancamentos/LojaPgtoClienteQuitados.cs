@@ -713,7 +713,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
                     // No validation runs and no data-member change events fire. Setting the parent
                     // is not recorded as a change to this entity's data.
                     _LojaPgtoCliente = value;
-                    RaisePropertyChanged("LojaPgtoClienteList");
+                    RaisePropertyChanged("LojaPgtoCliente");
                 }
             }
         }

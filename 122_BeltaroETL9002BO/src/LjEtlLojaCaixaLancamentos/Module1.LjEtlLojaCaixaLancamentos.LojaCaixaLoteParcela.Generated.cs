@@ -263,7 +263,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos {
             set {
                 if ((this._LojaCaixaLote != value))  {
                     this._LojaCaixaLote = value;
-                    this.RaisePropertyChanged("LojaCaixaLoteList");
+                    this.RaisePropertyChanged("LojaCaixaLote");
                 }
             }
         }

@@ -278,7 +278,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
                 if (_LojaConsertoItem != value)
                 {
 					_LojaConsertoItem = value;
-					RaisePropertyChanged("LojaConsertoItemList");
+					RaisePropertyChanged("LojaConsertoItem");
                 }
             }
         }

@@ -659,9 +659,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal
 			     // Only the reference is stored. The seven foreign-key properties are not copied
 			     // from the parent, so the caller keeps them consistent.
 			     this._LojaControleFiscal = value;
-			     // The notification names "LojaControleFiscalList", not this property, and it is
-			     // raised without the changing and changed pair used by the scalar properties.
-			     RaisePropertyChanged("LojaControleFiscalList");
+			     // The notification names this property, and it is raised without the changing and
+			     // changed pair used by the scalar properties.
+			     RaisePropertyChanged("LojaControleFiscal");
                    }
             }
         }

@@ -1989,9 +1989,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
                     // Only the reference is stored. The foreign-key columns Filial and
                     // RomaneioProduto on this row stay as they were.
                     _LojaEntradas = value;
-                    // The notification name passed here is the literal string "LojaEntradasList".
-                    // Listeners react to that name, not to the property name.
-                    this.RaisePropertyChanged("LojaEntradasList");
+                    this.RaisePropertyChanged("LojaEntradas");
                 }
             }
         }

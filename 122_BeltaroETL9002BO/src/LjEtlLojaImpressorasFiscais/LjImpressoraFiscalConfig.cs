@@ -750,10 +750,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
                 if (!ReferenceEquals(_LojaImpressorasFiscais, value))
     			{
                     _LojaImpressorasFiscais = value;
-    				// The notification is raised under the name given here, not under the
-    				// property's own name, so a binding to LojaImpressorasFiscais by name will not
-    				// see it.
-    				RaisePropertyChanged("LojaImpressorasFiscaisList");
+    				RaisePropertyChanged("LojaImpressorasFiscais");
     			}
     		}
     	}

@@ -295,9 +295,7 @@ public LojaNotaFiscal LojaNotaFiscal
 					// DataMemberChanging or DataMemberChanged. The association keys CodigoFilial,
 					// NfNumero and SerieNf are not copied from the parent here.
 					_LojaNotaFiscal = value;
-					// The notification uses the name "LojaNotaFiscalList", not this property's own
-					// name. Bindings on LojaNotaFiscal are not told of the change by this call.
-					RaisePropertyChanged("LojaNotaFiscalList");
+					RaisePropertyChanged("LojaNotaFiscal");
 				}
 			}
 		}

@@ -528,7 +528,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
                 if (_LojaNotaFiscalItem != value)
                 {
                     _LojaNotaFiscalItem = value;
-                    RaisePropertyChanged("LojaNotaFiscalItemList");
+                    RaisePropertyChanged("LojaNotaFiscalItem");
                 }
             }
         }

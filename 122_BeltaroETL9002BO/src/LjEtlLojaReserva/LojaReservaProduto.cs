@@ -1946,7 +1946,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
                 if ((_LojaReserva != value))
                 {
                     _LojaReserva = value;
-                    this.RaisePropertyChanged("LojaReservaList");
+                    this.RaisePropertyChanged("LojaReserva");
                 }
             }
         }

@@ -3188,7 +3188,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidas
                 if ((this._LojaSaidas != value))
                 {
                     this._LojaSaidas = value;
-                    this.RaisePropertyChanged("LojaSaidasList");
+                    this.RaisePropertyChanged("LojaSaidas");
                 }
             }
         }

@@ -708,7 +708,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
                 if (!ReferenceEquals(_LojaSaidasRomaneioProduto, value))
                 {
                     _LojaSaidasRomaneioProduto = value;
-                    RaisePropertyChanged("LojaSaidasRomaneioProdutoList");
+                    RaisePropertyChanged("LojaSaidasRomaneioProduto");
                 }
             }
         }

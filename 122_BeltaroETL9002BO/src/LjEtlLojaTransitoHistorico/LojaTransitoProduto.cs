@@ -160,9 +160,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
                 if (this._LojaTransito != value)
                 {
                     this._LojaTransito = value;
-                    // The notice names "LojaTransitoList", not "LojaTransito", so listeners bound
-                    // to the property name itself are not told when the parent changes.
-                    this.RaisePropertyChanged("LojaTransitoList");
+                    this.RaisePropertyChanged("LojaTransito");
                 }
             }
         }

@@ -877,10 +877,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                 if (_LojaVendaPgto != value)
                 {
                     _LojaVendaPgto = value;
-                    // The change event is raised under the name "LojaVendaPgtoList", not
-                    // "LojaVendaPgto". Bindings to the LojaVendaPgto property will therefore not
-                    // receive this notification.
-                    RaisePropertyChanged("LojaVendaPgtoList");
+                    RaisePropertyChanged("LojaVendaPgto");
                 }
             }
         }

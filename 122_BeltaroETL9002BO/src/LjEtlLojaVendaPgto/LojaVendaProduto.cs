@@ -643,7 +643,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 				if (!ReferenceEquals(this._LojaVenda, value))
 				{
 					_LojaVenda = value;
-					this.RaisePropertyChanged("LojaVendaList");
+					this.RaisePropertyChanged("LojaVenda");
 				}
 			}
 		}

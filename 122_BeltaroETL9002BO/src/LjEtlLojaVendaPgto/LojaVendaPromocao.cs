@@ -526,10 +526,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                 if ((this._LojaVenda != value))
                 {
                     this._LojaVenda = value;
-                    // The change is raised under "LojaVendaList" and not under "LojaVenda", so
-                    // listeners bound to the LojaVenda name are not notified. Changing the parent
-                    // also does not copy its key values into DataVenda, CodigoFilial or Ticket.
-                    base.RaisePropertyChanged("LojaVendaList");
+                    // Changing the parent also does not copy its key values into DataVenda,
+                    // CodigoFilial or Ticket.
+                    base.RaisePropertyChanged("LojaVenda");
                 }
             }
         }

@@ -518,7 +518,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                     // and changed pair that the scalar properties use. Assigning a parent does not
                     // copy its key values into this entity's join columns.
                     this._LojaVendaPromocao = value;
-                    RaisePropertyChanged("LojaVendaPromocaoList");
+                    RaisePropertyChanged("LojaVendaPromocao");
                 }
             }
         } //LojaVendaPromocao

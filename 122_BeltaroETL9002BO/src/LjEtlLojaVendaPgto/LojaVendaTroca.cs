@@ -94,9 +94,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                 if ((this._LojaVenda != value))
                 {
                     this._LojaVenda = value;
-                    // The notification uses the name LojaVendaList, not the property name
-                    // LojaVenda, so listeners bound to LojaVenda are not told of this change.
-                    this.RaisePropertyChanged("LojaVendaList");
+                    this.RaisePropertyChanged("LojaVenda");
                 }
             }
         }

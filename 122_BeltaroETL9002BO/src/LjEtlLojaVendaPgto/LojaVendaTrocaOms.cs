@@ -467,7 +467,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                 {
                     _LojaVendaTroca = value;
                         
-                    RaisePropertyChanged("LojaVendaTrocaList");
+                    RaisePropertyChanged("LojaVendaTroca");
                 }
             }
         }

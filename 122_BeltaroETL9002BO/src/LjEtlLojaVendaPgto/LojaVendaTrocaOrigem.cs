@@ -384,7 +384,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                     // instance again does nothing.
                     if ((this._LojaVendaTroca != value)) {
                         this._LojaVendaTroca = value;
-                        this.RaisePropertyChanged("LojaVendaTrocaList");
+                        this.RaisePropertyChanged("LojaVendaTroca");
                     }
                 }
             }

@@ -390,7 +390,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                 if ((this._LojaVenda != value))
                 {
                     this._LojaVenda = value;
-                    this.RaisePropertyChanged("LojaVendaList");
+                    this.RaisePropertyChanged("LojaVenda");
                 }
             }
         }

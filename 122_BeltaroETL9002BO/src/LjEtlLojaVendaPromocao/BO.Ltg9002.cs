@@ -428,7 +428,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
                 if (!object.ReferenceEquals(_LojaVendaPromocao, value))
                 {
                     _LojaVendaPromocao = value;
-                    this.RaisePropertyChanged("LojaVendaPromocaoList");
+                    this.RaisePropertyChanged("LojaVendaPromocao");
                 }
             }
         }

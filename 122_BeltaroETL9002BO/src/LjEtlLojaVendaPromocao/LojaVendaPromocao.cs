@@ -377,7 +377,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
                 if (_LojaVenda != value)
                 {
                     _LojaVenda   = value;
-                    RaisePropertyChanged("LojaVendaList");
+                    RaisePropertyChanged("LojaVenda");
                 }
             }
         }

@@ -334,7 +334,7 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojas
                     // The association is assigned without ValidateProperty or data-member change
                     // events. Only a property-changed notification follows.
                     _ParametrosLoja = value;
-                    RaisePropertyChanged("ParametrosLojaList");
+                    RaisePropertyChanged("ParametrosLoja");
                 }
            }
         }

@@ -209,13 +209,12 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 			}
 			set
 			{
-				// Setting the parent raises no DataMember events, only a notification under the
-				// name "PropriedadeList", which is not this property's name. Listeners keyed on
-				// "Propriedade" get no notification.
+				// Setting the parent raises no DataMember events, only a notification under the name
+				// "Propriedade".
 				if (this._Propriedade != value)
 				{
 					this._Propriedade = value;
-					this.RaisePropertyChanged("PropriedadeList");
+					this.RaisePropertyChanged("Propriedade");
 				}
 			}
 		}

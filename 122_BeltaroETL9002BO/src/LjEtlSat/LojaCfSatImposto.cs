@@ -691,7 +691,7 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 				if ((this._LojaCfSatItem != value))
 				{
 					this._LojaCfSatItem = value;
-					this.RaisePropertyChanged("LojaCfSatItemList");
+					this.RaisePropertyChanged("LojaCfSatItem");
 				}
 			}
 		}

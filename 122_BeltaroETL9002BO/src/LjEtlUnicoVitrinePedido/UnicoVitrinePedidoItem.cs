@@ -369,10 +369,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
                 if ((object)_UnicoVitrinePedido != (object)value)
                 {
                     _UnicoVitrinePedido = value;
-                    // The notification names UnicoVitrinePedidoList, not this property, so
-                    // bindings on UnicoVitrinePedido itself are not told of the change. No
-                    // changing event or validation runs for this association.
-                    RaisePropertyChanged("UnicoVitrinePedidoList");
+                    // No changing event or validation runs for this association.
+                    RaisePropertyChanged("UnicoVitrinePedido");
                 }
             }
         }

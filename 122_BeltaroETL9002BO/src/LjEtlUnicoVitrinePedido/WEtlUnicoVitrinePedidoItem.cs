@@ -382,10 +382,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
                 if (!object.ReferenceEquals(_WEtlUnicoVitrinePedido, value))
                 {
                     _WEtlUnicoVitrinePedido = value;
-                    // The notification is raised under the name "WEtlUnicoVitrinePedidoList", not
-                    // under this property's own name. Bindings to WEtlUnicoVitrinePedido only
-                    // react if that name is what they listen for.
-                    RaisePropertyChanged("WEtlUnicoVitrinePedidoList");
+                    RaisePropertyChanged("WEtlUnicoVitrinePedido");
 				}
             }
         }
