@@ -443,9 +443,7 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao
 			if (!ReferenceEquals(_InventarioSugestao, value))
 			{
 				_InventarioSugestao = value;
-				// The notification name differs from the property name "InventarioSugestao", so
-				// bindings to that exact name are not notified by this setter.
-				RaisePropertyChanged("InventarioSugestaoList");
+				RaisePropertyChanged("InventarioSugestao");
 			}
 		}
 	}

@@ -123,9 +123,7 @@ using EntityClass = Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovItem;
                 if ((object)_MegaEpcMov != (object)value)
                 {
                     _MegaEpcMov = value;
-                    // The notification name given here is "MegaEpcMovList", not the property name,
-                    // so listeners bound to "MegaEpcMov" are not told of the change.
-                    RaisePropertyChanged("MegaEpcMovList");
+                    RaisePropertyChanged("MegaEpcMov");
                 }
             }
         }

@@ -329,7 +329,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL {
                     // RaiseDataMemberChanging/Changed. It is therefore not recorded as a data
                     // member change of this entity, unlike the column properties.
                     this._MegaEpcMov = value;
-                    this.RaisePropertyChanged("MegaEpcMovList");
+                    this.RaisePropertyChanged("MegaEpcMov");
                 }
             }
         }

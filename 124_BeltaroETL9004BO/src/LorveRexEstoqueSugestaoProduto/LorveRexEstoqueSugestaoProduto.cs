@@ -314,7 +314,7 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
                 if ((this._EstoqueSugestaoProduto != value))
                 {
                     this._EstoqueSugestaoProduto = value;
-                    this.RaisePropertyChanged("EstoqueSugestaoProdutoList");
+                    this.RaisePropertyChanged("EstoqueSugestaoProduto");
                 }
             }
         }

@@ -1556,11 +1556,9 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
                 if (!object.ReferenceEquals(_Inventario, value))
                 {
                     _Inventario = value;
-                    // The notification raised names "InventarioList", not "Inventario", so
-                    // bindings to the Inventario property name do not receive this change event;
-                    // the setter also skips validation and the data-member changing/changed events
+                    // The setter also skips validation and the data-member changing/changed events
                     // used by the scalar members.
-                    RaisePropertyChanged("InventarioList");
+                    RaisePropertyChanged("Inventario");
                 }
             }
         }

@@ -1918,7 +1918,7 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 					if (!ReferenceEquals(_Inventario, value))
 				    {
 						_Inventario = value;
-						RaisePropertyChanged("InventarioList");
+						RaisePropertyChanged("Inventario");
 					}
 				}
 			}

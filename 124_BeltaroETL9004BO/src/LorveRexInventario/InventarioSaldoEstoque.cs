@@ -1505,7 +1505,7 @@ using Beltaro.POS9508.EDM;
             if ((_Inventario != value))
             {
                 _Inventario = value;
-                RaisePropertyChanged("InventarioList");
+                RaisePropertyChanged("Inventario");
             }
        }
    }

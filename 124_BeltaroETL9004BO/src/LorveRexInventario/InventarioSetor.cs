@@ -1680,7 +1680,7 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
                     // The parent is stored without ValidateProperty or a changing event, unlike
                     // the data members above.
                     _Inventario = value;
-                    RaisePropertyChanged("InventarioList");
+                    RaisePropertyChanged("Inventario");
 				}
 			}
         }

@@ -83,7 +83,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
                 if (_LojaCompra != value)
                 {
                     _LojaCompra = value;
-                    RaisePropertyChanged("LojaCompraList");
+                    RaisePropertyChanged("LojaCompra");
                 }
             }
         }

@@ -2827,7 +2827,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 					_wLojaCompra = value;
 					// The notification name differs from the property name, so bindings on
 					// "wLojaCompra" get no change event from this setter.
-					RaisePropertyChanged("wLojaCompraList");
+					RaisePropertyChanged("wLojaCompra");
 				}
 			}
 		}

@@ -2007,7 +2007,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 					// change runs, so replacing the parent does not by itself change Filial or
 					// RomaneioProduto.
 					this._LojaEntradas = value;
-					RaisePropertyChanged("LojaEntradasList");
+					RaisePropertyChanged("LojaEntradas");
 				}
 			}
 		}

@@ -1564,7 +1564,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
                 if (_LojaReserva != value)
                 {
                     _LojaReserva = value;
-                    RaisePropertyChanged("LojaReservaList");
+                    RaisePropertyChanged("LojaReserva");
                 }
             }
         }

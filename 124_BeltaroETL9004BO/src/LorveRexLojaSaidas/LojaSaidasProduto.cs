@@ -1906,7 +1906,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 				if (_LojaSaidas != value)
 				{
 					_LojaSaidas = value;
-					RaisePropertyChanged("LojaSaidasList");
+					RaisePropertyChanged("LojaSaidas");
 				}
 			}
 		}

@@ -2157,7 +2157,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito {
                 if (_LojaTransito != value)
                 {
                     _LojaTransito = value;
-                    RaisePropertyChanged("LojaTransitoList");
+                    RaisePropertyChanged("LojaTransito");
                 }
             }
         }

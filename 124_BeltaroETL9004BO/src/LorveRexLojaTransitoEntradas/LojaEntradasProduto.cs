@@ -1700,7 +1700,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 				if(_LojaEntradas != value)
 				{
 					_LojaEntradas = value;
-					RaisePropertyChanged("LojaEntradasList");
+					RaisePropertyChanged("LojaEntradas");
 				}
 			}
 		}		

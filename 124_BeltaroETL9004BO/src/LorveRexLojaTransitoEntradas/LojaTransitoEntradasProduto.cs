@@ -1889,7 +1889,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 					// The link to the parent is kept only in this field. The key properties Filial
 					// and RomaneioProduto are not updated from the parent here.
 					this._LojaTransitoEntradas = value;
-					this.RaisePropertyChanged("LojaTransitoEntradasList");
+					this.RaisePropertyChanged("LojaTransitoEntradas");
 				}
 			}
 		}

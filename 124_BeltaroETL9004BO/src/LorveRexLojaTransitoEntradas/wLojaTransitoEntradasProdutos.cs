@@ -1930,9 +1930,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
                     // to another parent, its two link fields must be set separately to keep them
                     // in step.
                     this._wLojaTransitoEntradas = value;
-                    // PropertyChanged is raised under the name wLojaTransitoEntradasList, so a
-                    // binding has to listen for that name to see a new parent.
-                    this.RaisePropertyChanged("wLojaTransitoEntradasList");
+                    this.RaisePropertyChanged("wLojaTransitoEntradas");
                 }
             }
         }

@@ -766,7 +766,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                 if (_LojaVenda != value)
                 {
                     _LojaVenda = value;
-                    this.RaisePropertyChanged("LojaVendaList");
+                    this.RaisePropertyChanged("LojaVenda");
                 }
             }
         }

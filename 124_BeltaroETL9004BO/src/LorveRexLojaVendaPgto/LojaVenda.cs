@@ -1458,9 +1458,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                 if(_LojaVendaPgto != value)
                 {
                     _LojaVendaPgto = value;
-                    // The name passed here is "LojaVendaPgtoList", not the name of this property.
-                    // Listeners bound to "LojaVendaPgto" are not notified by this call.
-                    this.RaisePropertyChanged("LojaVendaPgtoList");
+                    this.RaisePropertyChanged("LojaVendaPgto");
                  }
             }
         }

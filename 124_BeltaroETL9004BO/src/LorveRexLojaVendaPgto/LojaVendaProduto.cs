@@ -827,7 +827,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                 if (this._LojaVenda != value)
                 {
                     this._LojaVenda = value;
-                    this.RaisePropertyChanged("LojaVendaList");
+                    this.RaisePropertyChanged("LojaVenda");
                 }
             }
         }

@@ -370,12 +370,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 			get { return _LojaVenda; }
 			set
 			{
-				// This raises "LojaVendaList", not "LojaVenda". Listeners bound to the property
-				// name will not see this change.
 				if (_LojaVenda != value)
 				{
 					_LojaVenda = value;
-					RaisePropertyChanged("LojaVendaList");
+					RaisePropertyChanged("LojaVenda");
 				}
 			}
 		}

@@ -475,9 +475,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                     if (_LojaVendaPromocao != value)
                     {
                         _LojaVendaPromocao = value;
-                        // The notice is raised under the name "LojaVendaPromocaoList", not
-                        // "LojaVendaPromocao". Listeners have to watch that name.
-                        RaisePropertyChanged("LojaVendaPromocaoList");
+                        RaisePropertyChanged("LojaVendaPromocao");
                     } 
                 } 
             }

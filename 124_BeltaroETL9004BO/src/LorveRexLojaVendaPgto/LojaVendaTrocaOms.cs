@@ -553,7 +553,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 				if ((this._LojaVendaTroca != value))
 				{
 					this._LojaVendaTroca = value;
-					this.RaisePropertyChanged("LojaVendaTrocaList");
+					this.RaisePropertyChanged("LojaVendaTroca");
 				}
 			}
 		}

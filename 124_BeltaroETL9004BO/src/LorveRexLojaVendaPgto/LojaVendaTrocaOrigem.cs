@@ -346,7 +346,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto {
             set {
                 if ((this._LojaVendaTroca != value)) {
                     this._LojaVendaTroca = value;
-                    this.RaisePropertyChanged("LojaVendaTrocaList");
+                    this.RaisePropertyChanged("LojaVendaTroca");
                 }
             }
         }

@@ -374,7 +374,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 					// Setting the parent sale does not copy its key values into this row's key
 					// fields.
 					_LojaVenda = value;
-					RaisePropertyChanged("LojaVendaList");
+					RaisePropertyChanged("LojaVenda");
 				}
 			}
 		}
