@@ -231,7 +231,7 @@ namespace Beltaro.POS9502.BO.LjEtl
 				if (_LjEtlArquivo != value)
 				{
 					_LjEtlArquivo = value;
-					RaisePropertyChanged("LjEtlArquivoList");
+					RaisePropertyChanged("LjEtlArquivo");
 				}
 			}
 		}

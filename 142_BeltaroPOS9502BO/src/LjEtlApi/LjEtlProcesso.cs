@@ -248,7 +248,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi {
 				// key and the object can differ until the key is set.
 				if ((this._LjEtlArquivo != value))		{
                     this._LjEtlArquivo = value;
-					this.RaisePropertyChanged("LjEtlArquivoList");
+					this.RaisePropertyChanged("LjEtlArquivo");
 				}
 			}
 		}

@@ -252,7 +252,7 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
 				if (_LjEtlArquivo != value)
 				{
 					_LjEtlArquivo = value;
-					RaisePropertyChanged("LjEtlArquivoList");
+					RaisePropertyChanged("LjEtlArquivo");
 				}
 			}
 		}

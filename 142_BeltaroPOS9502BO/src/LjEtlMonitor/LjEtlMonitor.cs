@@ -1650,8 +1650,7 @@ namespace Beltaro.POS9502.BO.LjEtlMonitor
 		}
 
 		/// <summary>
-		/// Foreign-key link to the filter by Mes and Ano; the setter raises "LjEtlFilterList", not
-		/// "LjEtlFilter", so bindings on LjEtlFilter are not notified.
+		/// Foreign-key link to the filter by Mes and Ano; the setter raises "LjEtlFilter".
 		/// </summary>
 		private LjEtlFilter _LjEtlFilter;
 		[XmlIgnore]
@@ -1673,7 +1672,7 @@ namespace Beltaro.POS9502.BO.LjEtlMonitor
 				if (this._LjEtlFilter != value)
 				{
 					this._LjEtlFilter = value;
-					this.RaisePropertyChanged("LjEtlFilterList");
+					this.RaisePropertyChanged("LjEtlFilter");
 				}
 			}
 		}

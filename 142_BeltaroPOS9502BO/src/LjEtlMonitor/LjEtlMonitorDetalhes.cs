@@ -659,13 +659,11 @@ namespace Beltaro.POS9502.BO.LjEtlMonitor
 			set
 			{
 				// The association setter stores the reference without validation or
-				// Changing/Changed data-member events. It only raises a property-changed
-				// notification named "LjEtlMonitorList", not "LjEtlMonitor", so bindings on the
-				// property name itself are not refreshed by this.
+				// Changing/Changed data-member events.
 				if (this._LjEtlMonitor != value)
 				{
 					this._LjEtlMonitor = value;
-					this.RaisePropertyChanged("LjEtlMonitorList");
+					this.RaisePropertyChanged("LjEtlMonitor");
 				}   
 			}
 		}

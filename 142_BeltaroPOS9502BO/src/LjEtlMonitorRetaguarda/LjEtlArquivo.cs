@@ -476,10 +476,7 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 				if (_LjEtlMonitorRetaguarda != value)
 				{
 					_LjEtlMonitorRetaguarda = value;
-					// The notification names "LjEtlMonitorRetaguardaList", not this property's own
-					// name, so a binding to LjEtlMonitorRetaguarda itself gets no change event
-					// from this setter.
-					RaisePropertyChanged("LjEtlMonitorRetaguardaList");
+					RaisePropertyChanged("LjEtlMonitorRetaguarda");
 				}
 			}
 		}

@@ -680,7 +680,7 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
                 if ((this._LjEtlMonitorRetaguarda != value))
                 {
                     this._LjEtlMonitorRetaguarda = value;
-                    this.RaisePropertyChanged("LjEtlMonitorRetaguardaList");
+                    this.RaisePropertyChanged("LjEtlMonitorRetaguarda");
                 }
             }
         }

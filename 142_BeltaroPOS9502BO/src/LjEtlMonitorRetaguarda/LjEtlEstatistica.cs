@@ -430,7 +430,7 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 				if (_LjEtlMonitorRetaguarda != value)
 				{
 					_LjEtlMonitorRetaguarda = value;
-					RaisePropertyChanged("LjEtlMonitorRetaguardaList");
+					RaisePropertyChanged("LjEtlMonitorRetaguarda");
 				}            
 			}
 		}

@@ -244,10 +244,7 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
                 if ((this._LjEtlArquivoRetaguarda != value))
                 {
                     this._LjEtlArquivoRetaguarda = value;
-                    // The notification is raised under the name "LjEtlArquivoRetaguardaList", not
-                    // under this property's own name, so anything bound to
-                    // "LjEtlArquivoRetaguarda" is not notified.
-                    this.RaisePropertyChanged("LjEtlArquivoRetaguardaList");
+                    this.RaisePropertyChanged("LjEtlArquivoRetaguarda");
                 }
             }
         }

@@ -222,9 +222,7 @@ namespace Beltaro.POS9502.BO.LjEtlPing
                 if (this._Parametros != value)
                 {
                     this._Parametros = value;
-                    // The notification names ParametrosList, not Parametros, so bindings on the
-                    // Parametros property name are not told of the change.
-                    this.RaisePropertyChanged("ParametrosList");
+                    this.RaisePropertyChanged("Parametros");
                 }
             }
         }
