@@ -214,7 +214,7 @@ namespace Beltaro.TCS0101.BO.DocMultimidia
 				if ((this._DocMultimidia != value))
 				{						
 					this._DocMultimidia = value;
-					RaisePropertyChanged("DocMultimidiaList");
+					RaisePropertyChanged("DocMultimidia");
 				}
 			}		
 		}

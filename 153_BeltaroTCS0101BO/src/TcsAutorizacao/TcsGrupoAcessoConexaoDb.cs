@@ -371,10 +371,8 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
 				if ((this._TcsGrupoAcesso != value))
 				{
 					this._TcsGrupoAcesso = value;
-					// The notification name differs from the property name, so listeners bound to
-					// TcsGrupoAcesso by name are not notified by this setter. Unlike the data
-					// members, it also runs no validation.
-					this.RaisePropertyChanged("TcsGrupoAcessoList");
+					// Unlike the data members, it also runs no validation.
+					this.RaisePropertyChanged("TcsGrupoAcesso");
 				}
 			}
 		}

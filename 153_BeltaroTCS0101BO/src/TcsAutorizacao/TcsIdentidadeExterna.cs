@@ -178,10 +178,7 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
 				if ((this._TcsUsuarioAutenticacao != value))
 				{
 					this._TcsUsuarioAutenticacao = value;
-					// Raises the change under the name "TcsUsuarioAutenticacaoList", not this
-					// property's name, so a binding on TcsUsuarioAutenticacao itself gets no
-					// notification from this setter.
-					this.RaisePropertyChanged("TcsUsuarioAutenticacaoList");
+					this.RaisePropertyChanged("TcsUsuarioAutenticacao");
 				}
 			}
 		}

@@ -192,7 +192,7 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
 					// Only the navigation reference is replaced here. UidObjeto is left as it was,
 					// so key and parent are kept in step elsewhere.
 					this._TcsObjetoAutorizacao = value;
-					this.RaisePropertyChanged("TcsObjetoAutorizacaoList");
+					this.RaisePropertyChanged("TcsObjetoAutorizacao");
 				}
 			}
 		}

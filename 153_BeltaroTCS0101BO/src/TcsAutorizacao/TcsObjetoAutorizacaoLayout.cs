@@ -99,9 +99,7 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
                 if (!ReferenceEquals(this._TcsObjetoAutorizacao, value))
                 {
                     _TcsObjetoAutorizacao = value;
-                    // The notification uses the name "TcsObjetoAutorizacaoList" rather than this
-                    // property's name, so listeners bound to that name are the ones refreshed.
-                    this.RaisePropertyChanged("TcsObjetoAutorizacaoList");
+                    this.RaisePropertyChanged("TcsObjetoAutorizacao");
                 }
             }
         }

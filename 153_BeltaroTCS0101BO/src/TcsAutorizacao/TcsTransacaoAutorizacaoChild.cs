@@ -248,12 +248,9 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
 				if ((this._TcsObjetoAutorizacao != value))
 				{
 					this._TcsObjetoAutorizacao = value;
-					// The notification names "TcsObjetoAutorizacaoList", not this property's own
-					// name, so listeners bound to TcsObjetoAutorizacao by name receive nothing
-					// from this setter. Setting the navigation object also leaves UidObjeto
-					// unchanged; the two are kept in step only through the association declared on
-					// the property.
-					this.RaisePropertyChanged("TcsObjetoAutorizacaoList");
+					// Setting the navigation object also leaves UidObjeto unchanged. The two are
+					// kept in step only through the association declared on the property.
+					this.RaisePropertyChanged("TcsObjetoAutorizacao");
 				}
 			}
 		}

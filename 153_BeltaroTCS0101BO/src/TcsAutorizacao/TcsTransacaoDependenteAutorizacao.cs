@@ -820,9 +820,7 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
 				if(_TcsTransacaoAutorizacao != value)
 				{
 					_TcsTransacaoAutorizacao = value;
-					// The notification names "TcsTransacaoAutorizacaoList", not this property, so
-					// a binding to TcsTransacaoAutorizacao itself is not refreshed by this setter.
-					RaisePropertyChanged("TcsTransacaoAutorizacaoList");
+					RaisePropertyChanged("TcsTransacaoAutorizacao");
 				}
 			}
 		}

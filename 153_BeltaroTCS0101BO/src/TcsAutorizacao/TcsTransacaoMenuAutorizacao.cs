@@ -552,9 +552,7 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
 				if (_TcsTransacaoAutorizacao != value)
 				{
 					_TcsTransacaoAutorizacao = value;
-					// The notification raised here carries the name given in the string, not this
-					// property's name. Bindings listen for that exact string.
-					this.RaisePropertyChanged("TcsTransacaoAutorizacaoList");
+					this.RaisePropertyChanged("TcsTransacaoAutorizacao");
 				}
 			}
 		}

@@ -942,15 +942,13 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
 				return _TcsUsuarioAutenticacao;
 			}
 			// Unlike the data properties, this setter runs no validation and raises no changing
-			// event. The change notice it raises uses the name "TcsUsuarioAutenticacaoList", not
-			// the property's own name, so bindings on TcsUsuarioAutenticacao are not told of the
-			// change.
+			// event.
 			set
 			{
 				if (_TcsUsuarioAutenticacao != value)
 				{
 					_TcsUsuarioAutenticacao = value;
-					this.RaisePropertyChanged("TcsUsuarioAutenticacaoList");
+					this.RaisePropertyChanged("TcsUsuarioAutenticacao");
 				}
 			}
 		}

@@ -305,9 +305,7 @@ namespace Beltaro.TCS0101.BO.TcsLayoutArquivo
                     // the new TcsArquivo, so the key and the reference can differ until the caller
                     // aligns them.
                     this._TcsArquivo = value;
-                    // The notification names "TcsArquivoList", not "TcsArquivo". Anything bound to
-                    // the property by its own name gets no signal from this setter.
-                    RaisePropertyChanged("TcsArquivoList");
+                    RaisePropertyChanged("TcsArquivo");
                 }
             }
         }

@@ -603,14 +603,12 @@ namespace Beltaro.TCS0101.BO.TcsLayoutArquivo
 			set
 			{
                 // Compares by reference, so setting a different parent instance with the same key
-                // still counts as a change. Only the field is replaced; IdArquivoItemFk is not
-                // updated, and the two can disagree until the foreign key is set. The
-                // property-changed event is raised under the name "TcsArquivoItemList", not under
-                // this property's name, so listeners bound to TcsArquivoItem are not notified.
+                // still counts as a change. Only the field is replaced. IdArquivoItemFk is not
+                // updated, and the two can disagree until the foreign key is set.
                 if (!ReferenceEquals(_TcsArquivoItem, value))
                 {   
                     _TcsArquivoItem = value;
-                    RaisePropertyChanged("TcsArquivoItemList");				
+                    RaisePropertyChanged("TcsArquivoItem");				
 			    }
 			}
 		}

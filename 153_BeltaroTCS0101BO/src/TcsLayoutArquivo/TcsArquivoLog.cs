@@ -245,7 +245,7 @@ namespace Beltaro.TCS0101.BO.TcsLayoutArquivo
                 if ((this._TcsArquivo != value))
                 {
                     this._TcsArquivo = value;
-                    this.RaisePropertyChanged("TcsArquivoList");
+                    this.RaisePropertyChanged("TcsArquivo");
                 }
             }
         }

@@ -155,7 +155,7 @@ namespace Beltaro.TCS0101.BO.TcsModulo
                 if (!ReferenceEquals(this._TcsModulo, value))
                 {
                     this._TcsModulo = value;
-                    this.RaisePropertyChanged("TcsModuloList");
+                    this.RaisePropertyChanged("TcsModulo");
                 }
             }
         }

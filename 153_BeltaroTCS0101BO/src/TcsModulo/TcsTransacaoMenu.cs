@@ -386,16 +386,13 @@ namespace Beltaro.TCS0101.BO.TcsModulo
             }
             set
             {
-                // The change notification is raised under the name "TcsModuloMenuList", not
-                // "TcsModuloMenu". Bindings on TcsModuloMenu are therefore not told when the
-                // parent reference changes.
                 if (this._TcsModuloMenu != value)
                 {
                     // Only the reference is replaced. UidModuloMenu is not synchronized here, so
                     // the foreign key and the parent object can disagree until one of them is set
                     // explicitly.
                     this._TcsModuloMenu = value;
-                    RaisePropertyChanged("TcsModuloMenuList");
+                    RaisePropertyChanged("TcsModuloMenu");
 
                 }
             }

@@ -181,7 +181,7 @@ namespace Beltaro.TCS0101.BO.TcsModuloGrupo
 				if ((this._TcsModuloGrupo != value))
 				{
 					this._TcsModuloGrupo = value;
-					this.RaisePropertyChanged("TcsModuloGrupoList");
+					this.RaisePropertyChanged("TcsModuloGrupo");
 				}
 			}
 		}

@@ -165,10 +165,8 @@ namespace Beltaro.TCS0101.BO.TcsObjeto
 				if (!ReferenceEquals(_TcsObjeto, value))
 				{
 					_TcsObjeto = value; 
-					// The notification names "TcsObjetoList" rather than "TcsObjeto", so bindings
-					// to this property are not told of the change; the reference check means
-					// reassigning the same parent raises nothing.
-					RaisePropertyChanged("TcsObjetoList");
+					// The reference check means reassigning the same parent raises nothing.
+					RaisePropertyChanged("TcsObjeto");
 				}
 			}
 		}

@@ -418,7 +418,7 @@ namespace Beltaro.TCS0101.BO.TcsObjeto
 				if (_TcsObjeto != value)
 				{
 					_TcsObjeto = value;
-					RaisePropertyChanged("TcsObjetoList");
+					RaisePropertyChanged("TcsObjeto");
 				}
 			}
 		}

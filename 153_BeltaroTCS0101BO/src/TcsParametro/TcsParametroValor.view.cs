@@ -189,7 +189,7 @@ namespace Beltaro.TCS0101.BO.TcsParametro
                 if ((this._TcsParametro != value))
                 {
                     this._TcsParametro = value;
-                    this.RaisePropertyChanged("TcsParametroList");
+                    this.RaisePropertyChanged("TcsParametro");
                 }
             }
         }

@@ -205,7 +205,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil {
             set {
                 if ((this._TcsPerfilTransacaoFiltro != value)) {
                     this._TcsPerfilTransacaoFiltro = value;
-                    this.RaisePropertyChanged("TcsPerfilTransacaoFiltroList");
+                    this.RaisePropertyChanged("TcsPerfilTransacaoFiltro");
                 }
             }
         }

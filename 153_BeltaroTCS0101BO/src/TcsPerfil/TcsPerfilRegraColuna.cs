@@ -495,10 +495,9 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
 				if ((object.ReferenceEquals(this._TcsPerfil, value) != true))
 				{
 					this._TcsPerfil = value;
-					// The notification names "TcsPerfilList", not "TcsPerfil", so listeners bound
-					// to TcsPerfil are not told of the change. Assigning the parent object does
-					// not update IdPerfil. The foreign key must be set on its own.
-					this.RaisePropertyChanged("TcsPerfilList");
+					// Assigning the parent object does not update IdPerfil. The foreign key must
+					// be set on its own.
+					this.RaisePropertyChanged("TcsPerfil");
 				}
 			}
 		}

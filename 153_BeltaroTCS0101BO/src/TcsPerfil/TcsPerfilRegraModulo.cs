@@ -268,9 +268,7 @@ public class TcsPerfilRegraModulo : global::Beltaro.Data.Entity
 			if (_TcsPerfil != value)
 			{
 				_TcsPerfil = value;
-				// Raises the change under the name "TcsPerfilList" rather than "TcsPerfil", so
-				// listeners bound to the TcsPerfil property name are not notified by this setter.
-				this.RaisePropertyChanged("TcsPerfilList");
+				this.RaisePropertyChanged("TcsPerfil");
 			}
 		}
 	}

@@ -212,7 +212,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
                 if (_TcsPerfil != value)
                 {
                     _TcsPerfil = value;
-                    RaisePropertyChanged("TcsPerfilList");
+                    RaisePropertyChanged("TcsPerfil");
                 }
             }
         }

@@ -474,9 +474,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
                 if ((this._TcsPerfil != value))
                 {
                     this._TcsPerfil = value;
-                    // The notification carries the name TcsPerfilList rather than the property's
-                    // own name, so listeners bound to TcsPerfil are not told of this change.
-                    this.RaisePropertyChanged("TcsPerfilList");
+                    this.RaisePropertyChanged("TcsPerfil");
                 }
             }
         }

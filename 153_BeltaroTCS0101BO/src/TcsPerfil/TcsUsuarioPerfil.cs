@@ -184,7 +184,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
                 if ((this._TcsPerfil != value))
                 {
                     this._TcsPerfil = value;									
-					this.RaisePropertyChanged("TcsPerfilList");
+					this.RaisePropertyChanged("TcsPerfil");
                 }
             }
         }

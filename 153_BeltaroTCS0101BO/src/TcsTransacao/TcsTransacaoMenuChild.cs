@@ -282,9 +282,7 @@ namespace Beltaro.TCS0101.BO.TcsTransacao
                 if (_TcsTransacao != value)
                 {
                     _TcsTransacao = value;
-                    // Raises the event under the name "TcsTransacaoList", not under this
-                    // property's own name.
-                    this.RaisePropertyChanged("TcsTransacaoList");
+                    this.RaisePropertyChanged("TcsTransacao");
                 }
             }
         }

@@ -201,9 +201,7 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
                 if (this._TcsUsuario != value)
                 {
                     this._TcsUsuario = value;
-                    // The notice is raised under the name "TcsUsuarioList", not "TcsUsuario", so
-                    // code listening for TcsUsuario gets no notice when this changes.
-                    this.RaisePropertyChanged("TcsUsuarioList");
+                    this.RaisePropertyChanged("TcsUsuario");
                 }
             }
         }

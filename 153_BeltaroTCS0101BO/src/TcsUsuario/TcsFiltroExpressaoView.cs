@@ -293,7 +293,7 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
 					if ((this._TcsUsuarioTransacaoFiltro != value))
 					{
 					this._TcsUsuarioTransacaoFiltro = value;
-					base.RaisePropertyChanged("TcsUsuarioTransacaoFiltroList");
+					base.RaisePropertyChanged("TcsUsuarioTransacaoFiltro");
 					}
 				}
 			}

@@ -160,11 +160,9 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
 				if ((_TcsUsuario == value) == false)
 				{
 					_TcsUsuario = value;
-					// The change notification names "TcsUsuarioList", not this property, so a
-					// binding listening for "TcsUsuario" is not told when the reference changes;
-					// the new value is also not routed through the changing/changed data member
+					// The new value is also not routed through the changing/changed data member
 					// events used by the scalar setters.
-					RaisePropertyChanged("TcsUsuarioList");
+					RaisePropertyChanged("TcsUsuario");
 				}
 			}
 		}

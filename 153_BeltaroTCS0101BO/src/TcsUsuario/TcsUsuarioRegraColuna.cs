@@ -384,12 +384,11 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
 			}
 			set
 			{
-				// The reference is replaced without validation or DataMemberChanging. The only
-				// notification raised is for the name "TcsUsuarioList", not "TcsUsuario".
+				// The reference is replaced without validation or DataMemberChanging.
 				if(_TcsUsuario != value)
 				{					                   
 					_TcsUsuario = value;
-					RaisePropertyChanged("TcsUsuarioList");
+					RaisePropertyChanged("TcsUsuario");
 				}
 			}                
 		}                

@@ -296,12 +296,10 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
             }
             set
             {
-                // When the parent reference changes, the change notification is raised for
-                // "TcsUsuarioList" and not for "TcsUsuario".
                 if ((this._TcsUsuario != value))
                 {
                     this._TcsUsuario = value;
-                    this.RaisePropertyChanged("TcsUsuarioList");
+                    this.RaisePropertyChanged("TcsUsuario");
                 }
             }
         }

@@ -594,9 +594,7 @@ using Beltaro.Data;
 				if (this._TcsUsuario != value)
 				{
 					this._TcsUsuario = value;
-					// The notification names "TcsUsuarioList", not "TcsUsuario", so listeners
-					// bound to the TcsUsuario property name receive no event from this setter.
-					this.RaisePropertyChanged("TcsUsuarioList");
+					this.RaisePropertyChanged("TcsUsuario");
 				}
 		}}
         #endregion

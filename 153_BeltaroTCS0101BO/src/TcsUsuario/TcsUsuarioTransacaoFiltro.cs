@@ -425,7 +425,7 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
                 if ((this._TcsUsuario != value))
                 {
                     this._TcsUsuario = value;
-                    this.RaisePropertyChanged("TcsUsuarioList");
+                    this.RaisePropertyChanged("TcsUsuario");
                 }
             }
         }
