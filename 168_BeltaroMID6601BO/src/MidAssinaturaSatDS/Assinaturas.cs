@@ -207,10 +207,7 @@ namespace Beltaro.MID6601.BO.MidAssinaturaSatDS {
 				if ((_MidAssinaturaSat != value))
 				{
 					_MidAssinaturaSat = value;
-					// The notification names "MidAssinaturaSatList", not this property's own name,
-					// so a binding that listens for "MidAssinaturaSat" gets no event when the
-					// parent is replaced.
-					this.RaisePropertyChanged("MidAssinaturaSatList");
+					this.RaisePropertyChanged("MidAssinaturaSat");
 				}
 			}
 		}

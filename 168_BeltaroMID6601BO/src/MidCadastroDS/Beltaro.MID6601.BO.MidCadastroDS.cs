@@ -333,10 +333,8 @@ using Beltaro.Tools;
 	        if ((_MidCadastro != value))
 	        {
 	            _MidCadastro = value;
-                   // The notification is raised under the name "MidCadastroList", not
-                   // "MidCadastro", so bindings on MidCadastro are not told when the parent
-                   // reference changes; IdCadastro is also left as it was.
-                   RaisePropertyChanged("MidCadastroList");
+                   // IdCadastro is also left as it was.
+                   RaisePropertyChanged("MidCadastro");
               }
 	    }
     }

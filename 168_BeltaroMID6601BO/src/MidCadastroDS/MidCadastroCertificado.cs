@@ -425,10 +425,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 				if (_MidCadastro != value)
 				{
 					_MidCadastro = value;
-					// The notification is raised under the name MidCadastroList rather than
-					// MidCadastro. Bindings on the MidCadastro name therefore do not receive this
-					// event.
-					RaisePropertyChanged("MidCadastroList");
+					RaisePropertyChanged("MidCadastro");
 				}
 			}
 		}

@@ -617,14 +617,12 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 			}
 			set
 			{
-				// Only a change of reference is treated as a change; assigning the same
-				// MidCadastro instance again raises nothing. The notification names
-				// MidCadastroList rather than MidCadastro, so bindings listening for the
-				// property's own name are not told about the change.
+				// Only a change of reference is treated as a change. Assigning the same
+				// MidCadastro instance again raises nothing.
 				if (!ReferenceEquals(_MidCadastro, value))
 				{
 					_MidCadastro = value;
-					RaisePropertyChanged("MidCadastroList");
+					RaisePropertyChanged("MidCadastro");
 				}
 			}
 		}

@@ -292,9 +292,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS {
 				if (!ReferenceEquals(_MidUrl, value))
 				{
 					_MidUrl = value;
-					// The notification names "MidUrlList", not "MidUrl", so bindings to MidUrl are
-					// not told when the reference changes.
-					RaisePropertyChanged("MidUrlList");
+					RaisePropertyChanged("MidUrl");
 				}
 			}
 		}

@@ -356,12 +356,11 @@ namespace Beltaro.MID6601.BO.MidCertificadoDS
 			set
 			{
 				// Compares by reference, so assigning an equal but distinct instance still counts
-				// as a change. The notification names "MidCertificadoList" rather than the
-				// property's own name.
+				// as a change.
 				if (!ReferenceEquals(this._MidCertificado, value))
 				{
 					this._MidCertificado = value;
-					RaisePropertyChanged("MidCertificadoList");
+					RaisePropertyChanged("MidCertificado");
 				}
 			}
 		}

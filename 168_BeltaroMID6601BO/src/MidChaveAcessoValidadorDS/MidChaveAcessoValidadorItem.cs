@@ -234,9 +234,7 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
                     // Stored without ValidateProperty or the DataMember events, unlike the scalar
                     // members, so Id is not synchronized with the new parent.
                     this._MidChaveAcessoValidador = value;
-                    // The event carries the name MidChaveAcessoValidadorList, not this property's
-                    // name; listeners bound to MidChaveAcessoValidador receive no notification.
-                    this.RaisePropertyChanged("MidChaveAcessoValidadorList");
+                    this.RaisePropertyChanged("MidChaveAcessoValidador");
                 }
             }
         }

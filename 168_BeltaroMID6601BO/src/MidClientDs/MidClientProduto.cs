@@ -617,9 +617,7 @@ namespace Beltaro.MID6601.BO.MidClientDs
 				if ((this._MidClient != value))
 				{
 					this._MidClient = value;
-                    // The event raised here is named MidClientList, not MidClient, so a handler
-                    // that listens for the property's own name gets no notification.
-                    this.RaisePropertyChanged("MidClientList");
+                    this.RaisePropertyChanged("MidClient");
 				}
 			}
 		}

@@ -243,7 +243,7 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
 				if( _MidClientConfig != value )
 				{
 					_MidClientConfig = value;
-					RaisePropertyChanged("MidClientConfigList");
+					RaisePropertyChanged("MidClientConfig");
 				}
 			}
 		}

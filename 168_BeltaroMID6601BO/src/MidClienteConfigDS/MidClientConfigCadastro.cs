@@ -385,10 +385,9 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
                 if ((this._MidClientConfig != value))
                 {
                     this._MidClientConfig = value;
-                    // Assigning a different parent raises a notification under the name
-                    // MidClientConfigList rather than MidClientConfig, and it raises no data
-                    // member change events.
-                    this.RaisePropertyChanged("MidClientConfigList");
+                    // Assigning a different parent raises a notification under the name MidClientConfig,
+                    // and it raises no data member change events.
+                    this.RaisePropertyChanged("MidClientConfig");
                 }
             }
         }

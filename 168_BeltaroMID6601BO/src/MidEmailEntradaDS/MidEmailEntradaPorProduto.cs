@@ -397,7 +397,7 @@ namespace Beltaro.MID6601.BO.MidEmailEntradaDS
                 if (!object.ReferenceEquals(this._MidEmailEntrada, value))
 				{
                     this._MidEmailEntrada = value;
-                    base.RaisePropertyChanged("MidEmailEntradaList");			
+                    base.RaisePropertyChanged("MidEmailEntrada");			
 				}
 			}
 		}

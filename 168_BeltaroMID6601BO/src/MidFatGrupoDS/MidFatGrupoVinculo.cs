@@ -292,7 +292,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
 				if (!ReferenceEquals(_MidFatGrupo, value))
 				{
 					_MidFatGrupo = value;
-                    RaisePropertyChanged("MidFatGrupoList");
+                    RaisePropertyChanged("MidFatGrupo");
 				}
 			}
 		}

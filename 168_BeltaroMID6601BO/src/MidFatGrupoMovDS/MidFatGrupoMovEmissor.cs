@@ -261,10 +261,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 				if(!ReferenceEquals(_MidFatGrupoMovProduto, value))
 				{
 					_MidFatGrupoMovProduto = value;
-					// The notification is raised under the name "MidFatGrupoMovProdutoList", not
-					// under the name of this property, so a listener bound to
-					// "MidFatGrupoMovProduto" is not told of the change.
-					RaisePropertyChanged("MidFatGrupoMovProdutoList");
+					RaisePropertyChanged("MidFatGrupoMovProduto");
 				}
 			}
 		}

@@ -279,9 +279,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
                 if (this._MidFatGrupoMovEmissor != value)
                 {
                     _MidFatGrupoMovEmissor = value;
-                    // The notification is raised under the name written here, not under the name
-                    // of this property.
-                    this.RaisePropertyChanged("MidFatGrupoMovEmissorList");
+                    this.RaisePropertyChanged("MidFatGrupoMovEmissor");
 				}
 			}
         }

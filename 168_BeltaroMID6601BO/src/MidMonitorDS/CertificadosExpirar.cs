@@ -385,9 +385,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS {
                 // Reference comparison: the same monitor instance assigned again raises nothing.
                 if ((_MidMonitor != value)) {
                     this._MidMonitor = value;
-                    // The event names MidMonitorList rather than MidMonitor, so listeners on the
-                    // MidMonitor name get nothing from here.
-                    this.RaisePropertyChanged("MidMonitorList");
+                    this.RaisePropertyChanged("MidMonitor");
                 }
             }
         }

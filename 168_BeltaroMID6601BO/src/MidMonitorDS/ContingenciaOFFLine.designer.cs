@@ -114,7 +114,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 if (_MidMonitor != value)
                 {
                     _MidMonitor = value;
-                    this.RaisePropertyChanged("MidMonitorList");
+                    this.RaisePropertyChanged("MidMonitor");
                 }
             }
         }

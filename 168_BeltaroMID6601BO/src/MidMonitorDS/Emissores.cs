@@ -141,7 +141,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 if ((object)_MidMonitor != (object)value)
                 {
                     _MidMonitor = value;
-                    this.RaisePropertyChanged("MidMonitorList");
+                    this.RaisePropertyChanged("MidMonitor");
                 }
             }
         }

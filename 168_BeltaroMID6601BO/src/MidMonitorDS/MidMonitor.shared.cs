@@ -141,10 +141,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 				if (!object.ReferenceEquals(_MidMonitor, value))
 				{
 					_MidMonitor = value;
-					// The notification is raised under the name "MidMonitorList", not
-					// "MidMonitor". Bindings on the MidMonitor property itself are not notified by
-					// this setter.
-					RaisePropertyChanged("MidMonitorList");
+					RaisePropertyChanged("MidMonitor");
 				}
 			}
 		}
@@ -528,10 +525,9 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 				if (!object.ReferenceEquals(_MidMonitor, value))
 				{
 					_MidMonitor = value;
-					// Like the Produto association, this raises "MidMonitorList" rather than the
-					// property's own name. It does not pass through ValidateProperty or the
-					// data-member change events.
-					RaisePropertyChanged("MidMonitorList");
+					// It does not pass through ValidateProperty or the data-member change
+					// events.
+					RaisePropertyChanged("MidMonitor");
 				}
 			}
 		}

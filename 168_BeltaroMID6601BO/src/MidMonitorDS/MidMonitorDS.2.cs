@@ -331,9 +331,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 if ((this._MidMonitor != value))
                 {
                     this._MidMonitor = value;
-                    // The notification names "MidMonitorList", not "MidMonitor", so listeners
-                    // bound to the MidMonitor property name do not receive this event.
-                    RaisePropertyChanged("MidMonitorList");
+                    RaisePropertyChanged("MidMonitor");
                 }
             }
         } 
@@ -778,9 +776,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 if ((this._MidMonitor != value))
                 {
                     this._MidMonitor = value;
-                    // The notification names "MidMonitorList", not "MidMonitor", so listeners
-                    // bound to the MidMonitor property name are not told of this change.
-                    RaisePropertyChanged("MidMonitorList");
+                    RaisePropertyChanged("MidMonitor");
                 }
             }
         } 

@@ -177,7 +177,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 				if (this._MidMonitor != value)
 				{
 					this._MidMonitor = value;
-					this.RaisePropertyChanged("MidMonitorList");
+					this.RaisePropertyChanged("MidMonitor");
 				}
 			}
 		}
@@ -493,7 +493,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 				if (this._MidMonitor != value)
 				{
 					this._MidMonitor = value;
-					this.RaisePropertyChanged("MidMonitorList");
+					this.RaisePropertyChanged("MidMonitor");
 				}
 			}
 		}
@@ -808,7 +808,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 				if (this._MidMonitor != value)
 				{
 					this._MidMonitor = value;
-					this.RaisePropertyChanged("MidMonitorList");
+					this.RaisePropertyChanged("MidMonitor");
 				}
 			}
 		}

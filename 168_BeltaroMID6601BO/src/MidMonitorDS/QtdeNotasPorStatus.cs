@@ -235,9 +235,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS {
                 // Reference comparison: assigning the same monitor instance again raises nothing.
                 if ((_MidMonitor != value)) {
                     this._MidMonitor = value;
-                    // The notification names MidMonitorList, not MidMonitor, so a listener
-                    // watching the MidMonitor name receives no event from this setter.
-                    this.RaisePropertyChanged("MidMonitorList");
+                    this.RaisePropertyChanged("MidMonitor");
                 }
             }
         }

@@ -191,7 +191,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
 					// Unlike the primitive fields, this setter skips validation and the Changing
 					// event.
 					_MidMonitor = value;
-					RaisePropertyChanged("MidMonitorList");
+					RaisePropertyChanged("MidMonitor");
 				}
 			}
 		}

@@ -404,10 +404,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 if (ReferenceEquals(this._MidMonitor, value) == false)
                 {
                     this._MidMonitor = value;
-                    // The notification is raised under the name "MidMonitorList", not
-                    // "MidMonitor", so listeners bound to the MidMonitor property name get no
-                    // notice from this setter.
-                    RaisePropertyChanged("MidMonitorList");
+                    RaisePropertyChanged("MidMonitor");
                 }
             }
         }

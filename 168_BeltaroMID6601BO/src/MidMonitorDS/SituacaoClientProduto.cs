@@ -437,7 +437,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 if ((this._MidMonitor != value))
                 {
                     this._MidMonitor = value;
-                    this.RaisePropertyChanged("MidMonitorList");
+                    this.RaisePropertyChanged("MidMonitor");
                 }
             }
         }

@@ -342,8 +342,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 if (ReferenceEquals(this._MidMonitor, value) == false)
                 {
                     this._MidMonitor = value;
-                    // The notification name is "MidMonitorList", not "MidMonitor".
-                    RaisePropertyChanged("MidMonitorList");
+                    RaisePropertyChanged("MidMonitor");
                 }
             }
         }

@@ -357,7 +357,7 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 				{
 					_MidNotaEntrada = value;
 					
-					RaisePropertyChanged("MidNotaEntradaList");
+					RaisePropertyChanged("MidNotaEntrada");
 				}
 			}
 		}		

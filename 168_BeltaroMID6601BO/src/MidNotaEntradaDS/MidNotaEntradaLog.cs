@@ -777,10 +777,7 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 				if (!ReferenceEquals(this._MidNotaEntrada, value))
 				{
 					this._MidNotaEntrada = value;
-					// The notification carries the name "MidNotaEntradaList", not the name of this
-					// property. Listeners bound to "MidNotaEntrada" receive nothing from this
-					// setter.
-					RaisePropertyChanged("MidNotaEntradaList");
+					RaisePropertyChanged("MidNotaEntrada");
 				}
 			}
 		}

@@ -402,7 +402,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
                     // Replacing the parent reference is therefore not validated and is not
                     // recorded as a change to a data member.
                     this._MidNotaLoteMov = value;
-                    this.RaisePropertyChanged("MidNotaLoteMovList");
+                    this.RaisePropertyChanged("MidNotaLoteMov");
                 }
             }
         }

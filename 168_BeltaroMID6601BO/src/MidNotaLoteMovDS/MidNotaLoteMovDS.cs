@@ -261,10 +261,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS
 				if (_MidNotaLoteMov != value)
 				{
 					_MidNotaLoteMov = value;
-					// Raises the change notification under the name "MidNotaLoteMovList", not
-					// under this property's own name, so bindings on MidNotaLoteMov itself are not
-					// notified by this setter.
-					RaisePropertyChanged("MidNotaLoteMovList");
+					RaisePropertyChanged("MidNotaLoteMov");
 				}
 			}
 		}

@@ -324,14 +324,12 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
             }
             set
             {
-                // Setting the navigation raises a change for "MidNotaNfcAuxList", not for
-                // "MidNotaNfcAux". A binding to MidNotaNfcAux itself gets no notice. Unlike the
-                // data members, it also skips validation and the changing and changed member
-                // events.
+                // Unlike the data members, it also skips validation and the changing and
+                // changed member events.
                 if ((this._MidNotaNfcAux != value))
                 {
                     this._MidNotaNfcAux = value;
-                    this.RaisePropertyChanged("MidNotaNfcAuxList");
+                    this.RaisePropertyChanged("MidNotaNfcAux");
                 }
             }
         }

@@ -1253,11 +1253,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
                     // here, so the association key and the related object can differ until
                     // something else sets IdNota.
                     this._MidNotaNfcAux = value;
-                    // The name raised here is "MidNotaNfcAuxList", not the property name
-                    // "MidNotaNfcAux", so a binding on the property itself receives no
-                    // notification from this setter; keep this string in step with whatever
-                    // listens for it.
-                    this.RaisePropertyChanged("MidNotaNfcAuxList");
+                    this.RaisePropertyChanged("MidNotaNfcAux");
                 }
             }
         }

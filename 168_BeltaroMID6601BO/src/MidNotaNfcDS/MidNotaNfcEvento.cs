@@ -236,10 +236,9 @@ public MidNotaNfcAux MidNotaNfcAux {
     set {
         if ((this._MidNotaNfcAux != value)) {
             this._MidNotaNfcAux = value;
-            // Raises "MidNotaNfcAuxList", not the property's own name, so bindings to
-            // MidNotaNfcAux itself are not told of the change. Unlike the data members, this
-            // setter does not validate and raises no changing/changed pair.
-            this.RaisePropertyChanged("MidNotaNfcAuxList");
+            // Unlike the data members, this setter does not validate and raises no
+            // changing/changed pair.
+            this.RaisePropertyChanged("MidNotaNfcAux");
         }
     }
 }

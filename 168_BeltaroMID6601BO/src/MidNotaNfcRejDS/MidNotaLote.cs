@@ -376,9 +376,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS {
                 if (!ReferenceEquals(this._MidNotaNfc, value))
                 {
                     this._MidNotaNfc = value;
-                    // The notification names "MidNotaNfcList", not this property's own name, so
-                    // bindings on MidNotaNfc itself get no change notice.
-                    this.RaisePropertyChanged("MidNotaNfcList");
+                    this.RaisePropertyChanged("MidNotaNfc");
                 }
             }
         }

@@ -278,12 +278,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS {
 				return _MidNotaNfeAux;
 			}
 			set {
-				// The setter notifies under the name "MidNotaNfeAuxList", not this property's
-				// name, and runs no validation or change tracking, since this is navigation data
-				// rather than a stored column.
+				// The setter notifies under this property's name and runs no validation or change
+				// tracking, since this is navigation data rather than a stored column.
 				if(_MidNotaNfeAux != value) {
 					_MidNotaNfeAux = value;
-					RaisePropertyChanged("MidNotaNfeAuxList");
+					RaisePropertyChanged("MidNotaNfeAux");
 				}
 			}
 		}

@@ -319,7 +319,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
 				if ((this._MidNotaNfeAux != value))
 				{
 					this._MidNotaNfeAux = value;
-					this.RaisePropertyChanged("MidNotaNfeAuxList");
+					this.RaisePropertyChanged("MidNotaNfeAux");
 				}
 			}
 		}

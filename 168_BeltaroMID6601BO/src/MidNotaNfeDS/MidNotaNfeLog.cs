@@ -1339,7 +1339,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
 				if ((_MidNotaNfeAux != value))
 				{
 					_MidNotaNfeAux = value;
-					RaisePropertyChanged("MidNotaNfeAuxList");
+					RaisePropertyChanged("MidNotaNfeAux");
 				}
 			}
 		}

@@ -829,9 +829,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                 if ((this._MidPfj != value))
                 {
                     this._MidPfj = value;
-                    // The notification names "MidPfjList", not "MidPfj". Bindings on the MidPfj
-                    // property itself are not told about the change.
-                    this.RaisePropertyChanged("MidPfjList");
+                    this.RaisePropertyChanged("MidPfj");
                 }
             }
         }

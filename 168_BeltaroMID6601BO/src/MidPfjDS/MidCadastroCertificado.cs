@@ -303,9 +303,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS {
                     // The navigation property is set without validation and without data-member
                     // change tracking. It does not change IdCadastro.
                     this._MidPfj = value;
-                    // The notification is raised under the name "MidPfjList", so bindings that
-                    // listen for "MidPfj" receive nothing.
-                    this.RaisePropertyChanged("MidPfjList");
+                    this.RaisePropertyChanged("MidPfj");
                 }
             }
         }

@@ -487,9 +487,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                 if ((this._MidPfj != value))
                 {
                     this._MidPfj = value;
-                    // The notification names "MidPfjList", not this property, so bindings on
-                    // MidPfj itself are not told of the change.
-                    RaisePropertyChanged("MidPfjList");
+                    RaisePropertyChanged("MidPfj");
                 }
             }
         }

@@ -317,7 +317,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                 if ((this._MidPfj != value))
                 {
                     this._MidPfj = value;
-                    this.RaisePropertyChanged("MidPfjList");
+                    this.RaisePropertyChanged("MidPfj");
                 }
             }
         }

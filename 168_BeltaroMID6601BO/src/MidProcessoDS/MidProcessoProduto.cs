@@ -222,12 +222,11 @@ namespace Beltaro.MID6601.BO.MidProcessoDS {
             set
             {
                 // Assigning the navigation property raises no changing event and runs no
-                // validation. The notification it raises uses the name "MidProcessoList", not
-                // "MidProcesso".
+                // validation.
                 if ((_MidProcesso != value))
                 {
                     _MidProcesso = value;
-                    this.RaisePropertyChanged("MidProcessoList");
+                    this.RaisePropertyChanged("MidProcesso");
                 }
             }
 		}

@@ -534,9 +534,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 			    if ((this._MidProcessoServidor != value))
 				{
 					this._MidProcessoServidor = value;
-					// The change notification raised here is for MidProcessoServidorList, not for
-					// MidProcessoServidor, so bindings to MidProcessoServidor get no notification.
-					RaisePropertyChanged("MidProcessoServidorList");
+					RaisePropertyChanged("MidProcessoServidor");
 				}
 			}
 		}

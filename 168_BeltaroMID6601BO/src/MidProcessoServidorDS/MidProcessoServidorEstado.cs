@@ -202,7 +202,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
                 if (!object.ReferenceEquals(this._MidProcessoServidor, value))
                 {
                     this._MidProcessoServidor = value;
-                    this.RaisePropertyChanged("MidProcessoServidorList");
+                    this.RaisePropertyChanged("MidProcessoServidor");
                 }
             }
         }

@@ -236,7 +236,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
                 if ((this._MidProcessoServidor != value))
                 {
                     this._MidProcessoServidor = value;
-                    this.RaisePropertyChanged("MidProcessoServidorList");
+                    this.RaisePropertyChanged("MidProcessoServidor");
                 }
             }
         }

@@ -244,9 +244,7 @@ namespace Beltaro.MID6601.BO.MidProdutoDS
                 if ((this._MidProduto != value))
                 {
                     this._MidProduto = value;
-                    // The notice names MidProdutoList, not MidProduto, so a listener waiting for
-                    // "MidProduto" is never told of this change.
-                    this.RaisePropertyChanged("MidProdutoList");
+                    this.RaisePropertyChanged("MidProduto");
                 }
             }
         }

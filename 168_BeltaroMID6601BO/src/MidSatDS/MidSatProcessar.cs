@@ -241,11 +241,9 @@ namespace Beltaro.MID6601.BO.MidSatDS
 		       if (!ReferenceEquals(_MidSat, value))
 		       {
 		          _MidSat = value;
-		          // The notification names MidSatList, not MidSat, so a binding to MidSat receives
-		          // no change notice from this setter. Assigning the parent does not update IdSat
-		          // either; the association joins on IdSat, so both must be kept in step by the
-		          // caller.
-		          RaisePropertyChanged("MidSatList");
+		          // Assigning the parent does not update IdSat either. The association joins on
+		          // IdSat, so both must be kept in step by the caller.
+		          RaisePropertyChanged("MidSat");
 		       }
 		    }
 		}		

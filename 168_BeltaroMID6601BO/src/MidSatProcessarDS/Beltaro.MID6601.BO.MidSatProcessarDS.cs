@@ -206,9 +206,7 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS {
 					  if ((object)_MidSatProcessar != (object)value)
 					  {
 						  _MidSatProcessar = value;
-						  // The notification names "MidSatProcessarList", not this property, so
-						  // bindings to MidSatProcessar are not told of the change.
-						  RaisePropertyChanged("MidSatProcessarList");
+						  RaisePropertyChanged("MidSatProcessar");
 					  }
 				}
 			}

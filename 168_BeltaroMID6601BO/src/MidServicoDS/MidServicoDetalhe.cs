@@ -548,7 +548,7 @@ namespace Beltaro.MID6601.BO.MidServicoDS
                     _MidServico = value;
                     // The parent reference raises a plain property change, not the data-member
                     // events, so assigning it runs no validation.
-                    RaisePropertyChanged("MidServicoList");
+                    RaisePropertyChanged("MidServico");
                 }
             }
         }

@@ -380,10 +380,7 @@ namespace Beltaro.MID6601.BO.MidServidorProcessoDS
 				if ((this._MidServidor != value))
 				{
 					this._MidServidor = value;
-					// This setter raises "MidServidorList", not "MidServidor", so anything bound
-					// to the MidServidor name gets no notice when it changes. Keep that event name
-					// if existing bindings listen for it.
-					this.RaisePropertyChanged("MidServidorList");
+					this.RaisePropertyChanged("MidServidor");
 				}
 			}
 		}

@@ -301,12 +301,11 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
             get { return _MidSolucao; }
             set
             {
-                // Reference comparison. The event names "MidSolucaoList", not this property, so
-                // bindings on "MidSolucao" do not see the change.
+                // Reference comparison.
                 if(_MidSolucao != value)
                 {
                     _MidSolucao = value;
-                    RaisePropertyChanged("MidSolucaoList");
+                    RaisePropertyChanged("MidSolucao");
                 }
             }
         }

@@ -372,13 +372,11 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 
 			set
 			{
-				// The notification uses the name "MidTokenList", not "MidToken", so anything bound
-				// to "MidToken" is not told when this changes. The association joins on IdToken on
-				// both sides.
+				// The association joins on IdToken on both sides.
 				if (this._MidToken != value)
 				{
 					this._MidToken = value;
-					this.RaisePropertyChanged("MidTokenList");
+					this.RaisePropertyChanged("MidToken");
 				}
 			}
 		}

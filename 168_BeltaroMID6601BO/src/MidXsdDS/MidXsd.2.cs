@@ -228,8 +228,7 @@ namespace Beltaro.MID6601.BO.MidXsdDS
 				if (((object)this._MidXsd != (object)value))
 				{
 					this._MidXsd = value;
-					// The notification uses the name MidXsdList, not MidXsd.
-					this.RaisePropertyChanged("MidXsdList");
+					this.RaisePropertyChanged("MidXsd");
 				}
 			}
 		}

@@ -261,7 +261,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
                 if (!ReferenceEquals(this._TcsParametro, value))
                 {
                     this._TcsParametro = value;
-                    this.RaisePropertyChanged("TcsParametroList");
+                    this.RaisePropertyChanged("TcsParametro");
                 }
             }
         }

@@ -422,13 +422,10 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
             }
             set
             {
-                // The change notification raises the name "TcsUsuarioAutenticacaoList", not the
-                // name of this property, so bindings to TcsUsuarioAutenticacao receive no
-                // notification.
                 if ((this._TcsUsuarioAutenticacao != value))
                 {
                     this._TcsUsuarioAutenticacao = value;
-                    this.RaisePropertyChanged("TcsUsuarioAutenticacaoList");
+                    this.RaisePropertyChanged("TcsUsuarioAutenticacao");
                 }
             }
         }

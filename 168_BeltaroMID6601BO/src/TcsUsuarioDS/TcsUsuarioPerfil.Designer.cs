@@ -151,7 +151,7 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
 				if (!object.ReferenceEquals(_TcsUsuarioAutenticacao, value))
 				{
 					_TcsUsuarioAutenticacao = value;
-					RaisePropertyChanged("TcsUsuarioAutenticacaoList");
+					RaisePropertyChanged("TcsUsuarioAutenticacao");
 				}
 			}
 		} // TcsUsuarioAutenticacao

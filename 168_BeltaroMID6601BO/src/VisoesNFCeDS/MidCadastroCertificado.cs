@@ -307,7 +307,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 				if ((this._MidCadastro != value))
 				{
 					this._MidCadastro = value;
-					this.RaisePropertyChanged ("MidCadastroList");
+					this.RaisePropertyChanged ("MidCadastro");
 				}
 			}
 		}

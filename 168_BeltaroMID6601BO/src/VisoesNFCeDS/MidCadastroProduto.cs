@@ -471,10 +471,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
                 {
                     this._MidCadastro = value;
 
-                    // The notification names "MidCadastroList", not "MidCadastro", so a binding on
-                    // the MidCadastro property itself is not told that the association changed;
-                    // renaming either side changes which bindings refresh.
-                    this.RaisePropertyChanged("MidCadastroList");
+                    this.RaisePropertyChanged("MidCadastro");
                 }
             }
         }

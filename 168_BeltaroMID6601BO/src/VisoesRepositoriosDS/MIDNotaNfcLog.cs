@@ -617,9 +617,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 if ((this._MidNota != value))
                 {
                     this._MidNota = value;
-                    // The name raised here differs from the property name, so a binding to
-                    // "MidNota" is not notified by this setter.
-                    base.RaisePropertyChanged("MidNotaList");
+                    base.RaisePropertyChanged("MidNota");
                 }
             }
         }

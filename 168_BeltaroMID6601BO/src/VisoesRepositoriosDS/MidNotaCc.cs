@@ -629,7 +629,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 		                if ((object)this._MidNota != (object)value)
 		                {
 		                    this._MidNota = value;
-		                    this.RaisePropertyChanged("MidNotaList");
+		                    this.RaisePropertyChanged("MidNota");
 		                }
 		            }
 		        }

@@ -665,7 +665,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 if (_MidNota != value)
                 {
                     _MidNota = value;
-                    RaisePropertyChanged("MidNotaList");
+                    RaisePropertyChanged("MidNota");
                 }
             }
         }

@@ -579,7 +579,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 if (!object.ReferenceEquals(this._MidNota, value))
                 {
                     this._MidNota = value;
-                    this.RaisePropertyChanged("MidNotaList");
+                    this.RaisePropertyChanged("MidNota");
                 }
             }
         }

@@ -310,7 +310,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 				if (((this._MidNotaLote == null) ? (value != null) : (this._MidNotaLote != value)))
 				{
 					this._MidNotaLote = value;
-					this.RaisePropertyChanged("MidNotaLoteList");
+					this.RaisePropertyChanged("MidNotaLote");
 				}
 			}
 		}

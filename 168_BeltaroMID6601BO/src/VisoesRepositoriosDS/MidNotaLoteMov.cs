@@ -530,9 +530,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 				if (_MidNotaLote != value)
                 {
                     _MidNotaLote = value;
-                    // This raises "MidNotaLoteList", not "MidNotaLote", so bindings to the
-                    // property name itself are not told of the change.
-                    this.RaisePropertyChanged("MidNotaLoteList");
+                    this.RaisePropertyChanged("MidNotaLote");
 				}
 			}
 		}

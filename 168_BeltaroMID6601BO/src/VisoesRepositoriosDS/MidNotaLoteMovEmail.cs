@@ -470,7 +470,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 if ((this._MidNotaLoteMov != value))
                 {
                     this._MidNotaLoteMov = value;
-                    this.RaisePropertyChanged("MidNotaLoteMovList");
+                    this.RaisePropertyChanged("MidNotaLoteMov");
                 }
             }
         }

@@ -1160,7 +1160,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 					// Unlike the data fields, this assignment skips ValidateProperty and the
 					// data-member Changing/Changed pair, and it leaves IdNota as it is.
 					this._MidNota = value;
-					this.RaisePropertyChanged("MidNotaList");
+					this.RaisePropertyChanged("MidNota");
 				}
 			}
 		}

@@ -989,12 +989,11 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 			}
 			set
 			{
-				// The association setter compares references only and runs no validation. The
-				// notification it raises uses the name "MidNotaList", not the property name.
+				// The association setter compares references only and runs no validation.
 				if (this._MidNota != value)
 				{
 					this._MidNota = value;
-					this.RaisePropertyChanged("MidNotaList");					
+					this.RaisePropertyChanged("MidNota");					
 				}
 			}
 		}

@@ -188,7 +188,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 if (_MidNota != value)
                 {
                     _MidNota = value;
-                    RaisePropertyChanged("MidNotaList");
+                    RaisePropertyChanged("MidNota");
                 }
             }
         }

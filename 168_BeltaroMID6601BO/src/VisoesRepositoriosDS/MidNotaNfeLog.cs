@@ -1148,9 +1148,7 @@ public class MidNotaNfeLog: Beltaro.Data.Entity
 			if (_MidNota != value)
 			{
 				_MidNota = value;
-				// Raises "MidNotaList", not "MidNota", so a binding to MidNota gets no change
-				// notice when the invoice reference is replaced.
-				this.RaisePropertyChanged("MidNotaList");
+				this.RaisePropertyChanged("MidNota");
 			}
 		}
 	}

@@ -532,7 +532,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS{
                         if (!ReferenceEquals(this._MidNota, value))
                         {
                             this._MidNota = value;
-                            RaisePropertyChanged("MidNotaList");
+                            RaisePropertyChanged("MidNota");
                         }
                     }
         		}

@@ -174,7 +174,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 if (!object.ReferenceEquals(_MidNota, value))
                 {
                     _MidNota = value;
-                    RaisePropertyChanged("MidNotaList");
+                    RaisePropertyChanged("MidNota");
                 }
             }
             get { return _MidNota; }

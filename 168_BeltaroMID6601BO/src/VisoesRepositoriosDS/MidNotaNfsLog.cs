@@ -88,7 +88,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 // again raises nothing.
                 if ((this._MidNota != value)) {
                     this._MidNota = value;
-                    this.RaisePropertyChanged("MidNotaList");
+                    this.RaisePropertyChanged("MidNota");
                 }
             }
         }
