@@ -213,11 +213,17 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
         /// <summary>
         /// Grava o texto recebido em um arquivo na pasta de importação.
         /// </summary>
-        /// <returns>Vazio em caso de sucesso ou o texto da exceção.</returns>
+        /// <returns>Vazio em caso de sucesso ou uma mensagem de erro.</returns>
         [HttpPost]
         [Route("Recuperar")]
         public string Recuperar(DadosSQL SQL)
         {
+            var testEnv = ConfigurationManager.AppSettings["TestEnvironment"];
+            if (!string.Equals(testEnv, "true", StringComparison.CurrentCultureIgnoreCase)) {
+                HandleAzureToken();
+                ValidateAuthorization.Validate(ControllerContext.RouteData.Route.RouteTemplate, Request);
+            }
+
             StreamWriter sw = null;
 
             try
@@ -233,9 +239,9 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
 
                 return "";
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                return e.ToString();
+                return "Erro ao gravar o arquivo de importação.";
             }
             finally
             {
