@@ -75,6 +75,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
         [POST("AgendamentoCancelamentos")]
         public void AgendamentoCancelamentos(string sNada = "")
         {
+            CheckAutenticacaoLocal("api/MIDWebApi/AgendamentoCancelamentos", false);
             new MID().AgendamentoCancelamentos(sNada);
         }
 
