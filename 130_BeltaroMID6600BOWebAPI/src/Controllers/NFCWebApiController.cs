@@ -524,7 +524,6 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
 
         [HttpPost]
         [POST("InutilizaNFCeXml")]
-        [POST("InutilizaNFCe")]
         public RetornoPadrao InutilizaNFCeXml(DadosXml dadosInutilizacao)
         {
             //Resolve a autenticação quando local sem acesso a internet
