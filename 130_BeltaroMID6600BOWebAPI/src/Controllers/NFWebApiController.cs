@@ -147,6 +147,8 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
         [HttpPost]
         public CabecalhoChavesDestinacao Chaves_Manifestacao(ConsultaDestinacao consultaManifestacao)
         {
+            this.CheckAutenticacaoLocal("api/NFWebApi/Chaves_Manifestacao", false);
+
             NF _nf = new NF();
             return _nf.Chaves_Manifestacao(consultaManifestacao);
         }
