@@ -121,6 +121,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Filters
             {
                 logger.AppendLine(string.Format("[{0}] = {1}", header.Key, header.Value.FirstOrDefault()));
             }
+            if (response.Content != null)
             foreach (var header in response.Content.Headers.Where(h => !string.IsNullOrEmpty(h.Value.FirstOrDefault())))
             {
                 logger.AppendLine(string.Format("[{0}] = {1}", header.Key, header.Value.FirstOrDefault()));
@@ -133,7 +134,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Filters
             logger.AppendLine("Response Content");
             try
             {
-                var content = response.Content.ReadAsStringAsync().Result;
+                var content = response.Content != null ? response.Content.ReadAsStringAsync().Result : string.Empty;
                 logger.AppendLine(content);
                 LogEntry(logger.ToString());
             }
