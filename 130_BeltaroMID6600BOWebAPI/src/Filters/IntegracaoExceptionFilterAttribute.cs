@@ -40,7 +40,8 @@ namespace Beltaro.MID6600.BO.WebAPI.Filters
 
             // Set earlier by ResponseTrackerAttribute when it ran first; without it the id is
             // null.
-            string requestID = context.Request.Properties["RequestId"] as string;
+            object requestIdValue;
+            string requestID = context.Request.Properties.TryGetValue("RequestId", out requestIdValue) ? requestIdValue as string : null;
             context.Response.Headers.Add("X-AppVersion", new Util().getVersaoMIDe());
             context.Response.Headers.Add("X-EndPoint", Environment.MachineName);
             context.Response.Headers.Add("X-RequestId", requestID);
