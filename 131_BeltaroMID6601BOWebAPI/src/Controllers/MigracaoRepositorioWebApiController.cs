@@ -19,6 +19,8 @@ namespace Beltaro.MID6601.BO.WebAPI.Controllers
         [HttpPost]
         public void MigrarRepositorio(DadosMigracaoRepositorio dadosMigracaoRepositorio)
         {
+            ValidateAuthorization.Validate("api/MigracaoRepositorioWebApi/MigrarRepositorio");
+
             dados = dadosMigracaoRepositorio;
 
             ValidaDadosAutenticacao();
