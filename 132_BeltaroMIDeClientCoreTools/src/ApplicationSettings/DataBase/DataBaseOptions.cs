@@ -32,12 +32,14 @@ namespace Beltaro.MIDe.Client.Core.Tools.ApplicationSettings.DataBase
         {
             if (string.Equals(ProviderName, Helpers.Constants.EntityFrameworkCoreSqliteProvider, System.StringComparison.InvariantCultureIgnoreCase))
             {
-                var connectionStringSearch = connectionString?.Replace("DataSource=.", string.Empty)
-                                                             .Replace("DataSource =.", string.Empty);
+                if (connectionString != null && (connectionString.StartsWith("DataSource=.", System.StringComparison.Ordinal) || connectionString.StartsWith("DataSource =.", System.StringComparison.Ordinal)))
+                {
+                    var connectionStringSearch = connectionString.Substring(connectionString.IndexOf('=') + 2);
 
-                var path = PathExtensions.CombineOSPlatform(PathExtensions.AppDirectories.WorkingDirectory, connectionStringSearch);
+                    var path = PathExtensions.CombineOSPlatform(PathExtensions.AppDirectories.WorkingDirectory, connectionStringSearch);
 
-                connectionString = $"DataSource={path}";
+                    connectionString = $"DataSource={path}";
+                }
             }
 
             return connectionString;
