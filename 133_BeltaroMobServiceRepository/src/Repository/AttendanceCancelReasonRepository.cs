@@ -49,11 +49,10 @@ namespace Beltaro.MobService.Repository.Repository
             {
                 using (var db = new DatabaseContext())
                 {
-                    // The match is reversed: an existing row counts as a duplicate when its
-                    // description is a substring of the new one, so "Cliente" blocks "Cliente
-                    // desistiu". A null reason.Description throws here.
+                    // An existing row counts as a duplicate only when its description
+                    // equals the new one exactly.
                     var query = from entity in db.AttendanceCancelReason
-                                where reason.Description.Contains(entity.Description)
+                                where entity.Description == reason.Description
                                 select entity;
 
                     AttendanceCancelReason returnedReason = query.FirstOrDefault<AttendanceCancelReason>();
