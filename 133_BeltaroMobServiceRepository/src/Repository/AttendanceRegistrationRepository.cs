@@ -205,9 +205,9 @@ namespace Beltaro.MobService.Repository.Repository
                     else
                     {
                         //se for novo atendimento, todos os atendimentos com o mesmo sistema/loja/atendente devem ter hasExpired = true
-                        var list = context.AttendanceRegistration.Where(t => t.StoreId == attendance.StoreId && t.EmployeeId == attendance.EmployeeId && t.SystemEnvironment == attendance.SystemEnvironment && t.IsActive == true);
-                        // Only active rows are expired, so paused (inactive) rows for the same
-                        // attendant are left as they are. Both the expiry and the insert go
+                        var list = context.AttendanceRegistration.Where(t => t.StoreId == attendance.StoreId && t.EmployeeId == attendance.EmployeeId && t.SystemEnvironment == attendance.SystemEnvironment);
+                        // Both active and paused (inactive) rows for the same attendant are
+                        // expired. Both the expiry and the insert go
                         // through one SaveChanges, so they are committed together.
                         list.ToList().ForEach(x => x.HasExpired = true);
                         // Overrides whatever the caller set, so the new row is always visible to
