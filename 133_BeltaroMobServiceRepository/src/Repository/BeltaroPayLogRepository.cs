@@ -62,9 +62,9 @@ namespace Beltaro.MobService.Repository.Repository
             }
             catch (Exception ex)
             {
-                // On any error the first number, "0000000001", is returned instead of throwing.
+                // On any error the exception is logged and rethrown.
                 Log.Error($"Ocorreu um erro ao gerar sequencial!", ex);
-                result = "0000000001";
+                throw;
             }
             return result;
         }
