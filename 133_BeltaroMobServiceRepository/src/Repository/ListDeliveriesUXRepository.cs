@@ -41,6 +41,7 @@ namespace Beltaro.MobService.Repository.Repository
             catch (Exception ex)
             {
                 Log.Error($"Erro ao atualizar dados da reserva para Cancelada!", ex);
+                throw;
             }
         }
 
