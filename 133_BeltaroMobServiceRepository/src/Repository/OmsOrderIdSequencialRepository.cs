@@ -53,7 +53,7 @@ namespace Beltaro.MobService.Repository.Repository
 
         /// <summary>
         /// Read and update are separate calls with no lock, so two callers may read the same value.
-        /// Errors are logged and not rethrown.
+        /// Errors are logged and rethrown.
         /// </summary>
         public void UpdateSequencial(string filial, int sequencial)
         {
@@ -80,6 +80,7 @@ namespace Beltaro.MobService.Repository.Repository
             catch (Exception ex)
             {
                 Log.Error($"Erro ao atualizar dados do sequencial do order id!", ex);
+                throw;
             }
         }
 
