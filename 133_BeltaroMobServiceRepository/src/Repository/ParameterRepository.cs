@@ -47,11 +47,9 @@ namespace Beltaro.MobService.Repository.Repository
             {
                 using (var ctx = new DatabaseContext())
                 {
-                    // A row matches when its stored Title occurs inside the given title, so a
-                    // longer input can match a shorter stored title. With several matches there is
-                    // no ordering, so which row comes back is not fixed.
+                    // A row matches only when its stored Title equals the given title.
                     var query = from entity in ctx.Parameter
-                                where title.Contains(entity.Title)
+                                where entity.Title == title
                                 select entity;
 
                     Log.Debug(query.ToString());
@@ -202,8 +200,7 @@ namespace Beltaro.MobService.Repository.Repository
             {
                 using (var ctx = new MSQLDatabaseContext())
                 {
-                    // This is an exact match on PARAMETRO, unlike the containment match in
-                    // GetByTitle.
+                    // This is an exact match on PARAMETRO, as in GetByTitle.
                     string query = @"
                             Select 
                                 a.PARAMETRO as 'Key', 
