@@ -52,27 +52,27 @@ namespace Beltaro.MobService.Repository.Repository
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "description",
-                                                     Value = pageRequest.Description,
+                                                     Value = (object)pageRequest.Description ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "priceConfiguration",
-                                                     Value = pageRequest.PriceConfiguration,
+                                                     Value = (object)pageRequest.PriceConfiguration ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "color",
-                                                     Value = pageRequest.Color ,
+                                                     Value = (object)pageRequest.Color ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "size",
-                                                     Value = pageRequest.Size,
+                                                     Value = (object)pageRequest.Size ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "filters",
-                                                     Value = pageRequest.Filters,
+                                                     Value = (object)pageRequest.Filters ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }).FirstOrDefault();
 
@@ -98,27 +98,27 @@ namespace Beltaro.MobService.Repository.Repository
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "description",
-                                                     Value = pageRequest.Description,
+                                                     Value = (object)pageRequest.Description ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "priceConfiguration",
-                                                     Value = pageRequest.PriceConfiguration,
+                                                     Value = (object)pageRequest.PriceConfiguration ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "color",
-                                                     Value = pageRequest.Color,
+                                                     Value = (object)pageRequest.Color ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "size",
-                                                     Value = pageRequest.Size,
+                                                     Value = (object)pageRequest.Size ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }, new SqlParameter()
                                                  {
                                                      ParameterName = "filters",
-                                                     Value = pageRequest.Filters,
+                                                     Value = (object)pageRequest.Filters ?? DBNull.Value,
                                                      SqlDbType = SqlDbType.VarChar
                                                  }).ToList();
             }
@@ -249,8 +249,7 @@ namespace Beltaro.MobService.Repository.Repository
 
         /// <summary>
         /// Type 3 of the same procedure returns the available filter values instead of products.
-        /// These parameters carry no explicit type, so a null value will not be sent as DBNull by
-        /// itself.
+        /// These parameters carry no explicit type; a null filter is sent as DBNull.
         /// </summary>
         public IList<SearchProductFilterItem> GetFilterItems(SearchProductItemPageRequest pageRequest)
         {
@@ -269,11 +268,11 @@ namespace Beltaro.MobService.Repository.Repository
                                                  },
                                                  new SqlParameter("@top", pageRequest.Top),
                                                  new SqlParameter("@store", pageRequest.Store),
-                                                 new SqlParameter("@description", pageRequest.Description),
-                                                 new SqlParameter("@priceConfiguration", pageRequest.PriceConfiguration),
-                                                 new SqlParameter("@color", pageRequest.Color),
-                                                 new SqlParameter("@size", pageRequest.Size),
-                                                 new SqlParameter("@filters", pageRequest.Filters)).ToList();
+                                                 new SqlParameter("@description", (object)pageRequest.Description ?? DBNull.Value),
+                                                 new SqlParameter("@priceConfiguration", (object)pageRequest.PriceConfiguration ?? DBNull.Value),
+                                                 new SqlParameter("@color", (object)pageRequest.Color ?? DBNull.Value),
+                                                 new SqlParameter("@size", (object)pageRequest.Size ?? DBNull.Value),
+                                                 new SqlParameter("@filters", (object)pageRequest.Filters ?? DBNull.Value)).ToList();
                 }
             }
             catch (Exception e)
