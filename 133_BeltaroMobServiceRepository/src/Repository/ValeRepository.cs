@@ -19,8 +19,8 @@ namespace Beltaro.MobService.Repository.Repository
         public static ILog Log = LogManager.GetLogger(typeof(ProductRepository));
 
         /// <summary>
-        /// Inserts one row per voucher, all on one connection with no transaction. A failed insert
-        /// is logged and skipped, so the rest still go in and the caller is never told.
+        /// Inserts one row per voucher, all on one connection in one transaction. A failed insert
+        /// is logged and rethrown, so no voucher is stored and the caller is told.
         /// </summary>
         public void Save(string ticket, List<ValeTrocaTransaction> model)
         {
@@ -28,6 +28,7 @@ namespace Beltaro.MobService.Repository.Repository
             using (var conn = new SqlConnection(ConfigurationManager.ConnectionStrings["connPosConector"].ConnectionString.ToString()))
             {
                 conn.Open();
+                var tran = conn.BeginTransaction();
 
 
                 foreach (ValeTrocaTransaction valeTroca in model)
@@ -35,7 +36,7 @@ namespace Beltaro.MobService.Repository.Repository
                     var valeTransaco = new ValeTrocaModel();
 
                     // The branch code comes from the shared start-up state rather than from the
-                    // voucher. A null value fails at Trim below, and that voucher is skipped.
+                    // voucher. A null value fails at Trim below, and the whole save is abandoned.
                     valeTransaco.CodigoFilial = ContextStartEvents._CodLoja;                    
                     // The transaction timestamp and sale date both come from the server clock at
                     // save time, not from the sale.
@@ -81,6 +82,7 @@ namespace Beltaro.MobService.Repository.Repository
                             cmd.Connection = conn;
                             cmd.CommandText = sql;
                             cmd.CommandType = CommandType.Text;
+                            cmd.Transaction = tran;
                             // Char(6) and Char(8) pad or cut to fixed width. The values are
                             // trimmed first so that GetVale's trimmed ticket compares equal.
                             cmd.Parameters.Add(new SqlParameter("@CODIGO_FILIAL", System.Data.SqlDbType.Char, 6)).Value = valeTransaco.CodigoFilial.Trim();
@@ -103,9 +105,11 @@ namespace Beltaro.MobService.Repository.Repository
                         catch (Exception e)
                         {
                             Log.Error("Erro inserir dados de vales", e);
+                            throw;
                         }
                     }
                 }
+                tran.Commit();
 
             }
         }
