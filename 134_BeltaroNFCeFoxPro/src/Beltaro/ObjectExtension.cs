@@ -37,10 +37,8 @@ namespace Beltaro
                 ms.Position = 0;
                 var data = new byte[ms.Length];
                 ms.Read(data, 0, (int)ms.Length);
-                // Bytes are decoded with Encoding.Default although the serializer writes UTF-8, so
-                // non-ASCII text can come back altered on systems whose default code page is not
-                // UTF-8.
-                return Encoding.Default.GetString(data);
+                // Bytes are decoded as UTF-8, matching what the serializer writes.
+                return Encoding.UTF8.GetString(data);
             }
         }
 
