@@ -216,6 +216,7 @@ namespace Beltaro.NFCe.FoxPro
         public RetornoNFCe Cancela(string baseUrl)
         {
             var retornoString = "";
+            RetornoNFCe retorn0;
 
             HttpClient client = new HttpClient();
             try
@@ -265,6 +266,8 @@ namespace Beltaro.NFCe.FoxPro
                     retorno.EnsureSuccessStatusCode();
                 }
                 StrJsonRetorn = retornoString;
+                // Bad JSON throws into the catch below; an empty or "null" reply gives null.
+                retorn0 = new RetornoNFCe().FromJson(retornoString) as RetornoNFCe;
             }
             catch (Exception e)
             {
@@ -277,9 +280,11 @@ namespace Beltaro.NFCe.FoxPro
             }
 
 
-            // FromJson yields false on bad JSON, so "as" gives null and the cStat read below then
-            // throws outside the try.
-            RetornoNFCe retorn0 = new RetornoNFCe().FromJson(retornoString) as RetornoNFCe;
+            if (retorn0 == null)
+            {
+                sErrorConnection = "Retorno inválido do servidor: " + retornoString;
+                return null;
+            }
 
             SQLTools.connectionString = _connectionString;
             DataRow retornoSQL = SQLTools.PesquisarPorStatus(retorn0.cStat.ToString());
