@@ -269,8 +269,8 @@ namespace Beltaro.NFCe.FoxPro
             }
             else
             {
-                // Makes a single attempt; the catch only adds to the counter and never loops, so
-                // on the first failure with iQtde >= 1 the method continues with an empty reply.
+                // Makes a single attempt; the catch never loops, so on failure the method returns
+                // null with sErrorConnection set.
                 using (var clienteHttp = new HttpClient())
                 {
                     try
@@ -304,12 +304,14 @@ namespace Beltaro.NFCe.FoxPro
                             iTessTemporesposta = iTemporesposta;
                             Thread.Sleep(iTessTemporesposta);
                             iTentativas++;
+                            sErrorConnection = RetornaMsgExcessao(ex);
+                            return null;
                         }
                     }
                 }
             }
 
-            // An empty beltaroResponse reaches FromJson here when the mobile attempt failed.
+            // beltaroResponse holds the reply body of the successful attempt here.
             _retorno = new RetornoNFCe().FromJson(beltaroResponse) as RetornoNFCe;
             _retorno.nProt = string.IsNullOrWhiteSpace(_retorno.nProt) ? Protocolo : _retorno.nProt;
 
