@@ -88,7 +88,8 @@ namespace Beltaro.NFCe.FoxPro
 
                 // A HEAD request on the probe address tells whether the equipment answers before
                 // the full status is read.
-                if (HttpStatusCode.OK != ((HttpWebResponse)checkSAT.GetResponse()).StatusCode)
+                using (HttpWebResponse headResp = (HttpWebResponse)checkSAT.GetResponse())
+                if (HttpStatusCode.OK != headResp.StatusCode)
                 {
                     strRetError = "Equipamento SAT não Responde";
                     return false;
@@ -97,7 +98,9 @@ namespace Beltaro.NFCe.FoxPro
                 HttpWebRequest http = (HttpWebRequest)WebRequest.Create(baseUrl);
                 http.Timeout = Time;
 
-                _StrStatusMIDe = new StreamReader(http.GetResponse().GetResponseStream()).ReadToEnd();
+                using (WebResponse resp = http.GetResponse())
+                using (StreamReader reader = new StreamReader(resp.GetResponseStream()))
+                    _StrStatusMIDe = reader.ReadToEnd();
 
                 // The status JSON is parsed only so that an invalid reply throws and falls through
                 // to the retry below; the parsed object is not kept.
@@ -116,7 +119,9 @@ namespace Beltaro.NFCe.FoxPro
                     HttpWebRequest http = (HttpWebRequest)WebRequest.Create(baseUrl);
                     http.Timeout = Time;
 
-                    _StrStatusMIDe = new StreamReader(http.GetResponse().GetResponseStream()).ReadToEnd();
+                    using (WebResponse resp = http.GetResponse())
+                    using (StreamReader reader = new StreamReader(resp.GetResponseStream()))
+                        _StrStatusMIDe = reader.ReadToEnd();
 
                     return true;
                 }
