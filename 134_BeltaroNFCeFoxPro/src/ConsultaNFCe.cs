@@ -402,9 +402,14 @@ namespace Beltaro.NFCe.FoxPro
                 }
             }
 
-            // Throws if the reply has no UltimoDocumento element, since .Value is read on null;
-            // this line is outside the try.
-            var numbReturn = nfceUtil.JsonToXml(response).Descendants().FirstOrDefault(a => a.Name.LocalName == "UltimoDocumento").Value;
+            // Without an UltimoDocumento element in the reply, null is returned with sError set.
+            var numbElement = nfceUtil.JsonToXml(response).Descendants().FirstOrDefault(a => a.Name.LocalName == "UltimoDocumento");
+            if (numbElement == null)
+            {
+                this.sError = $"Retorno do MID-e Client sem UltimoDocumento!";
+                return null;
+            }
+            var numbReturn = numbElement.Value;
 
             return !string.IsNullOrEmpty(numbReturn) ? numbReturn.Trim() : null;
         }
