@@ -1844,10 +1844,9 @@ namespace Beltaro.NFCe.FoxPro
                         {
                             var dadosDeEntregaNfceRepositorio = new global::Beltaro.NFCe.FoxPro.Repositorios.DadosDeEntregaNfceRepositorio();
                             var dadosEntrega = dadosDeEntregaNfceRepositorio.RetornarDadosDeEntrega(filtroNFCe);
-                            // nfce.ENDERECO and the first entry's XLgrEntrega must be non-null
-                            // here, or ToUpper throws. The buyer-address check above does not
-                            // guarantee ENDERECO.
-                            if (dadosEntrega != null && dadosEntrega.Count() > 0 && (!nfce.ENDERECO.ToUpper().Contains(RemoverAcentos(dadosEntrega[0].XLgrEntrega.ToUpper())) || nfce.NUMERO != RemoverAcentos(dadosEntrega[0].NroEntrega)))
+                            // The first entry's XLgrEntrega must be non-null here, or ToUpper
+                            // throws. A missing buyer street (ENDERECO) is compared as empty.
+                            if (dadosEntrega != null && dadosEntrega.Count() > 0 && (!(nfce.ENDERECO ?? string.Empty).ToUpper().Contains(RemoverAcentos(dadosEntrega[0].XLgrEntrega.ToUpper())) || nfce.NUMERO != RemoverAcentos(dadosEntrega[0].NroEntrega)))
                             {
                                 // Each row overwrites the previous one, so only the last delivery
                                 // entry is kept.
