@@ -521,10 +521,10 @@ namespace Beltaro.NFCe.FoxPro.Mfe
                 foreach (var item in retornoMFE.RetornoIntegradorList)
                 {
                     // Reached only when cStat is null or MC010, but the item check also needs
-                    // cStat null, so an MC010 reply always passes. A null CodigoResposta throws
-                    // here. The comparison is trimmed and case-insensitive, so " ap " counts as
+                    // cStat null, so an MC010 reply always passes. A null CodigoResposta counts
+                    // as not AP. The comparison is trimmed and case-insensitive, so " ap " counts as
                     // AP.
-                    if (item != null && retornoMFE.cStat == null && item.CodigoResposta.Trim().ToUpper() != "AP")
+                    if (item != null && retornoMFE.cStat == null && (item.CodigoResposta ?? "").Trim().ToUpper() != "AP")
                     {
                         dadosRetorno.Resultado = false;
                         // The first entry that is not AP decides the message, and the loop stops

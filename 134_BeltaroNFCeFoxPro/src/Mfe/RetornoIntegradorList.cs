@@ -51,8 +51,7 @@ namespace Beltaro.NFCe.FoxPro.Mfe
         private string _retorno;
 
         /// <summary>
-        /// Must not be null when the reply has no cStat, since ValidaRetornoMFE trims it without a
-        /// null check. AP marks an accepted payment.
+        /// AP marks an accepted payment; ValidaRetornoMFE counts a null one as not AP.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue = false)]
         public string CodigoResposta
