@@ -12,12 +12,13 @@ namespace Beltaro.NFCe.FoxPro.Mfe
         {
             LogTools.GravaErroArquivo("VendaDadosFinalizacaoPos.TransmitirArquivo", "Arquivo Json de envio: ", jsonEnvio);
 
-            // This instance is replaced by the deserialized reply on the next line.
+            // This instance is replaced by the deserialized reply when one is returned.
             IntegradorDadosDeRetorno retornoPos = new IntegradorDadosDeRetorno();
 
             string retornoApi = baseUrl.ObterRetornoApiPost(jsonEnvio, "Integrador/FinalizarVenda");
 
-            retornoPos = retornoApi.JsonDeserialize<IntegradorDadosDeRetorno>();
+            if (!string.IsNullOrEmpty(retornoApi))
+                retornoPos = retornoApi.JsonDeserialize<IntegradorDadosDeRetorno>() ?? retornoPos;
 
             //Salva retorno no xml
             if (!MfeUtil.GerarXml(retornoPos, retornoPos.IndicaPDVCancInut.GetValueOrDefault()))            
