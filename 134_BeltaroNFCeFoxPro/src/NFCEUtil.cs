@@ -75,8 +75,8 @@ namespace Beltaro.NFCe.FoxPro
         #region Métodos de uso exclusivo NFC-e
         /// <summary>
         /// Flattens a JSON array of flat objects by plain text splitting: brackets and braces are
-        /// stripped and records are split on "},{", fields on ",". Any value holding a comma,
-        /// colon, brace or bracket, or any nested object, will split wrongly.
+        /// stripped and records are split on "},{", fields on "," followed by a quoted key. Any
+        /// value holding a colon, brace or bracket, or any nested object, will split wrongly.
         /// </summary>
         protected DataTable ConverteJsonParaDataTable(string jsonString)
         {
@@ -84,11 +84,11 @@ namespace Beltaro.NFCe.FoxPro
 
             // For "[{"a":"1"},{"a":"2"}]" the split gives "{"a":"1"" and ""a":"2"}", and the
             // braces are removed afterwards per record.
-            string[] jsonStringArray = Regex.Split(jsonString.Replace("[", "").Replace("]", ""), "},{");
+            string[] jsonStringArray = Regex.Split(jsonString.Replace("[", "").Replace("]", ""), "},{").Where(s => !string.IsNullOrWhiteSpace(s)).ToArray();
             List<string> ColumnsName = new List<string>();
             foreach (string jSA in jsonStringArray)
             {
-                string[] jsonStringData = Regex.Split(jSA.Replace("{", "").Replace("}", ""), ",");
+                string[] jsonStringData = Regex.Split(jSA.Replace("{", "").Replace("}", ""), ",(?=\\s*\"[^\"]*\"\\s*:)");
                 foreach (string ColumnsNameData in jsonStringData)
                 {
                     try
@@ -128,11 +128,10 @@ namespace Beltaro.NFCe.FoxPro
             {
                 dataTable.Columns.Add(AddColumnName);
             }
-            // Every record becomes a row, including one for empty input, whose fields all fail to
-            // parse.
+            // Every non-empty record becomes a row.
             foreach (string jSA in jsonStringArray)
             {
-                string[] RowData = Regex.Split(jSA.Replace("{", "").Replace("}", ""), ",");
+                string[] RowData = Regex.Split(jSA.Replace("{", "").Replace("}", ""), ",(?=\\s*\"[^\"]*\"\\s*:)");
                 DataRow nr = dataTable.NewRow();
                 foreach (string rowData in RowData)
                 {
