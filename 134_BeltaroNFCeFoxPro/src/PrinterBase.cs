@@ -218,7 +218,9 @@ namespace Beltaro.NFCe.FoxPro
             var list = new List<PrinterDTO>();
 
             var query = "SELECT * FROM Win32_PrintJob " +
-                            $"WHERE Name like '{EscapeWql(printerName)}%' and Document = '{EscapeWql(documentName)}' and Owner = '{EscapeWql(userPrinterName)}'";
+                            $"WHERE Name like '{EscapeWql(printerName)}%'" +
+                            (documentName != null ? $" and Document = '{EscapeWql(documentName)}'" : "") +
+                            (userPrinterName != null ? $" and Owner = '{EscapeWql(userPrinterName)}'" : "");
 
             PrinterToolsNFCe printerTools = new PrinterToolsNFCe();
 
