@@ -78,6 +78,7 @@ namespace Beltaro.OmniPOS.Microterminal.App
                     _Window = null;
                }
 
+               var isNewWindow = _Window == null;
                if (_Window == null)
                     _Window = new MsgBoxView();
 
@@ -155,6 +156,10 @@ namespace Beltaro.OmniPOS.Microterminal.App
                     }
 
                     viewModel.IsText2Visible = !String.IsNullOrWhiteSpace(text2);
+
+                    // A freshly created wait window must be shown; a reused one is already on screen.
+                    if (isNewWindow)
+                         _Window.Show();
 
                     return MsgBoxReturn.Ok;
                }
