@@ -34,20 +34,20 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor.ViewModels.ErrorList.Commands
         if (_ViewModel.Errors.Count(it => !it.Selected) > 0)
         {
           if (_ViewModel.ErrorSelected == null)
-            vErrorSelected = _ViewModel.Errors[0];
+            vErrorSelected = _ViewModel.Errors.First(it => !it.Selected);
           else
           {
             int vSeq = _ViewModel.ErrorSelected.Seq;
 
             // Prefers the first unchecked row after the current one, then the first before it,
-            // then row 0.
+            // then the first unchecked row.
             vErrorSelected = _ViewModel.Errors.Where(it => it.IdModel == _ViewModel.IdModel && it.Id == _ViewModel.Id && it.Seq > vSeq && it.Selected == false).FirstOrDefault();
 
             if (vErrorSelected == null)
               vErrorSelected = _ViewModel.Errors.Where(it => it.IdModel == _ViewModel.IdModel && it.Id == _ViewModel.Id && it.Seq < vSeq  && it.Selected == false).FirstOrDefault();
 
             if (vErrorSelected == null)
-              vErrorSelected = _ViewModel.Errors[0];
+              vErrorSelected = _ViewModel.Errors.First(it => !it.Selected);
           }
         }
 
