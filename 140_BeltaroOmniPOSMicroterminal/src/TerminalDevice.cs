@@ -151,45 +151,45 @@ namespace Beltaro.OmniPOS.Microterminal
 		#region DLL FUNCTIONS
 
 		/// <summary>
-		/// The path is rooted at the drive root, not at the executable folder that startup checks.
+		/// The path is relative, so it is resolved against the executable folder that startup checks.
 		/// </summary>
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "ConfigLpt")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "ConfigLpt")]
 		private static extern bool ConfigLpt(short Porta, short TimeOut);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Close")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Close")]
 		private static extern void Dll_Close();
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Echo")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Echo")]
 		private static extern int Dll_Echo(byte Terminal, char Dado);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Display")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Display")]
 		private static extern void Dll_Display(byte Terminal, string Dado);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Get")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Get")]
 		private static extern char Dll_Get(byte Terminal);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Print")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Print")]
 		private static extern byte Dll_Print(byte Terminal, char Dado);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Serial")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Serial")]
 		private static extern byte Dll_Serial(byte Terminal, char Dado);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Clear")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Clear")]
 		private static extern void Dll_Clear(byte Terminal);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_PosCur")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_PosCur")]
 		private static extern void Dll_PosCur(byte Terminal, byte Lin, byte Col);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Cursor")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Cursor")]
 		private static extern void Dll_Cursor(byte Terminal, char Dado);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Status")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Status")]
 		private static extern byte Dll_Status(byte Terminal);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Aciona")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Aciona")]
 		private static extern void Dll_Aciona(byte Terminal, byte Dado);
 
-		[DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Acesso")]
+		[DllImport(@"GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Acesso")]
 		private static extern int Dll_Acesso(string Cmd);
 
 		#endregion
@@ -264,7 +264,7 @@ namespace Beltaro.OmniPOS.Microterminal
 						throw new Exception(msg);
 					}
 
-					if (crmPfjResult.CrmPfjList.Count <= 0 && crmPfjResult.ClienteList.Count <= 0)
+					if (crmPfjResult.CrmPfjList.Count <= 0)
 					{
 						message = "CPF n cadastrado\nrealize cadastro";
 						return null;
@@ -388,11 +388,10 @@ namespace Beltaro.OmniPOS.Microterminal
 
 				List<Terminal> terminalsDeleteUI = new List<Terminal>();
 				int countMicroterminalModel1 = 0;
-				foreach (var terminal in Terminals)
+				foreach (var terminal in Terminals.ToList())
 				{
-					// A terminal taken off the list is told so and removed. The loop returns right
-					// after, because enumeration cannot go on after the collection is changed; the
-					// next start of Process would handle the rest.
+					// A terminal taken off the list is told so and removed. The loop runs over a
+					// copy of the list, so it goes on with the remaining terminals.
 					if (terminal.TerminalInList == false)
 					{
 						terminal.MicroterminalStorage.LastTextInDisplay = terminal.MicroterminalStorage.TextInDisplay;
@@ -402,7 +401,7 @@ namespace Beltaro.OmniPOS.Microterminal
 						WriteText(terminal, terminal.MicroterminalStorage.TextInDisplay);
 						terminal.Close();
 						Terminals.Remove(terminal);
-						return;
+						continue;
 					}
 
 					VerifyTeriminal(terminal, out var terminalConnected);
@@ -514,7 +513,7 @@ namespace Beltaro.OmniPOS.Microterminal
 		/// <summary>
 		/// Holds the item index being viewed in order navigation, where -1 means the totals view.
 		/// It is a single static shared by every terminal, so it is reloaded from the terminal's
-		/// ItemNavegandoVenda each time that terminal redraws.
+		/// ItemNavegandoVenda at the start of each call.
 		/// </summary>
 		static private int _item = -1;
 
@@ -907,6 +906,8 @@ namespace Beltaro.OmniPOS.Microterminal
 			if (terminal.BeltaroOmniPOSCaixaFechado || terminal.TerminalInList == false)
 				return true;
 
+			_item = terminal.MicroterminalStorage.ItemNavegandoVenda ?? -1;
+
 			if (terminal.WaitUserAction)
 			{
 
@@ -997,6 +998,7 @@ namespace Beltaro.OmniPOS.Microterminal
 							WriteText(terminal, terminal.MicroterminalStorage.TextInDisplay);
 							terminal.MicroterminalStorage.WaitAnswer = true;
 							terminal.WaitUserAction = true;
+							terminal.MicroterminalStorage.ItemNavegandoVenda = _item;
 							terminal.SaveMicroterminalStorage();
 							return true;
 						}
@@ -1792,8 +1794,16 @@ namespace Beltaro.OmniPOS.Microterminal
 							if (!terminal.Canceling || (terminal.Canceling && LjvPedidoModel.Query<LjvPedido>(it => it.IdPedido == terminal.LjvPedido.IdPedido).Count() > 0))
 							{
 								terminal.LjvPedido.LxStatusPedido = (int)LxStatusPedidoEnum.PreAtendimento;
-								terminal.LjvPedido.Save();
-								SaveLjvPedido(terminal);
+								if (!terminal.LjvPedido.Save() || !SaveLjvPedido(terminal))
+								{
+									var msg = "Erro salvando o\nPre atendimento.";
+									terminal.MicroterminalStorage.LastTextInDisplay = terminal.MicroterminalStorage.TextInDisplay;
+									terminal.MicroterminalStorage.TextInDisplay = msg;
+									terminal.SaveTerminalError(msg);
+									terminal.SaveMicroterminalStorage();
+									WriteText(terminal, terminal.MicroterminalStorage.TextInDisplay);
+									return true;
+								}
 								terminal.SaveCustomer();
 							}
 							terminal.MicroterminalStorage.Alterando = false;
