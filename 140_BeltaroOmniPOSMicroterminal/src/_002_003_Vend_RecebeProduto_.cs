@@ -116,7 +116,15 @@ namespace Beltaro.OmniPOS.Microterminal {
                                 terminal.LjvPedido.LxStatusPedido = (byte) (terminal.MicroterminalStorage.WaitDataConfirmation
                                                                                 ? 2
                                                                                 : 4);
-                                terminal.LjvPedido.Save();
+                                if (!terminal.LjvPedido.Save()) {
+                                    var s = "Erro salvando o\nPre atendimento.";
+                                    terminal.MicroterminalStorage.LastTextInDisplay = terminal.MicroterminalStorage.TextInDisplay;
+                                    terminal.MicroterminalStorage.TextInDisplay = s;
+                                    terminal.SaveTerminalError(s);
+                                    terminal.SaveMicroterminalStorage();
+                                    TerminalDevice.WriteText(terminal, terminal.MicroterminalStorage.TextInDisplay);
+                                    return Result;
+                                }
                             }
                             terminal.MicroterminalStorage.Alterando = false;
                             terminal.Canceling = false;
@@ -405,7 +413,8 @@ namespace Beltaro.OmniPOS.Microterminal {
                                             terminal.JustMessage = false;
                                             if (lastOne) s = "Ultimo item\nExcluir? (S/N)";
                                             else {
-                                                if (s.Length > 16) s = s.Left(16) + "\n Excluir? (S/N)";
+                                                var desc = sku.DescSku.TrimStart().TrimEnd().RemoveSpecialChars();
+                                                s = (desc.Length > 16 ? desc.Left(16) : desc) + "\n Excluir? (S/N)";
                                             }
                                             terminal.LjvPedidoItem = DatabaseModel.Connection.Table<LjvPedidoItem>()
                                                                              .Where(it => it.IdPedido == terminal.LjvPedido.IdPedido
@@ -462,9 +471,9 @@ namespace Beltaro.OmniPOS.Microterminal {
                                 var t0 = string.Format("Q:{0} ", terminal.LjvPedido.QtdeLiquidaTotal);
                                 var t1 = string.Format("T:{0:0.00}", terminal.LjvPedido.ValorTotalLiquido);
                                 // The totals line fills 16 columns, with the quantity on the left
-                                // and the value on the right. A combined length over 16 would make
-                                // the padding count negative and throw.
-                                string t = "Cancelar? (S/N)\n" + t0 + new string(' ',16-(t0.Length+t1.Length))+t1;
+                                // and the value on the right. A combined length over 16 gets no
+                                // padding.
+                                string t = "Cancelar? (S/N)\n" + t0 + new string(' ',Math.Max(0, 16-(t0.Length+t1.Length)))+t1;
                                 terminal.JustMessage = false;
                                 terminal.MicroterminalStorage.LastTextInDisplay = terminal.MicroterminalStorage.TextInDisplay;
                                 terminal.MicroterminalStorage.TextInDisplay = t;
@@ -494,7 +503,7 @@ namespace Beltaro.OmniPOS.Microterminal {
             var empty = terminal.LjvPedido.LjvPedidoItemList.Count == 0;
             var q0 = string.Format("Q:{0} ", terminal.LjvPedido.QtdeLiquidaTotal);
             var q1 = string.Format("T:{0:0.00}", terminal.LjvPedido.ValorTotalLiquido);
-            string s = "Finalizar? (S/N)\n" + q0 + new string(' ', 16 - (q0.Length + q1.Length)) + q1;
+            string s = "Finalizar? (S/N)\n" + q0 + new string(' ', Math.Max(0, 16 - (q0.Length + q1.Length))) + q1;
             terminal.MicroterminalStorage.LastTextInDisplay = terminal.MicroterminalStorage.TextInDisplay;
             terminal.MicroterminalStorage.TextInDisplay = empty ? "  Nenhum item\n  vendido...":
                                                           (terminal.MicroterminalStorage.Alterando? "   Finalizar\nAlteracao? (S/N)":s);
