@@ -18,9 +18,10 @@ namespace Beltaro.OmniPOS.Microterminal
     {
         /// <summary>
         /// Index of the item being shown; -1 means the totals screen. It is static, so all
-        /// terminals share it. It is reloaded from ItemNavegandoVenda each time the screen is
-        /// redrawn.
+        /// terminals on the same thread share it. It is reloaded from ItemNavegandoVenda at the
+        /// start of each call.
         /// </summary>
+        [ThreadStatic]
         static int _item = -1;
 
         public enum ProductQueryTypeEnum
@@ -38,6 +39,8 @@ namespace Beltaro.OmniPOS.Microterminal
             {
                 return true;
             }
+
+            _item = terminal.MicroterminalStorage.ItemNavegandoVenda ?? -1;
 
             if (terminal.WaitUserAction)
             {
@@ -222,10 +225,9 @@ namespace Beltaro.OmniPOS.Microterminal
                     {
                         var strTotalQtdeLiquida = string.Format("{0:#,###}", ljvPedido.QtdeLiquidaTotal);
                         var strTotalValorLiquido = string.Format("R${0:#,##0.00}", ljvPedido.ValorTotalLiquido);
-                        // A formatted value longer than 14 characters makes the pad count negative
-                        // and throws. The catch below then falls back to the totals screen.
-                        sRetorno = "Q:" + new string(' ', 16 - (strTotalQtdeLiquida.Length + 2)) + strTotalQtdeLiquida +
-                                   "\nT:" + new string(' ', 16 - (strTotalValorLiquido.Length + 2)) + strTotalValorLiquido;
+                        // A formatted value longer than 14 characters gets no padding.
+                        sRetorno = "Q:" + new string(' ', Math.Max(0, 16 - (strTotalQtdeLiquida.Length + 2))) + strTotalQtdeLiquida +
+                                   "\nT:" + new string(' ', Math.Max(0, 16 - (strTotalValorLiquido.Length + 2))) + strTotalValorLiquido;
                     }
                     else
                     {
