@@ -215,20 +215,24 @@ namespace Beltaro.OmniPOS.Microterminal
                             // search off the order.
                             if (terminal.CrmPfj == null)
                             {
-                                terminal.LjvPedido.CurrentCustomer = null;
-                                terminal.LjvPedido.IdCrmPfj = null;
-                                terminal.LjvPedido.CpfCnpj = null;
-                                terminal.LjvPedido.NomeClienteVarejo = null;
+                                if (terminal.LjvPedido != null)
+                                {
+                                    terminal.LjvPedido.CurrentCustomer = null;
+                                    terminal.LjvPedido.IdCrmPfj = null;
+                                    terminal.LjvPedido.CpfCnpj = null;
+                                    terminal.LjvPedido.NomeClienteVarejo = null;
+                                }
                                 terminal.MicroterminalStorage.Cpf = null;
                             }
                             else
                             {
-                                if (terminal.LjvPedido == null)
+                                bool novoPedido = terminal.LjvPedido == null;
+                                if (novoPedido)
                                 {
                                     terminal.LjvPedido = new Request.Business.LjvPedido();
                                 }
 
-                                if (terminal.LjvPedido == null && !string.IsNullOrWhiteSpace(terminal.MicroterminalStorage.CodVendedor))
+                                if (novoPedido && !string.IsNullOrWhiteSpace(terminal.MicroterminalStorage.CodVendedor))
                                 {
                                     terminal.LjvVendedor = LjvVendedor.GetStoreSalesmen().Where(it => it.CodVendedor == (terminal.MicroterminalStorage.CodVendedor ?? "")).FirstOrDefault();
 
@@ -355,10 +359,13 @@ namespace Beltaro.OmniPOS.Microterminal
                             if (FidelidadeQueryType == FidelidadeQueryTypeEnum.Sale)
                             {
                                 #region Informa Cliente Varejo
-                                terminal.LjvPedido.CurrentCustomer = null;
-                                terminal.LjvPedido.IdCrmPfj = null;
-                                terminal.LjvPedido.CpfCnpj = null;
-                                terminal.LjvPedido.NomeClienteVarejo = null;
+                                if (terminal.LjvPedido != null)
+                                {
+                                    terminal.LjvPedido.CurrentCustomer = null;
+                                    terminal.LjvPedido.IdCrmPfj = null;
+                                    terminal.LjvPedido.CpfCnpj = null;
+                                    terminal.LjvPedido.NomeClienteVarejo = null;
+                                }
                                 terminal.MicroterminalStorage.Cpf = null;
 
                                 // ReSharper disable once ConstantConditionalAccessQualifier
