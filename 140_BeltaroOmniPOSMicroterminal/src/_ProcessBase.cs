@@ -67,8 +67,6 @@ namespace Beltaro.OmniPOS.Microterminal
             terminal.LjvPedido.CodLoja = TerminalDevice.CodLoja;
             terminal.LjvPedido.LxTipoPedido = 1;
             terminal.LjvPedido.LxStatusPedido = 20;
-
-            terminal.Dispose();
         }
 
         /// <summary>
