@@ -65,6 +65,7 @@ namespace Beltaro.OmniPOS.Microterminal
                     // Clearing WaitKey makes the next input phase redraw the "Pre-atendimento:"
                     // screen.
                     terminal.WaitKey = false;
+                    terminal.MicroterminalStorage.WaitAnswer = false;
                     terminal.MicroterminalStorage.WaitDataConfirmation = false;
                     terminal.WaitUserAction = false;
                     terminal.TimeoutUserActionDataTime = null;
@@ -94,9 +95,9 @@ namespace Beltaro.OmniPOS.Microterminal
                             }
                             else
                             {
-                                // This repeats the salesperson test used for new orders. Unlike
-                                // that path, the salesperson lookup result is used here without a
-                                // null check.
+                                // This repeats the salesperson test used for new orders. As in
+                                // that path, the assignment is skipped when the lookup finds no
+                                // salesperson.
                                 if (!((terminal.MicroterminalStorage.CodVendedor == null ||
                                        terminal.LjvPedido.LjvPedidoVendedorList != null) &&
                                       terminal.LjvPedido.LjvPedidoVendedorList.Count != 0) ||
@@ -105,13 +106,16 @@ namespace Beltaro.OmniPOS.Microterminal
                                     terminal.LjvVendedor = Beltaro.OmniPOS.LjvVendedor.GetStoreSalesmen().Where(
                                         it => it.CodVendedor == terminal.MicroterminalStorage.CodVendedor).FirstOrDefault();
 
-                                    terminal.LjvPedido.CurrentSalesman = terminal.LjvVendedor;
-                                    terminal.LjvPedido.LjvPedidoVendedorList.Add(
-                                        new Request.Business.LjvPedidoVendedor
-                                        {
-                                            IdVendedor = terminal.LjvVendedor.IdVendedor,
-                                            CodVendedor = terminal.LjvVendedor.CodVendedor
-                                        });
+                                    if (terminal.LjvVendedor != null)
+                                    {
+                                        terminal.LjvPedido.CurrentSalesman = terminal.LjvVendedor;
+                                        terminal.LjvPedido.LjvPedidoVendedorList.Add(
+                                            new Request.Business.LjvPedidoVendedor
+                                            {
+                                                IdVendedor = terminal.LjvVendedor.IdVendedor,
+                                                CodVendedor = terminal.LjvVendedor.CodVendedor
+                                            });
+                                    }
                                 }
 
                                 // Changing was set when an Equipado order was found. The order is
@@ -290,7 +294,8 @@ namespace Beltaro.OmniPOS.Microterminal
                                 if (terminal.LjvPedido.LxStatusPedido == (byte) ModelBase.StatusPedidoEnum.Equipado)
                                 {
                                     terminal.LjvPedido.LjvPedidoVendedorList.Remove(terminal.LjvPedido.LjvPedidoVendedorList.FirstOrDefault());
-                                    terminal.LjvPedido.LjvPedidoVendedorList.Add(_ljvPedidoVendedor);
+                                    if (_ljvPedidoVendedor != null)
+                                        terminal.LjvPedido.LjvPedidoVendedorList.Add(_ljvPedidoVendedor);
 
                                     strDisplay = string.Format("{0}\n Alterar? (S/N)", terminal.LjvPedido.IdentificacaoPedido);
                                     terminal.Changing = true;
