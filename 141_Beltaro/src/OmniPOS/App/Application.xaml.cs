@@ -244,7 +244,7 @@ namespace Beltaro.OmniPOS.App {
 
                //Cria as propriedades necessárias do AssemblyBinding e do Probing
                if (assemblyBinding == null) {
-                  assemblyBinding = CreateNode(configDoc, runtime, "assemblyBinding", "xmlns", @"urn:schemas-microsoft-com:asm.v1");
+                  assemblyBinding = runtime.AppendChild(configDoc.CreateElement("assemblyBinding", @"urn:schemas-microsoft-com:asm.v1"));
                }
 
                if (probing == null) {
