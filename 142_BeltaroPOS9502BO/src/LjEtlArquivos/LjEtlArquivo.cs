@@ -733,11 +733,12 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
                         // error raised there arrives wrapped in an AggregateException.
                         res = httpClient.PostAsJsonAsync(EnsembleAddress, postRequest).Result;
                         // On a non-success status, the response body becomes the error text. A
-                        // failure with an empty body leaves resultado empty, so no error is thrown
-                        // here.
+                        // failure with an empty body uses the status code as the error text.
                         if (!res.IsSuccessStatusCode)
                         {
                             resultado = res.Content.ReadAsStringAsync().Result;
+                            if (resultado.IsNullOrEmpty())
+                                resultado = res.StatusCode.ToString();
                         }
                         if (!resultado.IsNullOrEmpty())
                             throw new DomainException("Ocorreu o seguinte erro ao solicitar o reprocessamento da mensagem no Ensemble. \r\n " + resultado);
