@@ -142,6 +142,8 @@ namespace Beltaro.POS9502.BO.LjEtlMonitor
                 }
             }
 
+			if (!whereNovo.IsNullOrEmpty())
+				filter = whereNovo;
 			// An empty predicate would be rejected by Where, so "true" selects every row.
 			if (filter.IsNullOrEmpty()) 
                 filter = "true";
