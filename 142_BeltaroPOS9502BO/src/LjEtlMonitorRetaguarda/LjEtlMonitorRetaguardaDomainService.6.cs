@@ -338,7 +338,7 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
             // filtering. Any other string must deserialize to a list of EntitySearch.
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> entitySearchList = (Beltaro.Tools.ObjectExtension.IsNullOrEmpty(serializedEntitySearch)) ? new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>() : Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
 
-            IEnumerable<LjEtlMonitorRetaguarda> queryResult = LjEtlMonitorRetaguarda.OnSearchingReplacement(entitySearchList).Select(entity => entity);
+            IEnumerable<LjEtlMonitorRetaguarda> queryResult = LjEtlMonitorRetaguarda.OnSearchingReplacement(entitySearchList).Select(entity => entity).Skip(skip).Take(take);
             return queryResult;
         }
 
