@@ -566,6 +566,7 @@ namespace Beltaro.POS9502.BO.LjEtlPing
 		}
 
 		[Query(HasSideEffects = true)]
+		[ParametrosQueryCustomAuthorization]
 		public IQueryable<Parametros> GetParametrosByEntitySearchId(System.Guid entitySearchId)
 		{
 			// When the id is missing or expired in the cache, the lookup yields null. The search
@@ -575,6 +576,7 @@ namespace Beltaro.POS9502.BO.LjEtlPing
 		}
 
 		[Query(HasSideEffects = true)]
+		[ParametrosLojaQueryCustomAuthorization]
 		public IQueryable<ParametrosLoja> GetParametrosLojaByEntitySearchId(System.Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
