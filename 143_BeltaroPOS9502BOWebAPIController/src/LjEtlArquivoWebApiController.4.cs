@@ -128,7 +128,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
                             // Distinct keeps the In list from repeating a code when several
                             // barcodes map to the same value.
-                            codigosBarra = etlFiltroProdutos.Select(s => s.CodigoBarra).Distinct().ToList();
+                            codigosBarra = etlFiltroProdutos.Select(s => s.Produto).Distinct().ToList();
                         }
 
                         // The same EntitySearch and list are reused for the stock query, so they
