@@ -173,7 +173,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
                         if (!parametrosCarga.SomenteConsulta && resultClienteVarejo.Count > 0)
                         {
-                            foreach (var entityGroup in resultClienteVarejo.Select((entity, index) => new { List = entity, Remainder = index }).GroupBy(x => x.Remainder % numRegistro, y => y.List).ToArray())
+                            foreach (var entityGroup in resultClienteVarejo.Select((entity, index) => new { List = entity, Remainder = index }).GroupBy(x => numRegistro > 0 ? x.Remainder / numRegistro : 0, y => y.List).ToArray())
                             {
                                 byte[] itemBytes = null;
                                 var itemList = entityGroup.ToList().Cast<Entity>();
