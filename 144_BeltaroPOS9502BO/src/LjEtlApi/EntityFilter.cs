@@ -72,7 +72,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         [Editable(true)]
 		[DataMember(Name = "PropertyValue", EmitDefaultValue = true)]		
         [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-        [XmlAttribute()]
+        [XmlElement()]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "")]
         public object PropertyValue
         {
