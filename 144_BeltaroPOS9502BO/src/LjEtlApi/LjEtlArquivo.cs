@@ -177,7 +177,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi
 		[DataMember(EmitDefaultValue=true, Name = "DataHoraProximoProcesso")]
 		[Editable(true)]
 		[Display(Name="Data Hora Proximo Processo", Description="", Order=3, AutoGenerateField=true, GroupName="")]
-		[XmlAttribute()]
+		[XmlElement()]
 		public System.Nullable<System.DateTime> DataHoraProximoProcesso
 		{
 			get
