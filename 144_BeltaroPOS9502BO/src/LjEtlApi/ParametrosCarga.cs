@@ -122,7 +122,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         [Editable(true)]
 		[DataMember(Name = "EntityFilters", EmitDefaultValue = true)]		
         [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-        [XmlAttribute()]
+        [XmlArray()]
         public List<EntityFilter> EntityFilters
         {
 			get
