@@ -124,18 +124,18 @@ namespace Beltaro.POS9502.BO.WebAPI.Client.Controllers
         /// </summary>
         public TReturn GetResponse<TReturn>(string url, bool enconding = true) where TReturn : class
         {
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, url);
             if (enconding)
             {
-                // TryAddWithoutValidation adds to the shared DefaultRequestHeaders, so the header
-                // stays in place for every later call on this client, including the typed methods
-                // below. Repeated calls can append further Accept-Encoding values.
-                _client.DefaultRequestHeaders.TryAddWithoutValidation("Accept-Encoding", "gzip, deflate");
+                // The header is added to this request only, so later calls on this client,
+                // including the typed methods below, do not carry it.
+                request.Headers.TryAddWithoutValidation("Accept-Encoding", "gzip, deflate");
             }
 
             // .Result blocks the calling thread until the response arrives. Under a
             // synchronization context that marshals continuations back to the same thread, this
             // can deadlock.
-            HttpResponseMessage response = _client.GetAsync(url).Result;   // Blocking call!
+            HttpResponseMessage response = _client.SendAsync(request).Result;   // Blocking call!
             // EnsureSuccessStatusCode throws HttpRequestException on any non-2xx status, so this
             // method never returns a result for a failed request.
             if (!response.IsSuccessStatusCode)
@@ -162,16 +162,18 @@ namespace Beltaro.POS9502.BO.WebAPI.Client.Controllers
         /// </summary>
         public TReturn PostToUrl<TReturn>(string url, object parameters, bool enconding = true) where TReturn : class
         {
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, url);
             if (enconding)
             {
-                _client.DefaultRequestHeaders.TryAddWithoutValidation("Accept-Encoding", "gzip, deflate");
+                request.Headers.TryAddWithoutValidation("Accept-Encoding", "gzip, deflate");
             }
 
             // If parameters is null, the body becomes the JSON literal null.
             string lJsonObject = JsonConvert.SerializeObject(parameters);
 
             StringContent lJsonStringContent = new StringContent(lJsonObject, Encoding.UTF8, "application/json");
-            HttpResponseMessage response = _client.PostAsync(url, lJsonStringContent).Result;  // Blocking call!
+            request.Content = lJsonStringContent;
+            HttpResponseMessage response = _client.SendAsync(request).Result;  // Blocking call!
 
             if (!response.IsSuccessStatusCode)
             {
@@ -195,8 +197,8 @@ namespace Beltaro.POS9502.BO.WebAPI.Client.Controllers
         /// <summary>
         /// This method and the typed calls below all follow one pattern: a blocking request, a null
         /// result only if no exception is thrown, and an HttpRequestException on any non-success
-        /// status. None of them ask for gzip themselves, although a header added earlier by
-        /// GetResponse or PostToUrl is still sent.
+        /// status. None of them ask for gzip themselves, and the header that GetResponse or
+        /// PostToUrl adds is sent only with their own requests.
         /// </summary>
         public LjEtlApi.QueryResult GetLjEtlArquivo(LjEtlApi.QueryParametros parametrosEntrada)
         {
