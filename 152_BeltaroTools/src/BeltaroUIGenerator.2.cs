@@ -23,8 +23,8 @@ namespace Beltaro.Tools
         /// Returns the markup for one control built from the layout definition, picked by "Beltaro"
         /// + ClassName. A class name that no case handles yields an empty string, so callers get
         /// nothing for it. A negative gridRow or gridColumn leaves out the matching Grid attribute
-        /// in most cases. The gauge and the HTML viewer treat a negative value differently, as
-        /// noted at their cases.
+        /// in most cases. The HTML viewer treats a negative value differently, as
+        /// noted at its case.
         /// </summary>
         static string GetControlDefinition(LayoutControlV2 prop, bool setVisibility, string parentClass,
             int gridRow, int gridColumn, string bindingBase, bool isDataGridRelation, string objectBindingName = "")
@@ -363,8 +363,8 @@ namespace Beltaro.Tools
                               "HideValueLabel=\"" + prop.HideValueLabel + "\" " +
                               "ElementDataKey=\"" + prop.SourceViewName + "." + prop.BindingPath.Right(".") + "\" " +
                               "DataFieldName=\"" + prop.BindingPath.Right(".") + "\" " +
-                              "Grid.Row=\"" + gridRow + "\" Grid.Column=\"" + gridColumn + "\" " +
-                              "Visibility=\"" + ((setVisibility && prop.IsVisible) ? "Visible" : "Collapsed") + "\" " +
+                              (gridRow >= 0 ? "Grid.Row=\"" + gridRow + "\" " : "") + (gridColumn >= 0 ? "Grid.Column=\"" + gridColumn + "\" " : "") +
+                              "Visibility=\"" + ((setVisibility && !prop.IsVisible) ? "Collapsed" : "Visible") + "\" " +
                               "Margin=\"" + (string.IsNullOrEmpty(prop.Margin) ? "2" : prop.Margin) + "\" " +
                               "Width=\"" + (prop.Width > 0 ? prop.Width.ToString() : "200") + "\" " +
                               "Height=\"" + (prop.Height > 0 ? prop.Height.ToString() : "200") + "\" " +
