@@ -80,6 +80,7 @@ namespace Beltaro.Tools.Cache
 
         List<FileCacheInfo> FilesDiff;
         FilesCache FilesCacheServer;
+        bool DownloadFailed;
 
         public event FilesDiffHandler CheckChangesCompleted;
 
@@ -102,11 +103,11 @@ namespace Beltaro.Tools.Cache
         }
 
         /// <summary>
-        /// Stores the server list as the new local list, so the next check compares against it.
+        /// Stores the server list as the new local list when every download succeeded, so the next check compares against it.
         /// </summary>
         private void CheckChangesEnd()
         {
-            SerializationManager<FilesCache>.Store(pathFile, FilesCacheServer);
+            if (!DownloadFailed) SerializationManager<FilesCache>.Store(pathFile, FilesCacheServer);
             if (CheckChangesCompleted != null) CheckChangesCompleted(FilesDiff);
         }
 
@@ -121,6 +122,7 @@ namespace Beltaro.Tools.Cache
             if (e.Cancelled) return;
 
             FilesDiff = new List<FileCacheInfo>();
+            DownloadFailed = false;
             FilesCacheServer = FilesCacheManager.CreateObj(e.Result);
             FilesCache FilesCacheLocal = SerializationManager<FilesCache>.Retrieve(pathFile);
 
@@ -176,10 +178,10 @@ namespace Beltaro.Tools.Cache
         {
             System.Threading.Interlocked.Decrement(ref CountOpenProcess);
 
-            if (e.Error != null) return;
+            if (e.Error != null) DownloadFailed = true;
 
             // Cancelled downloads still count toward completion but save nothing.
-            if (!e.Cancelled)
+            if (e.Error == null && !e.Cancelled)
             {
                 StorageManager.SaveFile(e.Result, e.UserState.ToString());
             }
