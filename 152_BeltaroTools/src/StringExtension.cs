@@ -88,7 +88,7 @@ namespace Beltaro.Tools
                 }
 
                 // Available positions
-                if (End > Start)
+                if (End >= Start)
                     return value.Substring(Start, (End - Start + 1));
             }
                 return "";
