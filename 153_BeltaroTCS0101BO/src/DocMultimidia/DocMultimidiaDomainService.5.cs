@@ -100,6 +100,7 @@ namespace Beltaro.TCS0101.BO.DocMultimidia
         }
 
         [System.ServiceModel.DomainServices.Server.Query(HasSideEffects = true)]
+        [DocMultimidiaQueryCustomAuthorization]
         public IQueryable<DocMultimidia> GetDocMultimidiaByEntitySearchId(System.Guid entitySearchId)
         {
             string searchDefinitionCache = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
