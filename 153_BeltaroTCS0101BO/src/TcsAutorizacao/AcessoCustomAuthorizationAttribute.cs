@@ -8,6 +8,8 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            if (principal == null || principal.Identity == null || !principal.Identity.IsAuthenticated)
+                return new AuthorizationResult("Acesso negado.");
             return AuthorizationResult.Allowed;
         }
     }
@@ -16,6 +18,8 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            if (principal == null || principal.Identity == null || !principal.Identity.IsAuthenticated)
+                return new AuthorizationResult("Acesso negado.");
             return AuthorizationResult.Allowed;
         }
     }
@@ -24,6 +28,8 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            if (principal == null || principal.Identity == null || !principal.Identity.IsAuthenticated)
+                return new AuthorizationResult("Acesso negado.");
             return AuthorizationResult.Allowed;
         }
     }
@@ -32,6 +38,8 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            if (principal == null || principal.Identity == null || !principal.Identity.IsAuthenticated)
+                return new AuthorizationResult("Acesso negado.");
             return AuthorizationResult.Allowed;
         }
     }
