@@ -365,6 +365,7 @@ namespace Beltaro.TCS0101.BO.TcsGrupoLayoutArquivo {
         }
 
         [Query(HasSideEffects = true)]
+        [TcsArquivoGrupoQueryCustomAuthorization()]
         public IQueryable<TcsArquivoGrupo> GetTcsArquivoGrupoByEntitySearchId(Guid entitySearchId) {
             // A missing or expired cache entry gives null, which means the query runs unfiltered.
             string serializedEntitySearch = Beltaro.Tools.WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -372,6 +373,7 @@ namespace Beltaro.TCS0101.BO.TcsGrupoLayoutArquivo {
         }
 
         [Query(HasSideEffects = true)]
+        [TcsArquivoGrupoQueryCustomAuthorization()]
         public IQueryable<TcsArquivoGrupo> GetTcsArquivoGrupoByEntitySearchIdNoAssociations(Guid entitySearchId) {
             string serializedEntitySearch = Beltaro.Tools.WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
             return GetTcsArquivoGrupoByEntitySearchNoAssociations(serializedEntitySearch);
