@@ -112,7 +112,7 @@ namespace Beltaro.TCS0101.BO.TcsModulo
 
                 foreach (var item in toList_stageMergeColl)
                 {
-                    var stageMergeColl = tcsModuloAccess.Where(i => i.UidModulo == item.UidModulo && i.Origem == item.Origem);
+                    var stageMergeColl = tcsModuloAccess.Where(i => i.UidModulo == item.UidModulo);
 
                     if (stageMergeColl.Count() == 0)
                     {
@@ -121,7 +121,12 @@ namespace Beltaro.TCS0101.BO.TcsModulo
                     else
                     {
                         var tcsModuloAccessEntity = stageMergeColl.First();
-                        if (tcsModuloAccessEntity.Origem == item.Origem && tcsModuloAccessEntity.RegraAcesso < item.RegraAcesso && item.RegraAcesso == (int)TcsModuloAccessRegraAcessoModuloEnum.AcessoPermitido)
+                        if (item.Origem == (int)TcsModuloAccessEnum.Usuario && tcsModuloAccessEntity.Origem != item.Origem)
+                        {
+                            tcsModuloAccessEntity.RegraAcesso = item.RegraAcesso;
+                            tcsModuloAccessEntity.Origem = item.Origem;
+                        }
+                        else if (tcsModuloAccessEntity.Origem == item.Origem && tcsModuloAccessEntity.RegraAcesso < item.RegraAcesso && item.RegraAcesso == (int)TcsModuloAccessRegraAcessoModuloEnum.AcessoPermitido)
                         {
                             tcsModuloAccessEntity.RegraAcesso = item.RegraAcesso;
                         }
