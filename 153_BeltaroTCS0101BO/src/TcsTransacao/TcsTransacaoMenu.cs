@@ -260,12 +260,14 @@ namespace Beltaro.TCS0101.BO.TcsTransacao
 
         public void OnAfterAdd()
         {
-            // Both key parts are replaced with fresh random Guids, so the composite key
-            // (UidModuloMenu, UidTransacao) of a newly added row points at no existing module menu
-            // or transaction until a caller sets them again. Each assignment goes through the
-            // setter, so it validates and raises change events like any edit.
-            this.UidModuloMenu = System.Guid.NewGuid();
-            this.UidTransacao = System.Guid.NewGuid();
+            // A key part of the composite key (UidModuloMenu, UidTransacao) that is still empty is
+            // given a fresh random Guid; a key part already set by the caller is kept. Each
+            // assignment goes through the setter, so it validates and raises change events like
+            // any edit.
+            if (this.UidModuloMenu == System.Guid.Empty)
+                this.UidModuloMenu = System.Guid.NewGuid();
+            if (this.UidTransacao == System.Guid.Empty)
+                this.UidTransacao = System.Guid.NewGuid();
         }
 
         /// <summary>
