@@ -12,7 +12,7 @@ namespace Beltaro.UpdateVersion.BV.WebApi
 	/// <summary>
 	/// Data contract for one sale terminal of a store. It is serialized by both
 	/// DataContractSerializer and XmlSerializer, so every member carries both the DataMember name
-	/// and XmlAttribute, and renaming a property or its DataMember Name changes the form seen by
+	/// and an XML mapping (XmlAttribute, or XmlElement for EcfVelocidade), and renaming a property or its DataMember Name changes the form seen by
 	/// the other side.
 	/// </summary>
 	[global::System.Serializable()]
@@ -70,10 +70,10 @@ namespace Beltaro.UpdateVersion.BV.WebApi
 		
 		/// <summary>
 		/// Nullable so that a terminal with no configured speed can be told apart from zero.
-		/// XmlSerializer cannot write a Nullable&lt;int&gt; as an attribute, so XML serialization
-		/// of this type fails at serializer construction while the data contract path still works.
+		/// XmlSerializer cannot write a Nullable&lt;int&gt; as an attribute, so in XML it is
+		/// written as an element instead.
 		/// </summary>
-		[System.Xml.Serialization.XmlAttribute()]
+		[System.Xml.Serialization.XmlElement()]
 		[System.ComponentModel.DataAnnotations.Editable(true)]
 		[System.ComponentModel.DataAnnotations.Display(Description="", Name="Ecf Velocidade", Order=4, GroupName="", AutoGenerateField=true)]
 		[Beltaro.Tools.BeltaroPublicationFieldAttribute(EdmKey="LJV_TERMINAL.ECF_VELOCIDADE",LookUpInfo="",IsSuggestion=false)]
