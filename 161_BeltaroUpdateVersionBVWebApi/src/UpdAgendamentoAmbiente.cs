@@ -184,7 +184,7 @@ namespace Beltaro.UpdateVersion.BV.WebApi
         /// without a value. A value of 0 is distinct from having no value.
         /// </summary>
         [DataMember(Name = "IdBandeiraRede", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         // ATTRIBUTES DataMemberAttribute
         // ATTRIBUTES XmlAttribute
         [Editable(true)]
@@ -196,7 +196,7 @@ namespace Beltaro.UpdateVersion.BV.WebApi
             set { this._IdBandeiraRede = value; }
         }
         [DataMember(Name = "IdLoja", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         // ATTRIBUTES DataMemberAttribute
         // ATTRIBUTES XmlAttribute
         [Editable(true)]
@@ -208,7 +208,7 @@ namespace Beltaro.UpdateVersion.BV.WebApi
             set { this._IdLoja = value; }
         }
         [DataMember(Name = "IdTerminal", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         // ATTRIBUTES DataMemberAttribute
         // ATTRIBUTES XmlAttribute
         [Editable(true)]
