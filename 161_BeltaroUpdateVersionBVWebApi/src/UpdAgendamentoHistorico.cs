@@ -15,13 +15,13 @@ namespace Beltaro.UpdateVersion.BV.WebApi
     public class UpdAgendamentoHistorico
     {
         /// <summary>
-        /// Nullable, so a run that has not executed yet has no time. As an XML attribute, null is
-        /// simply not written.
+        /// Nullable, so a run that has not executed yet has no time. As an XML element, null is
+        /// written as an empty element marked xsi:nil.
         /// </summary>
         private System.Nullable<System.DateTime> _DataHoraExecucao;
         
 		[global::System.Runtime.Serialization.DataMemberAttribute(Name = "DataHoraExecucao", EmitDefaultValue = true)]
-		[global::System.Xml.Serialization.XmlAttribute]
+		[global::System.Xml.Serialization.XmlElement]
 		[System.ComponentModel.DataAnnotations.Editable(true)]
 		[System.ComponentModel.DataAnnotations.Display(Name = "Data Hora Execução", Description = "", Order = 1, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[Beltaro.Tools.BeltaroPublicationField("UPD_AGENDAMENTO_HISTORICO.DATA_HORA_EXECUCAO", "", false)]
