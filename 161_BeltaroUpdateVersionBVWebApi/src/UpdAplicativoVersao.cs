@@ -49,7 +49,7 @@ namespace Beltaro.UpdateVersion.BV.WebApi
 		/// </summary>
 		[DataMember(Name="DataLiberacaoAgendamento", EmitDefaultValue=true), Editable(true)]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "UPD_APLICATIVO_VERSAO.DATA_LIBERACAO_AGENDAMENTO")]
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		[Display(Name = "Data Liberacao Agendamento", Description = "", Order = 2, AutoGenerateField = true)]
 		public DateTime? DataLiberacaoAgendamento
 		{
