@@ -109,6 +109,7 @@ namespace Beltaro.UpdateVersion.Config
         /// <param name="e">Parametro default 'e'</param>
         private void btnSalvarConfiguracoes_Click(object sender, EventArgs e)
         {
+            bool servicoParado = false;
             try
             {
                 // The service is stopped before its configuration is rewritten and started again
@@ -116,6 +117,7 @@ namespace Beltaro.UpdateVersion.Config
                 if (RestartService && BeltaroUpdateVersionServices.IsExists() && BeltaroUpdateVersionServices.IsRunning())
                 {
                     BeltaroUpdateVersionServices.Stop();
+                    servicoParado = true;
                 }
 
                 // Blocks a second click while saving. It is never enabled again because the
@@ -167,10 +169,13 @@ namespace Beltaro.UpdateVersion.Config
                 // authenticates with the plain password, not the encrypted one.
                 SelecionarTerminal();
 
-                // Start is reached only when every step since the Stop above returned without
-                // throwing. SelecionarTerminal logs its own errors and never blocks it.
+                // Start is reached here when every step since the Stop above returned without
+                // throwing; when one throws, the catch starts the service again. A Start that
+                // fails here is not tried again there. SelecionarTerminal logs its own errors
+                // and never blocks it.
                 if (RestartService && BeltaroUpdateVersionServices.IsExists() && BeltaroUpdateVersionServices.IsRunning() == false)
                 {
+                    servicoParado = false;
                     BeltaroUpdateVersionServices.Start();
                 }
             }
@@ -189,6 +194,11 @@ namespace Beltaro.UpdateVersion.Config
                     SourceMessage = "Ocorreu um erro durante o processo de configuração",
                     Exception = ex
                 });
+
+                if (servicoParado && BeltaroUpdateVersionServices.IsRunning() == false)
+                {
+                    BeltaroUpdateVersionServices.Start();
+                }
             }
             finally
             {
@@ -634,6 +644,7 @@ namespace Beltaro.UpdateVersion.Config
             // 
             this.PASSWORD.Location = new System.Drawing.Point(156, 175);
             this.PASSWORD.Name = "PASSWORD";
+            this.PASSWORD.UseSystemPasswordChar = true;
             this.PASSWORD.Size = new System.Drawing.Size(176, 20);
             this.PASSWORD.TabIndex = 58;
             // 
