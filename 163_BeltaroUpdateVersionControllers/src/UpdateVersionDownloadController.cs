@@ -332,7 +332,7 @@ namespace Beltaro.UpdateVersion.Controllers
                         //Finaliza a conexão
                         if (objHttpWebRequest != null) objHttpWebRequest.Abort();
 
-                        if (iExistLen < iContentLen)
+                        if (iContentLen < 0 || iExistLen < iContentLen)
                         {
                             objHttpWebRequest = (HttpWebRequest)WebRequest.Create(sourceURL);
                             objHttpWebRequest.Timeout = -1;
@@ -341,6 +341,13 @@ namespace Beltaro.UpdateVersion.Controllers
 
                             objHttpWebResponse = (HttpWebResponse)objHttpWebRequest.GetResponse();
                             iContentLen = objHttpWebResponse.ContentLength;
+
+                            if (iExistLen > 0 && objHttpWebResponse.StatusCode != HttpStatusCode.PartialContent)
+                            {
+                                saveFileStream.Close();
+                                saveFileStream = null;
+                                saveFileStream = GetFile(0, destinationPath);
+                            }
 
                             smResponseStream = objHttpWebResponse.GetResponseStream();
 
@@ -370,6 +377,7 @@ namespace Beltaro.UpdateVersion.Controllers
                     }
                     finally
                     {
+                        if (objHttpWebResponse != null) objHttpWebResponse.Close();
                         if (saveFileStream != null)
                         {
                             saveFileStream.Flush();
