@@ -179,11 +179,11 @@ namespace Carga
 
     public class LjEtlCarga : DependencyObject
     {
-        public static readonly DependencyProperty IdTabelaProperty = DependencyProperty.Register("IdTabela", typeof(int), typeof(LjEtlCarga), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty IdTabelaProperty = DependencyProperty.Register("IdTabela", typeof(int), typeof(LjEtlCarga), new UIPropertyMetadata(0));
         public static readonly DependencyProperty TabelaProperty = DependencyProperty.Register("Tabela", typeof(string), typeof(LjEtlCarga), new UIPropertyMetadata(null));
         public static readonly DependencyProperty TabelaJoinProperty = DependencyProperty.Register("TabelaJoin", typeof(string), typeof(LjEtlCarga), new UIPropertyMetadata(null));
-        public static readonly DependencyProperty SomenteMasterProperty = DependencyProperty.Register("SomenteMaster", typeof(bool), typeof(LjEtlCarga), new UIPropertyMetadata(null));
-        public static readonly DependencyProperty InativoProperty = DependencyProperty.Register("Inativo", typeof(bool), typeof(LjEtlCarga), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty SomenteMasterProperty = DependencyProperty.Register("SomenteMaster", typeof(bool), typeof(LjEtlCarga), new UIPropertyMetadata(false));
+        public static readonly DependencyProperty InativoProperty = DependencyProperty.Register("Inativo", typeof(bool), typeof(LjEtlCarga), new UIPropertyMetadata(false));
         private string filtro;
 
 
