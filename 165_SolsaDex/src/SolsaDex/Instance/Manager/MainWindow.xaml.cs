@@ -894,7 +894,8 @@ namespace SolsaDex.Instance.Manager
                 return;
             }
 
-            if (Convert.ToInt32(txtInterval.Text) < 1)
+            int intervalo;
+            if (!int.TryParse(txtInterval.Text, out intervalo) || intervalo < 1)
             {
                 var msg = string.Empty;
                 msg = " O intervalo de sincronização tem que ser maior ou igual a 5 minutos!";
@@ -907,6 +908,9 @@ namespace SolsaDex.Instance.Manager
             isProcessing = true;
             controlWindowsService.ServiceName = fullNameService;
             statusService = controlWindowsService.GetStatusService();
+            int statusAtual = statusService;
+            ControlWindowsService servicoAtual = new ControlWindowsService();
+            servicoAtual.ServiceName = fullNameService;
 
             BusyIndicator.IsBusy = true;
             // The button acts as a toggle: 0 (not installed) installs and starts, 1 (stopped)
@@ -929,21 +933,21 @@ namespace SolsaDex.Instance.Manager
             {
                 try
                 {
-                    switch (statusService)
+                    switch (statusAtual)
                     {
                         case 0:
-                            controlWindowsService.InstallService(pathInstanceConfig, true);
-                            controlWindowsService.StartService();
+                            servicoAtual.InstallService(pathInstanceConfig, true);
+                            servicoAtual.StartService();
                             // A fixed wait keeps the busy indicator up while the service changes
                             // state, before the form is reset.
                             System.Threading.Thread.Sleep(new TimeSpan(0, 0, 20));
                             break;
                         case 1:
-                            controlWindowsService.StartService();
+                            servicoAtual.StartService();
                             System.Threading.Thread.Sleep(new TimeSpan(0, 0, 20));
                             break;
                         case 2:
-                            controlWindowsService.StopService();
+                            servicoAtual.StopService();
                             System.Threading.Thread.Sleep(new TimeSpan(0, 0, 20));
                             break;
                     }
@@ -951,6 +955,7 @@ namespace SolsaDex.Instance.Manager
                 }
                 catch (Exception exc)
                 {
+                    isProcessing = false;
                     MessageBox.Show(managerParameters.GetCompleteMessageException(exc), captionMessageBox, MessageBoxButton.OK, MessageBoxImage.Error);
                 }
                 Dispatcher.BeginInvoke(new Action(delegate
@@ -1469,6 +1474,7 @@ namespace SolsaDex.Instance.Manager
                 }
                 catch (Exception exc)
                 {
+                    isProcessing = false;
                     MessageBox.Show(managerParameters.GetCompleteMessageException(exc), captionMessageBox, MessageBoxButton.OK, MessageBoxImage.Error);
                 }
                 Dispatcher.BeginInvoke(new Action(delegate
@@ -1827,7 +1833,7 @@ namespace SolsaDex.Instance.Manager
         {
             e.IsValid = true;
             // For example "0:30", "00,15" and "08:45" match. Empty values skip validation.
-            Regex ex1 = new Regex(@"^(0:[0-5][0-9]|00,[1-5][0-9]|0[1-9]+[:][0-5][0-9]|[1-9]+[:][0-5][0-9])$");
+            Regex ex1 = new Regex(@"^((0?[0-9]|1[0-9]|2[0-3]):[0-5][0-9]|00,[1-5][0-9])$");
             Regex ex2 = new Regex(@"^[0-9]+$");
             var valor = e.NewValue.ToString();
             if (!String.IsNullOrEmpty(valor))
