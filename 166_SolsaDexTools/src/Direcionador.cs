@@ -52,7 +52,7 @@ namespace SolsaDex.Tools
             var dbinc = ObterStringConexao(p_Usuario, p_Empresa, DBIP, DBInstancia, DBBanco, DBUsuario, DBSenha);
             string str_conexao = dbinc.StrConexao;
 
-            Executar(_Authentication[p_Usuario + "_" + p_Empresa], str_conexao, dbinc.DBIP, dbinc.DBInstancia, dbinc.DBBanco, dbinc.DBUsuario, dbinc.DBSenha, versao, operacoes);
+            Executar(_Authentication[p_Usuario + "_" + p_Empresa], str_conexao, dbinc.DBIP, dbinc.DBInstancia, dbinc.DBBanco, dbinc.DBUsuario, dbinc.DBSenha, true, versao, operacoes);
         }
 
         /// <summary>
