@@ -44,7 +44,7 @@ namespace SolsaDex.Tools
                 if (prop.CanWrite && !prop.PropertyType.IsInterface) SetPropertyValue(instance, prop.Name, newproplist);
 
                 var value2 = GetPropertyValue(source, propertiesFrom[prop.Name].First().Name) as IList;
-                for (int i = 0; i < value2.Count; i++)
+                for (int i = 0; value2 != null && i < value2.Count; i++)
                 {
                     var newitem = Activator.CreateInstance(newproplist.GetType().GetGenericArguments()[0]);
                     newitem.CopyPropertiesFrom(value2[i]);
