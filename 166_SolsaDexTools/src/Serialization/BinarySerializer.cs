@@ -39,7 +39,7 @@ namespace SolsaDex.Tools.Serialization
             formatter.SurrogateSelector = new SurrogateSelector();
             formatter.SurrogateSelector.ChainSelector(new BinarySerializerHelper());
 
-            using (var fStream = new FileStream(fileName, FileMode.Open))
+            using (var fStream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 return (T) formatter.Deserialize(fStream);    
             }           
