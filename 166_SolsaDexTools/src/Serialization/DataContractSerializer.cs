@@ -78,7 +78,7 @@ namespace SolsaDex.Tools.Serialization
         /// <returns>Um objeto T contendo os dados da string</returns>
         public static T Deserialize(string dataContract, bool verifyObjectName)
         {            
-            using (MemoryStream writer = new MemoryStream(Encoding.Default.GetBytes(dataContract)))
+            using (MemoryStream writer = new MemoryStream(Encoding.UTF8.GetBytes(dataContract)))
             {             
                 var serializer = new DataContractSerializer(typeof(T));
                 var xmlReader = XmlDictionaryReader.CreateTextReader(writer, XmlDictionaryReaderQuotas.Max);
@@ -139,7 +139,7 @@ namespace SolsaDex.Tools.Serialization
         {            
             using (MemoryStream outStream = new MemoryStream())
             {
-                using (XmlDictionaryWriter writer = XmlDictionaryWriter.CreateTextWriter(outStream, encoding, false))
+                using (XmlDictionaryWriter writer = System.Runtime.Serialization.Json.JsonReaderWriterFactory.CreateJsonWriter(outStream, encoding, false))
                 {
                     var serializer = new JsonDataContractSerializer(typeof(T));
                     serializer.WriteObject(writer, source);
@@ -188,10 +188,10 @@ namespace SolsaDex.Tools.Serialization
         /// <returns>Retorna um objeto Serializado</returns>
         public static T Deserialise(string dataContract, bool verifyObjectName)
         {            
-            using (MemoryStream writer = new MemoryStream(Encoding.Default.GetBytes(dataContract)))
+            using (MemoryStream writer = new MemoryStream(Encoding.UTF8.GetBytes(dataContract)))
             {
                 JsonDataContractSerializer serializer = new JsonDataContractSerializer(typeof(T));
-                var xmlReader = XmlDictionaryReader.CreateTextReader(writer, XmlDictionaryReaderQuotas.Max);
+                var xmlReader = System.Runtime.Serialization.Json.JsonReaderWriterFactory.CreateJsonReader(writer, XmlDictionaryReaderQuotas.Max);
                 return (T)serializer.ReadObject(xmlReader, verifyObjectName);
             }
         }
@@ -216,7 +216,7 @@ namespace SolsaDex.Tools.Serialization
         {
             using (var f = new FileStream(fileName, FileMode.Open))
             {
-                using (var xmlReader = XmlDictionaryReader.CreateTextReader(f, XmlDictionaryReaderQuotas.Max))
+                using (var xmlReader = System.Runtime.Serialization.Json.JsonReaderWriterFactory.CreateJsonReader(f, XmlDictionaryReaderQuotas.Max))
                 {
                     var serializer = new JsonDataContractSerializer(typeof(T));
                     return (T)serializer.ReadObject(xmlReader, verifyObjectName);
