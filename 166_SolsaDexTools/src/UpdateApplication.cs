@@ -72,6 +72,10 @@ namespace SolsaDex.Tools
                                                 
                                                 /*Versão encontrada mas não para aquela filial - Evita multiplos downloads*/
                                             }
+                                            else
+                                            {
+                                                throw;
+                                            }
                                         }
                                     }
                                     else
@@ -202,7 +206,7 @@ namespace SolsaDex.Tools
             }
 
             Regex regex2 = new Regex(
-              "<a href=\"[^\"]*/([0-9]+\\.[0-9]+\\.[0-9]+[0-9]+\\.[0-9]+[0-9])+/\">",
+              "<a href=\"[^\"]*/([0-9]+\\.[0-9]+\\.[0-9]+\\.[0-9]+[0-9])+/\">",
               RegexOptions.IgnoreCase);
 
             foreach (Match match in regex2.Matches(directories))
