@@ -120,6 +120,8 @@ namespace SolsaDex.WebApp.Base
             _Context = new ETL(cnnEtl) { CommandTimeout = 6000 };
 
             string tipoProcesso = Config.SomenteConsulta ? "[CONSULTA PREÇO]" : "[SINCRONIZAR PREÇO]";
+            string observacao = string.Join(Environment.NewLine, configCarga.TabelasFiltroSel.Select(sl => $"{tipoProcesso} - IdEtlTipo: {sl.IdEtlTipo} -> {sl.Campo}='{sl.Valor}'"));
+            observacao = observacao.Length > 500 ? observacao.Substring(0, 497) + "..." : observacao;
 
             //Registrando a requisição
             LJ_ETL_REQUISICAO_LOJA requisicao = new LJ_ETL_REQUISICAO_LOJA()
@@ -127,7 +129,7 @@ namespace SolsaDex.WebApp.Base
                 CODIGO_FILIAL = Config.CodigoFilial,
                 DATA_HORA_REQUISICAO = DateTime.Now,
                 STATUS_REQUISICAO = 0,
-                FILTRO = string.Join(Environment.NewLine, configCarga.TabelasFiltroSel.Select(sl => $"{tipoProcesso} - IdEtlTipo: {sl.IdEtlTipo} -> {sl.Campo}='{sl.Valor}'"))
+                FILTRO = observacao
             };
 
             _Context.LJ_ETL_REQUISICAO_LOJA.AddObject(requisicao);
@@ -748,7 +750,8 @@ namespace SolsaDex.WebApp.Base
                     Prioridade = true,
                     EntityFilters = entityFilters,
                     Filiais = filtroFiliais,
-                    ValidarProdutos = false
+                    ValidarProdutos = false,
+                    SomenteConsulta = config.SomenteConsulta
                 };
 
                 SubmitResult submitResult = webApi.SolicitaCargaEstoque(parametroCarga);
@@ -1237,7 +1240,8 @@ namespace SolsaDex.WebApp.Base
                     Prioridade = true,
                     EntityFilters = entityFilters,
                     Filiais = filtroFiliais,
-                    ValidarProdutos = false
+                    ValidarProdutos = false,
+                    SomenteConsulta = config.SomenteConsulta
                 };
 
                 SubmitResult submitResult = webApi.SolicitaClientesVarejo(parametroCarga);
@@ -1859,7 +1863,7 @@ namespace SolsaDex.WebApp.Base
                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, data));
                 }
 
-                if (configCarga.Origem == "2" && filtroItem.Tabela.Equals("LORSANEX_XML_COMPRAS_DADOS_NFE"))
+                if (configCarga.Origem == "2" && string.Equals(filtroItem.Tabela, "LORSANEX_XML_COMPRAS_DADOS_NFE"))
                 {
                     // Controle Chave Estrangeira Filial  
                     if (filtroItem.CtrlFilial == true)
