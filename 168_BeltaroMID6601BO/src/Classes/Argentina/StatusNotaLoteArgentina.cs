@@ -6,7 +6,7 @@ namespace Beltaro.MID6601.BO.Classes.Argentina
     public enum StatusNotaLoteArgentina : byte
     {
         AguardandoEnvio = 1,
-        EmProcessamento = 3,
+        EmProcessamento = 2,
         Finalizado = 3,
         Erro = 4,
         Cancelado = 5,
