@@ -262,7 +262,7 @@ namespace Beltaro.MID6601.BO.Classes
                                 sqlCommand = " SELECT COUNT(*) AS Qtde FROM LX_MID.MID_NOTA_" + modelo +
                                              " n with(nolock) LEFT OUTER JOIN LX_MID.MID_CONTROLE_INCOMPLETO c with(nolock) ON n.ID_NOTA = c.ID_NOTA"+
                                              " WHERE LX_STATUS_NOTA=10 AND ((c.ID_NOTA IS NOT NULL AND c.DATA_ALTERACAO<'" + DateTime.Now.AddMinutes(-10).ToString("yyyy-MM-dd HH:mm:ss") + "') OR "+
-                                             "   (c.ID_NOTA IS NULL     AND c.NF_EMISSAO<'" + DateTime.Now.AddMinutes(-10).ToString("yyyy-MM-dd HH:mm:ss") + "'))";
+                                             "   (c.ID_NOTA IS NULL     AND n.NF_EMISSAO<'" + DateTime.Now.AddMinutes(-10).ToString("yyyy-MM-dd HH:mm:ss") + "'))";
                                 // += keeps a running overdue count across all models.
                                 dashBoard.processoIncompletoAlerta += dcMid.ExecuteStoreQuery<int>(sqlCommand).FirstOrDefault();
                             }
@@ -419,7 +419,7 @@ namespace Beltaro.MID6601.BO.Classes
                     if (PendentesIntegracao)
                     {
                         sqlCommand = " SELECT COUNT(*) AS Qtde, LX_MODELO_NF AS Modelo, ID_PRODUTO AS IdProduto FROM LX_MID.MID_NOTA with(nolock)"+
-		                     	 	 " WHERE DT_INTEGRACAO IS NULL GROUP BY LX_MODELO_NF";
+		                     	 	 " WHERE DT_INTEGRACAO IS NULL GROUP BY LX_MODELO_NF, ID_PRODUTO";
                         listUf = dcMid.ExecuteStoreQuery<_DashBoardUF>(sqlCommand).ToList();
                         if (listUf != null && listUf.Count() > 0)
                         {
