@@ -797,7 +797,7 @@ namespace Beltaro.MID6601.BO.Classes {
             }
             string schemaName = context.RetrieveSchemaName( entityType );
             string insertCommand = string.Format( "INSERT INTO {0}.{1} ({2}) VALUES ({3})", schemaName, entityType.Name,
-                string.Join( ",", entityClauseBindings.Select( b => b.Member.Name ) ),
+                string.Join( ",", entityClauseBindings.Select( b => b.Member.Name.Replace( "_FK", string.Empty ) ) ),
                 string.Join( ",", insertDbFields.Keys ) );
 
             if ( customKeyEnable ) {
