@@ -114,6 +114,7 @@ namespace Beltaro.MID6601.BO.Classes.Integracao
                 var index = Array.FindIndex(lines, x => x.Contains(query.SearchTerm));
 
                 var indexDetail = index;
+                var take = query.DetailLevel;
 
                 // A negative DetailLevel asks for lines before the match. For example, -3 with the
                 // match at line 10 starts at line 7 and takes 4 lines, which ends on the match.
@@ -121,19 +122,23 @@ namespace Beltaro.MID6601.BO.Classes.Integracao
                 {
                     var detail = query.DetailLevel * -1;
 
-                    // If the match is no further down than the requested lines, indexDetail stays
-                    // on the match and DetailLevel stays negative, so Take returns no lines.
+                    // If the match is no further down than the requested lines, the excerpt starts
+                    // at the first line and ends on the match.
                     if (detail < index)
                     {
                         indexDetail = (index - detail);                        
-                        // This writes back to the caller's query object, so later files in the
-                        // same search see the positive value instead of the negative one.
-                        query.DetailLevel = detail = (detail + 1);
+                        // The count includes the match line itself; the caller's query is left as is.
+                        take = detail + 1;
+                    }
+                    else
+                    {
+                        indexDetail = 0;
+                        take = index + 1;
                     }
                 }
 
                 //obtendo os dados do arquivo de acordo com o detail informado
-                var data = lines.Skip(indexDetail).Take(query.DetailLevel).ToArray();
+                var data = lines.Skip(indexDetail).Take(take).ToArray();
 
                 //obtendo os matches do termo procurado
                 var searchquery = Regex.Escape(query.SearchTerm);
