@@ -529,6 +529,8 @@ namespace Beltaro.MID6601.BO.Classes.Integracao.Usuario
 
             foreach (var item in data)
             {
+                var itemExceptionsStart = exceptions.Count;
+
                 for (var attempt = 1; attempt <= retryAttempts; ++attempt)
                 {
                     try
@@ -537,7 +539,7 @@ namespace Beltaro.MID6601.BO.Classes.Integracao.Usuario
 
                         onSucess(item);
 
-                        exceptions.Clear();
+                        exceptions.RemoveRange(itemExceptionsStart, exceptions.Count - itemExceptionsStart);
                         break;
                     }
                     catch (Exception ex)
