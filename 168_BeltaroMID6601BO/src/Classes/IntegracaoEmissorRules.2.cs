@@ -28,7 +28,7 @@ namespace Beltaro.MID6601.BO.Classes
 
             var logoId = ctx.MID_CADASTRO_LOGO.Where(c => c.ID_CADASTRO == cadastro.ID_CADASTRO).Select(c => new { idCadastro = c.ID_CADASTRO }).FirstOrDefault();
 
-            if (logoId.IsNullOrEmpty())
+            if (!logoId.IsNullOrEmpty())
                 ctx.MID_CADASTRO_LOGO.DeleteAtOnce(x => new MID_CADASTRO_LOGO { ID_CADASTRO = cadastro.ID_CADASTRO });
         }
 
