@@ -143,7 +143,7 @@ namespace Beltaro.MID6601.BO.Classes
                     INATIVO = false,
                     ID_PRODUTO = data.Token.IdProduto,
                     ID_GPECON_FK = grupoEconomico.ID_GPECON,
-                    ID_CADASTRO_MATRIZ_FK = data.ID_CADASTRO_MATRIZ_FK.Value
+                    ID_CADASTRO_MATRIZ_FK = data.ID_CADASTRO_MATRIZ_FK ?? data.ID_MID_PFJ
                 };
                 ctx.MID_TOKEN.AddObject(midToken);
 
@@ -395,7 +395,7 @@ namespace Beltaro.MID6601.BO.Classes
                         // Retries wait 100, 300 and 500 ms. Other failures, or running out of
                         // retries, become a domain exception.
                         bool persisted = DomainExceptionHelper.HandleDbPersistenceException(
-                            () => AsPrimaryKeyViolation(ex), p => TryAddOrUpdateEmissor(payload),
+                            () => AsPrimaryKeyViolation(ex), p => result = TryAddOrUpdateEmissor(payload),
                             TimeSpan.FromMilliseconds(100), TimeSpan.FromMilliseconds(300), TimeSpan.FromMilliseconds(500));
 
                         if (!persisted)
