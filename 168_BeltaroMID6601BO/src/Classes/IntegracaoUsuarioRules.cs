@@ -269,7 +269,7 @@ namespace Beltaro.MID6601.BO.Classes
                 // The indexer throws if a profile is missing from the map. The map is built from
                 // the same Perfis list in MapPerfilData.
                 Int32 localPerfilId = localPerfilIDsMap[perfil.Id];
-                foreach (Modulo m in perfil.Modulos)
+                foreach (Modulo m in perfil.Modulos ?? Enumerable.Empty<Modulo>())
                 {
                     _MIDEScope.Value.ObjectContextAs<MID6601>().FromStoredCommand(
                         "LX_TCS.TCS_INS_TCS_PERFIL_MODULO",

@@ -146,7 +146,7 @@ namespace Beltaro.MID6601.BO.Classes
 
             // Collects the modules of all profiles together; at least one module is required
             // across them, not one per profile.
-            var modulos = perfis.SelectMany(p => p.Modulos).EmptyIfNull();
+            var modulos = perfis.SelectMany(p => p.Modulos.EmptyIfNull()).EmptyIfNull();
 
             if (modulos.Any() == false)
             {
