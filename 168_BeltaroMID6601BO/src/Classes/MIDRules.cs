@@ -966,9 +966,9 @@ namespace Beltaro.MID6601.BO.Classes
                             + " LEFT OUTER JOIN LX_MID.MID_SOLUCAO_CSRT solcsrt ON sol.ID_SOLUCAO=solcsrt.ID_SOLUCAO" 
                             + " LEFT OUTER JOIN (SELECT * FROM LX_MID.MID_CSRT WHERE INATIVO = 0) csrt ON solcsrt.ID_CSRT=csrt.ID_CSRT" 
                             + " LEFT OUTER JOIN LX_GEO.GEO_UNIDADE_FEDERACAO geo ON csrt.ID_UF=geo.ID_UF AND geo.SIGLA_UF='" + (SiglaUF ?? string.Empty).Replace("'", "''") + "' WHERE sol.ID_SOLUCAO=" 
-                            + IdSolucao.ToString());
-            // When the solution has several CSRT rows, the first one the database returns is
-            // taken, because the query sets no order.
+                            + IdSolucao.ToString() + " ORDER BY CASE WHEN geo.ID_UF IS NULL THEN 1 ELSE 0 END");
+            // When the solution has several CSRT rows, a row whose state matches SiglaUF is
+            // taken first; otherwise the first one the database returns is taken.
             return System.Linq.Enumerable.FirstOrDefault(service.ExecuteStoreQuery<Dados_Responsavel_Tecnico>(Sql));
         }
 
