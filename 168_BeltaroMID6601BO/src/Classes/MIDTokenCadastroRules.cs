@@ -189,9 +189,9 @@ namespace Beltaro.MID6601.BO.Classes
                     if (paramns != null)
                     {
                         // The token is allowed only when ValorDefault is exactly the lowercase
-                        // string "false". A missing parameter, or any other value, blocks the
+                        // string "true". A missing parameter, or any other value, blocks the
                         // product.
-                        if (paramns.ValorDefault == "false")
+                        if (paramns.ValorDefault == "true")
                         {
                             indPode = true;
                         }
