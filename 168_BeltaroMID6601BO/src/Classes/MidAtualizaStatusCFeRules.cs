@@ -293,8 +293,8 @@ namespace Beltaro.MID6601.BO.Classes
                             foreach (MidAtualizaStatusCFE d in lista)
                             {
                                 // Runs once per issuer and series group that has more than one
-                                // status-3 row. It deletes every status-3 row of that pair.
-                                sSql = "DELETE FROM LX_MID.MID_ATUALIZA_STATUS_CFE WHERE LX_STATUS_PROCESSO=3 AND ID_CADASTRO_EMISSOR=" + d.ID_CADASTRO_EMISSOR.ToString() + " AND SERIE_SAT='" + (d.SERIE_SAT ?? "").Replace("'", "''") + "'";
+                                // status-3 row. It deletes every status-3 row of that pair except the most recent one.
+                                sSql = "DELETE FROM LX_MID.MID_ATUALIZA_STATUS_CFE WHERE LX_STATUS_PROCESSO=3 AND ID_CADASTRO_EMISSOR=" + d.ID_CADASTRO_EMISSOR.ToString() + " AND SERIE_SAT='" + (d.SERIE_SAT ?? "").Replace("'", "''") + "'" + " AND ID_ATUALIZA_STATUS_CFE <> (SELECT TOP (1) ID_ATUALIZA_STATUS_CFE FROM LX_MID.MID_ATUALIZA_STATUS_CFE WHERE LX_STATUS_PROCESSO=3 AND ID_CADASTRO_EMISSOR=" + d.ID_CADASTRO_EMISSOR.ToString() + " AND SERIE_SAT='" + (d.SERIE_SAT ?? "").Replace("'", "''") + "' ORDER BY DATA_CADASTRO DESC, ID_ATUALIZA_STATUS_CFE DESC)";
                                 dc.ExecuteStoreCommand(sSql);
                             }
                             // Returns the number of groups handled, not the number of rows
