@@ -56,10 +56,13 @@ namespace Beltaro.MID6601.BO.Classes {
             var result = _MID6601.MID_CADASTRO_ARG_PTOVTA
                            .Where(o => o.ID_CADASTRO_ARGENTINA == entity.idCadastroArgentina);
                            
-            // Without a number the lookup matches any point of sale of that Argentina row, so Save
-            // then updates whichever row comes first instead of inserting.
+            // Without a number the lookup matches on the point of sale's own key, so a new point of
+            // sale is inserted rather than updating another row.
             if (entity.nro.HasValue) {
                 result = result.Where(x => x.NRO == entity.nro.Value); 
+            }
+            else {
+                result = result.Where(x => x.ID_CADASTRO_ARG_PTOVTA == entity.idCadastroArgPtoVta);
             }
 
             return result.FirstOrDefault();
