@@ -103,11 +103,13 @@ namespace Beltaro.MID6601.BO.Classes {
         /// </summary>
         public void Delete(MidCadastroArgentina midCadastroArgentina) {
             if (midCadastroArgentina != null) {
-                // If no row exists for this idCadastro, null is passed to DeleteObject.
+                // If no row exists for this idCadastro, nothing is deleted.
                 var midCadastroArgentinaBD = GetUnique(midCadastroArgentina);
 
-                _MID6601.DeleteObject(midCadastroArgentinaBD);
-                _MID6601.SaveChanges();
+                if (midCadastroArgentinaBD != null) {
+                    _MID6601.DeleteObject(midCadastroArgentinaBD);
+                    _MID6601.SaveChanges();
+                }
             }
         }
 
