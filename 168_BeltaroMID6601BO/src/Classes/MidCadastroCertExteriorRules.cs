@@ -81,6 +81,7 @@ namespace Beltaro.MID6601.BO.Classes
                 .Select(t => new MidCadastroCertExterior()
                 {
                     idCadastroCert = t.ID_CADASTRO_CERT,
+                    idCadastro = t.ID_CADASTRO,
                     inativo = t.INATIVO,
                     idCert = t.ID_CERT,
                 }).AsEnumerable();
