@@ -189,8 +189,10 @@ namespace Beltaro.MID6601.BO.Classes
             var lMid6601 = scope.ObjectContextAs<EDM.MID6601>();
 
             var pfj = lMid6601.MID_PFJ.SingleOrDefault(o => o.CNPJ_CPF.Equals(cnpj));
-            // The issuer id is matched to the party id; if no party has this cnpj, pfj is null
-            // here and the lookup throws.
+            if (pfj == null)
+                return;
+            // The issuer id is matched to the party id; if no party has this cnpj, nothing is
+            // updated.
             var midCadastro = lMid6601.MID_CADASTRO.SingleOrDefault(o => o.ID_CADASTRO == pfj.ID_MID_PFJ);
 
             if (midCadastro != null)
@@ -237,11 +239,11 @@ namespace Beltaro.MID6601.BO.Classes
 
                     foreach (var pfj in query)
                     {
-                        // One query per matching party; an issuer missing for a party leaves
-                        // cadastro null on the next line.
+                        // One query per matching party; a party with no issuer row is skipped.
                         cadastro = context.MID_CADASTRO.SingleOrDefault(o => o.ID_CADASTRO == pfj.ID_MID_PFJ);
 
-                        cadastro.BUSCOU_DFE = true;
+                        if (cadastro != null)
+                            cadastro.BUSCOU_DFE = true;
                     }
                 }
 
