@@ -86,9 +86,9 @@ namespace Beltaro.MID6601.BO.Classes
         public MidCadastroTokenArgentina GetTokenValido(int idCadastro)
         {
             DateTime dataAtual = DateTime.Now;
-            // The cutoff lies five minutes in the past, so a token that expired up to five minutes
-            // ago still counts as valid. Example: at 10:00 a token expiring 09:57 is returned.
-            DateTime dataExpiracao = dataAtual.AddMinutes(-5);
+            // The cutoff lies five minutes ahead, so a token must have at least five minutes left
+            // to count as valid. Example: at 10:00 a token expiring 10:03 is not returned.
+            DateTime dataExpiracao = dataAtual.AddMinutes(5);
 
             var lstTokenAgentina = from t in _MID6601.MID_CADASTRO_TOKEN_ARGENTINA.AsNoTracking()
                                    where t.ID_CADASTRO == idCadastro
