@@ -78,7 +78,8 @@ namespace Beltaro.MID6601.BO.Classes
 
                                 var cadastro = CadastroQuery.FirstOrDefault();
 
-                                cadastro.FillDetails(midCadastroDomainService);
+                                if (cadastro != null)
+                                    cadastro.FillDetails(midCadastroDomainService);
 
                             #endregion
 
