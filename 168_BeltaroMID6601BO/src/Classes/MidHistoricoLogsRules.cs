@@ -214,15 +214,16 @@ namespace Beltaro.MID6601.BO.Classes
                         UF = " ";
                     }
 
-                    sSql = "SELECT "
+                    sSql = (mid6601.Connection.ConnectionString.Contains("SqlClient") == true ? "" : "SELECT * FROM (") + "SELECT "
                            + (mid6601.Connection.ConnectionString.Contains("Oracle") == true ? "" : "TOP 1")
                            + " ID_BLOQUEIO_THREAD, SERVIDOR, UF, ID_PRODUTO, THREAD, TIPO_PROCESSAMENTO, HORA_INICIAL, HORA_ULTIMO_PROCESSAMENTO, SITUACAO, EM_PROCESSAMENTO, DATA_CRIACAO "
                            + "FROM LX_MID.MID_BLOQUEIO_THREAD "
                            + "WHERE"
                            + " SERVIDOR='" + Dns.GetHostName() + "' AND UF='" + TratarAspas(UF) + "' "
                            + "AND ID_PRODUTO=" + IdProduto.ToString() + " AND TIPO_PROCESSAMENTO=" + TipoProcessamento.ToString() + " "
-                           + "AND EM_PROCESSAMENTO=1" + (mid6601.Connection.ConnectionString.Contains("SqlClient") == true ? "" : " AND ROWNUM <= 1")
-                           + " ORDER BY HORA_ULTIMO_PROCESSAMENTO DESC";
+                           + "AND EM_PROCESSAMENTO=1"
+                           + " ORDER BY HORA_ULTIMO_PROCESSAMENTO DESC"
+                           + (mid6601.Connection.ConnectionString.Contains("SqlClient") == true ? "" : ") WHERE ROWNUM <= 1");
                     
                     MidBloqueioThread midBloqueioThread = mid6601.ExecuteStoreQuery<MidBloqueioThread>(sSql).FirstOrDefault();
                     if (midBloqueioThread.IsNullOrEmpty())
