@@ -42,7 +42,12 @@ namespace Beltaro.MID6601.BO.Classes {
                 };
                 _MID6601.AddToMID_LOG_ARGENTINA(logArgentinaBD);
                 // Saving per call means a failing log insert throws right here to the caller.
-                _MID6601.SaveChanges();
+                try {
+                    _MID6601.SaveChanges();
+                } catch {
+                    _MID6601.Detach(logArgentinaBD);
+                    throw;
+                }
             }
         }
 
