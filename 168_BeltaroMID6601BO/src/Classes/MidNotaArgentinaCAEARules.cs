@@ -97,7 +97,7 @@ namespace Beltaro.MID6601.BO.Classes
         public long GetIdCAEA(MidNotaArgentinaCAEA midCAEA)
         {
             MidNotaArgentinaCAEA caea = Get()
-                .Where(o => o.periodo == midCAEA.periodo && o.orden == midCAEA.orden && o.id_caea == midCAEA.id_caea)
+                .Where(o => o.periodo == midCAEA.periodo && o.orden == midCAEA.orden && o.id_cadastro == midCAEA.id_cadastro)
                 .FirstOrDefault();
 
             return caea.id_caea;
