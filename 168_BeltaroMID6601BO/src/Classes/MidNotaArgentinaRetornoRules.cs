@@ -101,13 +101,14 @@ namespace Beltaro.MID6601.BO.Classes
                     }
                     else
                     {
-                        // The stored key is copied in first so that the converted entity below
-                        // carries it and the one written back afterwards stays the same.
+                        // The stored key is copied in first so that the one written back afterwards
+                        // stays the same.
                         midNotaArgentinaRetorno.idNotaArgentinaRetorno = midNotaArgentinaRetornoBD.ID_NOTA_ARGENTINA_RETORNO;
-                        // This builds a fresh entity that is not attached to the context, so the
-                        // following SaveChanges only persists what is already tracked; the new
-                        // values on it are not sent.
-                        midNotaArgentinaRetornoBD = ConvertMidNotaArgentinaRetorno(midNotaArgentinaRetorno);
+                        // The new values go onto the tracked entity, so the following SaveChanges
+                        // sends them.
+                        midNotaArgentinaRetornoBD.ID_NOTA = midNotaArgentinaRetorno.idNota;
+                        midNotaArgentinaRetornoBD.CODIGO = midNotaArgentinaRetorno.codigo;
+                        midNotaArgentinaRetornoBD.DESCRICAO = midNotaArgentinaRetorno.descricao;
                     }
 
                     _MID6601.SaveChanges();
