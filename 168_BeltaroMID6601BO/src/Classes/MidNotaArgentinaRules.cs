@@ -292,6 +292,8 @@ namespace Beltaro.MID6601.BO.Classes
             {
                 // The row to delete is found with the same key rules that Save uses.
                 var nota = GetUnique(midNotaArgentina);
+                if (nota == null)
+                    return;
 
                 _MID6601.DeleteObject(nota);
                 _MID6601.SaveChanges();
