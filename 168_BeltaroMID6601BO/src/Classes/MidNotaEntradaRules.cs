@@ -61,9 +61,8 @@ namespace Beltaro.MID6601.BO.Classes
             }
             using (MidNotaEntradaDSDomainService serviceNotaEntrada = new MidNotaEntradaDSDomainService())
             {
-                // IsSecure is set to true whatever secure says. Every other method in this class
-                // passes secure through.
-                serviceNotaEntrada.IsSecure = true;
+                // IsSecure follows secure, as in every other method in this class.
+                serviceNotaEntrada.IsSecure = secure;
                 serviceNotaEntrada.AddCustomChanges(midNotaNFentrada, notaAntiga, ChangeOperation.Update);
                 serviceNotaEntrada.SaveCustomChanges();
             }
