@@ -121,7 +121,7 @@ namespace Beltaro.MID6601.BO.Classes
                 // Zero or a negative count means no limit.
                 if (iQtdeRegistrosSincronizarNotas > 0)
                 {
-                    lstNotas = lstNotas.Take(iQtdeRegistrosSincronizarNotas);
+                    lstNotas = lstNotas.OrderBy(o => o.TentativaSincronizacao).Take(iQtdeRegistrosSincronizarNotas);
                 }
 
                 // The result is always sorted by attempt time, oldest first.
