@@ -140,7 +140,7 @@ namespace Beltaro.MID6601.BO.Classes
                 //O id_produto pode ser 1 = NFe e 5 = NFe Entrada. 
                 var hasLote = (from lote in edm.MID_NOTA_LOTE
                                join sDetalhe in edm.MID_SERVICO_DETALHE on lote.ID_SERVICO_DETALHE_FK equals sDetalhe.ID_SERVICO_DETALHE
-                               where notaNfe.ID_NOTA == lote.ID_NOTA_FK && lote.ID_PRODUTO_FK == 1 && sDetalhe.ID_SERVICO_TIPO_FK == distribuicaoDFe.TipoServico
+                               where notaNfe.ID_NOTA == lote.ID_NOTA_FK && lote.ID_PRODUTO_FK == produto && sDetalhe.ID_SERVICO_TIPO_FK == distribuicaoDFe.TipoServico
                                select 1).Any();
 
                 if (!hasLote)
