@@ -700,9 +700,12 @@ namespace Beltaro.MID6601.BO.Classes
                             }
                         }
                         // A page with no batch of this product also stops the scan with false, and
-                        // the cursor is left before that page.
+                        // the cursor is moved past that page.
                         if (sTagNota == "")
+                        {
+                            iidNota_lote = lstLote.Max(f => f.ID_NOTA_LOTE);
                             return false;
+                        }
 
                         // The cursor is advanced before the invoice lookup, so a failure there
                         // still leaves iidNota_lote at the last page read.
