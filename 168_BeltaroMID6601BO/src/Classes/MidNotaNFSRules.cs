@@ -63,7 +63,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// <param name="secure">Parametro para verificar se é necessario chamar o metodo de validar frontoffice.</param>
         public void UpdateNotaNFe(MidNotaNFS.MidNotaNfs midNotaNFs, Boolean secure = true)
         {
-            MidNotaNfe oldMidNota = new MidNotaNfe { IdNota = midNotaNFs.IdNota, LxStatusHubfiscal = 0, NfSerie = string.Empty };
+            MidNotaNFS.MidNotaNfs oldMidNota = new MidNotaNFS.MidNotaNfs { IdNota = midNotaNFs.IdNota, LxStatusHubfiscal = 0, NfSerie = string.Empty };
 
             //Preenche a propriedade NfSerie caso não seja fornecida pela aplicação de origem
             if (midNotaNFs.NfSerie == null)
