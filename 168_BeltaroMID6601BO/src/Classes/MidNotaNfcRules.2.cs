@@ -25,15 +25,14 @@ namespace Beltaro.MID6601.BO.Classes
                 // the provider gives up.
                 db.CommandTimeout = 300;
 
-                // The nullable bounds are compared directly, so a null idCadastro, number bound or
-                // date bound makes that comparison fail for every row and the query returns an
-                // empty list.
+                // A null idCadastro, number bound or date bound means no restriction on that
+                // field.
                 var result = from n in db.MID_NOTA_NFC.AsNoTracking().Where(n => n.ID_NOTA > idNota &&
-                                                                            n.ID_CADASTRO_EMISSOR_FK == idCadastro &&
-                                                                            n.NF_NUMERO >= nfNumeroInicial &&
-                                                                            n.NF_NUMERO <= nfNumeroFinal &&
-                                                                            n.NF_EMISSAO >= nfEmissaoInicial &&
-                                                                            n.NF_EMISSAO <= nfEmissaoFinal &&
+                                                                            (idCadastro == null || n.ID_CADASTRO_EMISSOR_FK == idCadastro) &&
+                                                                            (nfNumeroInicial == null || n.NF_NUMERO >= nfNumeroInicial) &&
+                                                                            (nfNumeroFinal == null || n.NF_NUMERO <= nfNumeroFinal) &&
+                                                                            (nfEmissaoInicial == null || n.NF_EMISSAO >= nfEmissaoInicial) &&
+                                                                            (nfEmissaoFinal == null || n.NF_EMISSAO <= nfEmissaoFinal) &&
                                                                             n.ID_GPECON_FK == idGpecon)
                              select new
                              {
