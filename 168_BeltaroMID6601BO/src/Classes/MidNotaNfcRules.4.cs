@@ -95,14 +95,15 @@ namespace Beltaro.MID6601.BO.Classes
                     // Oracle connections get no TOP and non-SqlClient connections get a ROWNUM
                     // limit, so the page size of iQuantidade_Registros is applied in the dialect
                     // the connection string names.
-                    sSql = "SELECT " + (db.Connection.ConnectionString.Contains("Oracle") ? "" : "TOP (" + iQuantidade_Registros + ")") +
+                    sSql = (db.Connection.ConnectionString.Contains("SqlClient") ? "" : "SELECT ID_NOTA FROM (") +
+                           "SELECT " + (db.Connection.ConnectionString.Contains("Oracle") ? "" : "TOP (" + iQuantidade_Registros + ")") +
                            " ID_NOTA " +
                            " FROM LX_MID.MID_NOTA_NFC" +
                            " WHERE" + (iidNota > 0 ? " ID_NOTA>" + iidNota + " AND" : "")
                            + " COD_STATUS='" + (sCodStatus ?? "").Replace("'", "''") + "' "
                            + "AND LX_STATUS_NOTA" + (sCodStatus == "102" ? string.Concat("=", dmvLxStatusNota.INUTILIZACAO_REPROVADA.Value) : string.Concat("<>", dmvLxStatusNota.PROCESSO_INCOMPLETO.Value)) +
-                    (db.Connection.ConnectionString.Contains("SqlClient") ? "" : " AND ROWNUM <= " + iQuantidade_Registros) + 
-                    " ORDER BY ID_NOTA";
+                    " ORDER BY ID_NOTA" +
+                    (db.Connection.ConnectionString.Contains("SqlClient") ? "" : ") WHERE ROWNUM <= " + iQuantidade_Registros);
 
                     var lstRetorno = db.ExecuteStoreQuery<NotaReprocessar>(sSql).ToList();
 
@@ -155,13 +156,14 @@ namespace Beltaro.MID6601.BO.Classes
             {
                 try
                 {
-                    sSql = "SELECT " + (db.Connection.ConnectionString.Contains("Oracle") ? "" : "TOP (" + iQuantidade_Registros + ")") +
+                    sSql = (db.Connection.ConnectionString.Contains("SqlClient") ? "" : "SELECT ID_NOTA FROM (") +
+                           "SELECT " + (db.Connection.ConnectionString.Contains("Oracle") ? "" : "TOP (" + iQuantidade_Registros + ")") +
                            " ID_NOTA " +
                            " FROM LX_MID.MID_NOTA_NFC" +
                            " WHERE" + (iidNota > 0 ? " ID_NOTA>" + iidNota + " AND" : "")
                            + " COD_STATUS='" + (sCodStatus ?? "").Replace("'", "''") + "'" +
-                    (db.Connection.ConnectionString.Contains("SqlClient") ? "" : " AND ROWNUM <= " + iQuantidade_Registros) +
-                    " ORDER BY ID_NOTA";
+                    " ORDER BY ID_NOTA" +
+                    (db.Connection.ConnectionString.Contains("SqlClient") ? "" : ") WHERE ROWNUM <= " + iQuantidade_Registros);
 
                     var lstRetorno = db.ExecuteStoreQuery<NotaReprocessar>(sSql).ToList();
 
@@ -208,13 +210,14 @@ namespace Beltaro.MID6601.BO.Classes
             {
                 try
                 {
-                    sSql = "SELECT " + (db.Connection.ConnectionString.Contains("Oracle") ? "" : "TOP (" + iQuantidade_Registros + ")") +
+                    sSql = (db.Connection.ConnectionString.Contains("SqlClient") ? "" : "SELECT ID_NOTA FROM (") +
+                           "SELECT " + (db.Connection.ConnectionString.Contains("Oracle") ? "" : "TOP (" + iQuantidade_Registros + ")") +
                            " ID_NOTA" +
                            " FROM LX_MID.MID_NOTA_NFC" +
                            " WHERE" + (iidNota > 0 ? " ID_NOTA>" + iidNota + " AND" : "")
                            + " COD_STATUS='" + (sCodStatus ?? "").Replace("'", "''") + "' AND XML_EXPORT_PATH IS NOT NULL AND XML_EXPORT_PATH <> ''" +
-                    (db.Connection.ConnectionString.Contains("SqlClient") ? "" : " AND ROWNUM <= " + iQuantidade_Registros) +
-                    " ORDER BY ID_NOTA";
+                    " ORDER BY ID_NOTA" +
+                    (db.Connection.ConnectionString.Contains("SqlClient") ? "" : ") WHERE ROWNUM <= " + iQuantidade_Registros);
 
                     var lstRetorno = db.ExecuteStoreQuery<NotaReprocessar>(sSql).ToList();
 
