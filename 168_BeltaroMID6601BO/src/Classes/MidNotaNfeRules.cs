@@ -514,7 +514,7 @@ namespace Beltaro.MID6601.BO.Classes
                             };
                 // The candidate rows are loaded once to collect the emitters, and each emitter
                 // below reloads and filters the same query in memory.
-                var emissores = query.ToList().Distinct().Select(o => o.IdCadastro).ToList();
+                var emissores = query.ToList().Select(o => o.IdCadastro).Distinct().ToList();
                 notasRejeitadasFinal = new List<Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe>();
 
                 foreach (var emissor in emissores)
@@ -1158,7 +1158,7 @@ namespace Beltaro.MID6601.BO.Classes
                         "FROM LX_MID.MID_NOTA_NFC nfe LEFT OUTER JOIN LX_MID.MID_CONCILIACAO_INTEGRADOR conc ON nfe.ID_NOTA=conc.ID_NOTA " +
                         "WHERE ID_CADASTRO_EMISSOR = " + idCadastro.ToString() + " AND NF_SERIE = '" + serie + "' " +
                         "AND ((NF_NUMERO >= " + numeroInicial.ToString() + " AND NF_NUMERO <= " + numeroFinal.ToString() + ") OR " +
-                        "(" + numeroInicial.ToString() + " >= NF_NUMERO AND " + numeroFinal.ToString() + " <= NF_NUMERO_FINAL) OR " +
+                        "(" + numeroInicial.ToString() + " >= NF_NUMERO AND " + numeroInicial.ToString() + " <= NF_NUMERO_FINAL) OR " +
                         "(" + numeroFinal.ToString() + " >= NF_NUMERO AND " + numeroFinal.ToString() + " <= NF_NUMERO_FINAL))";
                     query = db.ExecuteStoreQuery<Dados_Nota>(sSQL).ToList();
                 }
