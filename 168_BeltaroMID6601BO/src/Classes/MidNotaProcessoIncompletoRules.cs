@@ -220,8 +220,8 @@ namespace Beltaro.MID6601.BO.Classes
                     q = q + " AND ID_NOTA_PROCESSO_INCOMPLETO IN(" + s + ")";
                 }
                 else
-                    q = q + " AND LX_STATUS_PROCESSO_INCOMPLETO=" + lxStatusAguardando.ToString() + " AND DATA_ALTERACAO < '" + dtAgora.ToString("yyyy-MM-dd HH:mm:ss") + "'"
-                + (edm.Connection.ConnectionString.Contains("SqlClient") ? "" : " AND ROWNUM <= 100") + " ORDER BY DATA_ALTERACAO";
+                    q = (edm.Connection.ConnectionString.Contains("SqlClient") ? "" : "SELECT * FROM (") + q + " AND LX_STATUS_PROCESSO_INCOMPLETO=" + lxStatusAguardando.ToString() + " AND DATA_ALTERACAO < '" + dtAgora.ToString("yyyy-MM-dd HH:mm:ss") + "'"
+                + " ORDER BY DATA_ALTERACAO" + (edm.Connection.ConnectionString.Contains("SqlClient") ? "" : ") WHERE ROWNUM <= 100");
                 lstMidNotaProcessoIncompleto = edm.ExecuteStoreQuery<MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto>(q).ToList();
             }
             catch (Exception ex)
