@@ -96,7 +96,7 @@ namespace Beltaro.MID6601.BO.Classes
                             // matches notes whose start lies inside the range, or that contain
                             // either end. Unlike the first query, a NULL NF_NUMERO_FINAL never
                             // matches the containment tests here.
-                            lstNotas = context.ExecuteStoreQuery<int>("SELECT ID_NOTA ID_NOTA FROM LX_MID.MID_NOTA WHERE ID_PRODUTO=" + eud.idProduto.ToString() + " AND ID_CADASTRO_EMISSOR=" + eud.idCadastro.ToString() + " AND NF_SERIE='" + EscapaTextoSql(eud.serie) + "' AND ((NF_NUMERO>=" + eud.numeroInicial.ToString() + " AND NF_NUMERO<=" + eud.numeroFinal.ToString() + ") OR (" + eud.numeroInicial.ToString() + ">=NF_NUMERO AND " + eud.numeroFinal.ToString() + "<=NF_NUMERO_FINAL) OR (" + eud.numeroFinal.ToString() + ">=NF_NUMERO AND " + eud.numeroFinal.ToString() + "<=NF_NUMERO_FINAL))" + (!eud.cnpjEmissorNfeEntrada.IsNullOrEmpty() ? " AND CNPJ_EMISSOR_NFE_ENTRADA='" + EscapaTextoSql(eud.cnpjEmissorNfeEntrada) + "'" : "")).ToList();
+                            lstNotas = context.ExecuteStoreQuery<int>("SELECT ID_NOTA ID_NOTA FROM LX_MID.MID_NOTA WHERE ID_PRODUTO=" + eud.idProduto.ToString() + " AND ID_CADASTRO_EMISSOR=" + eud.idCadastro.ToString() + " AND NF_SERIE='" + EscapaTextoSql(eud.serie) + "' AND ((NF_NUMERO>=" + eud.numeroInicial.ToString() + " AND NF_NUMERO<=" + eud.numeroFinal.ToString() + ") OR (" + eud.numeroInicial.ToString() + ">=NF_NUMERO AND " + eud.numeroInicial.ToString() + "<=NF_NUMERO_FINAL) OR (" + eud.numeroFinal.ToString() + ">=NF_NUMERO AND " + eud.numeroFinal.ToString() + "<=NF_NUMERO_FINAL))" + (!eud.cnpjEmissorNfeEntrada.IsNullOrEmpty() ? " AND CNPJ_EMISSOR_NFE_ENTRADA='" + EscapaTextoSql(eud.cnpjEmissorNfeEntrada) + "'" : "")).ToList();
                         }
 
                         if (lstNotas != null && lstNotas.Count() > 0)
@@ -667,7 +667,7 @@ namespace Beltaro.MID6601.BO.Classes
                                  n.DATA_HORA_REC_AUTORIZACAO.HasValue &&
                                  n.DATA_HORA_RET_AUTORIZACAO.HasValue &&
                                  n.DATA_HORA_REC_AUTORIZACAO.Value >= dataAtual
-                              group n by n.SERVIDOR into g
+                              group n by (n.SERVIDOR ?? "") into g
                               select
                               new
                               {
@@ -683,7 +683,7 @@ namespace Beltaro.MID6601.BO.Classes
 
                 foreach (var item in rList)
                 {
-                    // Notes without SERVIDOR form a null group key, and ToString on it throws.
+                    // Notes without SERVIDOR are grouped under an empty key.
                     retorno.Add(item.servidor.ToString(), item.tempoMedio == null ? 0 : item.tempoMedio.Value);
                     qtdeNotas.Add(item.servidor.ToString(), item.qtdeNotas);
                 }
@@ -1064,12 +1064,13 @@ namespace Beltaro.MID6601.BO.Classes
                 {
                     // Batch of at most 100 notes, paged by ID_NOTA: pass the last ID seen to get
                     // the next batch. TOP is used on SQL Server and ROWNUM on Oracle. On Oracle,
-                    // ROWNUM is applied before ORDER BY.
+                    // the ordered query is wrapped so ROWNUM is applied after ORDER BY.
                     sSQL =
+                    (Context.Connection.ConnectionString.Contains("SqlClient") ? "" : "SELECT * FROM (") +
                     " SELECT " + (Context.Connection.ConnectionString.Contains("Oracle") ? "" : "TOP 100") + " ID_NOTA, XML_EXPORT_PATH, XML_DISTRIBUICAO" +
                     " FROM LX_MID.MID_NOTA_" + (Modelo == Domains.dmvLxModeloNF._NFE.Value ? "NFE" : "NFC") +
-                    " WHERE 1=1" + (IdNota == 0 ? "" : " AND ID_NOTA>" + IdNota.ToString()) + " AND COD_STATUS IN('241', 'E241', '526', 'E526')" + (Context.Connection.ConnectionString.Contains("SqlClient") ? "" : " AND ROWNUM <= 100") +
-                    " ORDER BY ID_NOTA";
+                    " WHERE 1=1" + (IdNota == 0 ? "" : " AND ID_NOTA>" + IdNota.ToString()) + " AND COD_STATUS IN('241', 'E241', '526', 'E526')" +
+                    " ORDER BY ID_NOTA" + (Context.Connection.ConnectionString.Contains("SqlClient") ? "" : ") WHERE ROWNUM <= 100");
 
                     var queryAux = Context.ExecuteStoreQuery<Dados_Nota>(sSQL);
                     List<Dados_Nota> lsDados_Nota = queryAux.ToList();
