@@ -296,10 +296,10 @@ namespace Beltaro.MID6601.BO.Classes
                 var _Parametro = contexto.MID_PARAM
                             .AsNoTracking()
                             .Where(o => o.INATIVO == false &&
-                                        o.CODIGO_PARAMETRO == MultiCNPJ_Grupo && o.GRUPO_ECONOMICO == idGPECON ||
+                                        ((o.CODIGO_PARAMETRO == MultiCNPJ_Grupo && o.GRUPO_ECONOMICO == idGPECON) ||
                                         (
                                         o.CODIGO_PARAMETRO == MultiCNPJ_Solucao && o.ID_SOLUCAO == IdSolucao
-                                        )
+                                        ))
                             ).ToList();
 
                 if (!_Parametro.IsNullOrEmpty() && _Parametro.Count() > 0)
