@@ -207,7 +207,7 @@ namespace Beltaro.MID6601.BO.Classes
                             }
                         }
 
-                        if (pRequiredRootCnpj)
+                        if (pRequiredRootCnpj && pPfj.LxPfjFisicaJuridica == byte.Parse(dmvLxPessoaFisicaJuridica.PESSOA_JURIDICA.Value))
                         {
                             //Valida25_11_11 - Raiz CNPJ (Obriga o CNPJ ter a síntese da raiz matriz
                             {
