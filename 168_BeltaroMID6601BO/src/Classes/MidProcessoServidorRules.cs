@@ -83,8 +83,8 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary>
-        /// Processes in the listed ids must have no product; all others need a product and at least
-        /// one product link for the process.
+        /// Processes in the listed ids must have no product; all others need a product that is
+        /// linked to the process.
         /// </summary>
         public void fvProcesso(MidProcessoServidor pServidor, ChangeOperation pchangeOperation)
         {
@@ -98,8 +98,8 @@ namespace Beltaro.MID6601.BO.Classes
                 {
                     throw new DomainException("O Produto não foi informado, favor verificar.");
                 }
-                // Only checks that the process has some product link, not a link to IdProduto.
-                if (((edm.MID_PROCESSO_PRODUTO.Where(w => w.ID_PROCESSO == pServidor.IdProcesso).Select(w => w.ID_PROCESSO)).Count() <= 0))
+                // Checks that the process has a link to IdProduto.
+                if (((edm.MID_PROCESSO_PRODUTO.Where(w => w.ID_PROCESSO == pServidor.IdProcesso && w.ID_PRODUTO == pServidor.IdProduto).Select(w => w.ID_PROCESSO)).Count() <= 0))
                 {
                     throw new DomainException("O Processo não está vinculado ao Produto, favor verificar.");
                 }
