@@ -404,11 +404,10 @@ namespace Beltaro.MID6601.BO.Classes
                 // CONFIRMA PROCESSAMENTO
                 // TODAS AS NOTAS VÃO SER ATUALIZADAS PARA CONFIRMADO
                 // POIS CONFIRMAR O ULTIMO REGISTRO SIGNIFICA QUE TODAS AS NOTAS ANTERIORES FORAM CONFIRMADAS
-                if (lxStatus == Convert.ToByte(MID6601.BO.Domains.dmvLxStatusSat.FINALIZADO.Value))
+                if (lxStatus == Convert.ToByte(MID6601.BO.Domains.dmvLxStatusSat.FINALIZADO.Value) && midsatprocessar != null)
                 {
-                    // This runs only for FINALIZADO and executes whether or not the marker above
-                    // was found.
-                    entities.ExecuteStoreCommand("UPDATE LX_MID.MID_SAT_PROCESSAR SET LX_STATUS_SAT={0} WHERE DATA_AUTORIZACAO<{1} AND LX_STATUS_SAT<>{0}", lxStatus, idsatprocessar);
+                    // This runs only for FINALIZADO and only when the marker above was found.
+                    entities.ExecuteStoreCommand("UPDATE LX_MID.MID_SAT_PROCESSAR SET LX_STATUS_SAT={0} WHERE ID_SAT={1} AND DATA_AUTORIZACAO<{2} AND LX_STATUS_SAT<>{0}", lxStatus, midsatprocessar.ID_SAT, midsatprocessar.DATA_AUTORIZACAO);
                 }
             }
         }
