@@ -832,6 +832,7 @@ namespace Beltaro.MID6601.BO.Classes
             novaMidNota.OnAfterAdd();
             novaMidNota.CnpjEmissorNfeEntrada = nota.CnpjEmissorNfeEntrada;
             novaMidNota.IdCadastroEmissorFk = nota.IdCadastroEmissorFk;
+            novaMidNota.IdGpeconFk = nota.IdGpeconFk;
             novaMidNota.IdProdutoFk = nota.IdProdutoFk;
             novaMidNota.LxModeloNf = nota.LxModeloNf;
             novaMidNota.NfEmailTerceiro = nota.NfEmailTerceiro;
