@@ -408,9 +408,10 @@ namespace Beltaro.MID6601.BO.Classes {
 					IdParametro = novoParametro.IdParametro,
 					ValorParametro = sValor
 				};
-				// The value row is saved by the SaveCustomChanges below. Its IdParametroValor,
-				// read after RefreshKeys, is handed back through the ref argument.
+				// The value row is saved before RefreshKeys. Its IdParametroValor, read after
+				// RefreshKeys, is handed back through the ref argument.
 				service.InsertTcsParametroValor(novoParametroValor);
+				service.SaveCustomChanges();
 				novoParametroValor.RefreshKeys();
 				iIdParametroValor = novoParametroValor.IdParametroValor;
 			} catch (System.Exception ex) {
