@@ -855,10 +855,9 @@ namespace Beltaro.MID6601.BO.MidCadastroCertificadoDS
 		/// <summary>
 		/// There are no comments for Senha in the schema.
 		/// </summary>
-		[DataMember(IsRequired = true, Name = "Senha", EmitDefaultValue = true)]
-		[XmlAttribute]
+		[IgnoreDataMember]
+		[XmlIgnore]
 		[FunctionalPoint("Precision[100:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO_CERTIFICADO.MCERTIFICADO.SENHA]")]
-        [BeltaroRequired(ErrorMessage = "RequiredMessage", ForceAlways=false)]
 		[RoundtripOriginal()]
 		[BeltaroStringLength(100)]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "System.String#Senha#false#::LookUpMcertificado##false#false#MCERTIFICADO#MID_CERTIFICADO#Beltaro.MID6601.BO.MidCadastroCertificadoDS#IQueryable", EdmKey="MID_CADASTRO_CERTIFICADO.MCERTIFICADO.SENHA")]
