@@ -592,8 +592,6 @@ LinqToEntitiesDomainService<Beltaro.MID6601.EDM.MID6601>, IDataServiceContext
 					{
 						throw new DomainException(authResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 
@@ -614,8 +612,6 @@ LinqToEntitiesDomainService<Beltaro.MID6601.EDM.MID6601>, IDataServiceContext
 					{
 						throw new DomainException(authResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 
@@ -636,8 +632,6 @@ LinqToEntitiesDomainService<Beltaro.MID6601.EDM.MID6601>, IDataServiceContext
 					{
 						throw new DomainException(authResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 
