@@ -146,6 +146,19 @@ namespace Backend.Core.Tests.ClientCoreData
         }
 
         [Fact]
+        public void Settings_naming_the_SQLite_file_by_its_full_path_give_a_database_there()
+        {
+            var databaseFile = PathExtensions.CombineOSPlatform(PathExtensions.AppDirectories.DataBase, "ClientDB.sqlite");
+            File.WriteAllText(_settingsFile, System.Text.Json.JsonSerializer.Serialize(new { ProviderName = Constants.EntityFrameworkCoreSqliteProvider, ConnectionString = "DataSource=" + databaseFile }));
+            ConfigurationAppSettings.GetCurrentDataBaseAppSettings();
+
+            Assert.Equal("DataSource=" + databaseFile, ConfigurationAppSettings.DataBaseOptions.ConnectionString);
+            using (var db = NewContext())
+                new DatabaseFactory(db).GerarDataBase();
+            Assert.True(File.Exists(databaseFile));
+        }
+
+        [Fact]
         public void Settings_naming_another_provider_fail_at_the_first_use_of_the_context()
         {
             File.WriteAllText(_settingsFile, "{ \"ProviderName\": \"Npgsql.EntityFrameworkCore.PostgreSQL\", \"ConnectionString\": \"Host=127.0.0.1\" }");
