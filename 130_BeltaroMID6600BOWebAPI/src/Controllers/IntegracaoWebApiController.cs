@@ -750,7 +750,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
                 AuditTargets = ConfigurationManager.AppSettings["LogAuditTarget"],
                 DebugTargets = ConfigurationManager.AppSettings["LogDebugTarget"],
                 LogFileMode = ConfigurationManager.AppSettings["LogFileMode"],
-                ContextId = () => this.Request.Properties["RequestId"].ToString(),
+                ContextId = () => { object requestId; return this.Request.Properties.TryGetValue("RequestId", out requestId) ? requestId as string : null; },
             };
 
             return new Logger(settings);
