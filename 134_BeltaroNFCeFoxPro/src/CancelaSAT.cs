@@ -161,7 +161,8 @@ namespace Beltaro.NFCe.FoxPro
         /// <summary>
         /// Posts the cancel request to /NFCe/Cancela. The desktop path shows a progress window and
         /// retries on exceptions; the mobile path makes one attempt. Returns null once the attempt
-        /// limit is passed, otherwise the parsed reply with nProt falling back to Protocolo.
+        /// limit is passed or when the reply does not parse, otherwise the parsed reply with nProt
+        /// falling back to Protocolo.
         /// </summary>
         public RetornoNFCe Cancela_SAT(string baseUrl, int iQtde = 2, int iTemporesposta = 1000, bool isMobile = false)
         {
@@ -311,8 +312,23 @@ namespace Beltaro.NFCe.FoxPro
                 }
             }
 
-            // beltaroResponse holds the reply body of the successful attempt here.
-            _retorno = new RetornoNFCe().FromJson(beltaroResponse) as RetornoNFCe;
+            // beltaroResponse holds the reply body of the successful attempt here. Bad JSON
+            // throws and an empty or "null" reply gives null; both return null with
+            // sErrorConnection set.
+            try
+            {
+                _retorno = new RetornoNFCe().FromJson(beltaroResponse) as RetornoNFCe;
+            }
+            catch (Exception ex)
+            {
+                sErrorConnection = RetornaMsgExcessao(ex);
+                return null;
+            }
+            if (_retorno == null)
+            {
+                sErrorConnection = "Retorno inválido do servidor: " + beltaroResponse;
+                return null;
+            }
             _retorno.nProt = string.IsNullOrWhiteSpace(_retorno.nProt) ? Protocolo : _retorno.nProt;
 
             return _retorno;
