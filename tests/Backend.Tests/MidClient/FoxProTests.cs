@@ -3,6 +3,7 @@ using System.Data.SQLite;
 using System.IO;
 using Backend.Tests.MidCentral;
 using Beltaro.NFCe.FoxPro;
+using Beltaro.NFCe.FoxPro.Mfe;
 using Microsoft.Win32;
 using Xunit;
 
@@ -107,6 +108,36 @@ namespace Backend.Tests.MidClient
 
                 Assert.Equal("", emissor.CNPJ);
                 Assert.Equal("", emissor.NFCE);
+            }
+        }
+
+        [Fact]
+        public void ASaleFinalizationTheClientFailsGivesAReturnThatFailsValidation()
+        {
+            using (var client = new FoxProClientStandIn())
+            {
+                client.Replies["POST /Integrador/FinalizarVenda"] = null;
+                var finalizacao = new VendaDadosFinalizacaoPos();
+
+                var retorno = finalizacao.TransmitirArquivo(client.BaseUrl, "{}");
+
+                Assert.NotNull(retorno);
+                Assert.False(finalizacao.ValidarRetorno(retorno).Resultado);
+            }
+        }
+
+        [Fact]
+        public void ASefazStatusDescriptionWithACommaKeepsItsWholeText()
+        {
+            using (var client = new FoxProClientStandIn())
+            {
+                client.Replies["POST /Mid/ListaCodigosStatusSefaz"] = "[{\"cod_status_sefaz\":\"539\",\"descr_status_sefaz\":\"Rejeicao: Duplicidade de NF-e, com diferenca na Chave de Acesso\",\"autorizacao\":\"N\",\"canc_inut\":\"N\",\"consulta\":\"S\"}]";
+
+                var tabela = new NFCEUtil().CarregaDataTable(client.BaseUrl);
+
+                Assert.Equal(1, tabela.Rows.Count);
+                Assert.Equal("Rejeicao: Duplicidade de NF-e, com diferenca na Chave de Acesso", tabela.Rows[0]["descr_status_sefaz"]);
+                Assert.Equal("N", tabela.Rows[0]["autorizacao"]);
             }
         }
 
