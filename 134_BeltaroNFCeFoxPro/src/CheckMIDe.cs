@@ -183,8 +183,7 @@ namespace Beltaro.NFCe.FoxPro
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create($"{(baseUrl.ToLower().StartsWith("http") ? baseUrl : $"http://{baseUrl}")}/Client/GetConfig");
                 // The 6-second timeout is counted in milliseconds.
                 req.Timeout = 6000;
-                var response = (HttpWebResponse)req.GetResponse();
-
+                using (var response = (HttpWebResponse)req.GetResponse())
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
                     Stream stream = response.GetResponseStream();
