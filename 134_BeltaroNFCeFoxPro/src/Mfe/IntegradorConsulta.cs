@@ -19,7 +19,7 @@ namespace Beltaro.NFCe.FoxPro.Mfe
 
             string retornoApiConsulta = baseUrl.ObterRetornoApiGet(jsonEnvio, "Integrador/ConsultaIntegrador");
 
-            IntegradorDadosDeRetorno dadosDeRetorno = retornoApiConsulta.JsonDeserialize<IntegradorDadosDeRetorno>();
+            IntegradorDadosDeRetorno dadosDeRetorno = string.IsNullOrEmpty(retornoApiConsulta) ? null : retornoApiConsulta.JsonDeserialize<IntegradorDadosDeRetorno>();
 
             if (dadosDeRetorno == null)
                 return new ValidaRetornoResult { cStat = "", Resultado = false, Mensagem = "Não houve retorno na consulta do Integrador." };
