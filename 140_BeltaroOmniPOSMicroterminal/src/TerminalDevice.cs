@@ -2142,8 +2142,7 @@ namespace Beltaro.OmniPOS.Microterminal
 										disp = $"Ultimo item\nExcluir? (S/N)";
 									else
 									{
-										if (disp.Length > 16)
-											disp = disp.Left(16) + "\n" + $" Excluir? (S/N)";
+										disp = sku2.DescSku.TrimStart().TrimEnd().RemoveSpecialChars().Left(16) + "\n" + $" Excluir? (S/N)";
 									}
 									terminal.LjvPedidoItem = DatabaseModel.Connection.Table<LjvPedidoItem>().Where(it => it.IdPedido == terminal.LjvPedido.IdPedido && it.IdSku == sku2.IdSku).FirstOrDefault();
 								}
