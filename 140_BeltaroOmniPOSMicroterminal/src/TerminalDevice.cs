@@ -2201,9 +2201,9 @@ namespace Beltaro.OmniPOS.Microterminal
 						{
 							string s1 = $"Q:{terminal.LjvPedido.QtdeLiquidaTotal} ";
 							string s2 = $"T:{terminal.LjvPedido.ValorTotalLiquido:0.00}";
-							// The padding is 16 minus both parts. It throws if the quantity and
-							// total together exceed 16 characters.
-							string cancelMsg = $"Cancelar? (S/N)\n{s1}{new String(' ', 16 - (s1.Length + s2.Length))}{s2}";
+							// The padding is 16 minus both parts. A quantity and total that
+							// together exceed 16 characters get no padding.
+							string cancelMsg = $"Cancelar? (S/N)\n{s1}{new String(' ', Math.Max(0, 16 - (s1.Length + s2.Length)))}{s2}";
 							terminal.JustMessage = false;
 							terminal.MicroterminalStorage.LastTextInDisplay = terminal.MicroterminalStorage.TextInDisplay;
 							terminal.MicroterminalStorage.TextInDisplay = cancelMsg;
