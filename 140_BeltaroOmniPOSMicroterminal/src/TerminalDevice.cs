@@ -1050,9 +1050,8 @@ namespace Beltaro.OmniPOS.Microterminal
 		static string BuildStrings(LjvPedido ljvPedido, int item)
 		{
 			string disp = "";
-			// If the index is out of range, or a padding count goes negative because a value is
-			// wider than 14 characters, the catch switches to the totals view and tries again. If
-			// the totals view itself throws, the loop never ends.
+			// If the index is out of range, or a padding count goes negative because an item's value
+			// is wider than 14 characters, the catch switches to the totals view and tries again.
 			while (true)
 			{
 				try
@@ -1063,8 +1062,8 @@ namespace Beltaro.OmniPOS.Microterminal
 						string s2 = string.Format("R${0:#,##0.00}", ljvPedido.ValorTotalLiquido);
 						// The padding is 16 minus the text length minus the 2-character label. For
 						// example, "R$1.234,50" is 10 characters, so 4 spaces follow "T:" and the
-						// line is exactly 16 wide.
-						disp = $"Q:{new String(' ', 16 - (s1.Length + 2))}{s1}\nT:{new String(' ', 16 - (s2.Length + 2))}{s2}";
+						// line is exactly 16 wide. A value wider than 14 characters gets no padding.
+						disp = $"Q:{new String(' ', Math.Max(0, 16 - (s1.Length + 2)))}{s1}\nT:{new String(' ', Math.Max(0, 16 - (s2.Length + 2)))}{s2}";
 					}
 					else
 					{
