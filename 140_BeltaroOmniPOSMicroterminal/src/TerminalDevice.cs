@@ -686,6 +686,7 @@ namespace Beltaro.OmniPOS.Microterminal
 						}
 					}
 					terminal.WaitKey = false;
+					terminal.MicroterminalStorage.WaitAnswer = false;
 					terminal.MicroterminalStorage.WaitDataConfirmation = false;
 					terminal.WaitUserAction = false;
 					terminal.TimeoutUserActionDataTime = null;

@@ -90,5 +90,31 @@ namespace Backend.Tests.Microterminal
                 }
             }
         }
+
+        [Fact]
+        public void AnExitPromptAnsweredNoLeavesTheChangeOfAnOrderToBeConfirmed()
+        {
+            using (var run = new MicroterminalRun())
+            {
+                Assert.True(run.On("1-Consul. 2-Abre", "2", 90), "main menu: " + run.Terminal.Display);
+                Assert.True(run.On("Vendedor:", "123\r"), run.Terminal.Display);
+                Assert.True(run.On("MARIA SILVA", "."), run.Terminal.Display);
+                Assert.True(run.On("Pre-atendimento:", "44\r"), run.Terminal.Display);
+                Assert.True(run.On("CPF Fidelidade:", "\r"), run.Terminal.Display);
+                Assert.True(run.On("Digite o produto", MicroterminalRun.Meia + "\r"), run.Terminal.Display);
+                Assert.True(run.On("MEIA", "\r"), run.Terminal.Display);
+                Assert.True(run.On("Digite o produto", "\r"), run.Terminal.Display);
+                Assert.True(run.On("Finalizar? (S/N)", "."), run.Terminal.Display);
+
+                Assert.True(run.On("1-Consul. 2-Abre", "2"), run.Terminal.Display);
+                Assert.True(run.On("Vendedor:", "123\r"), run.Terminal.Display);
+                Assert.True(run.On("MARIA SILVA", "."), run.Terminal.Display);
+                Assert.True(run.On("Pre-atendimento:", "\r"), run.Terminal.Display);
+                Assert.True(run.On("Deseja sair? S/N", "/"), run.Terminal.Display);
+                Assert.True(run.On("Pre-atendimento:", "44\r"), run.Terminal.Display);
+                Assert.True(run.On("Alterar? (S/N)", "."), run.Terminal.Display);
+                Assert.True(run.Terminal.WaitFor(d => d.Contains("CPF Fidelidade:"), TimeSpan.FromSeconds(20)), run.Terminal.Display);
+            }
+        }
     }
 }
