@@ -58,6 +58,7 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor
 
             // In wait mode an existing window is kept, so repeated calls only refresh its texts
             // and progress.
+            var isNewWindow = _Window == null;
             if (_Window == null)
                 _Window = new MsgBoxView();
 
@@ -121,8 +122,8 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor
                 viewModel.Icon.Source = image;
             }
 
-            // A wait window returns at once with Ok and is never shown or closed here; a later
-            // normal call closes it.
+            // A wait window returns at once with Ok. It is shown when first created and never
+            // closed here; a later normal call closes it.
             if (_IsWaitWindow == true)
             {
                 // Null or non-positive maximum leaves the progress bar as it was.
@@ -133,6 +134,9 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor
                 }
 
                 viewModel.IsText2Visible = string.IsNullOrWhiteSpace(text2) == false;
+
+                if (isNewWindow == true)
+                    _Window.Show();
 
                 return MsgBoxReturn.Ok;
             }
