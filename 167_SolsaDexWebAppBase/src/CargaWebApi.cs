@@ -460,13 +460,16 @@ namespace SolsaDex.WebApp.Base
 
             _Context = new ETL(cnnEtl) { CommandTimeout = 6000 };
 
+            string observacao = String.Join(Environment.NewLine, configCarga.TabelasFiltroSel.Select(sl => $"IdEtlTipo: {sl.IdEtlTipo} -> {sl.Campo}='{sl.Valor}'"));
+            observacao = observacao.Length > 500 ? observacao.Substring(0, 497) + "..." : observacao;
+
             //Registrando a requisição
             LJ_ETL_REQUISICAO_LOJA requisicao = new LJ_ETL_REQUISICAO_LOJA()
             {
                 CODIGO_FILIAL = config.CodigoFilial,
                 DATA_HORA_REQUISICAO = DateTime.Now,
                 STATUS_REQUISICAO = 0,
-                FILTRO = String.Join(Environment.NewLine, configCarga.TabelasFiltroSel.Select(sl => $"IdEtlTipo: {sl.IdEtlTipo} -> {sl.Campo}='{sl.Valor}'"))
+                FILTRO = observacao
             };
 
             _Context.LJ_ETL_REQUISICAO_LOJA.AddObject(requisicao);
