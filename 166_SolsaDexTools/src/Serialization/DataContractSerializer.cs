@@ -104,7 +104,7 @@ namespace SolsaDex.Tools.Serialization
         /// <returns>Retorna um objeto serializado</returns>
         public static T DeserializeFromFile(string fileName, bool verifyObjectName)
         {         
-            using (var f = new FileStream(fileName, FileMode.Open))
+            using (var f = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 using (var xmlReader = XmlDictionaryReader.CreateTextReader(f, XmlDictionaryReaderQuotas.Max))
                 {
@@ -214,7 +214,7 @@ namespace SolsaDex.Tools.Serialization
         /// <returns>Retorna um objeto Serializado</returns>
         public static T DeserializeFromFile(string fileName, bool verifyObjectName)
         {
-            using (var f = new FileStream(fileName, FileMode.Open))
+            using (var f = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 using (var xmlReader = System.Runtime.Serialization.Json.JsonReaderWriterFactory.CreateJsonReader(f, XmlDictionaryReaderQuotas.Max))
                 {
