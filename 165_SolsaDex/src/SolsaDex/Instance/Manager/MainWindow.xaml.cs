@@ -376,9 +376,9 @@ namespace SolsaDex.Instance.Manager
         }
 
         /// <summary>
-        /// controlWindowsService and statusService are shared with the start, stop and restart
-        /// handlers. This loop overwrites ServiceName every ten seconds, so each caller sets
-        /// ServiceName right before using the service.
+        /// controlWindowsService and statusService are shared with the handlers. This loop
+        /// overwrites ServiceName every ten seconds, so the workers of the start, stop, restart and
+        /// remove handlers use an instance of their own.
         /// </summary>
         private void MonitorStatusService()
         {
@@ -432,6 +432,8 @@ namespace SolsaDex.Instance.Manager
             {
                 try
                 {
+                    ControlWindowsService servicoAtual = new ControlWindowsService();
+                    servicoAtual.ServiceName = fullNameService;
                     BusyIndicator.IsBusy = true;
                     BusyIndicator.BusyContent = string.Format("Aguarde..A instância do SolsaDex [{0}] está sendo removida....", ((ConfigFileService)gerenciador.DataContext).ServiceName);
                     ThreadPool.QueueUserWorkItem(delegate
@@ -440,7 +442,7 @@ namespace SolsaDex.Instance.Manager
                         // uninstalled; only its folder and its appSettings entry are removed.
                         if (!diretorioInvalido)
                         {
-                            controlWindowsService.InstallService(pathInstanceConfig, false);
+                            servicoAtual.InstallService(pathInstanceConfig, false);
                         }
                         Dispatcher.BeginInvoke(new Action(delegate
                         {
@@ -1452,6 +1454,8 @@ namespace SolsaDex.Instance.Manager
         private void btnReiniciar_Click(object sender, RoutedEventArgs e)
         {
             isProcessing = true;
+            ControlWindowsService servicoAtual = new ControlWindowsService();
+            servicoAtual.ServiceName = fullNameService;
 
             BusyIndicator.IsBusy = true;
             BusyIndicator.BusyContent = string.Format("Aguarde..A instância do SolsaDex [{0}] está sendo reiniciada....", ((ConfigFileService)gerenciador.DataContext).ServiceName);
@@ -1459,15 +1463,11 @@ namespace SolsaDex.Instance.Manager
             {
                 try
                 {
-                    controlWindowsService.ServiceName = fullNameService;
                     // A restart is stop, wait 15 seconds, start, wait 15 seconds.
-                    controlWindowsService.StopService();
+                    servicoAtual.StopService();
                     System.Threading.Thread.Sleep(new TimeSpan(0, 0, 15));
 
-                    // Set again because the status monitor can reassign ServiceName on the UI
-                    // thread during the 15-second wait.
-                    controlWindowsService.ServiceName = fullNameService;
-                    controlWindowsService.StartService();
+                    servicoAtual.StartService();
                     System.Threading.Thread.Sleep(new TimeSpan(0, 0, 15));
 
                     isProcessing = false;
