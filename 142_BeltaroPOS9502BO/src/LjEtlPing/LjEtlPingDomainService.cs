@@ -586,6 +586,7 @@ namespace Beltaro.POS9502.BO.LjEtlPing
 
 
 		[Query(HasSideEffects = true)]
+		[ParametrosQueryCustomAuthorization]
 		public IQueryable<Parametros> GetParametrosByEntitySearchIdNoAssociations(System.Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -593,6 +594,7 @@ namespace Beltaro.POS9502.BO.LjEtlPing
 		}
 
 		[Query(HasSideEffects = true)]
+		[ParametrosLojaQueryCustomAuthorization]
 		public IQueryable<ParametrosLoja> GetParametrosLojaByEntitySearchIdNoAssociations(System.Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
