@@ -60,7 +60,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi
             }
         }
         private object _PropertyValue;
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [System.Runtime.Serialization.DataMemberAttribute(Name="PropertyValue", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(AutoGenerateField=true, Description="", GroupName="", Name="", Order=0, ResourceType=null)]
         [Beltaro.Tools.BeltaroPublicationField(EdmKey="", IsSuggestion=false, LookUpInfo="")]
@@ -209,7 +209,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi
             }
         }
         private System.Collections.Generic.List<EntityFilter> _EntityFilters;
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlArray()]
         [System.Runtime.Serialization.DataMemberAttribute(Name="EntityFilters", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(AutoGenerateField=true, Description="", GroupName="", Name="", Order=0, ResourceType=null)]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
