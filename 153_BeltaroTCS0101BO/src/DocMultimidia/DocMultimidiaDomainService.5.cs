@@ -115,6 +115,7 @@ namespace Beltaro.TCS0101.BO.DocMultimidia
         }
 
         [System.ServiceModel.DomainServices.Server.Query(HasSideEffects = true)]
+        [DocMultimidiaQueryCustomAuthorization]
         public IQueryable<DocMultimidia> GetDocMultimidiaByEntitySearchIdNoAssociations(System.Guid entitySearchId)
         {
             string searchDefinitionCache = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
