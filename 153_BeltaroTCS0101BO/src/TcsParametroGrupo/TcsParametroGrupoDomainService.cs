@@ -505,6 +505,7 @@ return SerializationManager< List<BeltaroEntityReferenceInfo>>.ObjectToString(
         /// </summary>
         /// <param name="entitySearchId">A chave para uma string de filtros armazenada no cachde</param>
         [Query(HasSideEffects = true)]
+        [TcsParametroGrupoQueryCustomAuthorization()]
         public IQueryable<TcsParametroGrupo> GetTcsParametroGrupoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
