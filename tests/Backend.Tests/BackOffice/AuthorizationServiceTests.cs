@@ -185,5 +185,29 @@ namespace Backend.Tests.BackOffice
                         SerializationManager<List<EntitySearch>>.StringToObject((string)command.ExecuteScalar()).Single().Expressions.Select(e => e.Name + " " + e.Value)));
             }
         }
+
+        [Fact]
+        public void ListsAModuleOnceAndNotWhenTheUsersOwnRuleDeniesIt()
+        {
+            // Maria's profile allows Caixa and Estoque (rule 2); her own rules deny Caixa (1) and allow Estoque.
+            var folder = NewDatabase();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101.db")))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "155_BeltaroTCS0101EDM", "Model", "TCS0101.sql")));
+                Execute(connection, "INSERT INTO TCS_USUARIO (UID_USUARIO, NOME_USUARIO) VALUES ('0f8fad5b-d9cb-469f-a165-70867728950e', 'Maria')");
+                Execute(connection, "INSERT INTO TCS_PERFIL VALUES (0, 'Gerente', 0, NULL, 1)");
+                Execute(connection, "INSERT INTO TCS_USUARIO_PERFIL VALUES ('0f8fad5b-d9cb-469f-a165-70867728950e', 1)");
+                Execute(connection, "INSERT INTO TCS_MODULO (UID_MODULO, DESC_MODULO, INATIVO) VALUES ('a1a1a1a1-0000-0000-0000-000000000001', 'Caixa', 0), ('a1a1a1a1-0000-0000-0000-000000000002', 'Estoque', 0)");
+                Execute(connection, "INSERT INTO TCS_MODULO_DO_GRUPO VALUES (1, 'a1a1a1a1-0000-0000-0000-000000000001'), (1, 'a1a1a1a1-0000-0000-0000-000000000002')");
+                Execute(connection, "INSERT INTO TCS_PERFIL_REGRA_MODULO (ID_PERFIL_REGRA_MODULO, LX_REGRA_ACESSO_MODULO, ID_PERFIL_FK, UID_MODULO) VALUES (1, 2, 1, 'a1a1a1a1-0000-0000-0000-000000000001'), (2, 2, 1, 'a1a1a1a1-0000-0000-0000-000000000002')");
+                Execute(connection, "INSERT INTO TCS_USUARIO_REGRA_MODULO (LX_REGRA_ACESSO_MODULO, ID_USUARIO_REGRA_MODULO, UID_USUARIO_FK, UID_MODULO) VALUES (1, 1, '0f8fad5b-d9cb-469f-a165-70867728950e', 'a1a1a1a1-0000-0000-0000-000000000001'), (2, 2, '0f8fad5b-d9cb-469f-a165-70867728950e', 'a1a1a1a1-0000-0000-0000-000000000002')");
+            }
+
+            var modules = MonoProgram.Run(RiaHost, "\"" + Part + "\" Beltaro.TCS0101.BO.TcsModulo.TcsModuloDomainService query GetTcsModuloByUserAccess "
+                + Argument("0f8fad5b-d9cb-469f-a165-70867728950e") + " 1", folder);
+            Assert.True(modules.ExitCode == 0, modules.Output);
+            Assert.Equal(new[] { "Estoque" }, JsonConvert.DeserializeObject<List<Dictionary<string, object>>>(modules.Output).Select(m => (string)m["DescModulo"]));
+        }
     }
 }
