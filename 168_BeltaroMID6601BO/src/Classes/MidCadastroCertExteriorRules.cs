@@ -91,9 +91,9 @@ namespace Beltaro.MID6601.BO.Classes
         {
             if (midCadastroCertExterior != null)
             {
-                // GetUnique returns null when the pair is absent, and that null is passed straight
-                // to DeleteObject.
                 MID_CADASTRO_CERT_EXTERIOR eDM = this.GetUnique(midCadastroCertExterior);
+                if (eDM == null)
+                    return;
 
                 _MID6601.DeleteObject(eDM);
                 _MID6601.SaveChanges();
