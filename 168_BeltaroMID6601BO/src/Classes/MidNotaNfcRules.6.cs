@@ -199,7 +199,7 @@ namespace Beltaro.MID6601.BO.Classes
                                 "FROM LX_MID.MID_NOTA_NFC nfc " +
                                 "LEFT OUTER JOIN LX_MID.MID_CONCILIACAO_INTEGRADOR conc ON nfc.ID_NOTA=conc.ID_NOTA " +
                                 "WHERE ID_CADASTRO_EMISSOR = " + idCadastro.ToString() + " " +
-                                "AND NF_SERIE = '" + EscaparTextoSql(serie) + "' AND ((NF_NUMERO >= " + numeroInicial.ToString() + " AND NF_NUMERO <= " + numeroFinal.ToString() + ") OR (" + numeroInicial.ToString() + " >= NF_NUMERO AND " + numeroFinal.ToString() + " <= NF_NUMERO_FINAL) OR (" + numeroFinal.ToString() + " >= NF_NUMERO AND " + numeroFinal.ToString() + " <= NF_NUMERO_FINAL))";
+                                "AND NF_SERIE = '" + EscaparTextoSql(serie) + "' AND ((NF_NUMERO >= " + numeroInicial.ToString() + " AND NF_NUMERO <= " + numeroFinal.ToString() + ") OR (" + numeroInicial.ToString() + " >= NF_NUMERO AND " + numeroInicial.ToString() + " <= NF_NUMERO_FINAL) OR (" + numeroFinal.ToString() + " >= NF_NUMERO AND " + numeroFinal.ToString() + " <= NF_NUMERO_FINAL))";
 
                         sSQL = sSQL + ";" + sSQL1;
                         lstRetorno = db.ExecuteStoreQuery<Dados_Nota>(sSQL1, null).ToList();
