@@ -319,10 +319,10 @@ namespace Beltaro.MID6601.BO.MidCadastroCertificadoDS
 
 		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name = "Senha", Description = "", Order = 13, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[MID_CERTIFICADO.SENHA]")]
 		[System.ComponentModel.DataAnnotations.StringLengthAttribute(100)]
-		[DataMember()]
+		[IgnoreDataMember()]
 		public string Senha
 		{
 			get
