@@ -319,8 +319,8 @@ namespace Beltaro.MID6601.BO.Classes
             DateTime dtLimpeza = DateTime.Today.AddDays(-30);
             try
             {
-                q = " SELECT " + (edm.Connection.ConnectionString.Contains("Oracle") ? "" : "TOP (" + iQuantidade.ToString() + ")") + " ID_NOTA_PROCESSO_INCOMPLETO FROM LX_MID.MID_NOTA_PROCESSO_INCOMPLETO WHERE ID_NOTA_PROCESSO_INCOMPLETO>" + IdNotaProcessoIncompleto.ToString() + " AND LX_STATUS_PROCESSO_INCOMPLETO > 2 AND DATA_ALTERACAO < " + (edm.Connection.ConnectionString.Contains("Oracle") ? "TO_DATE(" : "")
-                       + "'" + dtLimpeza.ToString("yyyy-MM-dd") + "'" + (edm.Connection.ConnectionString.Contains("Oracle") ? ", '" + (sFormato ?? "").Replace("'", "''") + "')" : "") + (edm.Connection.ConnectionString.Contains("SqlClient") ? "" : " AND ROWNUM <= " + iQuantidade.ToString()) + " ORDER BY ID_NOTA_PROCESSO_INCOMPLETO";
+                q = (edm.Connection.ConnectionString.Contains("SqlClient") ? "" : "SELECT * FROM (") + " SELECT " + (edm.Connection.ConnectionString.Contains("Oracle") ? "" : "TOP (" + iQuantidade.ToString() + ")") + " ID_NOTA_PROCESSO_INCOMPLETO FROM LX_MID.MID_NOTA_PROCESSO_INCOMPLETO WHERE ID_NOTA_PROCESSO_INCOMPLETO>" + IdNotaProcessoIncompleto.ToString() + " AND LX_STATUS_PROCESSO_INCOMPLETO > 2 AND DATA_ALTERACAO < " + (edm.Connection.ConnectionString.Contains("Oracle") ? "TO_DATE(" : "")
+                       + "'" + dtLimpeza.ToString("yyyy-MM-dd") + "'" + (edm.Connection.ConnectionString.Contains("Oracle") ? ", '" + (sFormato ?? "").Replace("'", "''") + "')" : "") + " ORDER BY ID_NOTA_PROCESSO_INCOMPLETO" + (edm.Connection.ConnectionString.Contains("SqlClient") ? "" : ") WHERE ROWNUM <= " + iQuantidade.ToString());
                 IList<ListaIdPrioritario> lstIdProcesso = edm.ExecuteStoreQuery<ListaIdPrioritario>(q).ToList();
                 if (lstIdProcesso == null)
                     return null;
