@@ -356,11 +356,10 @@ namespace Beltaro.MID6601.BO.Classes
             {
                 entidadeDM.CommandTimeout = 300;
 
-                // All range filters are always applied. In SQL a comparison against a null
-                // argument (idCadastro, number or date bounds) is not true, so passing null for
-                // any of them yields no rows.
+                // A null idCadastro, number bound or date bound means no restriction on that
+                // field.
                 var querynota = from n in entidadeDM.MID_NOTA_ENTRADA.AsNoTracking()
-                                where n.ID_NOTA > idNota && n.ID_CADASTRO_DESTINATARIO_FK == idCadastro && n.NF_NUMERO.Value >= nfNumeroInicial && n.NF_NUMERO.Value <= nfNumeroFinal && n.NF_EMISSAO >= nfEmissaoInicial && n.NF_EMISSAO <= nfEmissaoFinal && n.ID_GPECON_FK == idGpecon
+                                where n.ID_NOTA > idNota && (idCadastro == null || n.ID_CADASTRO_DESTINATARIO_FK == idCadastro) && (nfNumeroInicial == null || n.NF_NUMERO.Value >= nfNumeroInicial) && (nfNumeroFinal == null || n.NF_NUMERO.Value <= nfNumeroFinal) && (nfEmissaoInicial == null || n.NF_EMISSAO >= nfEmissaoInicial) && (nfEmissaoFinal == null || n.NF_EMISSAO <= nfEmissaoFinal) && n.ID_GPECON_FK == idGpecon
                                 select new Notas
                                 {
                                     IdNota = n.ID_NOTA,

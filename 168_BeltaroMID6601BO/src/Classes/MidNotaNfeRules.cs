@@ -166,9 +166,9 @@ namespace Beltaro.MID6601.BO.Classes
                 // Five-minute command timeout, because this export query can read large XML
                 // columns.
                 db.CommandTimeout = 300;
-                // Every filter is required. A note is included only when all the range bounds and
-                // the group match, and ID_NOTA > idNota lets the caller page forward.
-                querySelect = from n in db.MID_NOTA_NFE.AsNoTracking() where n.ID_NOTA > idNota && n.ID_CADASTRO_EMISSOR_FK == idCadastro && n.NF_NUMERO >= nfNumeroInicial && n.NF_NUMERO <= nfNumeroFinal && n.NF_EMISSAO >= nfEmissaoInicial && n.NF_EMISSAO <= nfEmissaoFinal && n.ID_GPECON_FK == idGpecon select new Notas { IdNota = n.ID_NOTA, ChaveAcessoRecebida = n.CHAVE_ACESSO_RECEBIDA, ChaveAcessoMid = n.CHAVE_ACESSO_MID, XmlDistribuicao = n.XML_DISTRIBUICAO, LxStatusNota = n.LX_STATUS_NOTA, XmlExportPath = n.XML_EXPORT_PATH };
+                // A null idCadastro, number bound or date bound means no restriction on that
+                // field; ID_NOTA > idNota lets the caller page forward.
+                querySelect = from n in db.MID_NOTA_NFE.AsNoTracking() where n.ID_NOTA > idNota && (idCadastro == null || n.ID_CADASTRO_EMISSOR_FK == idCadastro) && (nfNumeroInicial == null || n.NF_NUMERO >= nfNumeroInicial) && (nfNumeroFinal == null || n.NF_NUMERO <= nfNumeroFinal) && (nfEmissaoInicial == null || n.NF_EMISSAO >= nfEmissaoInicial) && (nfEmissaoFinal == null || n.NF_EMISSAO <= nfEmissaoFinal) && n.ID_GPECON_FK == idGpecon select new Notas { IdNota = n.ID_NOTA, ChaveAcessoRecebida = n.CHAVE_ACESSO_RECEBIDA, ChaveAcessoMid = n.CHAVE_ACESSO_MID, XmlDistribuicao = n.XML_DISTRIBUICAO, LxStatusNota = n.LX_STATUS_NOTA, XmlExportPath = n.XML_EXPORT_PATH };
                 if (lxStatusNota != null)
                 {
                     querySelect = querySelect.Where(w => w.LxStatusNota == lxStatusNota);
