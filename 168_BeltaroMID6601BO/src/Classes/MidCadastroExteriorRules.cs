@@ -123,8 +123,9 @@ namespace Beltaro.MID6601.BO.Classes
         {
             if (midCadastroExterior != null)
             {
-                // When no row matches, midCadastroExt is null and is still handed to DeleteObject.
                 MID_CADASTRO_EXTERIOR midCadastroExt = GetUnique(midCadastroExterior);
+                if (midCadastroExt == null)
+                    return;
                 _MID6601.DeleteObject(midCadastroExt);
                 _MID6601.SaveChanges();
             }

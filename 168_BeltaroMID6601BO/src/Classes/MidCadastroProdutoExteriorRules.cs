@@ -139,6 +139,8 @@ namespace Beltaro.MID6601.BO.Classes
             if (midCadastroProdutoExterior != null)
             {
                 MID_CADASTRO_PRODUTO_EXTERIOR mid_cadastro_produto_emissor = GetUnique(midCadastroProdutoExterior);
+                if (mid_cadastro_produto_emissor == null)
+                    return;
 
                 _MID6601.DeleteObject(mid_cadastro_produto_emissor);
 

@@ -122,6 +122,8 @@ namespace Beltaro.MID6601.BO.Classes
             if (midNotaLoteArgentina != null)
             {
                 var midNotaLoteDB = GetUnique(midNotaLoteArgentina);
+                if (midNotaLoteDB == null)
+                    return;
                 _MID6601.DeleteObject(midNotaLoteDB);
                 _MID6601.SaveChanges();
             }

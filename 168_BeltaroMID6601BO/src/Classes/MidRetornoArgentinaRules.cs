@@ -129,9 +129,9 @@ namespace Beltaro.MID6601.BO.Classes
             {
                 //Identifica se já exite algo persistido no banco de dados
                 var retornoArgentina = this.GetUnique(midRetornoArgentina);
+                if (retornoArgentina == null)
+                    return;
 
-                // When no row has this code, GetUnique returns null and the delete call receives
-                // null.
                 _MID6601.DeleteObject(retornoArgentina);
 
                 _MID6601.SaveChanges();
