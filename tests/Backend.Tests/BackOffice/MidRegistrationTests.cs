@@ -75,6 +75,37 @@ namespace Backend.Tests.BackOffice
         }
 
         /// <summary>
+        /// The emitter's certificate links (168's MidCadastroCertificadoDS) come to the client without the certificate's
+        /// password, and a link is still deactivated with the row the query gave.
+        /// </summary>
+        [Fact]
+        public void HandsCertificateLinksOutWithoutThePassword()
+        {
+            var folder = NewDatabase();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                Execute(connection, "INSERT INTO TBC_GRUPO_ECONOMICO (DESC_GRUPO_ECONOMICO, FATOR_CAMBIO, INDICA_MOEDA_FORTE, ID_MOEDA_INDICADOR, ID_GPECON) VALUES ('Grupo Um', 1, 0, 1, 1)");
+                Execute(connection, "INSERT INTO MID_CERTIFICADO (ID_CERTIFICADO, NR_SERIE, SENHA, INATIVO, CONTEUDO, DATA_VALIDADE_INICIO, DATA_VALIDADE_TERMINO, CERTIFICADO_EMAIL, CERTIFICADO_RESPONSAVEL, ID_CADASTRO_MATRIZ_FK, ID_GPECON_FK) "
+                    + "VALUES ('6f1c6a5e-0000-4000-8000-0000000000c1', 'ABC123', 'segredo', 0, X'0102', '2026-01-01 00:00:00', '2027-01-01 00:00:00', 'cert@loja.com.br', 'Loja Um', 100, 1)");
+                Execute(connection, "INSERT INTO MID_CADASTRO_CERTIFICADO (ID_CADASTRO_CERTIFICADO, INATIVO, ID_CADASTRO_FK, ID_CERTIFICADO_FK) VALUES ('6f1c6a5e-0000-4000-8000-0000000000c2', 0, 100, '6f1c6a5e-0000-4000-8000-0000000000c1')");
+            }
+            const string certificates = "Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService";
+
+            var query = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + certificates + " query GetMidCadastroCertificado", folder);
+            Assert.True(query.ExitCode == 0, query.Output);
+            Assert.Contains("ABC123", query.Output);
+            Assert.DoesNotContain("segredo", query.Output);
+
+            var link = (JObject)JArray.Parse(query.Output.Substring(query.Output.IndexOf('[')))[0];
+            var changed = (JObject)link.DeepClone();
+            changed["Inativo"] = true;
+            var update = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + certificates + " submit Update Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificado " + Quoted(changed) + " " + Quoted(link), folder);
+            Assert.True(update.ExitCode == 0, update.Output);
+            Assert.Equal(1L, System.Convert.ToInt64(Scalar(folder, "SELECT INATIVO FROM MID_CADASTRO_CERTIFICADO")));
+        }
+
+        /// <summary>
         /// A product contracted by the emitter is saved through the product service's rules
         /// (MidCadastroProdutoRules.fvCadastroProduto): its use may not end before it starts, and nothing is stored.
         /// </summary>
