@@ -144,9 +144,17 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 					}
 					
 					
-					// Conteudo and Senha may be used as search fields, but the projection below
+					// Conteudo and Senha are not search fields, and the projection below
 					// returns neither of them.
-					serializedEntitySearch = EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidCadastroCertificado", "MidCadastroCertificado", 0, new string[] { "DataValidadeInicio#DataValidadeInicio", "DataValidadeTermino#DataValidadeTermino", "IdCadastro#IdCadastro", "IdCadastroCertificado#IdCadastroCertificado", "IdCadastroMatrizFk#IdCadastroMatrizFk", "IdCertificado#IdCertificado", "Inativo#Inativo", "kpiStatus#kpiStatus", "NrSerie#NrSerie", "CertificadoEmail#CertificadoEmail", "CertificadoInativo#CertificadoInativo", "CertificadoResponsavel#CertificadoResponsavel", "CnpjCpf#CnpjCpf", "CodigoPfj#CodigoPfj", "Conteudo#Conteudo", "DataEnvioEmail#DataEnvioEmail", "DescGrupoEconomico#DescGrupoEconomico", "EnderecoEletronico#EnderecoEletronico", "ErroEnvioEmail#ErroEnvioEmail", "IdCadastroMatriz#IdCadastroMatriz", "IdGpecon#IdGpecon", "IdGpeconFk#IdGpeconFk", "kpiStatusKpiInfo#kpiStatusKpiInfo", "NomeFantasiaApelido#NomeFantasiaApelido", "Senha#Senha" }); 
+					serializedEntitySearch = EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidCadastroCertificado", "MidCadastroCertificado", 0, new string[] { "DataValidadeInicio#DataValidadeInicio", "DataValidadeTermino#DataValidadeTermino", "IdCadastro#IdCadastro", "IdCadastroCertificado#IdCadastroCertificado", "IdCadastroMatrizFk#IdCadastroMatrizFk", "IdCertificado#IdCertificado", "Inativo#Inativo", "kpiStatus#kpiStatus", "NrSerie#NrSerie", "CertificadoEmail#CertificadoEmail", "CertificadoInativo#CertificadoInativo", "CertificadoResponsavel#CertificadoResponsavel", "CnpjCpf#CnpjCpf", "CodigoPfj#CodigoPfj", "DataEnvioEmail#DataEnvioEmail", "DescGrupoEconomico#DescGrupoEconomico", "EnderecoEletronico#EnderecoEletronico", "ErroEnvioEmail#ErroEnvioEmail", "IdCadastroMatriz#IdCadastroMatriz", "IdGpecon#IdGpecon", "IdGpeconFk#IdGpeconFk", "kpiStatusKpiInfo#kpiStatusKpiInfo", "NomeFantasiaApelido#NomeFantasiaApelido" }); 
+					// FilterExpressionFields keeps the caller's searches as they came, so their comparisons
+					// on Conteudo and Senha are left out here.
+					if (!serializedEntitySearch.IsNullOrEmpty())
+					{
+						List<EntitySearch> certificateSearch = SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+						EntitySearch.AdjustExcludedFilters(certificateSearch, new List<string> { "Conteudo", "Senha" });
+						serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(certificateSearch);
+					}
 
 				
 					Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService context = new Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService(this.GetEDM(), this.Headers) { IsSecure = this.IsSecure };
