@@ -545,7 +545,6 @@ using Beltaro.Business.Tools;
                     {
                         throw new DomainException(authorizationResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
             entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Update);
@@ -568,7 +567,6 @@ using Beltaro.Business.Tools;
                     {
                         throw new DomainException(authorizationResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
             entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Insert);
@@ -591,7 +589,6 @@ using Beltaro.Business.Tools;
                     {
                      throw new DomainException(authorizationResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
             entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Delete);
