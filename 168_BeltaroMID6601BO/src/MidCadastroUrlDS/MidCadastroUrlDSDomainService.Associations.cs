@@ -378,6 +378,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
             // BELTARO CUSTOM_MID_URL_PARENT_END
 			
 			// BELTARO HERANCA_END		        
+            this.IdCadastro = entity.IdCadastro;
             this.IndicaSITU_USADA_PDE = entity.INDICA_SITU_USADA_PDE;
             this.OrigemBusca = entity.ORIGEM_BUSCA;
             if ((((ObjectExtension.IsNull(loadChildEntities) || (loadChildEntities == TypeLoadChildEntities.LoadAlways)) || ((loadChildEntities == TypeLoadChildEntities.LoadSelective) && ((entity.MID_CADASTRO != null))))))
