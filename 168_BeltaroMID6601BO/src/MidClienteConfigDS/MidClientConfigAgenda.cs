@@ -330,7 +330,7 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
                 try
                 {
                     WebClient webRequestTEst = new WebClient();
-                    webRequestTEst.DownloadString(this.UrlComunicacao + "Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson?applicationId=" + Guid.NewGuid() + "&password=" + "xx" + "&username=" + "xx");
+                    webRequestTEst.DownloadString(this.UrlComunicacao + (this.UrlComunicacao.EndsWith("/") ? "" : "/") + "Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson?applicationId=" + Guid.NewGuid() + "&password=" + "xx" + "&username=" + "xx");
                 }
                 catch (WebException ex)
                 {
