@@ -1260,7 +1260,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
                 filter = "true";
 
             var ret = MidNotaNfc.OnSearchingReplacement(this.ObjectContext, filter, name, entitySearchList).Select(entity0 => entity0);
-            return ret;
+            return ret.AsEnumerable().Skip(skip).Take(take);
         }
 
         #endregion "Métodos Query"
