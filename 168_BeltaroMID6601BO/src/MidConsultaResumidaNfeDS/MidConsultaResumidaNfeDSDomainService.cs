@@ -641,6 +641,11 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 				List<EntitySearch> entitySearchListFinal = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LookUpMidCadastroEmissorMatriz), true);
 				ObjectContextExtensions.GetEntityQueryExpression(entitySearchListFinal, ref queryExpression, queryParameters);
 			}
+			string beltaroGroupFilter = BeltaroAuthorizationSearch.GetEconomicGroupFilter(this.ObjectContext, "MID_CADASTRO", "it.TBC_GRUPO_ECONOMICO", ((entitySearch != null) ? entitySearch.EconomicGroups : ""));
+			if (beltaroGroupFilter != "true")
+			{
+				queryExpression = (queryExpression.IsNullOrEmpty() ? string.Empty : "(" + queryExpression + ") And ") + beltaroGroupFilter;
+			}
 
 			if (queryExpression.IsNullOrEmpty()) queryExpression = "true";
 
