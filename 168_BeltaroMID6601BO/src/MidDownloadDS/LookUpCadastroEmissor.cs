@@ -45,7 +45,7 @@ namespace Beltaro.MID6601.BO.MidDownloadDS
         /// <summary>
         /// Metadata definitions for 'IdCadastro'
         /// </summary>
-        [XmlAttribute]
+        [XmlElement]
 		[Editable(true)]
 		[Key()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[MID_CADASTRO.ID_CADASTRO]")]
