@@ -858,7 +858,6 @@ public partial class MidDownloadDSDomainService : LinqToEntitiesDomainService<MI
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                IsSecure = true;
             }
         }
 
@@ -887,7 +886,6 @@ public partial class MidDownloadDSDomainService : LinqToEntitiesDomainService<MI
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                IsSecure = true;
             }
         }
 
@@ -916,7 +914,6 @@ public partial class MidDownloadDSDomainService : LinqToEntitiesDomainService<MI
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                IsSecure = true;
             }
         }
 
@@ -935,6 +932,7 @@ public partial class MidDownloadDSDomainService : LinqToEntitiesDomainService<MI
         midDownload.Obs = midDownload.Obs + "\r\nReagendamento em " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
         midDownload.EmailSolicitante = email;
         rules.UpdateMidDownload(midDownload, true);
+        success = true;
       }
 
       return success;
