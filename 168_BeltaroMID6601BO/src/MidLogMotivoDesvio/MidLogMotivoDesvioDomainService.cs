@@ -399,9 +399,9 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvio
         {
             List<BeltaroEntityReferenceInfo> result = new List<BeltaroEntityReferenceInfo>();
 
-                        // Only the full type name of the entity, as written, adds an entry; any
-                        // other name yields an empty serialized list.
-                        if (entityName.InList("Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio"))
+                        // Only the full type name of the entity, as written, or "all" adds an
+                        // entry; any other name yields an empty serialized list.
+                        if (entityName.InList("all", "Beltaro.MID6601.BO.MidLogMotivoDesvio.MidLogMotivoDesvio"))
             {
                 result.Add(new Beltaro.Tools.BeltaroEntityReferenceInfo()
                 {
