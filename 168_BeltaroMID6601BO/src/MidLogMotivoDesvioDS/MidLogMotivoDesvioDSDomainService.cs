@@ -662,7 +662,6 @@ public partial class MidLogMotivoDesvioDSDomainService : LinqToEntitiesDomainSer
                 {
                     throw new DomainException(result.ErrorMessage);
                 }
-                IsSecure = true;
             }
         }
 
@@ -691,7 +690,6 @@ public partial class MidLogMotivoDesvioDSDomainService : LinqToEntitiesDomainSer
                 {
                     throw new DomainException(result.ErrorMessage);
                 }
-                IsSecure = true;
             }
         }
 
@@ -721,7 +719,6 @@ public partial class MidLogMotivoDesvioDSDomainService : LinqToEntitiesDomainSer
                 {
                     throw new DomainException(result.ErrorMessage);
                 }
-                IsSecure = true;
             }
         }
 
