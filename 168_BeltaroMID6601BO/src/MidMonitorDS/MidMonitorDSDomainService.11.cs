@@ -31,10 +31,8 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             {
                 var ctx = new EDM.ExtendedMID6601();
 
-                // Midnight of the current day, built by formatting to day/month/year text and
-                // parsing it back; the parse uses the thread culture, so this relies on that
-                // culture reading dd/MM/yyyy.
-                var hoje = new { data = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy")) };                
+                // Midnight of the current day, taken from the local date without a text round trip.
+                var hoje = new { data = DateTime.Today };
 
                 var notasHoje = from n in ctx.MID_NOTA_NFC
                                 where n.NF_EMISSAO >= hoje.data &&
