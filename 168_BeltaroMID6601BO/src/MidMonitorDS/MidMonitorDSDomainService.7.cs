@@ -527,6 +527,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             // The rows come from MidMonitor.OnSearchingReplacement, which receives the full search
             // list. The Select adds an identity projection only.
             IEnumerable<MidMonitor> query = MidMonitor.OnSearchingReplacement(listEntitySearch).Select(entity0 => entity0);
+            query = query.Skip(skip).Take(take);
 
             return query;
         }
