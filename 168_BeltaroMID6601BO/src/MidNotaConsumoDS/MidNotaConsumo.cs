@@ -349,7 +349,7 @@ namespace Beltaro.MID6601.BO.MidNotaConsumoDS
 		[Display(Name="Quantidade Limite MIDe", Description="", Order=4, AutoGenerateField=true, GroupName="", ResourceType=null)]
 		[RoundtripOriginal()]
 		[Beltaro.Tools.BeltaroRequired(ErrorMessage="RequiredMessage", ForceAlways=false)]
-		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "MID_NOTA_CONSUMO.MID_OPERACAO_LIMITE.QTDE")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "Int32#Qtde#false#::LookUpMidOperacaoLimite##false#false#MID_OPERACAO_LIMITE#MID_OPERACAO_LIMITE#Beltaro.MID6601.BO.MidNotaConsumoDS#IQueryable", EdmKey = "MID_NOTA_CONSUMO.MID_OPERACAO_LIMITE.QTDE")]
 		[DataMember(IsRequired=true, Name="QtdeLimite", EmitDefaultValue=true)]
 		[XmlAttribute]
 		public int QtdeLimite
@@ -375,7 +375,7 @@ namespace Beltaro.MID6601.BO.MidNotaConsumoDS
 		[DataMember(IsRequired=true, Name="Qtde", EmitDefaultValue=true)]
 		[XmlAttribute]
 		[Beltaro.Tools.FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[MID_NOTA_CONSUMO.QTDE]")]
-		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "Int32#Qtde#false#::LookUpMidOperacaoLimite##false#false#MID_OPERACAO_LIMITE#MID_OPERACAO_LIMITE#Beltaro.MID6601.BO.MidNotaConsumoDS#IQueryable", EdmKey = "MID_NOTA_CONSUMO.QTDE")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "MID_NOTA_CONSUMO.QTDE")]
 		[RoundtripOriginal()]
 		public int Qtde
 		{
