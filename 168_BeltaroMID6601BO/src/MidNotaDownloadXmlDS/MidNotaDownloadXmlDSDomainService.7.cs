@@ -41,42 +41,42 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                     {
                         // Each filter starts from the full table when ParametrosNotaNFC is still
                         // empty, or narrows the query built so far, so filters combine with AND.
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.ID_GPECON_FK == item.IdGpecon);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.ID_GPECON_FK == item.IdGpecon);
                     }
                     if (!item.IdMidPfj.IsNullOrEmpty())
                     {
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.ID_CADASTRO_EMISSOR_FK == item.IdMidPfj);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.ID_CADASTRO_EMISSOR_FK == item.IdMidPfj);
                     }
                     if (!item.IdNota.IsNullOrEmpty())
                     {
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.ID_NOTA == item.IdNota);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.ID_NOTA == item.IdNota);
                     }
                     if (!item.NfNumero.IsNullOrEmpty())
                     {
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.NF_NUMERO == item.NfNumero);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.NF_NUMERO == item.NfNumero);
                     }
                     if (!item.NfNumeroFinal.IsNullOrEmpty())
                     {
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.NF_NUMERO_FINAL == item.NfNumeroFinal);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.NF_NUMERO_FINAL == item.NfNumeroFinal);
                     }
                     if (!item.NfSerie.IsNullOrEmpty())
                     {
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.NF_SERIE == item.NfSerie);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.NF_SERIE == item.NfSerie);
@@ -85,7 +85,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                     // NfEmissaoDe and NfEmissaoAte are ignored.
                     if (!item.NfEmissao.IsNullOrEmpty())
                     {
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.NF_EMISSAO == item.NfEmissao);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.NF_EMISSAO == item.NfEmissao);
@@ -94,21 +94,21 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                     {
                         // Both range ends are inclusive, so De = 01/03 and Ate = 31/03 keep notes
                         // dated exactly on either day.
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.NF_EMISSAO >= item.NfEmissaoDe && f.NF_EMISSAO <= item.NfEmissaoAte);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.NF_EMISSAO >= item.NfEmissaoDe && f.NF_EMISSAO <= item.NfEmissaoAte);
                     }
                     else if(!item.NfEmissaoDe.IsNullOrEmpty())
                     {
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.NF_EMISSAO >= item.NfEmissaoDe);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.NF_EMISSAO >= item.NfEmissaoDe);
                     }
                     else if (!item.NfEmissaoAte.IsNullOrEmpty())
                     {
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.NF_EMISSAO <= item.NfEmissaoAte);
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.NF_EMISSAO <= item.NfEmissaoAte);
@@ -116,7 +116,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
 
                     if (!item.LxStatusNota.IsNullOrEmpty())
                     {
-                        if (ParametrosNotaNFC.IsNullOrEmpty())
+                        if (ParametrosNotaNFC == null)
                             ParametrosNotaNFC = edm.MID_NOTA_NFC.Where(f => f.LX_STATUS_NOTA == item.LxStatusNota);     
                         else
                             ParametrosNotaNFC = ParametrosNotaNFC.Where(f => f.LX_STATUS_NOTA == item.LxStatusNota);
@@ -241,7 +241,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                         {
                             // A note needs a download when both XML columns are empty, or when
                             // both hold an empty CDATA block.
-                            if ((x.XmlDistribuicao.IsNullOrEmpty() && x.XmlRecebido.IsNullOrEmpty()) || (x.XmlDistribuicao.Contains("<![CDATA[]]></XML>") && x.XmlRecebido.Contains("<![CDATA[]]></XML>")))
+                            if ((x.XmlDistribuicao.IsNullOrEmpty() && x.XmlRecebido.IsNullOrEmpty()) || ((x.XmlDistribuicao ?? "").Contains("<![CDATA[]]></XML>") && (x.XmlRecebido ?? "").Contains("<![CDATA[]]></XML>")))
                             {
                                 // The first character of the series picks the storage path and
                                 // decides which XML field receives the file.
