@@ -44,6 +44,8 @@ namespace Beltaro.MID6601.BO.MidCadastroCertificadoDS
         {
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ?
                 new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+            // The password is not handed to the client, so it is no search field either.
+            EntitySearch.AdjustExcludedFilters(entitySearch, new List<string> { "Senha" });
             string filter = string.Empty;
             List<ObjectParameter> parameters = new List<ObjectParameter>();
             ObjectContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(MidCadastroCertificado), true), ref filter, parameters);

@@ -6,6 +6,7 @@ using Beltaro.MID6601.BO.MidTokenCadastroDS;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
@@ -154,8 +155,8 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
             #region Caminhos de entidades
             var emSerializedEntitySearch = serializedEntitySearch;
-            // Senha and Conteudo may be used in the search expression but are not among the fields
-            // copied into the result below.
+            // Conteudo and Senha are not search fields, and are not among the fields copied into
+            // the result below.
             emSerializedEntitySearch = EntitySearch.FilterExpressionFields(emSerializedEntitySearch, "MidCadastroCertificado", "MidCadastroCertificado", 0, new string[]{
 				"DataValidadeInicio#DataValidadeInicio",
 				"DataValidadeTermino#DataValidadeTermino",
@@ -171,7 +172,6 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 				"CertificadoResponsavel#CertificadoResponsavel",
 				"CnpjCpf#CnpjCpf",
 				"CodigoPfj#CodigoPfj",
-				"Conteudo#Conteudo",
 				"DataEnvioEmail#DataEnvioEmail",
 				"DescGrupoEconomico#DescGrupoEconomico",
 				"EnderecoEletronico#EnderecoEletronico",
@@ -181,8 +181,15 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 				"IdGpeconFk#IdGpeconFk",
 				"kpiStatusKpiInfo#kpiStatusKpiInfo",
 				"NomeFantasiaApelido#NomeFantasiaApelido",
-				"Senha#Senha",
 			});
+            // FilterExpressionFields keeps the caller's searches as they came, so their comparisons
+            // on Conteudo and Senha are left out here.
+            if (!emSerializedEntitySearch.IsNullOrEmpty())
+            {
+                List<EntitySearch> certificateSearch = SerializationManager<List<EntitySearch>>.StringToObject(emSerializedEntitySearch);
+                EntitySearch.AdjustExcludedFilters(certificateSearch, new List<string> { "Conteudo", "Senha" });
+                emSerializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(certificateSearch);
+            }
             #endregion
             var MidCadastroCertificadoDSDomainService = new Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService(this.GetEDM(), this.Headers) { IsSecure = this.IsSecure };
 			// The query is ordered by IdCadastroCertificado so that pages stay stable across

@@ -176,8 +176,8 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		    }
 
 			string filterString = serializedEntitySearch;
-			// The filter whitelist is wider than the projection below. Clients can filter on
-			// fields such as Conteudo or Senha, but those values are never returned.
+			// Conteudo and Senha are not search fields, and the projection below does not
+			// return them.
 			filterString = Beltaro.Tools.EntitySearch.FilterExpressionFields(filterString, typeof(MidCadastroCertificado).Name, typeof(MidCadastroCertificado).Name, 0, new string[] {
 								"DataValidadeInicio#DataValidadeInicio",
 								"DataValidadeTermino#DataValidadeTermino",
@@ -193,7 +193,6 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 								"CertificadoResponsavel#CertificadoResponsavel",
 								"CnpjCpf#CnpjCpf",
 								"CodigoPfj#CodigoPfj",
-								"Conteudo#Conteudo",
 								"DataEnvioEmail#DataEnvioEmail",
 								"DescGrupoEconomico#DescGrupoEconomico",
 								"EnderecoEletronico#EnderecoEletronico",
@@ -202,9 +201,16 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 								"IdGpecon#IdGpecon",
 								"IdGpeconFk#IdGpeconFk",
 								"kpiStatusKpiInfo#kpiStatusKpiInfo",
-								"NomeFantasiaApelido#NomeFantasiaApelido",
-								"Senha#Senha"
+								"NomeFantasiaApelido#NomeFantasiaApelido"
 								}); 
+			// FilterExpressionFields keeps the caller's searches as they came, so their comparisons
+			// on Conteudo and Senha are left out here.
+			if (!filterString.IsNullOrEmpty())
+			{
+				List<EntitySearch> certificateSearch = SerializationManager<List<EntitySearch>>.StringToObject(filterString);
+				EntitySearch.AdjustExcludedFilters(certificateSearch, new List<string> { "Conteudo", "Senha" });
+				filterString = SerializationManager<List<EntitySearch>>.ObjectToString(certificateSearch);
+			}
 
 			MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService queryDomainService = new Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService(this.GetEDM(), this.Headers)
 			{
