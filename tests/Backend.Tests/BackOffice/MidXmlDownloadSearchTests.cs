@@ -6,7 +6,8 @@ namespace Backend.Tests.BackOffice
 {
     /// <summary>
     /// The XML download's note search (168's MidNotaDownloadXmlDS PesquisaDadosNota, with its NF-e and NF-e entry
-    /// searches) run by the RIA host stand-in on MidDocumentsTests' SQLite MID6601 database.
+    /// searches) and its requests' rescheduling (MidDownloadDS Reagendar) run by the RIA host stand-in on
+    /// MidDocumentsTests' SQLite MID6601 database.
     /// </summary>
     public class MidXmlDownloadSearchTests
     {
@@ -31,6 +32,27 @@ namespace Backend.Tests.BackOffice
             Assert.DoesNotContain("\"NfNumero\": 103", found);
             Assert.DoesNotContain("\"NfNumero\": 951", found);
             Assert.Contains("\"DescrProduto\": \"NFe Entrada\"", found);
+        }
+
+        /// <summary>A finished request rescheduled for another e-mail is pending (1) again, and the operation says so.</summary>
+        [Fact]
+        public void ReschedulesARequestAndReportsSuccess()
+        {
+            var folder = MidDocumentsTests.NewDatabase();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                MidDocumentsTests.Row(connection, "MID_DOWNLOAD", ("ID_DOWNLOAD", 1), ("ID_GPECON_FK", 1), ("LX_STATUS_DOWNLOAD", 3), ("EMAIL_SOLICITANTE", "a@loja.com.br"));
+            }
+
+            var rescheduled = MidDocumentsTests.Run(folder, "MidDownloadDS.MidDownloadDSDomainService", "invoke Reagendar 1 \"\\\"b@loja.com.br\\\"\"");
+            Assert.Equal("true", rescheduled.Trim());
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand("SELECT LX_STATUS_DOWNLOAD || '|' || EMAIL_SOLICITANTE FROM MID_DOWNLOAD", connection))
+                    Assert.Equal("1|b@loja.com.br", command.ExecuteScalar());
+            }
         }
     }
 }
