@@ -153,10 +153,10 @@ namespace Beltaro.MID6601.BO.Classes
                     DateTime tryDtFinal = new DateTime();
                     double tryQtdHoras = new double();
 
-                    // Dates parse with the current culture, so "01.01.2016" depends on the
-                    // thread's culture settings. Any field that fails to parse leaves the time
-                    // unshifted.
-                    if (DateTime.TryParse(parametros[0], out tryDtInicial) && DateTime.TryParse(parametros[1], out tryDtFinal) &&
+                    // Dates are read day first (pt-BR), as the parameter writes them, whatever the
+                    // thread's culture. Any field that fails to parse leaves the time unshifted.
+                    System.Globalization.CultureInfo ptBr = System.Globalization.CultureInfo.GetCultureInfo("pt-BR");
+                    if (DateTime.TryParse(parametros[0], ptBr, System.Globalization.DateTimeStyles.None, out tryDtInicial) && DateTime.TryParse(parametros[1], ptBr, System.Globalization.DateTimeStyles.None, out tryDtFinal) &&
                         double.TryParse(parametros[2], out tryQtdHoras))
                     {
                         // Both bounds are inclusive, but a date without a time means midnight, so

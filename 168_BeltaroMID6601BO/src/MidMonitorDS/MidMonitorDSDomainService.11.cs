@@ -86,7 +86,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             {
                 var ctx = new EDM.ExtendedMID6601();
 
-                var hoje = new { data = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy")) };
+                var hoje = new { data = DateTime.Today };
 
                 var notasHoje = (from n in ctx.MID_NOTA_NFC
                                 where n.NF_EMISSAO >= hoje.data &&
