@@ -1213,7 +1213,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 				if (queryExpression.IsNullOrEmpty()) queryExpression = "true";
 
 				IQueryable<MidNotaNfe> list = MidNotaNfe.OnSearchingReplacement(this.ObjectContext, queryExpression, queryParameters, entitySearchList);
-				return list.Select(entity0 => entity0);
+				return list.Select(entity0 => entity0).Skip(skip).Take(take);
 					#endregion
 
 			}

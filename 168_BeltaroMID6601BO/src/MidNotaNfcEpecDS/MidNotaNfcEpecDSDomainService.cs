@@ -1305,7 +1305,7 @@ public global::System.Linq.IQueryable<LookUpCadastroEmissor> GetLookUpCadastroEm
 			global::System.Linq.IQueryable<MidNotaNfc> defaultQuery = MidNotaNfc.OnSearchingReplacement(this.ObjectContext, linqExpressionReplaceValue, linqParameterReplaceValue, entitySearch);
 
             // Projection do tipo de retorno da operação
-            return defaultQuery.Select(entity0 => entity0);
+            return defaultQuery.Select(entity0 => entity0).OrderBy(entity0 => entity0.IdNota).Skip(skip).Take(take);
 
         }
 		#endregion

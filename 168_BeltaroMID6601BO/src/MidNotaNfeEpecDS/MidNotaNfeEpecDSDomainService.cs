@@ -1148,7 +1148,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 
             
             IQueryable<MidNotaNfe> query = MidNotaNfe.OnSearchingReplacement(this.ObjectContext, queryFilter, parameters, entitySearch).Select(entity0 => entity0);
-return query;
+return query.OrderBy(entity0 => entity0.IdNota).Skip(skip).Take(take);
         }
         #endregion
 
