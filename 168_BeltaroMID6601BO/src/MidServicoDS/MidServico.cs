@@ -1806,12 +1806,11 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		}
 
 		/// <summary>
-		/// The lookup metadata of this column refers to ProdutoInativo of the product, while the
-		/// stored column is the service's own INATIVO.
+		/// The service's own INATIVO column.
 		/// </summary>
 		[DataMember(Name = "Inativo", EmitDefaultValue = true, IsRequired = true)]
 
-		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "Boolean#ProdutoInativo#false#::LookUpMproduto##false#false#MPRODUTO#MID_PRODUTO#Beltaro.MID6601.BO.MidServicoDS#IQueryable", EdmKey = "MID_SERVICO.INATIVO")]
+		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "MID_SERVICO.INATIVO")]
 		[XmlAttribute()]
 		[Editable(true)]
 		[Display(Name = "Inativo", Description = "", Order = 8, AutoGenerateField = true)]
@@ -1921,7 +1920,7 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 		/// </summary>
 		[DataMember(Name = "ProdutoInativo", EmitDefaultValue = true, IsRequired = true)]
 
-		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "MID_SERVICO.MPRODUTO.INATIVO")]
+		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "Boolean#ProdutoInativo#false#::LookUpMproduto##false#false#MPRODUTO#MID_PRODUTO#Beltaro.MID6601.BO.MidServicoDS#IQueryable", EdmKey = "MID_SERVICO.MPRODUTO.INATIVO")]
 		[XmlAttribute()]
 		[Editable(true)]
 		[Display(Name = "Inativo", Description = "", Order = 4, AutoGenerateField = true)]
