@@ -22,9 +22,9 @@ namespace Beltaro.Business.Tools
                 return "true";
 
             string groupEntity = economicGroupPath.Split('.').Last();
-            EdmType type;
-            string key = context.MetadataWorkspace.TryGetType(groupEntity, context.DefaultContainerName, DataSpace.CSpace, out type) && type is EntityType && ((EntityType)type).KeyMembers.Count == 1
-                ? ((EntityType)type).KeyMembers[0].Name
+            EntityType type = context.MetadataWorkspace.GetItems<EntityType>(DataSpace.CSpace).FirstOrDefault(t => t.Name == groupEntity);
+            string key = type != null && type.KeyMembers.Count == 1
+                ? type.KeyMembers[0].Name
                 : "ID_" + groupEntity;
             long id;
             string[] ids = economicGroups.Split(',').Select(e => e.Trim()).Where(e => long.TryParse(e, out id)).ToArray();
