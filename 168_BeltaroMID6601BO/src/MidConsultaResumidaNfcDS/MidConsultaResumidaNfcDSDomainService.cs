@@ -437,6 +437,12 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
                 ObjectContextExtensions.GetEntityQueryExpression(newEntityList, ref filter, name, "", "it", 0);
             }
 
+            string economicGroupFilter = BeltaroAuthorizationSearch.GetEconomicGroupFilter(this.ObjectContext, "MID_CADASTRO", "it.TBC_GRUPO_ECONOMICO", searchDefinition != null ? searchDefinition.EconomicGroups : "");
+            if (economicGroupFilter != "true")
+            {
+                filter = (filter.IsNullOrEmpty() ? string.Empty : "(" + filter + ") And ") + economicGroupFilter;
+            }
+
             if (filter.IsNullOrEmpty())
                 filter = "true";
 
@@ -507,6 +513,12 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
 
                 List<EntitySearch> newEntityList = EntitySearch.ReplaceFieldToFilterDataKey(entityList, typeof(LookUpCadastroEmissor), true);
                 ObjectContextExtensions.GetEntityQueryExpression(newEntityList, ref filter, name, "", "it", 0);
+            }
+
+            string economicGroupFilter = BeltaroAuthorizationSearch.GetEconomicGroupFilter(this.ObjectContext, "MID_CADASTRO", "it.TBC_GRUPO_ECONOMICO", searchDefinition != null ? searchDefinition.EconomicGroups : "");
+            if (economicGroupFilter != "true")
+            {
+                filter = (filter.IsNullOrEmpty() ? string.Empty : "(" + filter + ") And ") + economicGroupFilter;
             }
 
             if (filter.IsNullOrEmpty())
