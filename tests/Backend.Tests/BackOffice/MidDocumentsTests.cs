@@ -119,5 +119,27 @@ namespace Backend.Tests.BackOffice
             var recorded = Run(folder, events, "query GetMidNotaNfeEventoByEntitySearch " + Search("MidNotaNfeEvento", "ProtocoloEvento", "135260000000042"));
             Assert.Contains("\"DescrServicoTipo\": \"CANCELAMENTO NFE\"", recorded);
         }
+
+        [Fact]
+        public void HeadOfficeLookupsListOnlyTheSearchsEconomicGroup()
+        {
+            var folder = NewDatabase();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                Row(connection, "TBC_GRUPO_ECONOMICO", ("ID_GPECON", 2), ("DESC_GRUPO_ECONOMICO", "OUTRO"));
+                Row(connection, "MID_PFJ", ("ID_MID_PFJ", 30), ("CNPJ_CPF", "77888999000163"), ("NOME_FANTASIA_APELIDO", "LOJA OUTRO GRUPO"), ("ID_GPECON_FK", 2), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 2));
+                Row(connection, "MID_CADASTRO", ("ID_CADASTRO", 30), ("MID_PFJ_ID_MID_PFJ", 30), ("ID_CADASTRO_MATRIZ_FK", 30), ("MID_CADASTRO_ID_CADASTRO", 30),
+                    ("ID_GPECON_FK", 2), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 2), ("UF", "SP"));
+            }
+            const string groupOne = "\"\\\"<EntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools'><EconomicGroups>1</EconomicGroups></EntitySearch>\\\"\"";
+
+            foreach (var service in new[] { "MidConsultaResumidaNfeDS.MidConsultaResumidaNfeDSDomainService", "MidConsultaResumidaNfcDS.MidConsultaResumidaNfcDSDomainService" })
+            {
+                var heads = Run(folder, service, "query GetLookUpMidCadastroEmissorMatrizByEntitySearch " + groupOne);
+                Assert.Contains("LOJA CENTRO", heads);
+                Assert.DoesNotContain("LOJA OUTRO GRUPO", heads);
+            }
+        }
     }
 }
