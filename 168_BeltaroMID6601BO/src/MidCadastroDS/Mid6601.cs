@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
@@ -37,12 +36,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
             // FilterExpressionFields keeps the caller's searches as they came, so their comparisons
             // on Conteudo and Senha, which are not search fields, are left out after it.
             string __filterExpression = serializedEntitySearch; __filterExpression = Beltaro.Tools.EntitySearch.FilterExpressionFields(__filterExpression, "MidCadastroCertificado", "MidCadastroCertificado", 0, new string[] { "DataValidadeInicio#DataValidadeInicio", "DataValidadeTermino#DataValidadeTermino", "IdCadastro#IdCadastro", "IdCadastroCertificado#IdCadastroCertificado", "IdCadastroMatrizFk#IdCadastroMatrizFk", "IdCertificado#IdCertificado", "Inativo#Inativo", "kpiStatus#kpiStatus", "NrSerie#NrSerie", "CertificadoEmail#CertificadoEmail", "CertificadoInativo#CertificadoInativo", "CertificadoResponsavel#CertificadoResponsavel", "CnpjCpf#CnpjCpf", "CodigoPfj#CodigoPfj", "DataEnvioEmail#DataEnvioEmail", "DescGrupoEconomico#DescGrupoEconomico", "EnderecoEletronico#EnderecoEletronico", "ErroEnvioEmail#ErroEnvioEmail", "IdCadastroMatriz#IdCadastroMatriz", "IdGpecon#IdGpecon", "IdGpeconFk#IdGpeconFk", "kpiStatusKpiInfo#kpiStatusKpiInfo", "NomeFantasiaApelido#NomeFantasiaApelido" });
-            if (!__filterExpression.IsNullOrEmpty())
-            {
-                List<EntitySearch> certificateSearch = SerializationManager<List<EntitySearch>>.StringToObject(__filterExpression);
-                EntitySearch.AdjustExcludedFilters(certificateSearch, new List<string> { "Conteudo", "Senha" });
-                __filterExpression = SerializationManager<List<EntitySearch>>.ObjectToString(certificateSearch);
-            }
+            __filterExpression = WithoutCertificateSecretSearches(__filterExpression);
             // The certificate service is built on the same EDM and request headers so the count
             // runs in the same data context, and it inherits IsSecure so that a caller already
             // authorized here is not checked again.

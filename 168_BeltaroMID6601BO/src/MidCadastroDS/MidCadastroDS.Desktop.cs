@@ -15,6 +15,19 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 
     public partial class MidCadastroDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {
+        /// <summary>
+        /// Leaves out a certificate search's comparisons on Conteudo and Senha, which are not search
+        /// fields: FilterExpressionFields keeps the caller's searches as they came.
+        /// </summary>
+        private static string WithoutCertificateSecretSearches(string serializedEntitySearch)
+        {
+            if (serializedEntitySearch.IsNullOrEmpty())
+                return serializedEntitySearch;
+            List<EntitySearch> certificateSearch = SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+            EntitySearch.AdjustExcludedFilters(certificateSearch, new List<string> { "Conteudo", "Senha" });
+            return SerializationManager<List<EntitySearch>>.ObjectToString(certificateSearch);
+        }
+
           
                					/// <summary>
                					/// Searches a registration's products without loading associations,
@@ -147,14 +160,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 					// Conteudo and Senha are not search fields, and the projection below
 					// returns neither of them.
 					serializedEntitySearch = EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidCadastroCertificado", "MidCadastroCertificado", 0, new string[] { "DataValidadeInicio#DataValidadeInicio", "DataValidadeTermino#DataValidadeTermino", "IdCadastro#IdCadastro", "IdCadastroCertificado#IdCadastroCertificado", "IdCadastroMatrizFk#IdCadastroMatrizFk", "IdCertificado#IdCertificado", "Inativo#Inativo", "kpiStatus#kpiStatus", "NrSerie#NrSerie", "CertificadoEmail#CertificadoEmail", "CertificadoInativo#CertificadoInativo", "CertificadoResponsavel#CertificadoResponsavel", "CnpjCpf#CnpjCpf", "CodigoPfj#CodigoPfj", "DataEnvioEmail#DataEnvioEmail", "DescGrupoEconomico#DescGrupoEconomico", "EnderecoEletronico#EnderecoEletronico", "ErroEnvioEmail#ErroEnvioEmail", "IdCadastroMatriz#IdCadastroMatriz", "IdGpecon#IdGpecon", "IdGpeconFk#IdGpeconFk", "kpiStatusKpiInfo#kpiStatusKpiInfo", "NomeFantasiaApelido#NomeFantasiaApelido" }); 
-					// FilterExpressionFields keeps the caller's searches as they came, so their comparisons
-					// on Conteudo and Senha are left out here.
-					if (!serializedEntitySearch.IsNullOrEmpty())
-					{
-						List<EntitySearch> certificateSearch = SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-						EntitySearch.AdjustExcludedFilters(certificateSearch, new List<string> { "Conteudo", "Senha" });
-						serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(certificateSearch);
-					}
+					serializedEntitySearch = WithoutCertificateSecretSearches(serializedEntitySearch);
 
 				
 					Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService context = new Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService(this.GetEDM(), this.Headers) { IsSecure = this.IsSecure };

@@ -6,7 +6,6 @@ using Beltaro.MID6601.BO.MidTokenCadastroDS;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
@@ -182,14 +181,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 				"kpiStatusKpiInfo#kpiStatusKpiInfo",
 				"NomeFantasiaApelido#NomeFantasiaApelido",
 			});
-            // FilterExpressionFields keeps the caller's searches as they came, so their comparisons
-            // on Conteudo and Senha are left out here.
-            if (!emSerializedEntitySearch.IsNullOrEmpty())
-            {
-                List<EntitySearch> certificateSearch = SerializationManager<List<EntitySearch>>.StringToObject(emSerializedEntitySearch);
-                EntitySearch.AdjustExcludedFilters(certificateSearch, new List<string> { "Conteudo", "Senha" });
-                emSerializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(certificateSearch);
-            }
+            emSerializedEntitySearch = WithoutCertificateSecretSearches(emSerializedEntitySearch);
             #endregion
             var MidCadastroCertificadoDSDomainService = new Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService(this.GetEDM(), this.Headers) { IsSecure = this.IsSecure };
 			// The query is ordered by IdCadastroCertificado so that pages stay stable across

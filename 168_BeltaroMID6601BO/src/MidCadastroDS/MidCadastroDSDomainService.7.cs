@@ -203,14 +203,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 								"kpiStatusKpiInfo#kpiStatusKpiInfo",
 								"NomeFantasiaApelido#NomeFantasiaApelido"
 								}); 
-			// FilterExpressionFields keeps the caller's searches as they came, so their comparisons
-			// on Conteudo and Senha are left out here.
-			if (!filterString.IsNullOrEmpty())
-			{
-				List<EntitySearch> certificateSearch = SerializationManager<List<EntitySearch>>.StringToObject(filterString);
-				EntitySearch.AdjustExcludedFilters(certificateSearch, new List<string> { "Conteudo", "Senha" });
-				filterString = SerializationManager<List<EntitySearch>>.ObjectToString(certificateSearch);
-			}
+			filterString = WithoutCertificateSecretSearches(filterString);
 
 			MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService queryDomainService = new Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoDSDomainService(this.GetEDM(), this.Headers)
 			{
