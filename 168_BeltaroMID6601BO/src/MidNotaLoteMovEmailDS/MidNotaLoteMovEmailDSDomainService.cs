@@ -776,7 +776,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
         [MidNotaLoteMovEmailUpdateCustomAuthorization]
         public void UpdateMidNotaLoteMovEmail(MidNotaLoteMovEmail entity)
         {
-            // IsSecure skips the check once a caller has been authorized on this instance. When
+            // IsSecure skips the check when a caller has set it on this instance. When
             // the framework is running this very operation, its attributes have already been
             // checked; otherwise, as in a direct or internal call, the auto authorization
             // attribute is evaluated here.
@@ -789,9 +789,6 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
                     {
                         throw new DomainException(authorizationResult.ErrorMessage);
                     }
-                    // After the first successful check, later update, insert and delete calls on
-                    // this instance skip authorization.
-                    this.IsSecure = true;
                 }
             }
             // A null original means the change is applied without original values to compare
@@ -816,7 +813,6 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
                     {
                         throw new DomainException(authorizationResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
             entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Insert);
@@ -839,7 +835,6 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
                     {
                         throw new DomainException(authorizationResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
             entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Delete);
