@@ -997,8 +997,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
         {
             // Draws the new key from the first four bytes of a fresh Guid, read as an int and made
             // non-negative, so every added record gets a key in 0..int.MaxValue without a database
-            // round trip. For example, bytes that read as -1234 give the key 1234.
-            this.IdNotaNfcLog = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0)); 
+            // round trip. For example, bytes that read as -1 give the key int.MaxValue.
+            this.IdNotaNfcLog = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue; 
         }
         
         #region Business Logic
