@@ -28,10 +28,10 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
                 // The operation name is wrapped in commas and searched in a comma-delimited list,
                 // so only an exact name matches; a name that is merely a prefix or part of a
                 // listed name, such as "GetMidNotaNfeAux", fails the check. Only the direct query
-                // and its Json wrapper trigger the check here; any other operation reaching this
-                // method skips it.
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && 
-                    (",GetMidNotaNfeAuxNoAssociations,GetJsonMidNotaNfeAuxNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")))
+                // and its Json wrapper skip the check here, being covered by their attributes; any
+                // other operation reaching this method, or a call with no context, runs it.
+                if (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || 
+                    !(",GetMidNotaNfeAuxNoAssociations,GetJsonMidNotaNfeAuxNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")))
                 {
                     // Authorizes service call
                     AuthorizationResult authResult = (new MidNotaNfeAuxQueryCustomAuthorizationAutoAttribute()).Authorize(this);
@@ -99,8 +99,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
         [MidNotaNfeEventoQueryCustomAuthorizationAttribute()]
         public IQueryable<MidNotaNfeEvento> GetJsonMidNotaNfeEventoNoAssociations()
         {
-            // Delegates to the direct query; because the operation name is then the Json one, the
-            // name check there still runs authorization.
+            // Delegates to the direct query; the attributes on this wrapper authorize the call, and
+            // the name check there recognises the Json operation name.
             return this.GetMidNotaNfeEventoNoAssociations();
         }
 
@@ -115,10 +115,10 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
             // Authorize service call if HttpRequest is non-null
             if (!IsSecure)
             {
-                // Uses the same exact-name comma match as the invoice query: only this query and
-                // its Json wrapper are checked.
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && 
-                    (",GetMidNotaNfeEventoNoAssociations,GetJsonMidNotaNfeEventoNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")))
+                // Uses the same exact-name comma match as the invoice query: calls with no context
+                // and operations other than this query and its Json wrapper are checked.
+                if (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || 
+                    !(",GetMidNotaNfeEventoNoAssociations,GetJsonMidNotaNfeEventoNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")))
                 {
                     // Authorizes service call
                     AuthorizationResult authResult = (new MidNotaNfeEventoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
