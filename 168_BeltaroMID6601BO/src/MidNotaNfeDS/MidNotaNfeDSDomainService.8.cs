@@ -98,7 +98,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
 			{
 				IsSecure = this.IsSecure
 			};
-			var middleResult = service0.GetMidNotaLoteByEntitySearchNoAssociations(serializedEntityFilter).OrderBy(MidNotaLote_Rep2 => MidNotaLote_Rep2.DataLote);
+			var middleResult = service0.GetMidNotaLoteByEntitySearchNoAssociations(serializedEntityFilter).OrderBy(MidNotaLote_Rep2 => MidNotaLote_Rep2.DataLote).ThenBy(MidNotaLote_Rep2 => MidNotaLote_Rep2.IdNotaLote);
 			var finalResult = middleResult.Select(MidNotaLote_Rep2 => new MidNotaLote() // Select - Selection of fields to be returned at a reduced class
 			{
 				DataLote = MidNotaLote_Rep2.DataLote,
