@@ -40,7 +40,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeLogDS
         }
     
         private Nullable<int> _IdNotaCc;
-        [XmlAttribute()]
+        [XmlElement()]
         [DataMemberAttribute()]
         [Display(Name = @"Id Nota Cc", Order = 1, AutoGenerateField = true, Description = @"", GroupName = @"", ResourceType = null)]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[MID_NOTA_CC.ID_NOTA_CC]")]
