@@ -578,8 +578,7 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
             // The auto-authorization check is skipped when the instance is already marked secure,
             // or when the current operation is this query or its Json variant, because in those
             // cases the service's authorization context has already checked the attributes. A
-            // direct server-side call, or a call from a different operation, is checked here. If
-            // that check passes, IsSecure stays true for the rest of this instance's lifetime.
+            // direct server-side call, or a call from a different operation, is checked here.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetMidOperacaoLimite,GetJsonMidOperacaoLimite,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 var results = new MidOperacaoLimiteQueryCustomAuthorizationAutoAttribute().Authorize(this);
@@ -587,10 +586,6 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
                 if (results != AuthorizationResult.Allowed)
                 {
                     throw new DomainException(results.ErrorMessage);
-                }
-                else
-                {
-                    this.IsSecure = true;
                 }
             }
             // The projection builds new MidOperacaoLimite objects that the context does not track.
@@ -638,10 +633,6 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
                 if (results != AuthorizationResult.Allowed)
                 {
                     throw new DomainException(results.ErrorMessage);
-                }
-                else
-                {
-                    this.IsSecure = true;
                 }
             }
             return this.ObjectContext.MID_OPERACAO_LIMITE.Select(entity0 => 
@@ -781,10 +772,6 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
                 {
                     throw new DomainException(results.ErrorMessage);
                 }
-                else
-                {
-                    this.IsSecure = true;
-                }
             }
             // A null or empty search is turned into an empty list, not an error, and an empty list
             // produces an empty expression.
@@ -850,10 +837,6 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
                 {
                     throw new DomainException(results.ErrorMessage);
                 }
-                else
-                {
-                    this.IsSecure = true;
-                }
             }
             List<EntitySearch> entitiesSearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string searchExpression = string.Empty;
@@ -915,10 +898,6 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
                 {
                     throw new DomainException(results.ErrorMessage);
                 }
-                else
-                {
-                    this.IsSecure = true;
-                }
             }
             List<EntitySearch> entitiesSearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string searchExpression = string.Empty;
@@ -967,10 +946,6 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
                 {
                     throw new DomainException(results.ErrorMessage);
                 }
-                else
-                {
-                    this.IsSecure = true;
-                }
             }
             List<EntitySearch> entitiesSearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string searchExpression = string.Empty;
@@ -1013,10 +988,6 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
                 {
                     throw new DomainException(results.ErrorMessage);
                 }
-                else
-                {
-                    this.IsSecure = true;
-                }
             }
             // The original is passed as null, so ApplyChanges gets only the current values.
             // Nothing is saved here; the save happens in PersistChangeSet.
@@ -1044,10 +1015,6 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
                 {
                     throw new DomainException(results.ErrorMessage);
                 }
-                else
-                {
-                    this.IsSecure = true;
-                }
             }
             // Inserts are only queued here. The real key is read afterwards in Submit through
             // RefreshKeys.
@@ -1074,10 +1041,6 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
                 if (results != AuthorizationResult.Allowed)
                 {
                     throw new DomainException(results.ErrorMessage);
-                }
-                else
-                {
-                    this.IsSecure = true;
                 }
             }
             // The delete is queued and runs inside the transaction scope with the other entries in
