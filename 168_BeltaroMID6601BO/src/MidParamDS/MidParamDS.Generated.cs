@@ -696,7 +696,8 @@ namespace Beltaro.MID6601.BO.MidParamDS
 			// Locked parameters can be inserted but never updated. This check runs before the
 			// delete check, so deleting a locked row still fails, just with the locked message
 			// rather than the inactivation message.
-			if (!PermiteAltExcl && changeOperation == ChangeOperation.Update)
+			var midParamGravado = changeOperation == ChangeOperation.Update ? context.GetMidParam().Where(f => f.IdParam == IdParam).FirstOrDefault() : null;
+			if (!(midParamGravado ?? this).PermiteAltExcl && changeOperation == ChangeOperation.Update)
 		   {
 				throw new DomainException("Parâmetro não pode ser alterado.");
 			}
@@ -761,6 +762,7 @@ namespace Beltaro.MID6601.BO.MidParamDS
 				catch (Exception) { }
 
 				bool possuiParametroCliente = false;
+				Beltaro.MID6601.BO.MidParamDS.MidParam midParamCliente = null;
 
 				titulo = "Modificação em Cadastro de Parâmetros";
 
@@ -781,6 +783,7 @@ namespace Beltaro.MID6601.BO.MidParamDS
 							newMidParam.TipoParametro == Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxTipoParametro.CLIENTE_CENTRAL.Value)) //Cliente Central
 						{
 							possuiParametroCliente = true;
+							midParamCliente = newMidParam;
 						}
 					}
 
@@ -867,9 +870,9 @@ namespace Beltaro.MID6601.BO.MidParamDS
 					using(var midPfjRules = new Beltaro.MID6601.BO.Classes.MidPfjRules())
 					{ 
 						// The client refresh runs once per change set, not once per row. It takes
-						// its solution, economic group, state and tax ID from the last entry in
-						// the loop, whichever entry first flagged the client type.
-						midPfjRules.Atualiza_Todos_Clientes(newMidParam.IdSolucao, newMidParam.GrupoEconomico, newMidParam.IdUf, newMidParam.CnpjCpf);
+						// its solution, economic group, state and tax ID from the entry that
+						// first flagged the client type.
+						midPfjRules.Atualiza_Todos_Clientes(midParamCliente.IdSolucao, midParamCliente.GrupoEconomico, midParamCliente.IdUf, midParamCliente.CnpjCpf);
 					}
 				}
 
