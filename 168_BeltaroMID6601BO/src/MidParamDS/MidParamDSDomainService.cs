@@ -628,7 +628,6 @@ namespace Beltaro.MID6601.BO.MidParamDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             entity.ApplyChanges(base.ObjectContext, null, ChangeOperation.Update);
@@ -648,7 +647,6 @@ namespace Beltaro.MID6601.BO.MidParamDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             entity.ApplyChanges(base.ObjectContext, null, ChangeOperation.Insert);
@@ -668,7 +666,6 @@ namespace Beltaro.MID6601.BO.MidParamDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             entity.ApplyChanges(base.ObjectContext, null, ChangeOperation.Delete);
