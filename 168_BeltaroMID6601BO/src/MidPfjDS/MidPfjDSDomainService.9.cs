@@ -269,8 +269,15 @@ namespace Beltaro.MID6601.BO.MidPfjDS
             {
                 var rootWeb = HttpContext.Current.Server.MapPath("~/");
                 var senhaDescriptografada = Criptografia.Descriptografa(exporta.Senha);
-                X509Certificate2 certificado = new X509Certificate2(exporta.Conteudo, senhaDescriptografada, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
-                certificadoBytes = certificado.Export(X509ContentType.Pfx, "CERTIFICATE_EXPORT_PASSWORD");
+                X509Certificate2 certificado = new X509Certificate2(exporta.Conteudo, senhaDescriptografada, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);
+                try
+                {
+                    certificadoBytes = certificado.Export(X509ContentType.Pfx, "CERTIFICATE_EXPORT_PASSWORD");
+                }
+                finally
+                {
+                    certificado.Reset();
+                }
             }
             catch (Exception exception)
             {
