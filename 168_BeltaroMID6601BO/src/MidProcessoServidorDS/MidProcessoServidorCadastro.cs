@@ -61,43 +61,11 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             return maps; 
         }
         /// <summary>
-        /// Gives every inserted link in the change set its own IdCadastro before saving. Numbering
-        /// continues past the highest IdCadastro already stored across all links, not per
-        /// processing server. For example, if the highest stored value is 7 and the set holds two
-        /// inserts, they get 8 and 9 in change-set order. Updates and deletes keep their values.
+        /// Inserted links keep the IdCadastro the client sent: it names the registration chosen in
+        /// the lookup (a key of MID_CADASTRO), so it is not numbered here. Nothing is done before saving.
         /// </summary>
         public static void OnSavingContextChanges(MidProcessoServidorDSDomainService context, ChangeSetEntry[] entities)
         {
-            int IntSequenceKey = 0;
-            // Max over an empty int sequence throws InvalidOperationException in LINQ, so it is
-            // only called when rows exist. With no rows, the key stays 0 and the first insert gets
-            // 1.
-            if (context.GetMidProcessoServidorCadastro().Count() > 0)
-            {
-                IntSequenceKey = context.GetMidProcessoServidorCadastro().Max(f => f.IdCadastro);		
-            }
-            // Moves from the highest used value to the first free one, so a new number never
-            // equals the current maximum.
-            IntSequenceKey++;
-
-            foreach (ChangeSetEntry item in entities)
-            {
-                // The cast yields null for entries of any other type. Only insert entries are
-                // dereferenced, so every insert in this set is expected to be a
-                // MidProcessoServidorCadastro.
-                MidProcessoServidorCadastro EntityObject = item.Entity as MidProcessoServidorCadastro;
-                switch (item.Operation)
-                {
-                    case DomainOperation.Insert:
-                        // This overwrites any IdCadastro the client sent, so client-side values
-                        // for new rows have no effect.
-                        EntityObject.IdCadastro = IntSequenceKey;                        
-                        // Advances once per insert so two inserts in the same set never share a
-                        // number.
-                        IntSequenceKey++;                                               
-                        break;
-                }
-            }
         }
         public void OnAfterAdd()
         {
@@ -167,7 +135,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 
 			/// <summary>
 			/// Part of the composite key. It is required and at most 12 digits. New rows get their
-			/// value from OnSavingContextChanges, not from input.
+			/// value from input: the registration chosen in the lookup.
 			/// </summary>
 			private int _IdCadastro;
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
@@ -191,7 +159,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 				set
 				{
 					// An equal value skips validation and change notifications, so reassigning the
-					// generated key does not mark the entity changed.
+					// same key does not mark the entity changed.
 					if ((this._IdCadastro != value))
 					{
                         
