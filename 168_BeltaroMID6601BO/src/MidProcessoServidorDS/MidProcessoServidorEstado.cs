@@ -264,11 +264,13 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
                 var SercItems = searchDefinition.ToList();
                 foreach (var item in SercItems)
                 {
-                    // First throws InvalidOperationException when a record's IdUf has no match in
-                    // the active list. That happens for a state that is missing or marked
-                    // inactive, so one such row fails the whole search instead of leaving SiglaUf
-                    // empty.
-                    item.SiglaUf = ufList.First(o => o.ID_UF == item.IdUf).SIGLA_UF;
+                    // When a record's IdUf has no match in the active list, because the state is
+                    // missing or marked inactive, SiglaUf is left as it is.
+                    var uf = ufList.FirstOrDefault(o => o.ID_UF == item.IdUf);
+                    if (uf != null)
+                    {
+                        item.SiglaUf = uf.SIGLA_UF;
+                    }
                 }
                 // Replaces the query with an in-memory one over the filled list. Anything composed
                 // on searchDefinition after this runs as LINQ to Objects, not in the database.
