@@ -90,6 +90,46 @@ namespace Backend.Tests.BackOffice
             }
         }
 
+        static void Execute(string folder, string sql)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                Execute(connection, sql);
+            }
+        }
+
+        /// <summary>An issuer linked to a process is the registration chosen in the lookup (100), not a number of its own.</summary>
+        [Fact]
+        public void LinksTheChosenRegistrationToAProcess()
+        {
+            var folder = NewDatabase();
+            Execute(folder, "INSERT INTO MID_PFJ (ID_MID_PFJ, ID_GPECON_FK, LOGRADOURO, ENDERECO_ELETRONICO, LX_CRT, CNAE, ID_UF_FK, ID_MUNICIPIO_FK, CNPJ_CPF, CODIGO_PFJ, RAZAO_SOCIAL_NOME_COMPLETO, NOME_FANTASIA_APELIDO) VALUES (100, 1, 'Rua A', 'loja@loja.com.br', 3, '4711302', 35, 3550308, '11222333000181', 'L001', 'Loja Um Ltda', 'Loja Um');"
+                + "INSERT INTO MID_CADASTRO (ID_CADASTRO, ID_GPECON_FK, INDICA_PRINCIPAL, ID_SERVIDOR_REPOSITORIO_FK, ID_SERVIDOR_EMAIL_FK, UF, INATIVO, ID_UF_FK, LX_TIPO_FILIAL, ULTIMO_NSU, MID_PFJ_ID_MID_PFJ, MID_SERVIDOR_ID_SERVIDOR, MID_SERVIDOR_ID_SERVIDOR2) VALUES (100, 1, 1, 1, 1, 'SP', 0, 35, 1, '0', 100, 1, 1)");
+
+            var insert = Run(folder, "submit Insert Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorCadastro \"{'IdProcessoServidor':10,'IdCadastro':100}\"");
+            Assert.True(insert.ExitCode == 0, insert.Output);
+
+            var issuers = Run(folder, "query GetMidProcessoServidorCadastro");
+            Assert.True(issuers.ExitCode == 0, issuers.Output);
+            Assert.Contains("\"IdCadastro\": 100", issuers.Output);
+            Assert.Contains("\"NomeFantasiaApelido\": \"Loja Um\"", issuers.Output);
+        }
+
+        /// <summary>A process's states are listed when one of them (RJ) has since been made inactive.</summary>
+        [Fact]
+        public void ListsAProcesssStatesWhenOneIsInactive()
+        {
+            var folder = NewDatabase();
+            Execute(folder, "INSERT INTO GEO_UNIDADE_FEDERACAO (ID_UF, SIGLA_UF, DESC_UF, ID_PAIS, INATIVO) VALUES (35, 'SP', 'São Paulo', 1, 0), (33, 'RJ', 'Rio de Janeiro', 1, 1);"
+                + "INSERT INTO MID_PROCESSO_SERVIDOR_ESTADO (ID_PROCESSO_SERVIDOR_ESTADO, ID_PROCESSO_SERVIDOR, ID_UF) VALUES (1, 10, 35), (2, 10, 33)");
+
+            var states = Run(folder, "query GetMidProcessoServidorEstadoByEntitySearch null");
+            Assert.True(states.ExitCode == 0, states.Output);
+            Assert.Contains("\"SiglaUf\": \"SP\"", states.Output);
+            Assert.Contains("\"IdUf\": 33", states.Output);
+        }
+
         /// <summary>A server submitted to the servers' service (MidServidorDS), its fields given as JSON members.</summary>
         static (int ExitCode, string Output) InsertServer(string folder, string fields) =>
             MonoProgram.Run(RiaHost, "\"" + Part + "\" Beltaro.MID6601.BO.MidServidorDS.MidServidorDSDomainService submit Insert Beltaro.MID6601.BO.MidServidorDS.MidServidor "
