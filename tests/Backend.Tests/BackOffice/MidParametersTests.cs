@@ -111,5 +111,25 @@ namespace Backend.Tests.BackOffice
             // (both keys numbered by the database, the value's link following its parameter's)
             Assert.Equal("Dias de aviso", Scalar(folder, "SELECT p.DESC_PARAMETRO FROM TCS_PARAMETRO_VALOR v JOIN TCS_PARAMETRO p ON p.ID_PARAMETRO = v.ID_PARAMETRO_FK WHERE v.VALOR_PARAMETRO = '15'"));
         }
+
+        [Fact]
+        public void RefusesToEditALockedMidParameterSentAsEditable()
+        {
+            // 168's MidParamDS on MID6601 (091): a parameter stored locked (PERMITE_ALT_EXCL 0).
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "091_BeltaroMID6601EDM", "Model", "MID6601.sql")));
+                Execute(connection, "INSERT INTO MID_PARAM (ID_PARAM, CODIGO_PARAMETRO, TIPO_PARAMETRO, TITULO, VALOR_DEFAULT, PERMITE_ALT_EXCL, DATA_ALTERACAO, INATIVO) VALUES (1, 5, 1, 'PRAZO', '10', 0, '2026-12-01 10:00:00', 0)");
+            }
+
+            // The update sends the row as editable; the stored lock decides.
+            var update = MonoProgram.Run(RiaHost, "\"" + Part + "\" Beltaro.MID6601.BO.MidParamDS.MidParamDSDomainService submit Update Beltaro.MID6601.BO.MidParamDS.MidParam "
+                + Argument(new { IdParam = 1, CodigoParametro = 5, TipoParametro = 1, Titulo = "PRAZO", ValorDefault = "99", PermiteAltExcl = true, Inativo = false, idPaisPadrao = 0, DataAlteracao = "2026-12-01T10:00:00" })
+                + " " + Argument(new { IdParam = 1, CodigoParametro = 5, TipoParametro = 1, Titulo = "PRAZO", ValorDefault = "10", PermiteAltExcl = false, Inativo = false, idPaisPadrao = 0, DataAlteracao = "2026-12-01T10:00:00" }), folder);
+            Assert.NotEqual(0, update.ExitCode);
+            Assert.Contains("Par\u00e2metro n\u00e3o pode ser alterado.", update.Output);
+        }
     }
 }
