@@ -355,10 +355,10 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
                 
     			//Verificar no EntitySearch o dbSetProperty #MidNotaLote que j serve como argumento para realizar a Expression no DomainService da entidade
     			//e o IsAssociationCalling = 0, especificando que este DomainService foi instanciado a partir da entidade principal.
-    			var midNotaLoteQuery = midNotaLoteDSDomainService.GetMidNotaLoteByEntitySearchNoAssociations(serializedEntitySearch).OrderBy(MidNotaLote_Rep2 => MidNotaLote_Rep2.DataLote);
+    			var midNotaLoteQuery = midNotaLoteDSDomainService.GetMidNotaLoteByEntitySearchNoAssociations(serializedEntitySearch).OrderBy(MidNotaLote_Rep2 => MidNotaLote_Rep2.DataLote).ThenBy(MidNotaLote_Rep2 => MidNotaLote_Rep2.IdNotaLote);
                 
                 #region Retorno na Select com propriedades exatas da mtodo
-                // The rows are ordered by DataLote before paging. Some fields are accepted by the
+                // The rows are ordered by DataLote, then IdNotaLote, before paging. Some fields are accepted by the
                 // filter list but left out of this projection, such as CnpjCpf and XmlLote. So the
                 // client can filter on them even though it never receives them.
                 return
