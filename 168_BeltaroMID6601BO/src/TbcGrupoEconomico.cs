@@ -50,7 +50,7 @@ namespace Beltaro.MID6601.BO
 			{
                 #region 'OnAfterAdd Insert'
 
-                IdGpecon = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+                IdGpecon = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 
                 #endregion
 

@@ -400,11 +400,10 @@ namespace Beltaro.MID6601.BO.MidAtualizaStatusCFeDS
         public void OnAfterAdd()
         {
             // A new key is taken from the first four bytes of a fresh Guid, read as a signed int,
-            // and made non-negative so it fits the numeric key column. Math.Abs throws
-            // OverflowException when those four bytes read as int.MinValue, so in that one case
-            // adding the entity fails. Keys are random, not sequential, and two adds can collide;
-            // nothing here checks for a duplicate before the key is used.
-            this.IdAtualizaStatusCfe = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // and made non-negative so it fits the numeric key column. Keys are random, not
+            // sequential, and two adds can collide; nothing here checks for a duplicate before the
+            // key is used.
+            this.IdAtualizaStatusCfe = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         /// <summary>

@@ -177,7 +177,7 @@ namespace Beltaro.MID6601.BO.MidCadastroLogoDS {
         {
             // Takes the first four bytes of a new Guid as an Int32 and makes it non-negative,
             // giving a key before the row is stored. Two rows can still draw the same value.
-            this.IdCadastroLogo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdCadastroLogo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

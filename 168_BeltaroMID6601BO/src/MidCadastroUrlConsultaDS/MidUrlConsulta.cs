@@ -457,10 +457,10 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 		public void OnAfterAdd()
         {
 			// The new key comes from the first four bytes of a fresh Guid, read as a little-endian
-			// Int32, with the sign stripped so the key is never negative. For example, bytes 01 00
-			// 00 80 read as -2147483647 and are stored as 2147483647. Keys are random, not
+			// Int32, with the sign bit masked off so the key is never negative. For example, bytes
+			// 01 00 00 80 read as -2147483647 and are stored as 1. Keys are random, not
 			// sequential, so their order says nothing about when a record was added.
-			IdUrlConsulta = (int)Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdUrlConsulta = (int)(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue);
         }
 
 		/// <summary>

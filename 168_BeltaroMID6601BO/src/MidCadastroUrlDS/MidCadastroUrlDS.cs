@@ -351,10 +351,8 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS {
 		public void OnAfterAdd()
 		{
 			// The key is the first four bytes of a fresh Guid read as an int, then made
-			// non-negative. Math.Abs throws OverflowException when those bytes read as
-			// int.MinValue, so that rare case fails the add. Uniqueness is only probable, not
-			// checked against existing rows.
-			IdCadastroUrl = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// non-negative. Uniqueness is only probable, not checked against existing rows.
+			IdCadastroUrl = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 

@@ -374,7 +374,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS
         /// </summary>
         public void OnAfterAdd()
         {
-            IdUrlQrcode = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdUrlQrcode = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -462,10 +462,10 @@ namespace Beltaro.MID6601.BO.MidConsultaEFDReinfDS
         public void OnAfterAdd()
         {
                 // The new key is the first four bytes of a fresh GUID read as an Int32 and made
-                // non-negative with Math.Abs. This gives a client-side key before the row is
-                // saved, so the record can be told apart from other new rows. Uniqueness rests
+                // non-negative by masking off the sign bit. This gives a client-side key before the
+                // row is saved, so the record can be told apart from other new rows. Uniqueness rests
                 // only on the chance of the GUID bytes, not on any sequence.
-                IdEfdReinf = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+                IdEfdReinf = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 		
 		/// <summary>

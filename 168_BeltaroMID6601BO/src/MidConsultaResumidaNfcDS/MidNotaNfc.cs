@@ -906,7 +906,7 @@ IdCadastro = grupo.Key.IdCadastroEmissor, CodigoPfj = grupo.Key.CodigoPfj, CnpjC
         /// </summary>
         public void OnAfterAdd()
         {
-            IdNota = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdNota = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         /// <summary>
         /// Nothing is done before delete; the view is not updatable.

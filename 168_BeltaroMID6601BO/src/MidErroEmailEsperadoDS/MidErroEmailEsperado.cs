@@ -133,7 +133,7 @@ public class MidErroEmailEsperado : Beltaro.Data.Entity
     public void OnAfterAdd()
     {
       // Definindo novo Id
-      this.IdErroEmailEsperado = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+      this.IdErroEmailEsperado = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
     }
 
     public void OnBeforeDelete()

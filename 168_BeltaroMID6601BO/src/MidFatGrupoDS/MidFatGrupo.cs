@@ -544,10 +544,9 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
 		{
 			// Gives a new, still-unsaved group a provisional key from the first four bytes of a
 			// fresh GUID, so several unsaved groups on the client are unlikely to share a key
-			// before the server numbers them. Math.Abs keeps it non-negative for every value
-			// except int.MinValue, for which Math.Abs throws OverflowException. The value is only
-			// provisional: OnSavingContextChanges overwrites it on insert.
-			IdFatGrupo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// before the server numbers them. Masking off the sign bit keeps it non-negative. The
+			// value is only provisional: OnSavingContextChanges overwrites it on insert.
+			IdFatGrupo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		#endregion
 		#region EntityBehavior (OnBeforeDelete) Method

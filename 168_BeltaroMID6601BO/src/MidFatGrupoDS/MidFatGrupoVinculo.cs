@@ -459,7 +459,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
 		/// </summary>
 		public void OnAfterAdd()
         {
-			this.IdFatGrupoVinculo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdFatGrupoVinculo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
 		#endregion

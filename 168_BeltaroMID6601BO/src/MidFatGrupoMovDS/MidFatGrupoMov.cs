@@ -226,7 +226,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			this.IdFatGrupoMov = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdFatGrupoMov = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

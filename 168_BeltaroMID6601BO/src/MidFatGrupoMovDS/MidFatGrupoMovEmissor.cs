@@ -368,10 +368,9 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 		public void OnAfterAdd()
 		{
 			// Replaces whatever key the record had with one derived from a fresh Guid: its first
-			// four bytes are read as an Int32 and made non-negative. Math.Abs throws
-			// OverflowException when those bytes read as int.MinValue, and two records can draw
-			// the same value, so this key is not guaranteed unique.
-			this.IdFatGrupoMovEmissor = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// four bytes are read as an Int32 and made non-negative. Two records can draw the same
+			// value, so this key is not guaranteed unique.
+			this.IdFatGrupoMovEmissor = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		/// <summary>

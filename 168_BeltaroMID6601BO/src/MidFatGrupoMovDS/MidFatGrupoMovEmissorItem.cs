@@ -637,9 +637,8 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         public void OnAfterAdd()
         {
             // Takes the first 4 bytes of a new Guid as the key, so the result is random in
-            // 0..Int32.MaxValue. If the bytes read as Int32.MinValue, Math.Abs throws
-            // OverflowException.
-            IdCadastro = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // 0..Int32.MaxValue.
+            IdCadastro = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         public void OnBeforeDelete()
         {

@@ -346,7 +346,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			this.IdFatGrupoMovProduto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdFatGrupoMovProduto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

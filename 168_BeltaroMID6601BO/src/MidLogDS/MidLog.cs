@@ -1030,11 +1030,10 @@ namespace Beltaro.MID6601.BO.MidLogDS
 
         public void OnAfterAdd()
         {
-            // Math.Abs keeps the key non-negative, but BitConverter.ToInt32 can return
-            // int.MinValue, for which Math.Abs throws OverflowException; the call then fails for
-            // that one draw out of about four billion. Only the first four bytes of the new Guid
-            // are used, so two entries can receive the same IdLog, and nothing here checks for it.
-            this.IdLog = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Masking off the sign bit keeps the key non-negative. Only the first four bytes of the
+            // new Guid are used, so two entries can receive the same IdLog, and nothing here checks
+            // for it.
+            this.IdLog = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

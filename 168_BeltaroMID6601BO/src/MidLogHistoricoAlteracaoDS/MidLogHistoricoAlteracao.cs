@@ -336,12 +336,13 @@ namespace Beltaro.MID6601.BO.MidLogHistoricoAlteracaoDS
 
 		/// <summary>
 		/// Gives a newly added entry its identifier client-side: 4 bytes of a new Guid read as an
-		/// Int32, then made non-negative with Math.Abs. For example, bytes that read as -123456
-		/// become 123456. The Key attribute and the key column map both point at this property.
+		/// Int32, then made non-negative by masking off the sign bit. For example, bytes that read
+		/// as -1 become int.MaxValue. The Key attribute and the key column map both point at this
+		/// property.
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			IdLogHistoricoAlteracao = System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdLogHistoricoAlteracao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

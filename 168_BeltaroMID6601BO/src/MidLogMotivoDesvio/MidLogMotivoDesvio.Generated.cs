@@ -415,12 +415,10 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvio
         public void OnAfterAdd()
         {
             // Builds a positive key from a new Guid: the first four bytes of the Guid become an
-            // Int32, and Math.Abs drops the sign, so an entity added on the client gets a key
-            // before the database assigns one. Math.Abs(int.MinValue) throws OverflowException, so
-            // when those four bytes decode to -2147483648 the add fails instead of storing a
-            // negative key. Keys drawn this way are random, not sequential, so two adds can
-            // collide. The result lies from 0 to 2147483647, and 0 is possible.
-            this.IdLogMotivoDesvio = System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Int32, and the sign bit is masked off, so an entity added on the client gets a key
+            // before the database assigns one. Keys drawn this way are random, not sequential, so
+            // two adds can collide. The result lies from 0 to 2147483647, and 0 is possible.
+            this.IdLogMotivoDesvio = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         /// <summary/>
         public void OnBeforeDelete()

@@ -659,10 +659,10 @@ namespace Beltaro.MID6601.BO.MidLogMotivoDesvioDS
         public void OnAfterAdd()
         {
 			// The key is random, not sequential. The first four bytes of a new Guid are read as an
-			// Int32 in machine byte order, then the sign is dropped. On a little-endian machine,
-			// bytes FE FF FF FF give -2, which becomes 2. Ids therefore carry no insertion order,
-			// so sort by DataHora instead.
-			IdLogMotivoDesvio = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// Int32 in machine byte order, then the sign bit is masked off. On a little-endian
+			// machine, bytes FE FF FF FF give -2, which becomes 2147483646. Ids therefore carry no
+			// insertion order, so sort by DataHora instead.
+			IdLogMotivoDesvio = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         public void OnBeforeDelete()

@@ -1295,7 +1295,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         /// new Guid, read as a little-endian int. For example, the bytes 10 00 00 00 give 16. The
         /// e-mail counter is reset to 0 as well.
         /// </summary>
-        public void OnAfterAdd() {this.EmailAguardandoEnvio = 0; ID=Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));}
+        public void OnAfterAdd() {this.EmailAguardandoEnvio = 0; ID=BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;}
         
         public void OnBeforeDelete() {}
         

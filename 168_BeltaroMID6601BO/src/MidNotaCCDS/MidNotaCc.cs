@@ -1028,11 +1028,12 @@ namespace Beltaro.MID6601.BO.MidNotaCCDS {
         /// </summary>
         public void OnAfterAdd() {
             // Builds a new key from the first four bytes of a fresh Guid, read as an Int32 and
-            // made non-negative with Math.Abs. For example, bytes that read as -5 give 5, and
-            // bytes that read as 5 also give 5, so two opposite readings produce the same key.
+            // made non-negative by masking off the sign bit. For example, bytes that read as
+            // -2147483643 give 5, and bytes that read as 5 also give 5, so two readings that differ
+            // only in the sign bit produce the same key.
             // Assigning through the property runs validation and raises the change events like any
             // other edit.
-            IdNotaCc = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdNotaCc = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

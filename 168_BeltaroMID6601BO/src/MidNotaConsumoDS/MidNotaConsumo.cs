@@ -458,8 +458,8 @@ namespace Beltaro.MID6601.BO.MidNotaConsumoDS
 		{
 			// The new key is the first four bytes of a fresh Guid read as an Int32 and made
 			// non-negative, so it is random rather than sequential. For example, bytes whose Int32
-			// value is -1234 give a key of 1234.
-			IdNotaConsumo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// value is -1 give a key of int.MaxValue.
+			IdNotaConsumo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		public void OnBeforeDelete()
 		{

@@ -202,11 +202,11 @@ namespace Beltaro.MID6601.BO.MidNotaDS
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// Draws a new key from the first four bytes of a fresh Guid and takes the absolute
-			// value, so a newly added note gets a non-negative int key without a database round
+			// Draws a new key from the first four bytes of a fresh Guid and masks off the sign
+			// bit, so a newly added note gets a non-negative int key without a database round
 			// trip. Two notes can still draw the same value, because only 32 of the Guid's bits
 			// are used.
-			IdNota = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdNota = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

@@ -651,9 +651,9 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS {
         {
             // The key is taken from the first four bytes of a new Guid read as an Int32 in machine
             // byte order, then made non-negative. For example, bytes FF FF FF FF read as -1 and
-            // become 1. This replaces whatever IdCadastro held before the insert, so callers must
-            // not rely on a key set earlier.
-            this.IdCadastro = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // become int.MaxValue (2147483647). This replaces whatever IdCadastro held before the
+            // insert, so callers must not rely on a key set earlier.
+            this.IdCadastro = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             return;
         }
 

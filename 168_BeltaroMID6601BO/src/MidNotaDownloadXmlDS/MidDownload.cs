@@ -697,9 +697,9 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
         public void OnAfterAdd()
         {
             // The key comes from the first four bytes of a new GUID read as Int32, then made
-            // non-negative by Math.Abs. This gives the row a key in memory before anything is
-            // saved.
-            this.IdDownload = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // non-negative by masking off the sign bit. This gives the row a key in memory before
+            // anything is saved.
+            this.IdDownload = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         /// <summary>

@@ -863,10 +863,10 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
 		public void OnAfterAdd()
 		{
 			// Builds the key from the first four bytes of a new GUID, read as an Int32, and makes
-			// it non-negative with Math.Abs. For example, bytes FE FF FF FF are read as -2 on a
-			// little-endian machine, and the key becomes 2. Setting the key through the property
-			// runs validation and raises the member change events.
-			IdNotaEntradaLog = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// it non-negative by masking off the sign bit. For example, bytes FE FF FF FF are read
+			// as -2 on a little-endian machine, and the key becomes 2147483646. Setting the key
+			// through the property runs validation and raises the member change events.
+			IdNotaEntradaLog = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 
 		}
 

@@ -943,11 +943,10 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 		public void OnAfterAdd()
 		{
 			// A new batch gets a random key from the first four bytes of a fresh Guid, read as an
-			// Int32, so no database sequence is used. Math.Abs keeps it non-negative in most
-			// cases, but if those bytes read as int.MinValue, Math.Abs throws OverflowException
-			// and the add fails. Two batches can also draw the same key, because only 32 of the
+			// Int32, so no database sequence is used. Masking off the sign bit keeps it
+			// non-negative. Two batches can also draw the same key, because only 32 of the
 			// Guid's 128 bits are used.
-			this.IdNotaLote = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdNotaLote = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		#endregion
 

@@ -557,10 +557,9 @@ public override List<EdmEntityMetaData> CreateMetaDataMaps()
         /// </summary>
         public void OnAfterAdd()
         {
-// The new key takes the first four bytes of a fresh GUID as an int and drops the sign with
-// Math.Abs, so it is not a database sequence and two adds can collide. If those bytes read as
-// int.MinValue, Math.Abs throws OverflowException, because +2147483648 does not fit in an int.
-IdNotaLote = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));        }
+// The new key takes the first four bytes of a fresh GUID as an int and masks off the sign
+// bit, so it is not a database sequence and two adds can collide.
+IdNotaLote = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;        }
 
         public void OnBeforeDelete()
         {

@@ -422,11 +422,10 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
                 // read.
                 this.EntityUniqueKey = System.Guid.NewGuid();
                 // The id is random, not taken from a sequence: the first four bytes of a fresh
-                // Guid are read as an int and the sign is dropped, so a decoded -7 becomes 7. The
-                // result is in 0..int.MaxValue. If the bytes decode to int.MinValue, Math.Abs
-                // throws OverflowException, and the rethrow below passes it to the caller. This
-                // method never compares the value with ids already stored.
-                this.IdNotaLoteMovEmail = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+                // Guid are read as an int and the sign bit is masked off, so a decoded -7 becomes
+                // 2147483641. The result is in 0..int.MaxValue. This method never compares the value
+                // with ids already stored.
+                this.IdNotaLoteMovEmail = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             }
             catch
             {

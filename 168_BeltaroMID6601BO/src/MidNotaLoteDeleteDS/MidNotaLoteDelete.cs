@@ -301,11 +301,11 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDeleteDS
         public void OnAfterAdd()
         {
             // The key is the first four bytes of a fresh GUID read as an Int32, made non-negative
-            // with Math.Abs, so new rows get a random key rather than the next in a sequence. For
-            // example, bytes that read as -1234 give the key 1234. It is assigned through the
-            // property setter, so it is validated and raises the same change notifications as any
-            // edit.
-            IdNotaLoteDelete = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // by masking off the sign bit, so new rows get a random key rather than the next in a
+            // sequence. For example, bytes that read as -1 give the key int.MaxValue. It is
+            // assigned through the property setter, so it is validated and raises the same change
+            // notifications as any edit.
+            IdNotaLoteDelete = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

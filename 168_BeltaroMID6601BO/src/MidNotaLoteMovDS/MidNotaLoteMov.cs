@@ -1189,10 +1189,10 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS
         public void OnAfterAdd()
         {
             // The new key is the first four bytes of a fresh Guid read as an Int32, with the sign
-            // removed so the key is never negative. For example, bytes 0A 00 00 00 give 10, and FF
-            // FF FF FF give -1, which becomes 1. The value is random rather than sequential, and
-            // it serves as the key until the entity is stored.
-            IdNotaLoteMov = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // bit masked off so the key is never negative. For example, bytes 0A 00 00 00 give 10,
+            // and FF FF FF FF give -1, which becomes int.MaxValue. The value is random rather than
+            // sequential, and it serves as the key until the entity is stored.
+            IdNotaLoteMov = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         /// <summary>

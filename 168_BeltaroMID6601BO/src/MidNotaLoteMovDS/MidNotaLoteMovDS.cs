@@ -279,10 +279,8 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS
 		{
 			// Fills the key with a random non-negative Int32 taken from the first four bytes of a
 			// new Guid, so a freshly added row has a nonzero key before the database assigns one.
-			// Math.Abs throws OverflowException when those bytes read as Int32.MinValue, so this
-			// call can fail in rare cases. The values are random, not sequential, so two new rows
-			// can collide, however unlikely.
-			IdNotaLoteMovEmail = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// The values are random, not sequential, so two new rows can collide, however unlikely.
+			IdNotaLoteMovEmail = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		/// <summary>

@@ -659,9 +659,9 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
         {
             // Builds a new key from the first four bytes of a fresh Guid, read as an Int32 and
             // made non-negative. For example, the bytes FF FF FF FF read as -1 and are stored as
-            // 1. Going through the setter means the key change is validated and raises change
-            // events like any other edit.
-            this.IdNotaLoteMovEmail = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // int.MaxValue (2147483647). Going through the setter means the key change is validated
+            // and raises change events like any other edit.
+            this.IdNotaLoteMovEmail = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -343,11 +343,10 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
             // A fresh key is assigned on add even if the getter already generated one. This keeps
             // a copied or reused instance from sharing its key with the entity it came from.
             this.EntityUniqueKey = System.Guid.NewGuid();
-            // Math.Abs keeps the id non-negative when the first four bytes of a fresh Guid read as
-            // a negative Int32. Those bytes are random, so two batches can still draw the same id.
-            // int.MinValue has no positive counterpart, so Math.Abs throws OverflowException when
-            // the bytes give exactly that value.
-            this.IdNotaLote = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Masking off the sign bit keeps the id non-negative when the first four bytes of a
+            // fresh Guid read as a negative Int32. Those bytes are random, so two batches can still
+            // draw the same id.
+            this.IdNotaLote = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -1305,10 +1305,10 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
         #region Extensibility Method Definitions
         public void OnAfterAdd()
         {
-            // A new key comes from the first four bytes of a new Guid. Math.Abs keeps it from
-            // being negative. The value is random, not sequential, so two new notes are not
-            // guaranteed distinct keys.
-            IdNota = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // A new key comes from the first four bytes of a new Guid. Masking off the sign bit
+            // keeps it from being negative. The value is random, not sequential, so two new notes
+            // are not guaranteed distinct keys.
+            IdNota = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

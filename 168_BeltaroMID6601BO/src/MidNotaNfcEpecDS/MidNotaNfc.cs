@@ -546,10 +546,10 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
         /// </summary>
         public void OnAfterAdd()
         {
-            // The new key is the first four bytes of a fresh GUID read as an Int32, and Math.Abs
-            // turns a negative result into a positive one. This method does not check the key for
-            // uniqueness against stored rows.
-            IdNota = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // The new key is the first four bytes of a fresh GUID read as an Int32, and masking off
+            // the sign bit turns a negative result into a non-negative one. This method does not
+            // check the key for uniqueness against stored rows.
+            IdNota = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

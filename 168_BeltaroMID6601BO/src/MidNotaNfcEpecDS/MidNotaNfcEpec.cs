@@ -299,11 +299,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
         {            
 			
 			// Builds the id from the first four bytes of a fresh Guid read as a little-endian
-			// Int32, then takes the absolute value so the key is not negative. Ids are random, not
+			// Int32, then masks off the sign bit so the key is not negative. Ids are random, not
 			// sequential, so two batches can collide; nothing here checks for an existing row.
-			// Math.Abs throws OverflowException when those four bytes read as int.MinValue (bytes
-			// 00 00 00 80), so an add can fail on that one value.
-			this.IdNotaLote = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdNotaLote = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

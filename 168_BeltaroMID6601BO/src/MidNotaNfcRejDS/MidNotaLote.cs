@@ -473,9 +473,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS {
 public void OnAfterAdd()
 {
         // The key comes from the first four bytes of a new Guid read as an Int32, then made
-        // non-negative by Math.Abs. Math.Abs throws OverflowException when those bytes read as
-        // int.MinValue, and two batches can still draw the same key.
-        IdNotaLote = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+        // non-negative by masking off the sign bit. Two batches can still draw the same key.
+        IdNotaLote = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 }
  public void OnBeforeDelete()
 {

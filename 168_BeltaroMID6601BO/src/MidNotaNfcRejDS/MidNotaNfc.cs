@@ -610,7 +610,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			IdNota = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdNota = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

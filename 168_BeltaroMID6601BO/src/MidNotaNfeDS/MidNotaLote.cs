@@ -293,9 +293,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS {
 			// unlike the lazy value in the getter.
 			EntityUniqueKey = Guid.NewGuid();
 			// Masks a random GUID down to a non-negative int so a new batch has an id before it is
-			// saved. Math.Abs throws OverflowException when the first four bytes read as
-			// int.MinValue, and two batches can draw the same value.
-			IdNotaLote = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// saved. Two batches can draw the same value.
+			IdNotaLote = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		/// <summary>

@@ -1177,9 +1177,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
 		public void OnAfterAdd()
         {
             // BitConverter reads the first four Guid bytes in machine byte order. On
-            // little-endian, bytes 01 00 00 80 become -2147483647, and Math.Abs turns that into
-            // 2147483647. Two notes can still draw the same key.
-            this.IdNota = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // little-endian, bytes 01 00 00 80 become -2147483647, and masking off the sign bit
+            // turns that into 1. Two notes can still draw the same key.
+            this.IdNota = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

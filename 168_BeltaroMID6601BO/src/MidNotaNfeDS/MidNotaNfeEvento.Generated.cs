@@ -49,10 +49,10 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
 		{
 
 			// Assigns a random, non-negative detail key when the entity is added. It takes the
-			// first four bytes of a new Guid as an Int32 and drops the sign, so for example -5
-			// becomes 5 and 5 stays 5. Nothing here checks that the result is unique, so two
-			// events on the same IdNota could draw the same value.
-			IdServicoDetalhe = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+			// first four bytes of a new Guid as an Int32 and masks off the sign bit, so for example
+			// -2147483643 becomes 5 and 5 stays 5. Nothing here checks that the result is unique,
+			// so two events on the same IdNota could draw the same value.
+			IdServicoDetalhe = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
 
 
 		}

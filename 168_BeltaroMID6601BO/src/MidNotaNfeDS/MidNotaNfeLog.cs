@@ -1289,11 +1289,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// The key comes from the first four bytes of a new Guid read as an Int32, and Math.Abs
-			// removes the sign so it cannot be negative. It goes through the IdNotaNfeLog setter,
+			// The key comes from the first four bytes of a new Guid read as an Int32, and the sign
+			// bit is masked off so it cannot be negative. It goes through the IdNotaNfeLog setter,
 			// so validation runs and change events fire as for any edit. Because the value is
 			// random, two new rows are only unlikely, not certain, to get different keys.
-			IdNotaNfeLog = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdNotaNfeLog = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		/// <summary>

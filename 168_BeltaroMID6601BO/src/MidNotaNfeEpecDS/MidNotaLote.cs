@@ -370,12 +370,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
         /// <summary>
         /// Assigns a new key as soon as the object is added. The first four bytes of a new Guid are
         /// read as an Int32 and made non-negative, so the key falls between 0 and int.MaxValue. For
-        /// example, -1234 becomes 1234. If the four bytes form int.MinValue, Math.Abs throws an
-        /// OverflowException.
+        /// example, -1 becomes int.MaxValue.
         /// </summary>
         public void OnAfterAdd()
 		{
-            IdNotaLote = System.Math.Abs(System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0)); //Chave Automatica
+            IdNotaLote = System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue; //Chave Automatica
 		}
         
         public void OnBeforeDelete()

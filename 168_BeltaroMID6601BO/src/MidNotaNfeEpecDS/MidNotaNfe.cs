@@ -526,10 +526,10 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
         public void OnAfterAdd()
         {
             // Builds a new key from the first four bytes of a fresh Guid, read as an Int32, and
-            // drops the sign with Math.Abs so the key is not negative. The key is random, not
+            // masks off the sign bit so the key is not negative. The key is random, not
             // sequential, so no database sequence or counter is consulted; two notes added at once
             // do not depend on each other.
-            this.IdNota = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdNota = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -846,13 +846,11 @@ oMidNotaNfeLogMap.PropertiesMap.Add(new EdmEntityPropertydMap {Source= "IdNotaNf
         public void OnAfterAdd()
         {
             // Makes a provisional key from the first four bytes of a new Guid, read as an Int32 in
-            // the machine's byte order. Math.Abs keeps it non-negative in most cases, so it stays
-            // apart from keys the store assigns. The edge case is when those bytes read as
-            // int.MinValue: Math.Abs then throws an OverflowException and the add fails. The value
-            // is random, so two new rows can get the same key. Because it goes through the
-            // IdNotaNfeLog setter, ValidateProperty and the change events run as they would for a
-            // user edit.
-            this.IdNotaNfeLog	= Math.Abs(BitConverter.ToInt32((Guid.NewGuid()).ToByteArray(), 0));   
+            // the machine's byte order. Masking off the sign bit keeps it non-negative, so it stays
+            // apart from keys the store assigns. The value is random, so two new rows can get the
+            // same key. Because it goes through the IdNotaNfeLog setter, ValidateProperty and the
+            // change events run as they would for a user edit.
+            this.IdNotaNfeLog	= BitConverter.ToInt32((Guid.NewGuid()).ToByteArray(), 0) & int.MaxValue;   
         }
 
         /// <summary>

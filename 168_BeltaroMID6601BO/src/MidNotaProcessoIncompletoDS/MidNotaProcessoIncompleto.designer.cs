@@ -646,7 +646,7 @@ namespace Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS
 		
 		public void OnAfterAdd()
 		{
-            this.IdNotaProcessoIncompleto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdNotaProcessoIncompleto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 		
 		public void OnBeforeDelete()

@@ -415,9 +415,8 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
             // Builds a key from the first four bytes of a fresh Guid, so a new row gets a
             // non-negative Int32 key without a trip to the database. The Guid is random, so two
             // rows can still draw the same key, and the unique index XPKMID_NOTA_SAT_EMAIL is what
-            // rejects such a pair. If the four bytes read as Int32.MinValue, Math.Abs throws
-            // OverflowException, because that value has no positive Int32 counterpart.
-            this.IdNotaSatEmail = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // rejects such a pair.
+            this.IdNotaSatEmail = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()
@@ -757,10 +756,9 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS
         public void OnAfterAdd()
         {
             // Same key scheme as MidNotaSatEmail.OnAfterAdd: a non-negative Int32 taken from a new
-            // Guid, with OverflowException if the bytes read as Int32.MinValue. Setting IdNota
-            // goes through the property, so validation and change notification run. It also
-            // overwrites any IdNota set before the add.
-            this.IdNota = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Guid. Setting IdNota goes through the property, so validation and change
+            // notification run. It also overwrites any IdNota set before the add.
+            this.IdNota = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -619,15 +619,16 @@ namespace Beltaro.MID6601.BO.MidNotaSATDS {
 		
 		/// <summary>
 		/// Runs after a new record is added and gives it a random key in place of a database
-		/// sequence. The first four bytes of a fresh Guid are read as an Int32, and Math.Abs makes
-		/// the key non-negative. For example, bytes FF FF FF FF read as -1 and give 1. Two records
-		/// can still draw the same key, because only 32 of the Guid's 128 bits are used.
+		/// sequence. The first four bytes of a fresh Guid are read as an Int32, and masking off the
+		/// sign bit makes the key non-negative. For example, bytes FF FF FF FF read as -1 and give
+		/// int.MaxValue (2147483647). Two records can still draw the same key, because only 32 of
+		/// the Guid's 128 bits are used.
 		/// </summary>
 		public void OnAfterAdd() {
 			var _bytes = Guid.NewGuid().ToByteArray();
 			// The value goes through the IdNota setter, so it is validated and raises the changing
 			// and changed events like any edit.
-			this.IdNota = Math.Abs(BitConverter.ToInt32(_bytes, 0));
+			this.IdNota = BitConverter.ToInt32(_bytes, 0) & int.MaxValue;
 		}
 					
 		public void OnBeforeDelete() {

@@ -393,11 +393,9 @@ namespace Beltaro.MID6601.BO.MidOperacaoLimiteDS
         public void OnAfterAdd()
         {
             // The key is drawn from a fresh Guid: its first four bytes are read as an Int32 and
-            // made non-negative, so the key is a positive number or zero. Math.Abs throws
-            // OverflowException when those bytes read as Int32.MinValue, so an add can fail in
-            // that one case. Uniqueness is only as likely as a random 31-bit draw; two records can
-            // get the same key.
-            IdOperacaoLimite = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0)); 
+            // made non-negative, so the key is a positive number or zero. Uniqueness is only as
+            // likely as a random 31-bit draw; two records can get the same key.
+            IdOperacaoLimite = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue; 
         }
         
         /// <summary>

@@ -1015,7 +1015,7 @@ namespace Beltaro.MID6601.BO.MidParamDS
 			// Gives a new client-side row a non-negative provisional key drawn from the first four
 			// bytes of a new GUID. This lets new rows be told apart before saving.
 			// OnSavingContextChanges replaces it with the sequential server key.
-			IdParam = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdParam = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		#endregion Client Extensions

@@ -422,12 +422,11 @@ namespace Beltaro.MID6601.BO.MidPfjAssinaturaSatDS
 
         public void OnAfterAdd()
         {
-            // Builds a positive key from the first four bytes of a new GUID. Math.Abs throws
-            // OverflowException when those bytes read as int.MinValue, so a save can fail at
-            // random. Two records can get the same key, because it is random and nothing here
-            // checks it against the table. Going through the property setter means validation and
-            // change notification run for the new key.
-            IdAssinaturaSat = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Builds a positive key from the first four bytes of a new GUID. Two records can get
+            // the same key, because it is random and nothing here checks it against the table.
+            // Going through the property setter means validation and change notification run for
+            // the new key.
+            IdAssinaturaSat = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -592,8 +592,8 @@ namespace Beltaro.MID6601.BO.MidPfjDS
         public void OnAfterAdd()
         {
             // The new id comes from the first four bytes of a fresh Guid read as an int, with the
-            // sign removed. Ids are therefore random, not sequential.
-            IdMidPfj = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // sign bit masked off. Ids are therefore random, not sequential.
+            IdMidPfj = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             this.OnAdded();
         }
         

@@ -341,10 +341,9 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
         public void OnAfterAdd()
         {
             // The temporary key comes from the first four bytes of a new GUID, made non-negative
-            // with Math.Abs. Math.Abs throws OverflowException if those bytes read as
-            // int.MinValue, and two random keys can collide, so a caller that must never fail on
-            // add has to allow for both.
-            this.IdProcesso = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // by masking off the sign bit. Two random keys can collide, so a caller that must
+            // never fail on add has to allow for that.
+            this.IdProcesso = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

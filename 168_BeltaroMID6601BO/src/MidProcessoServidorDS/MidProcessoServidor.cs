@@ -324,7 +324,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS {
     /// OnSavingContextChanges.
     /// </summary>
     public void OnAfterAdd() {
-      this.IdProcessoServidor = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+      this.IdProcessoServidor = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
     }
 
     public void OnBeforeDelete() {

@@ -798,10 +798,9 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 		public void OnAfterAdd()
 		{
 			// Draws a random key from the first four bytes of a new GUID, folded to non-negative
-			// by Math.Abs. Math.Abs throws OverflowException when those bytes read as
-			// int.MinValue, so roughly one call in four billion fails. The value is only a
-			// placeholder until OnSavingContextChanges overwrites it on insert.
-			this.IdProcessoServidorAgenda = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// by masking off the sign bit. The value is only a placeholder until
+			// OnSavingContextChanges overwrites it on insert.
+			this.IdProcessoServidorAgenda = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		public void OnBeforeDelete()
 		{

@@ -294,10 +294,9 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
         {
             // Builds the new key from the first four bytes of a fresh Guid, folded to a
             // non-negative int. The result lies between 0 and int.MaxValue, and zero is possible.
-            // If the four bytes form int.MinValue, Math.Abs throws OverflowException instead of
-            // returning a value. Randomness alone keeps keys apart: this method never checks the
-            // value against existing rows.
-            this.IdProcessoServidorEstado = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Randomness alone keeps keys apart: this method never checks the value against
+            // existing rows.
+            this.IdProcessoServidorEstado = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         /// <summary>
         /// No documentation.

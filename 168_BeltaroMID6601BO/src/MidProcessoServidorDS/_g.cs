@@ -333,7 +333,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 
         public void OnAfterAdd()
         {
-            this.IdProcessoServidorGpcon = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdProcessoServidorGpcon = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -643,11 +643,10 @@ namespace Beltaro.MID6601.BO.MidSatDS
 		public void OnAfterAdd()
 		{
 			// Builds a random key on insert: the first four bytes of a new Guid read as an Int32,
-			// made non-negative by Math.Abs. Example: bytes 0x01 0x00 0x00 0x80 give -2147483647,
-			// which becomes 2147483647. If the bytes read as Int32.MinValue, Math.Abs throws
-			// OverflowException, so the add fails. Two inserts can produce the same key, because
-			// only 32 bits of the Guid are used.
-			IdSat = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// made non-negative by masking off the sign bit. Example: bytes 0x01 0x00 0x00 0x80 give
+			// -2147483647, which becomes 1. Two inserts can produce the same key, because only 32
+			// bits of the Guid are used.
+			IdSat = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

@@ -331,11 +331,10 @@ namespace Beltaro.MID6601.BO.MidSatDS
 		public void OnAfterAdd()
 		{
 			// The key is built from the first four bytes of a new Guid, so it is chosen on the
-			// client and no database sequence is involved. Math.Abs keeps it non-negative in most
-			// cases, but Math.Abs(int.MinValue) throws OverflowException, so one Guid prefix in
-			// about four billion makes this call fail. Distinct rows can still receive the same
-			// value, because only 32 bits of the Guid are kept.
-			this.IdSatProcessar = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+			// client and no database sequence is involved. Masking off the sign bit keeps it
+			// non-negative. Distinct rows can still receive the same value, because only 32 bits of
+			// the Guid are kept.
+			this.IdSatProcessar = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
 		}
 		
 		

@@ -289,11 +289,10 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS {
 		 /// </summary>
 		 public void OnAfterAdd()
 		 {
-            // Takes the first four bytes of a new GUID as an Int32 and drops the sign, so the key
-            // is random and non-negative. Example: bytes that read as -1234 give 1234. Math.Abs
-            // throws OverflowException when those bytes read as int.MinValue. Two added records
-            // can draw the same key, since only 31 bits of the GUID survive.
-            IdSatProcessarMov = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Takes the first four bytes of a new GUID as an Int32 and masks off the sign bit, so
+            // the key is random and non-negative. Example: bytes that read as -1 give int.MaxValue.
+            // Two added records can draw the same key, since only 31 bits of the GUID survive.
+            IdSatProcessarMov = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		 }
 		 public void OnBeforeDelete()
 		 {

@@ -294,10 +294,10 @@ namespace Beltaro.MID6601.BO.MidSatProcessarDS {
 		/// Este método é automaticamente invocado depois que uma instância de MidSatProcessar é inserida no contexto.
 		/// </summary>
 		public void OnAfterAdd() {
-			// Takes the first four bytes of a new Guid as an int and keeps its absolute value, so
+			// Takes the first four bytes of a new Guid as an int and masks off its sign bit, so
 			// the generated key is non-negative. It is random, not sequential, so two records are
 			// not guaranteed distinct keys.
-			this.IdSatProcessar = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdSatProcessar = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

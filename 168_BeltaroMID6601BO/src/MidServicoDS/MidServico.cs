@@ -606,13 +606,13 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 
 		/// <summary>
 		/// Gives a newly added service a provisional key taken from the first four bytes of a new
-		/// GUID and made non-negative. Example: bytes that read as -123456 become 123456.
+		/// GUID and made non-negative. Example: bytes that read as -1 become int.MaxValue.
 		/// OnSavingContextChanges replaces this key with a sequential one when the service is
 		/// saved.
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			this.IdServico = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdServico = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

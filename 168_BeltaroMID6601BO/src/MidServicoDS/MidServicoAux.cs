@@ -717,10 +717,9 @@ namespace Beltaro.MID6601.BO.MidServicoDS
 
 		public void OnAfterAdd() {
 			// Derives a fresh key from the first four bytes of a new Guid, read as an Int32.
-			// Math.Abs throws OverflowException when those bytes read as int.MinValue, so on rare
-			// adds this call fails. The result is never negative, and zero is possible. Uniqueness
-			// is not checked here, so two adds can draw the same key.
-			IdServico = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// The result is never negative, and zero is possible. Uniqueness is not checked here,
+			// so two adds can draw the same key.
+			IdServico = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

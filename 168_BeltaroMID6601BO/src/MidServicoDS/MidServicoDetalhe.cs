@@ -802,7 +802,7 @@ namespace Beltaro.MID6601.BO.MidServicoDS
             // This gives a freshly added line a provisional key taken from the first four bytes of
             // a new Guid. OnSavingContextChanges replaces it with the next sequential key when the
             // change set is saved.
-            this.IdServicoDetalhe = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdServicoDetalhe = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -297,10 +297,9 @@ namespace Beltaro.MID6601.BO.MidServicoTipoDS
 		
 		public void OnAfterAdd()
 		{
-			// Math.Abs keeps the id non-negative, but if the four bytes read as int.MinValue,
-			// Math.Abs throws OverflowException, so roughly one call in four billion fails. The id
-			// is random, not sequential, so two adds can collide and nothing here checks that.
-			this.IdServicoTipo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// Masking off the sign bit keeps the id non-negative. The id is random, not sequential,
+			// so two adds can collide and nothing here checks that.
+			this.IdServicoTipo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		public void OnBeforeDelete()

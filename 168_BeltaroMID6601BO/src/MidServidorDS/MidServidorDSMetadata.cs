@@ -166,9 +166,8 @@ namespace Beltaro.MID6601.BO.MidServidorDS
         public void OnAfterAdd()
         {
             // The key is built from the first four bytes of a new Guid, read as an int and made
-            // non-negative. If those bytes read as int.MinValue, Math.Abs throws an
-            // OverflowException.
-            this.IdServidor = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // non-negative.
+            this.IdServidor = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 
             // New records start as not encrypted, which matches the DefaultValue "false" declared
             // on the property.

@@ -493,12 +493,10 @@ namespace Beltaro.MID6601.BO.MidServidorProcessoDS
 
 		public void OnAfterAdd()
 		{
-			// Builds the key from the first 4 bytes of a new Guid, with the sign removed. Keys are
-			// random, not sequential, so two records can collide, although it is unlikely.
-			// Math.Abs throws OverflowException when those bytes read as int.MinValue, so in rare
-			// cases adding a record fails here. Example: if the bytes read as -1234567, the key
-			// becomes 1234567.
-			IdProcessoServidor = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// Builds the key from the first 4 bytes of a new Guid, with the sign bit masked off. Keys
+			// are random, not sequential, so two records can collide, although it is unlikely.
+			// Example: if the bytes read as -1, the key becomes int.MaxValue.
+			IdProcessoServidor = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

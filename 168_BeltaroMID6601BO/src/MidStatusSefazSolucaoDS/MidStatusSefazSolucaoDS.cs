@@ -391,11 +391,11 @@ namespace Beltaro.MID6601.BO.MidStatusSefazSolucaoDS
 
          public void OnAfterAdd()
         {
-            // The new key is the absolute value of the first four bytes of a fresh Guid, so it is
-            // a non-negative int, for example bytes 0x10,0x00,0x00,0x80 read little-endian give
-            // -2147483632 and the stored key is 2147483632. The lookup step in OnSavingChanges
+            // The new key is the first four bytes of a fresh Guid with the sign bit masked off, so
+            // it is a non-negative int, for example bytes 0x10,0x00,0x00,0x80 read little-endian
+            // give -2147483632 and the stored key is 16. The lookup step in OnSavingChanges
             // treats a positive key as a match, so keys assigned here are what it detects.
-            IdStatusSefazSolucao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0)); 
+            IdStatusSefazSolucao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue; 
         }
 
         public void OnBeforeDelete()

@@ -437,10 +437,10 @@ edm_Map.PropertiesMap.Add(new EdmEntityPropertydMap()
         public void OnAfterAdd()
         {
             // A new record takes a key built from the first four bytes of a fresh Guid, so no
-            // database round trip is needed. Math.Abs keeps it non-negative, but when those bytes
-            // read as int.MinValue, Math.Abs throws an OverflowException. The key is random, not
-            // sequential, so two adds can collide, and nothing here checks for that.
-            this.IdTempoMedioAutorizacao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // database round trip is needed. Masking off the sign bit keeps it non-negative. The
+            // key is random, not sequential, so two adds can collide, and nothing here checks for
+            // that.
+            this.IdTempoMedioAutorizacao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -509,11 +509,10 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 		public void OnAfterAdd()
         {
 			// New rows get a random key: the first four bytes of a fresh Guid read as an int.
-			// Math.Abs keeps it non-negative, but if those bytes read as int.MinValue, Math.Abs
-			// throws OverflowException and the add fails. For example, the int 1234567 is kept as
-			// it is, and -1234567 becomes 1234567. The values are random, not sequential, so two
+			// Masking off the sign bit keeps it non-negative. For example, the int 1234567 is kept
+			// as it is, and -1 becomes int.MaxValue. The values are random, not sequential, so two
 			// rows can get the same key; nothing in this class checks for that.
-			IdCadastroEmissor = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdCadastroEmissor = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

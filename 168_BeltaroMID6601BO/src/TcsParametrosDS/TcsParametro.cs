@@ -229,7 +229,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
 
         public void OnAfterAdd()
         {
-            this.IdParametro = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdParametro = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

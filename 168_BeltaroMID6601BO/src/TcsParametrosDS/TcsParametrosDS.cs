@@ -332,14 +332,14 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         #region Metodos: TcsParametroValor
         /// <summary>
         /// Gives a new value its key: the first four bytes of a fresh Guid read as an Int32, with
-        /// the sign dropped so the key is not negative. For example, bytes that read as -1234 give
-        /// 1234. Two bytes patterns differing only in sign map to the same key, and uniqueness
-        /// against rows already in TCS_PARAMETRO_VALOR is not checked here.
+        /// the sign bit masked off so the key is not negative. For example, bytes that read as -1
+        /// give int.MaxValue. Two bytes patterns differing only in the sign bit map to the same
+        /// key, and uniqueness against rows already in TCS_PARAMETRO_VALOR is not checked here.
         /// </summary>
         public void OnAfterAdd()
         {
             // Por default a existe uma única PK (int) em TCS_PARAMETRO_VALOR.
-            this.IdParametroValor = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdParametroValor = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

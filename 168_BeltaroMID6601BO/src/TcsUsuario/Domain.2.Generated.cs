@@ -174,16 +174,15 @@ namespace Beltaro.MID6601.BO.TcsUsuario
         #region Entity Methods
         
         /// <summary>
-        /// Runs after a record is added. IdPerfil becomes the absolute value of the first four
-        /// bytes of a new Guid read as an Int32, giving 0 to int.MaxValue; for example, -1 becomes
-        /// 1. Bytes that read as int.MinValue make Math.Abs throw OverflowException. Uniqueness is
-        /// not checked here.
+        /// Runs after a record is added. IdPerfil becomes the first four bytes of a new Guid read
+        /// as an Int32 with the sign bit masked off, giving 0 to int.MaxValue; for example, -1
+        /// becomes int.MaxValue. Uniqueness is not checked here.
         /// </summary>
         public void OnAfterAdd()
         {
             // Setting IdPerfil through the property fires validation and change events. If
             // TemporaryIdPerfil was read earlier, it keeps the value copied at that time.
-            IdPerfil = Math.Abs(System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+            IdPerfil = System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 		
         public void OnBeforeDelete()

@@ -260,10 +260,9 @@ namespace Beltaro.MID6601.BO.TcsUsuario
         public void OnAfterAdd()
         {
             // Reads the first four bytes of a new Guid as an Int32 in machine byte order, then
-            // takes the absolute value. For example, bytes FF FF FF FF read as -1 and become 1,
-            // giving a range of 0 to int.MaxValue. If the bytes read as int.MinValue, Math.Abs
-            // throws OverflowException.
-            IdPerfilFk = Math.Abs(System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+            // masks off the sign bit. For example, bytes FF FF FF FF read as -1 and become
+            // int.MaxValue (2147483647), giving a range of 0 to int.MaxValue.
+            IdPerfilFk = System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // Goes through the property setter, so validation and change events fire just as for a
             // user edit.
             UidUsuarioFk = System.Guid.NewGuid();

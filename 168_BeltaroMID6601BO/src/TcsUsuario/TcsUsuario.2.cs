@@ -355,11 +355,10 @@ namespace Beltaro.MID6601.BO.TcsUsuario
 
 		public void OnAfterAdd()
 		{
-			// Derives the key from the first four bytes of a new Guid read as an Int32, then takes
-			// the absolute value so the key is non-negative. Math.Abs throws OverflowException
-			// when those bytes read as Int32.MinValue, and keys drawn this way are not guaranteed
+			// Derives the key from the first four bytes of a new Guid read as an Int32, then masks
+			// off the sign bit so the key is non-negative. Keys drawn this way are not guaranteed
 			// to be distinct from keys already stored.
-			this.IdPerfilRegraModulo = System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdPerfilRegraModulo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

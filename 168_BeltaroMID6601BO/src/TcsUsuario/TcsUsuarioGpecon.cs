@@ -225,15 +225,15 @@ namespace Beltaro.MID6601.BO.TcsUsuario
         
         /// <summary>
         /// Gives a new record a random key. The first four bytes of a fresh Guid are read as an
-        /// Int32 and the sign is removed. For example, on a little-endian machine the bytes 01 00
-        /// 00 80 give -2147483647, which becomes 2147483647. Because the value is random, two
+        /// Int32 and the sign bit is masked off. For example, on a little-endian machine the
+        /// bytes 01 00 00 80 give -2147483647, which becomes 1. Because the value is random, two
         /// records can receive the same key, and nothing here checks for that.
         /// </summary>
         public void OnAfterAdd()
         {
             // This goes through the property setter, so the key is validated and its change
             // notifications are raised.
-            IdUsuarioGpecon = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));;
+            IdUsuarioGpecon = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;;
         }
         
         public void OnBeforeDelete()

@@ -40,7 +40,7 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
 		#region Events Methods
 		public void OnAfterAdd()
 		{
-			IdPerfil = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdPerfil = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		#endregion Events Methods
 

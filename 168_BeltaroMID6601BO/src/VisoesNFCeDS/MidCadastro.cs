@@ -1074,10 +1074,9 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// The key is built from the first four bytes of a new Guid, read as an Int32, and Abs
-			// then turns a negative reading positive. For example, a reading of -1234 becomes
-			// 1234.
-			IdCadastro = System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// The key is built from the first four bytes of a new Guid, read as an Int32, and the
+			// sign bit is then masked off. For example, a reading of -1 becomes int.MaxValue.
+			IdCadastro = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

@@ -567,11 +567,9 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         public void OnAfterAdd()
         {            
             // Gives a newly added row a provisional key taken from the first four bytes of a fresh
-            // Guid. Math.Abs keeps it non-negative for every value but int.MinValue, where
-            // Math.Abs throws OverflowException, so the add fails in that case instead of
-            // producing a key. Two rows can receive the same number by chance, since only 32 of
-            // the Guid's bits are kept.
-            this.IdCadastro = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+            // Guid. Masking off the sign bit keeps it non-negative. Two rows can receive the same
+            // number by chance, since only 32 of the Guid's bits are kept.
+            this.IdCadastro = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -214,7 +214,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         public void OnAfterAdd()
         {
             EntityUniqueKey = Guid.NewGuid();
-			IdNotaLoteDelete = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdNotaLoteDelete = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

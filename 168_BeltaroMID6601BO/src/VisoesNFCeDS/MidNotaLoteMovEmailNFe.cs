@@ -828,7 +828,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         /// <summary>
         /// Gives a newly added row a non-zero-looking key before it reaches the server: the first
         /// four bytes of a fresh GUID are read as an Int32 and made non-negative. For example,
-        /// bytes 0x10 0x00 0x00 0x80 read little-endian give -2147483632, which becomes 2147483632.
+        /// bytes 0x10 0x00 0x00 0x80 read little-endian give -2147483632, which becomes 16.
         /// The value is random, not sequential, so nothing may rely on key order matching insertion
         /// order.
         /// </summary>
@@ -837,7 +837,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
             //Garante que seja atribuido um valor para o ID
 
             //Start-BeltaroCodingBlock
-            IdNotaLoteMovEmail = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdNotaLoteMovEmail = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             //End-BeltaroCodingBlock
         }
 

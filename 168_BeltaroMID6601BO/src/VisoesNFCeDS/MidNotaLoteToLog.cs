@@ -818,21 +818,20 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
             // Adicionando chave na perspectiva.
             this.EntityUniqueKey = Guid.NewGuid();
             // Each generated id takes the first four bytes of a new Guid as a little-endian Int32
-            // and drops the sign, so the result lies in 0 to int.MaxValue. For example, the bytes
-            // FF FF FF FF read as -1 and become 1. If the four bytes read as int.MinValue,
-            // Math.Abs throws OverflowException and OnAfterAdd stops at this step. In that case
-            // IdNotaLoteDelete, IdNotaLoteMov and IdNotaLoteMovEmail keep their earlier values.
-            this.IdNotaLote = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // and masks off the sign bit, so the result lies in 0 to int.MaxValue. For example,
+            // the bytes FF FF FF FF read as -1 and become int.MaxValue (2147483647).
+            this.IdNotaLote = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // The field is usually already 0 from the constructor, so the setter's equality check
             // makes this a no-op with no validation and no change events. The assignment only has
             // an effect when an earlier step set a different value.
             this.IdNotaLoteDelete = 0;
             // Uses the same derivation as IdNotaLote but a separate Guid, so the two ids are drawn
-            // independently. A value of 0 is possible only if all four bytes are zero.
-            this.IdNotaLoteMov = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // independently. A value of 0 is possible only if the four bytes read as 0 or
+            // int.MinValue.
+            this.IdNotaLoteMov = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // Assigning an int to this Nullable<int> property always leaves it non-null after an
             // add. This holds even though the loaded value may be null.
-            this.IdNotaLoteMovEmail = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdNotaLoteMovEmail = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -713,8 +713,8 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS {
             }
         }
         public void OnAfterAdd() {
-            IdServico = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-         IdServicoDetalhe = (Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0)));
+            IdServico = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
+         IdServicoDetalhe = (BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue);
         }
         public void OnBeforeDelete() {
         }

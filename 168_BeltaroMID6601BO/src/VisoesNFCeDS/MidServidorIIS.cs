@@ -391,8 +391,8 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 			EntityUniqueKey = Guid.NewGuid();
 			// The identifier comes from a separate Guid than EntityUniqueKey, so the two values
 			// are unrelated. BitConverter reads the first four bytes of that Guid as an Int32, and
-			// Math.Abs makes it non-negative before it is stored.
-			IdServidor = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// masking off the sign bit makes it non-negative before it is stored.
+			IdServidor = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

@@ -855,11 +855,11 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         public void OnAfterAdd()
         {
-            // Builds the key from the first four bytes of a new Guid read as an Int32, then takes
-            // its absolute value so the key is not negative. For example, bytes 01 00 00 80 read
-            // on a little-endian machine give -2147483647, which becomes 2147483647. The key is
+            // Builds the key from the first four bytes of a new Guid read as an Int32, then masks
+            // off its sign bit so the key is not negative. For example, bytes 01 00 00 80 read
+            // on a little-endian machine give -2147483647, which becomes 1. The key is
             // random rather than sequential, so no row order can be inferred from it.
-            this.IdNotaNfcLog = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdNotaNfcLog = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -247,7 +247,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS {
             // The key comes from the first four bytes of a fresh Guid read as an Int32, so it is
             // random, not sequential, and two adds can in rare cases produce the same value;
             // nothing here checks for a collision before the row is saved.
-            this.IdNota = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            this.IdNota = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
         }
 
         public void OnBeforeDelete() {

@@ -76,12 +76,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 		    	/// <summary>
 		    	/// Runs after the record is added and assigns the key on the client, since IdNotaCc
 		    	/// is marked as an automatic sequence and no key arrives from input. The first four
-		    	/// bytes of a new Guid are read as a little-endian Int32, and Math.Abs clears the
-		    	/// sign, so a key of -12345 becomes 12345. The key is random, not sequential, so
+		    	/// bytes of a new Guid are read as a little-endian Int32, and masking clears the
+		    	/// sign bit, so a key of -1 becomes int.MaxValue. The key is random, not sequential, so
 		    	/// two added records are not ordered by key.
 		    	/// </summary>
 		    	public void OnAfterAdd()
-		    	{IdNotaCc = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		    	{IdNotaCc = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		    	}public void OnBeforeDelete() {}
 
             #endregion

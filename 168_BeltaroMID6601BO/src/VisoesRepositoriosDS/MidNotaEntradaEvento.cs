@@ -259,7 +259,7 @@ namespace  Beltaro.MID6601.BO.VisoesRepositoriosDS
             // Fills the second key column with a non-negative value taken from the first four
             // bytes of a new Guid, so each event added to a nota gets its own detail id. IdNota
             // plus this id form the primary key.
-            IdServicoDetalhe = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdServicoDetalhe = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

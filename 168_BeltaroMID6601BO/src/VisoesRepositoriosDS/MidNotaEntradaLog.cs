@@ -640,9 +640,9 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         {
             // The key is taken from the first four bytes of a new Guid, read as an Int32 in
             // machine byte order, then made non-negative. For example, bytes 01 00 00 00 give 1,
-            // and FF FF FF FF give -1, which becomes 1. Values are random, not sequential, and
-            // this step does not check them for uniqueness.
-            this.IdNotaEntradaLog = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // and FF FF FF FF give -1, which becomes int.MaxValue. Values are random, not
+            // sequential, and this step does not check them for uniqueness.
+            this.IdNotaEntradaLog = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

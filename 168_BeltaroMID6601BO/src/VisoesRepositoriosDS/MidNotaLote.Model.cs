@@ -585,7 +585,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         /// </summary>
         public void OnAfterAdd()
         {
-            IdNotaLote = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdNotaLote = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -365,11 +365,11 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 		public void OnAfterAdd()
 		{
 			// The new key is taken from the first four bytes of a fresh Guid, read as an Int32 and
-			// made non-negative with Math.Abs, so the key is random rather than a sequence. For
-			// example, bytes FF FF FF FF read as -1 and are stored as 1. This assignment goes
-			// through the IdNotaLoteDelete setter, so it is validated and raises the change
-			// notifications like any other edit.
-			this.IdNotaLoteDelete = (Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0)));
+			// made non-negative by masking off the sign bit, so the key is random rather than a
+			// sequence. For example, bytes FF FF FF FF read as -1 and are stored as int.MaxValue.
+			// This assignment goes through the IdNotaLoteDelete setter, so it is validated and
+			// raises the change notifications like any other edit.
+			this.IdNotaLoteDelete = (BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue);
 		}
 
 		/// <summary>Invocado antes da deleção desta entidade.</summary>

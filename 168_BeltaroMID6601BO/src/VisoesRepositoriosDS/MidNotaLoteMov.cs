@@ -727,11 +727,9 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         public void OnAfterAdd()
         {
            // The temporary key is random: the first four bytes of a new Guid read as an Int32,
-           // made non-negative so it cannot be taken for a database identity. Math.Abs throws
-           // OverflowException when those bytes read as int.MinValue, so a failure here can be
-           // rare and random. Two added entities can draw the same value, and nothing here checks
-           // for that.
-           IdNotaLoteMov = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+           // made non-negative so it cannot be taken for a database identity. Two added entities
+           // can draw the same value, and nothing here checks for that.
+           IdNotaLoteMov = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
         }
 
         #endregion

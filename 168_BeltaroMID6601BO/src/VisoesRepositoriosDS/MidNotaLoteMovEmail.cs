@@ -523,12 +523,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
         public void OnAfterAdd()
         {
-			// Takes the first four bytes of a fresh Guid as an Int32 and drops the sign, so each
-			// added record gets a random non-negative key rather than a sequential one. For
-			// example, bytes that read as -70000 give the key 70000. The value goes through the
+			// Takes the first four bytes of a fresh Guid as an Int32 and masks off the sign bit, so
+			// each added record gets a random non-negative key rather than a sequential one. For
+			// example, bytes that read as -1 give the key int.MaxValue. The value goes through the
 			// IdNotaLoteMovEmail setter, so it is validated and raises the change events like any
 			// other edit, and it replaces whatever key the record held before.
-			this.IdNotaLoteMovEmail = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdNotaLoteMovEmail = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

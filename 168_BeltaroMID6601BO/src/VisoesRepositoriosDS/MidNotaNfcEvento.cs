@@ -273,11 +273,10 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 		/// </summary>
 		public void OnAfterAdd()
 		{
-		    // Reads the first four bytes of a new GUID as an Int32 and drops the sign, so the
-		    // result lies from 0 to int.MaxValue. For example, a value of -5 becomes 5. Zero can
-		    // come out. If those bytes read as int.MinValue, Math.Abs throws OverflowException,
-		    // and the add then fails.
-		    IdServicoDetalhe = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		    // Reads the first four bytes of a new GUID as an Int32 and masks off the sign bit, so
+		    // the result lies from 0 to int.MaxValue. For example, a value of -1 becomes
+		    // int.MaxValue. Zero can come out.
+		    IdServicoDetalhe = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		/// <summary>
 		/// Runs before a delete and has no effect on the record.

@@ -348,10 +348,9 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         public void OnAfterAdd()
         {
             // Draws a new detail id from the first four bytes of a fresh Guid, so the two-part key
-            // is filled without reading the table. Math.Abs keeps the result in 0..int.MaxValue.
-            // If the four bytes read as int.MinValue, Math.Abs throws OverflowException, because
-            // +2147483648 does not fit in an int.
-            IdServicoDetalhe = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // is filled without reading the table. Masking off the sign bit keeps the result in
+            // 0..int.MaxValue.
+            IdServicoDetalhe = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         #endregion
         #region OnBeforeDelete

@@ -83,10 +83,10 @@ public class MidNotaNfeLog: Beltaro.Data.Entity
 	public void OnAfterAdd()
 	{
 		// The key comes from the first four bytes of a new GUID read as an Int32 and made
-		// non-negative, so uniqueness is only probabilistic and two log rows can collide. Math.Abs
-		// throws OverflowException when those bytes read as Int32.MinValue. Example: bytes
-		// 0xFE,0xFF,0xFF,0xFF read little-endian as -2, which becomes 2.
-		this.IdNotaNfeLog = Math.Abs (BitConverter.ToInt32 (Guid.NewGuid ().ToByteArray (), 0));
+		// non-negative, so uniqueness is only probabilistic and two log rows can collide.
+		// Example: bytes 0xFE,0xFF,0xFF,0xFF read little-endian as -2, which becomes
+		// 2147483646.
+		this.IdNotaNfeLog = BitConverter.ToInt32 (Guid.NewGuid ().ToByteArray (), 0) & int.MaxValue;
 	}
 
 	/// <summary>

@@ -213,10 +213,10 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 		public void OnAfterAdd()
         {
 			// Takes the first four bytes of a new GUID as a little-endian Int32 and makes it
-			// non-negative. For example, bytes 05 00 00 80 read as -2147483643, which becomes
-			// 2147483643. The value is random, not sequential, so uniqueness within one invoice
-			// depends on chance.
-			this.IdServicoDetalhe = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// non-negative. For example, bytes 05 00 00 80 read as -2147483643, which becomes 5.
+			// The value is random, not sequential, so uniqueness within one invoice depends on
+			// chance.
+			this.IdServicoDetalhe = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		public void OnBeforeDelete()

@@ -618,9 +618,9 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         {
             // A new key is built from the first four bytes of a fresh GUID, read as an Int32 and
             // made non-negative. For example, bytes 2A 00 00 00 give 42, and bytes FE FF FF FF
-            // give -2, which Math.Abs turns into 2. The value is not drawn from a database
+            // give -2, which masking turns into 2147483646. The value is not drawn from a database
             // sequence, so it does not depend on the order in which rows are added.
-            this.IdNotaNfsLog = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdNotaNfsLog = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>
