@@ -25,7 +25,6 @@ namespace Beltaro.MID6601.BO.MidParamDS
                 AuthorizationResult result = authorize();
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
