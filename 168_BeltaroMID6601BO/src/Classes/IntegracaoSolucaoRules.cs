@@ -41,7 +41,7 @@ namespace Beltaro.MID6601.BO.Classes
 				{
 					solucaoIP = new MID_SOLUCAO_IP()
 					{
-						ID_IP = System.Math.Abs(Guid.NewGuid().GetHashCode()),
+						ID_IP = Guid.NewGuid().GetHashCode() & int.MaxValue,
 						ID_SOLUCAO = (byte)solucaoData.IdOrigem,
 						ENDERECO_IP = item
 					};

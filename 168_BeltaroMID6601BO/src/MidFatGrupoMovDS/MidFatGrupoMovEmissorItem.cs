@@ -321,10 +321,8 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         public void OnAfterAdd()
         {
             // Builds the key from the first 8 bytes of a new Guid, so keys are random rather than
-            // sequential. Math.Abs keeps the result in 0..Int64.MaxValue. If those bytes read as
-            // Int64.MinValue, Math.Abs throws OverflowException, because that value has no
-            // positive counterpart.
-            IdFatGrupoMovEmissorItem = Math.Abs(BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0));
+            // sequential. Masking off the sign bit keeps the result in 0..Int64.MaxValue.
+            IdFatGrupoMovEmissorItem = BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0) & long.MaxValue;
         }
         /// <summary>
         /// Nothing runs before a delete.
