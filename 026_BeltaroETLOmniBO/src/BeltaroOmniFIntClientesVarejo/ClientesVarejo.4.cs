@@ -591,11 +591,11 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo {
         /// Runs after a record is added and gives it a random origin key.
         /// </summary>
         public void OnAfterAdd() {
-            // The first four bytes of a new Guid are read as an Int32, and Math.Abs makes the
-            // result non-negative. For example, bytes that read as -123456 give a key of 123456.
-            // Two records can end up with the same value. Because of that, the key of two columns
-            // declared above also depends on CodigoCliente.
-            PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // The first four bytes of a new Guid are read as an Int32, and masking off the sign
+            // bit makes the result non-negative. For example, bytes that read as -123456 give a
+            // key of 2147360192. Two records can end up with the same value. Because of that,
+            // the key of two columns declared above also depends on CodigoCliente.
+            PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 
         }
 

@@ -510,9 +510,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
 			// Random key parts come from the first bytes of fresh GUIDs, so ItemPropriedade falls
 			// in 0..32767 (the sign bit is masked off).
 			ItemPropriedade = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
-			// PrefixoErpOrigem falls in 0..2147483647. Math.Abs throws OverflowException if the
-			// bytes decode to int.MinValue.
-			PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// PrefixoErpOrigem falls in 0..2147483647.
+			PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 

@@ -911,12 +911,11 @@ currentMapping.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "DataParaT
 
 		/// <summary>
 		/// Gives a new entity its ID_BELTARO key from the first four bytes of a fresh Guid, made
-		/// non-negative. Math.Abs throws OverflowException when those bytes read as int.MinValue.
-		/// Nothing here checks the value against existing rows.
+		/// non-negative. Nothing here checks the value against existing rows.
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));;
+			PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;;
 		}
 		public void OnBeforeDelete()
 		{

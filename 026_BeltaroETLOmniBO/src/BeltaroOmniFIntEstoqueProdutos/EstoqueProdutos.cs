@@ -3060,11 +3060,12 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
         public void OnAfterAdd()
         {
             // BitConverter reads the first four GUID bytes in host byte order, which is
-            // little-endian on x86 and x64, and Math.Abs then makes the result non-negative. For
-            // example, bytes 10 00 00 80 read as 0x80000010, which is -2147483632 and becomes
-            // 2147483632. Because the assignment goes through the PrefixoErpOrigem setter, it is
-            // validated and raises Changing and Changed like any other edit.
-            PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // little-endian on x86 and x64, and masking off the sign bit then makes the
+            // result non-negative. For example, bytes 10 00 00 80 read as 0x80000010, which
+            // is -2147483632 and becomes 16. Because the assignment goes through the
+            // PrefixoErpOrigem setter, it is validated and raises Changing and Changed like
+            // any other edit.
+            PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -2015,10 +2015,9 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
         public void OnAfterAdd()
         {
             // The new key is the first four bytes of a fresh Guid read as an Int32, then made
-            // non-negative, so it falls in 0..int.MaxValue. If those bytes read as int.MinValue,
-            // Math.Abs throws OverflowException. The value is random and nothing here checks it
-            // against existing rows.
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // non-negative, so it falls in 0..int.MaxValue. The value is random and nothing here
+            // checks it against existing rows.
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

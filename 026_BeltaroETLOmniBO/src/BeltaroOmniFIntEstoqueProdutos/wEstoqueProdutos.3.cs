@@ -288,11 +288,11 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
 		/// </summary>
 		public void OnAfterAdd()
 		{
-				// Takes the first four bytes of a fresh Guid as an Int32 and drops the sign, so
-				// each new record gets a non-negative origin identifier that needs no database
-				// round trip. Because it is random rather than sequential, two records can share a
-				// value, and nothing here checks for that.
-				this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+				// Takes the first four bytes of a fresh Guid as an Int32 and masks off the sign
+				// bit, so each new record gets a non-negative origin identifier that needs no
+				// database round trip. Because it is random rather than sequential, two records
+				// can share a value, and nothing here checks for that.
+				this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

@@ -26,7 +26,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 
         public void OnAfterAdd()
         {
-           PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+           PrefixoErpOrigem = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         public void OnBeforeDelete()

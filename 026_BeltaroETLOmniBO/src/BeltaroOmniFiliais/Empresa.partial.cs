@@ -378,8 +378,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
             // Gives a new record non-negative replacement key values taken from the first four
             // bytes of a fresh Guid. Two new records can still draw the same value, since only 32
             // bits are used.
-            this.Empresa1 = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.Empresa1 = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			#endregion Validações Para Geração de Chaves para Propriedades de Replicação
 			
 		}

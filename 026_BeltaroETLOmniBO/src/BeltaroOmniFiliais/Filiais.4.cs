@@ -79,10 +79,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
         public void OnAfterAdd()
         {
             // BitConverter reads the first four Guid bytes as a little-endian int. For example,
-            // bytes FF FF FF FF give -1, which Math.Abs turns into 1. Bytes 00 00 00 80 give
-            // int.MinValue, and Math.Abs throws OverflowException for that value because its
-            // positive form does not fit in an int.
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // bytes FF FF FF FF give -1, which masking off the sign bit turns into 2147483647.
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -1275,7 +1275,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 
         public void OnAfterAdd()
         {
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+            this.PrefixoErpOrigem = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -898,7 +898,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
 			// A new entity gets a non-negative key part taken from the first four bytes of a fresh
 			// Guid. It can repeat across entities, so uniqueness relies on Colecao as the other
 			// key part.
-			this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}	
 		
 		/// <summary>

@@ -578,10 +578,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
 
         public void OnAfterAdd()
         {
-            // The first four bytes of a new GUID are read as an int, and the sign is dropped, so
-            // the key is zero or positive. Uniqueness is not checked here; it relies on the key
-            // pair with Cor.
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // The first four bytes of a new GUID are read as an int, and the sign bit is masked
+            // off, so the key is zero or positive. Uniqueness is not checked here; it relies on
+            // the key pair with Cor.
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

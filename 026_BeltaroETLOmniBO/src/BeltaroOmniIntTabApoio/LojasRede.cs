@@ -387,7 +387,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
 		{
 		    // Builds a new key from the first four bytes of a fresh GUID, made non-negative. It is
 		    // not sequential and is not checked for uniqueness here.
-		    this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		    this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		/// <summary>

@@ -1750,9 +1750,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
         {
             #region Do not insert any custom code.
             // The key is made from the first four bytes of a new GUID, read as an Int32 and made
-            // non-negative. If those bytes read as int.MinValue, Math.Abs throws
-            // OverflowException.
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // non-negative.
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			#endregion Do not insert any custom code.
         }
         #endregion OnAdd methods

@@ -21,10 +21,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
         /// </summary>
         public void OnAfterAdd()
 		{
-            // Math.Abs(int.MinValue) throws OverflowException. That happens when the first four
-            // GUID bytes read as that one value, so adding can fail, rarely. Otherwise the prefix
-            // is zero or positive, up to int.MaxValue.
-            PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // The sign bit is masked off, so the prefix is zero or positive, up to int.MaxValue.
+            PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
         /// <summary>

@@ -522,7 +522,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
             // Gives a newly added category a key built from the first four bytes of a fresh Guid,
             // read as an Int32 and made non-negative. No sequence or lookup is consulted, so the
             // value is unrelated to any key already stored.
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -562,7 +562,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 
         public void OnAfterAdd()
         {
-            PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -518,7 +518,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
         /// </summary>
         public void OnAfterAdd()
         {
-            PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

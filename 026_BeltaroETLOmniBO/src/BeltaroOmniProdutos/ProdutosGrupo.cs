@@ -567,9 +567,9 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
         public void OnAfterAdd()
         {
             // Assigns a new key from the first four bytes of a fresh GUID read as an Int32, with
-            // Math.Abs applied so the value is not negative. The number is random, not sequential,
-            // so two groups are not ordered by when they were added.
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // the sign bit masked off so the value is not negative. The number is random, not
+            // sequential, so two groups are not ordered by when they were added.
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

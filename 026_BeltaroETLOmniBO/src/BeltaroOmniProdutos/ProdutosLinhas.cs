@@ -613,10 +613,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
         /// </summary>    
         public void OnAfterAdd()
         {
-             // Builds a new key value from the first four bytes of a fresh Guid. Math.Abs keeps it
-             // at zero or above, so each added record gets a pseudo-random non-negative identifier
-             // instead of a database sequence value.
-             PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+             // Builds a new key value from the first four bytes of a fresh Guid. Masking
+             // off the sign bit keeps it at zero or above, so each added record gets a
+             // pseudo-random non-negative identifier instead of a database sequence value.
+             PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

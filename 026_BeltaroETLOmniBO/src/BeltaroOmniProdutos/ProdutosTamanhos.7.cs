@@ -14,10 +14,9 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
         public void OnAfterAdd()
         {
             // The first four bytes of a fresh Guid give an Int32 that is random across records.
-            // Math.Abs makes it non-negative, so zero is possible. If those bytes read as
-            // Int32.MinValue, Math.Abs throws OverflowException and the add fails. This value is
+            // Masking off the sign bit makes it non-negative, so zero is possible. This value is
             // only set on add, so a record keeps its prefix across later saves.
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         #region Member 
 

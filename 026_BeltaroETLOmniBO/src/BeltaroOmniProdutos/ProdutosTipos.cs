@@ -349,8 +349,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
         public void OnAfterAdd()
         {
             // Gives a new row a random identifier taken from the first four bytes of a new GUID.
-            // Math.Abs drops the sign of that number.
-            PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // The sign bit of that number is masked off.
+            PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         /// <summary>
         /// Nothing has to happen before a delete.

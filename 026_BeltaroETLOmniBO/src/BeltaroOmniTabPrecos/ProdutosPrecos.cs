@@ -997,10 +997,9 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
         ///</summary>
         public void OnAfterAdd()
         {
-            // The first four bytes of a new Guid are read as an int and made non-negative. If
-            // those bytes form Int32.MinValue, Math.Abs throws OverflowException. Two entities can
-            // also receive the same value.
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            // The first four bytes of a new Guid are read as an int and made non-negative. Two
+            // entities can also receive the same value.
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

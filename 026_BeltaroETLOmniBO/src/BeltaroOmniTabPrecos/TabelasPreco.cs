@@ -1064,11 +1064,10 @@ using Beltaro.Business.Tools;
         
         /// <summary>
         /// Gives a newly added row a key value from the first four bytes of a fresh GUID, made
-        /// non-negative. If those bytes form int.MinValue, Math.Abs throws OverflowException.
-        /// Uniqueness is not checked against existing rows.
+        /// non-negative. Uniqueness is not checked against existing rows.
         /// </summary>
         public void OnAfterAdd() {
-            this.PrefixoErpOrigem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete() {

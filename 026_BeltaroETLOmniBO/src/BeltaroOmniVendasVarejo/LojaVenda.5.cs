@@ -110,10 +110,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
     	public void OnAfterAdd() {
             // Gives each new record a random, non-negative origin prefix taken from the first four
             // bytes of a new Guid. Example: bytes 0x9C,0xFF,0xFF,0xFF read little-endian give
-            // -100, and Abs turns that into 100. The range is 0 to int.MaxValue. Math.Abs throws
-            // OverflowException when the four bytes read as int.MinValue. Because the value is
-            // random, two records can get the same prefix, though rarely.
-            PrefixoErpOrigem = System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // -100, and masking off the sign bit turns that into 2147483548. The range is 0 to
+            // int.MaxValue. Because the value is random, two records can get the same prefix,
+            // though rarely.
+            PrefixoErpOrigem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>
