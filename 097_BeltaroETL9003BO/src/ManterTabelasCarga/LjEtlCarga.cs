@@ -413,7 +413,7 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 			// A new table gets a key taken from the first four bytes of a fresh GUID, made
 			// non-negative. This value replaces whatever IdTabela held before, so any children
 			// that were keyed to the earlier value no longer match it.
-			IdTabela = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdTabela = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		public void OnBeforeDelete ()
 		{

@@ -69,11 +69,10 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga{
         /// </summary>
         public void OnAfterAdd()
         {
-            // Abs keeps the key from being negative for every value except int.MinValue, which has
-            // no positive counterpart, so Math.Abs throws OverflowException on it. Distinct GUIDs
-            // can share their first four bytes, so two new rows can draw the same key. Example:
-            // bytes 0xFF,0xFF,0xFF,0xFF give -1, stored as 1.
-            IdTabelaColuna = global::System.Math.Abs(global::System.BitConverter.ToInt32(global::System.Guid.NewGuid().ToByteArray(), 0));
+            // Masking off the sign bit keeps the key from being negative. Distinct GUIDs can share
+            // their first four bytes, so two new rows can draw the same key. Example: bytes
+            // 0xFF,0xFF,0xFF,0xFF give -1, stored as 2147483647.
+            IdTabelaColuna = global::System.BitConverter.ToInt32(global::System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

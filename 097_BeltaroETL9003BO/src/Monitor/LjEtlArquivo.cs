@@ -370,7 +370,7 @@ namespace Beltaro.ETL9003.BO.Monitor
 
         public void OnAfterAdd()
         {
-            IdEtlArquivo = Math.Abs(BitConverter.ToInt32((Guid.NewGuid().ToByteArray()), 0));
+            IdEtlArquivo = BitConverter.ToInt32((Guid.NewGuid().ToByteArray()), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

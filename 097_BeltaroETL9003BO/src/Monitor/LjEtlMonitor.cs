@@ -1496,20 +1496,19 @@ namespace Beltaro.ETL9003.BO.Monitor {
         public void OnAfterAdd()
         {
             // Gives the key field Ano a provisional value right after the entity is added. Four
-            // bytes of a fresh Guid are read as an Int32, and Math.Abs makes the value
-            // non-negative. If those bytes read as int.MinValue, Math.Abs throws
-            // OverflowException, because that value has no positive counterpart in Int32.
-            this.Ano = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // bytes of a fresh Guid are read as an Int32, and masking off the sign bit makes
+            // the value non-negative.
+            this.Ano = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // Dia gets its own fresh Guid, so it is drawn independently of Ano. Together the key
             // fields differ from any key already in the change set unless the draws collide.
-            this.Dia = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.Dia = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // Id is drawn the same way. The detail lines match their parent on Id together with
             // the other key fields, so any detail lines created after this point must copy this
             // value.
-            this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // Mes is drawn last. Each setter runs ValidateProperty and raises change notification,
             // so this method fires four change notifications in a row.
-            this.Mes = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.Mes = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         /// <summary>

@@ -439,7 +439,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         {
             //Método para inserir lógica das propriedades, após o entidade ser adicionada no contexto
 
-            IdEtlProcesso = Math.Abs(BitConverter.ToInt32((Guid.NewGuid().ToByteArray()), 0));//see:http://msdn.microsoft.com/en-us/library/system.guid.aspx#Y947
+            IdEtlProcesso = BitConverter.ToInt32((Guid.NewGuid().ToByteArray()), 0) & int.MaxValue;//see:http://msdn.microsoft.com/en-us/library/system.guid.aspx#Y947
 
         }
 

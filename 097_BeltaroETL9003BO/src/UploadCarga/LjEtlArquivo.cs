@@ -463,12 +463,10 @@ namespace Beltaro.ETL9003.BO.UploadCarga
         {
             // Assigns a provisional non-negative key as soon as the entity is added on the client,
             // so it can be told apart from other new rows before the database assigns the real
-            // sequence value. The first four bytes of a fresh Guid become an Int32, and Math.Abs
-            // makes the result non-negative. For example, bytes whose Int32 value is -12345 give
-            // 12345. Two new entities can still, rarely, get the same value. If the four bytes
-            // read as Int32.MinValue, Math.Abs throws OverflowException, because that value has no
-            // positive counterpart.
-            this.IdEtlArquivo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // sequence value. The first four bytes of a fresh Guid become an Int32, and masking off
+            // the sign bit makes the result non-negative. For example, bytes whose Int32 value is
+            // -12345 give 2147471303. Two new entities can still, rarely, get the same value.
+            this.IdEtlArquivo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>
