@@ -484,10 +484,10 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital
 
         public void OnAfterAdd()
         {
-            // A new record gets its Id from the first four bytes of a fresh GUID, passed through
-            // Math.Abs. It is random rather than sequential, so it cannot be relied on to grow in
+            // A new record gets its Id from the first four bytes of a fresh GUID, with the sign bit
+            // masked off. It is random rather than sequential, so it cannot be relied on to grow in
             // insert order.
-            Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

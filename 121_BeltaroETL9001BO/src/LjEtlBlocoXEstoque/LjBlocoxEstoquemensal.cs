@@ -624,9 +624,8 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXEstoque
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// Math.Abs throws OverflowException when the four bytes read as int.MinValue. Any
-			// other value gives a result from 0 to int.MaxValue.
-			Tamanho = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// The sign bit is masked off, so the result lies from 0 to int.MaxValue.
+			Tamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		public void OnBeforeDelete()

@@ -391,12 +391,12 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
 
         /// <summary>
         /// Assigns a random positive Id from the first four bytes of a new GUID, so a record added
-        /// on the client has a key before the store sees it. Math.Abs turns a negative value
-        /// positive, so for example -12345 becomes 12345.
+        /// on the client has a key before the store sees it. Masking off the sign bit turns a
+        /// negative value positive, so for example -12345 becomes 2147471303.
         /// </summary>
         public void OnAfterAdd()
         {
-            this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

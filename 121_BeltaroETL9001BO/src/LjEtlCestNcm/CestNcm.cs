@@ -372,7 +372,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         {
             // A new record gets a non-negative Id taken from the first four bytes of a new Guid.
             // It is not drawn from a sequence.
-            this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -285,9 +285,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// The new Id is built from the first 4 bytes of a new Guid, made non-negative. If
-			// those bytes form int.MinValue, Math.Abs throws an OverflowException.
-			this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// The new Id is built from the first 4 bytes of a new Guid, made non-negative.
+			this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

@@ -376,9 +376,9 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 		public void OnAfterAdd()
 		{
 			// Builds a new Id from the first four bytes of a fresh GUID, made non-negative by
-			// Math.Abs. No sequence is involved, so two new rows can in principle get the same
-			// value.
-			this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// masking off the sign bit. No sequence is involved, so two new rows can in
+			// principle get the same value.
+			this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

@@ -88,10 +88,9 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
 
         public void OnAfterAdd()
         {       
-            // Gives a new entity an id from the first four bytes of a fresh Guid. Math.Abs keeps
-            // it non-negative but throws OverflowException when those bytes read as int.MinValue,
-            // and distinct Guids can still yield the same id.
-            Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Gives a new entity an id from the first four bytes of a fresh Guid. Masking off the
+            // sign bit keeps it non-negative, and distinct Guids can still yield the same id.
+            Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         public void OnBeforeDelete()

@@ -311,10 +311,9 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
         /// </summary>
         public void OnAfterAdd()
         {
-            // Math.Abs keeps the id non-negative. It throws OverflowException if the 4 bytes
-            // decode to int.MinValue, which happens with 0x00,0x00,0x00,0x80. For example, the
-            // bytes FF FF FF FF give -1, and Abs turns that into 1.
-            this.IdFinalidade = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Masking off the sign bit keeps the id non-negative. For example, the bytes FF
+            // FF FF FF give -1, which becomes 2147483647.
+            this.IdFinalidade = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

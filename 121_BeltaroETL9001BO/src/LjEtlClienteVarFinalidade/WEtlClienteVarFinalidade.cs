@@ -347,11 +347,10 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 		  public void OnAfterAdd()
 		  {
                           // The purpose id is taken from the first four bytes of a new Guid, and
-                          // its sign is removed with Math.Abs so that it stays non-negative.
-                          // Math.Abs throws OverflowException when those bytes read as
-                          // int.MinValue. Distinct records can also receive the same value, which
+                          // its sign bit is masked off so that it stays non-negative.
+                          // Distinct records can also receive the same value, which
                           // collides on the three-part key.
-                          IdFinalidade = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+                          IdFinalidade = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		  }
 		  public void OnBeforeDelete()
 		  {

@@ -454,9 +454,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
         {
             // The new Id comes from the first four bytes of a fresh Guid, made non-negative. It is
             // not checked against existing rows, so two documents under the same client and branch
-            // can collide. Math.Abs throws OverflowException when those bytes read as
-            // int.MinValue.
-            this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // can collide.
+            this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         #endregion
        

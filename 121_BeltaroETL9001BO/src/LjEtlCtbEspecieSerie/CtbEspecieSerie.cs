@@ -366,9 +366,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
 		public void OnAfterAdd()
 		{
 			// New keys come from the first four bytes of a fresh Guid, made non-negative, so they
-			// fall in 0..int.MaxValue. Uniqueness is not checked. Math.Abs throws
-			// OverflowException when those bytes form int.MinValue.
-			this.EspecieSerie = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// fall in 0..int.MaxValue. Uniqueness is not checked.
+			this.EspecieSerie = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

@@ -391,11 +391,9 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo
         public void OnAfterAdd()
         {
             // Builds a temporary key from the first four bytes of a new Guid, made non-negative so
-            // it never looks like a negative id. If those bytes read as int.MinValue, Math.Abs
-            // throws OverflowException, so this call can fail about once in four billion adds.
-            // Keys made this way are random, not sequential, and two new records can in rare cases
-            // get the same value.
-            IdExcecaoGrupo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // it never looks like a negative id. Keys made this way are random, not sequential, and
+            // two new records can in rare cases get the same value.
+            IdExcecaoGrupo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         #endregion
         #region OnBeforeDelete

@@ -1590,11 +1590,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 		{
 			// The key is the first four bytes of a new Guid read as an Int32, made non-negative.
 			// The result lies between 0 and int.MaxValue. For example, if the first four bytes
-			// read as -123456, the key is 123456. If they read as int.MinValue, Math.Abs throws
-			// OverflowException, because +2147483648 does not fit in an int. Child rows are
+			// read as -123456, the key is 2147360192. Child rows are
 			// matched to this parent by this value, so it must be set before any child copies it
 			// into its own IdExcecaoImposto.
-			this.IdExcecaoImposto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdExcecaoImposto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		public void OnBeforeDelete()
 		{

@@ -1501,10 +1501,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 			// produce the same key, so uniqueness rests on chance, not on a sequence.
 			this.IdExcecaoAjuste = Math.Abs(BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0));
 			// Only the first 4 bytes of a fresh GUID are used here, which matches the int width of
-			// IdExcecaoImposto. For example, the bytes FF FF FF FF read as -1 and become 1.
-			// IdImposto, the third part of the composite key, is not assigned here and keeps
-			// whatever value it already holds.
-			this.IdExcecaoImposto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// IdExcecaoImposto. For example, the bytes FF FF FF FF read as -1 and become
+			// 2147483647. IdImposto, the third part of the composite key, is not assigned here
+			// and keeps whatever value it already holds.
+			this.IdExcecaoImposto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 				
 		public void OnBeforeDelete()

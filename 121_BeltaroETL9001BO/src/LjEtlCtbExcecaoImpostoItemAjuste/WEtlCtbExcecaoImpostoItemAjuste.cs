@@ -1164,9 +1164,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 			// additions can, rarely, get the same id.
 			IdExcecaoAjuste = Math.Abs(BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0));
 			// Same approach on 32 bits, where collisions are far more likely than with the 64-bit
-			// id. Math.Abs throws on Int32.MinValue. A separate Guid is drawn so the two keys do
-			// not share bytes.
-			IdExcecaoImposto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// id. A separate Guid is drawn so the two keys do not share bytes.
+			IdExcecaoImposto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 				
 		public void OnBeforeDelete()

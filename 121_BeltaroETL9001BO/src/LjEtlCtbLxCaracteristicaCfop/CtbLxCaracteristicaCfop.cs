@@ -505,11 +505,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
         /// <summary>
         /// Gives a new row a pseudo-random non-negative key taken from the first four bytes of a
         /// new Guid. Uniqueness is not checked, so collisions are possible though unlikely.
-        /// Math.Abs throws OverflowException when those bytes give Int32.MinValue.
         /// </summary>
         public void OnAfterAdd()
         {
-            CtbTipoOperacao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            CtbTipoOperacao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         public void OnBeforeDelete()
         {

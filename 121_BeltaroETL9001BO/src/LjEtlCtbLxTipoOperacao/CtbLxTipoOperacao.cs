@@ -458,10 +458,9 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxTipoOperacao
 		public void OnAfterAdd()
 		{
 		    // A new key is drawn from the first four bytes of a fresh Guid, read as a signed
-		    // Int32, and made non-negative with Math.Abs. The result is random, not sequential, so
-		    // two rows can still collide. If those bytes read as int.MinValue, Math.Abs throws
-		    // OverflowException, because +2147483648 does not fit in an int.
-		    this.CtbTipoOperacao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		    // Int32, and made non-negative by masking off the sign bit. The result is random, not
+		    // sequential, so two rows can still collide.
+		    this.CtbTipoOperacao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

@@ -508,11 +508,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 		{
 			// Fills the size sub-item key with a pseudo-random non-negative number when a line is
 			// added. BitConverter reads the first four bytes of a fresh GUID as an Int32, and
-			// Math.Abs drops the sign. For example, bytes 05 00 00 00 give 5, and FF FF FF FF
-			// gives -1, which becomes 1. Because the value is random, two lines of the same
-			// invoice, print item and tax can collide on this key part; nothing here checks for
-			// that.
-			SubItemTamanho = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));			
+			// the sign bit is masked off. For example, bytes 05 00 00 00 give 5, and FF FF FF
+			// FF gives -1, which becomes 2147483647. Because the value is random, two lines of
+			// the same invoice, print item and tax can collide on this key part; nothing here
+			// checks for that.
+			SubItemTamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;			
 		}
 #endregion
 		#region OnDelete

@@ -575,10 +575,9 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 				public void OnAfterAdd()
         {
 					// The key comes from the first four bytes of a new Guid, read as an Int32 and
-					// made non-negative. Math.Abs throws OverflowException when those bytes read
-					// as int.MinValue, so the add fails in that case. Any other value gives 0 to
-					// int.MaxValue, and distinct items are not guaranteed distinct values.
-					SubItemTamanho = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+					// made non-negative, so any value gives 0 to int.MaxValue, and distinct
+					// items are not guaranteed distinct values.
+					SubItemTamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 
         }
 				public void OnBeforeDelete()

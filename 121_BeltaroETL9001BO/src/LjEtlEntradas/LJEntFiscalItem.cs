@@ -440,9 +440,9 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 		public void OnAfterAdd()
         {
             // The sub-item key part is random, not sequential. It takes the first four bytes of a
-            // new Guid as an Int32 and drops the sign, so a new line gets a non-negative value
-            // without reading the existing lines of the invoice.
-            SubItemTamanho = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // new Guid as an Int32 and masks off the sign bit, so a new line gets a
+            // non-negative value without reading the existing lines of the invoice.
+            SubItemTamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 		
 		public void OnBeforeDelete()

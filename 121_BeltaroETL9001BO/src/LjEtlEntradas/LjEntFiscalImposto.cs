@@ -478,7 +478,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		/// </summary>
 		public void OnAfterAdd() {
 			//Auto incremento de chave baseada em Guid
-			SubItemTamanho = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			SubItemTamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete() {

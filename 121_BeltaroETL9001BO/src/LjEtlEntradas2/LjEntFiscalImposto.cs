@@ -920,12 +920,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         {
             // SubItemTamanho is one of the six key columns, so a newly added row gets a random
             // positive int here instead of a sequence value. The first four bytes of a fresh Guid
-            // are read as an int, and Math.Abs makes it non-negative so it fits the
-            // Precision[12:0] column without a sign. If those four bytes read as int.MinValue,
-            // Math.Abs throws OverflowException, so this line can fail on rare inputs. Two rows of
+            // are read as an int, and masking off the sign bit makes it non-negative so it fits the
+            // Precision[12:0] column without a sign. Two rows of
             // the same invoice line can also draw the same number, because only four of the Guid's
             // sixteen bytes are used.
-            this.SubItemTamanho = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.SubItemTamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         public void OnBeforeDelete() { }
         

@@ -633,10 +633,10 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         public void OnAfterAdd()
         {
             // Takes the first four bytes of a new Guid as an int and makes it non-negative. On a
-            // little-endian machine, bytes FF FF FF FF read as -1 and become 1. Bytes 05 00 00 00
-            // read as 5. The value is random, not sequential, so no ordering by insertion follows
-            // from it.
-            this.SubItemTamanho = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // little-endian machine, bytes FF FF FF FF read as -1 and become 2147483647. Bytes
+            // 05 00 00 00 read as 5. The value is random, not sequential, so no ordering by
+            // insertion follows from it.
+            this.SubItemTamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -596,7 +596,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 		public void OnAfterAdd()
         {
             //Inicializa a sequencia da sub query.
-            this.SubItemTamanho = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.SubItemTamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
 		// Nothing needs to be done before a row of this view is deleted.

@@ -690,10 +690,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         public void OnAfterAdd()
         {
             // Gives a new row a size sub-item value taken from the first four bytes of a fresh
-            // Guid, made non-negative by Math.Abs. SubItemTamanho is part of the seven-column key,
-            // so this keeps rows that share the other key fields from colliding before the view
-            // supplies real values. The value is random, not a sequence.
-            this.SubItemTamanho = System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Guid, made non-negative by masking off the sign bit. SubItemTamanho is part of
+            // the seven-column key, so this keeps rows that share the other key fields from
+            // colliding before the view supplies real values. The value is random, not a
+            // sequence.
+            this.SubItemTamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         public void OnBeforeDelete()

@@ -311,10 +311,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
         /// </summary>
         public void OnAfterAdd()
         {
-            // Reads the first four bytes of a new Guid as an Int32 in machine byte order and drops
-            // the sign. For example, if those bytes read as -1234 the result is 1234, and 5678
-            // stays 5678. Two rows can still draw the same value.
-            this.Empresa = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+            // Reads the first four bytes of a new Guid as an Int32 in machine byte order
+            // and masks off the sign bit. For example, if those bytes read as -1234 the
+            // result is 2147482414, and 5678 stays 5678. Two rows can still draw the same
+            // value.
+            this.Empresa = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         /// <summary>

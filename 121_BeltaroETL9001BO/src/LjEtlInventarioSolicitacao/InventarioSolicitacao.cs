@@ -612,10 +612,9 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
         public void OnAfterAdd()
         {
             // Builds a key from the first four bytes of a new GUID, folded to a non-negative
-            // value. For example, bytes whose Int32 value is -12345 give 12345. Math.Abs throws
-            // OverflowException when those bytes read as int.MinValue. Keys are random, not
-            // sequential, so two requests can end up with the same value.
-            IdInventario = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // value. For example, bytes whose Int32 value is -12345 give 2147471303. Keys
+            // are random, not sequential, so two requests can end up with the same value.
+            IdInventario = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         /// <summary>
         /// No Metadata Documentation available.

@@ -296,12 +296,12 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao {
         /// </summary>
         public void OnAfterAdd()
         {
-			// Reads the first four bytes of a new Guid as an Int32 in machine byte order and takes
-			// its absolute value. For example, bytes FB FF FF FF on a little-endian machine give
-			// -5, stored as 5. The result is 0 to int.MaxValue. Nothing checks it against other
-			// lines, so two lines of one request can draw the same value. If the bytes decode to
-			// int.MinValue, Math.Abs throws OverflowException.
-			this.Item = System.Math.Abs(System.BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// Reads the first four bytes of a new Guid as an Int32 in machine byte order
+			// and masks off its sign bit. For example, bytes FB FF FF FF on a little-endian
+			// machine give -5, stored as 2147483643. The result is 0 to int.MaxValue.
+			// Nothing checks it against other lines, so two lines of one request can draw
+			// the same value.
+			this.Item = System.BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         /// <summary>

@@ -542,10 +542,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxPais {
         /// This function is called after adding a new entity to an entity table.
         /// </summary>
         public void OnAfterAdd() {
-            // A new id comes from the first four bytes of a fresh Guid made non-negative. Math.Abs
-            // throws OverflowException when those bytes read as int.MinValue. Nothing shown checks
-            // the value for uniqueness against stored rows.
-            this.IdPais = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            // A new id comes from the first four bytes of a fresh Guid made non-negative.
+            // Nothing shown checks the value for uniqueness against stored rows.
+            this.IdPais = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
         }
 
         /// <summary>

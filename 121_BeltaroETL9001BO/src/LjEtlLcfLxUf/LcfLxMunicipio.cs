@@ -315,10 +315,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 		}
 		public void OnAfterAdd()
 		{
-			// The first four bytes of a new Guid are read as an Int32 and the sign is dropped. For
-			// example, bytes read as -123456 give the id 123456. Ids are random, not sequential,
-			// so two records can in principle get the same value.
-			IdMunicipio = Math.Abs((BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0)));
+			// The first four bytes of a new Guid are read as an Int32 and the sign bit is
+			// masked off. For example, bytes read as -123456 give the id 2147360192. Ids
+			// are random, not sequential, so two records can in principle get the same
+			// value.
+			IdMunicipio = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		public void OnBeforeDelete()
 		{

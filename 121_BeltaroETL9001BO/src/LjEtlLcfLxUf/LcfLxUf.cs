@@ -481,8 +481,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
         public void OnAfterAdd()
         {
             // A new record gets a key built from the first four bytes of a fresh GUID, made
-            // non-negative by Math.Abs. The key is not a database sequence.
-            IdUf = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            // non-negative by masking off the sign bit. The key is not a database sequence.
+            IdUf = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
         }
         public void OnBeforeDelete()
         {

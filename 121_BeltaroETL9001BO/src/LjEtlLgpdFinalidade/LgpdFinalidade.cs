@@ -390,12 +390,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
         /// <summary>
         /// Assigns a random key on add, because IdFinalidade is marked as automatic sequence and
         /// not supplied by the user. Four GUID bytes become an int and are made non-negative.
-        /// Uniqueness is not checked here. Math.Abs throws OverflowException when the bytes decode
-        /// to int.MinValue.
+        /// Uniqueness is not checked here.
         /// </summary>
         public void OnAfterAdd()
         {
-			this.IdFinalidade = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdFinalidade = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
          
         public void OnBeforeDelete()

@@ -700,9 +700,9 @@ public int TemporaryIdLgpdSolicitacaoLoja
         public void OnAfterAdd()
         {
             // New keys are taken from the first four bytes of a fresh Guid rather than from the
-            // database, so a row has an id as soon as it is added. Math.Abs makes the value
-            // non-negative.
-            this.IdLgpdSolicitacaoLoja = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // database, so a row has an id as soon as it is added. Masking off the sign bit
+            // makes the value non-negative.
+            this.IdLgpdSolicitacaoLoja = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         #endregion
 

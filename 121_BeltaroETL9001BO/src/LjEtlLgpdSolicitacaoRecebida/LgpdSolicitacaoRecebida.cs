@@ -469,10 +469,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
 		public void OnAfterAdd()
         {
             // The key comes from the first four bytes of a fresh Guid read as an Int32, then made
-            // non-negative with Math.Abs. The result is therefore between 0 and int.MaxValue and
-            // in random order, not a running sequence. For example, bytes 0x10 0x00 0x00 0x80 read
-            // little-endian as -2147483632, which becomes 2147483632.
-            this.IdLgpdSolicitacaoLoja = System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // non-negative by masking off the sign bit. The result is therefore between 0 and
+            // int.MaxValue and in random order, not a running sequence. For example, bytes 0x10
+            // 0x00 0x00 0x80 read little-endian as -2147483632, which becomes 16.
+            this.IdLgpdSolicitacaoLoja = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
 		/// <summary>

@@ -1038,13 +1038,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
         /// </summary>
         public void OnAfterAdd()
         {
-			// Takes the first four bytes of a new GUID as an Int32, then Math.Abs clears the sign.
-			IndicaCartao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-			Lancamento = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-			Localidade = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-			NumeroDevolucoes = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// Takes the first four bytes of a new GUID as an Int32, then clears the sign bit.
+			IndicaCartao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
+			Lancamento = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
+			Localidade = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
+			NumeroDevolucoes = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			NumeroDevolucoes = 0;
-			Prorrogacao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			Prorrogacao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

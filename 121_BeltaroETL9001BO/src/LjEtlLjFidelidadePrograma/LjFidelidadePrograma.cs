@@ -812,11 +812,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma {
         #region AftersAdd/BeforesDelete
 
         /// <summary>
-        /// Gives a new record a key made from the first four bytes of a fresh GUID, passed through
-        /// Math.Abs. The key is not read from a sequence.
+        /// Gives a new record a key made from the first four bytes of a fresh GUID, with
+        /// the sign bit masked off. The key is not read from a sequence.
         /// </summary>
         public void OnAfterAdd() {
-            this.CodFidelidadePrograma = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.CodFidelidadePrograma = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete() {

@@ -457,7 +457,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjLimiteParcelamento
 		public void OnAfterAdd()
 		{
 			// AutoId 
-			IdLimite = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdLimite = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		[IgnoreDataMember, XmlIgnore]

@@ -424,11 +424,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
         {
             // The id is the first four bytes of a new Guid read as an Int32 in machine byte order,
             // then made non-negative. On a little-endian machine, bytes FF FF FF FF read as -1 and
-            // become 1, and bytes 05 00 00 00 read as 5. The result lies in 0..Int32.MaxValue. If
-            // the four bytes form Int32.MinValue (00 00 00 80), Math.Abs throws OverflowException,
-            // because +2147483648 does not fit in an Int32. Nothing here checks the value against
-            // ids already stored under the same IdPerfil.
-            this.IdTransacao = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+            // become 2147483647, and bytes 05 00 00 00 read as 5. The result lies in
+            // 0..Int32.MaxValue. Nothing here checks the value against ids already stored under
+            // the same IdPerfil.
+            this.IdTransacao = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         public void OnBeforeDelete()
         {

@@ -434,10 +434,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		#region Members
 		public void OnAfterAdd()
 		{
-			// New profiles get a key from the first 4 bytes of a new Guid. Math.Abs keeps the
-			// result non-negative, so its range is 0 to int.MaxValue. The key is not checked
-			// against existing rows.
-			IdPerfil = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// New profiles get a key from the first 4 bytes of a new Guid. Masking off the
+			// sign bit keeps the result non-negative, so its range is 0 to int.MaxValue. The
+			// key is not checked against existing rows.
+			IdPerfil = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
         public void OnBeforeDelete()
         {

@@ -442,10 +442,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
 		public void OnAfterAdd()
 		{
 			// Assigns a provisional key to a new instance from the first four bytes of a fresh
-			// GUID. Math.Abs turns a negative value positive, so a GUID whose first bytes read as
-			// -1234 gives 1234. The key is random rather than sequential, and nothing here checks
-			// it against existing rows.
-			this.IdTransacao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// GUID. Masking off the sign bit turns a negative value positive, so a GUID whose
+			// first bytes read as -1234 gives 2147482414. The key is random rather than
+			// sequential, and nothing here checks it against existing rows.
+			this.IdTransacao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

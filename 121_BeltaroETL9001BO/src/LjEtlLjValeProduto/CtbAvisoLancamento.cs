@@ -1310,17 +1310,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 		public void OnAfterAdd()
 		{
 			// BitConverter reads the first four Guid bytes as an int in the machine's byte order,
-			// and Math.Abs turns a negative reading into its positive counterpart. For example, a
-			// reading of -1234 gives Empresa 1234, so a returned value lies in 0..int.MaxValue.
-			// Math.Abs throws OverflowException for int.MinValue, the one int with no positive
-			// counterpart.
-			this.Empresa = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// and masking off the sign bit turns a negative reading non-negative. For example,
+			// a reading of -1234 gives Empresa 2147482414, so a returned value lies in
+			// 0..int.MaxValue.
+			this.Empresa = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			// Only two bytes are read here because Item is a short, and the sign bit is masked
 			// off, so a value lies in 0..32767.
 			this.Item = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
-			// Same rule as Empresa: four bytes of a fresh Guid, result in 0..int.MaxValue when
-			// Math.Abs returns.
-			this.Lancamento = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// Same rule as Empresa: four bytes of a fresh Guid, result in 0..int.MaxValue.
+			this.Lancamento = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			// Same rule as Item: two bytes of a fresh Guid, sign bit masked off, result in
 			// 0..32767.
 			this.SubItem = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);

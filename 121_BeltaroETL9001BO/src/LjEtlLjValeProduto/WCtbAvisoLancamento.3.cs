@@ -22,18 +22,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
         public void OnAfterAdd()
         {
             // Each key field reads the first bytes of its own fresh Guid, so the five values are
-            // drawn independently and share no bits. Math.Abs keeps them at zero or above. For
-            // example, bytes that read as -1234 become 1234.
-            Empresa = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // drawn independently and share no bits. Masking off the sign bit keeps them at
+            // zero or above. For example, bytes that read as -1234 become 2147482414.
+            Empresa = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // ToInt16 reads only the first two bytes and the sign bit is masked off, so Item
             // falls in 0..32767.
             Item = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
             // Lancamento is drawn on its own and is not related to Empresa. Two new records can
             // still get the same value, since nothing here checks existing keys.
-            Lancamento = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            Lancamento = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // LxTipoDocumento is filled the same way as the other key parts. Any value it receives
             // is random, not a looked-up document type.
-            LxTipoDocumento = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            LxTipoDocumento = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // SubItem has the same 0..32767 range as Item.
             SubItem = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }

@@ -36,12 +36,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto {
         /// <summary>
         /// Runs after a record is added and gives it a fresh Localidade, which is one of the four
         /// key columns. The value is the first four bytes of a new GUID read as an Int32, made
-        /// non-negative by Math.Abs. For example, the bytes 01 00 00 80 read little-endian give
-        /// 0x80000001, which is -2147483647, and Math.Abs turns that into 2147483647. Any value
-        /// already in Localidade is overwritten.
+        /// non-negative by masking off the sign bit. For example, the bytes 01 00 00 80 read
+        /// little-endian give 0x80000001, which is -2147483647, and masking off the sign bit
+        /// turns that into 1. Any value already in Localidade is overwritten.
         /// </summary>
         public void OnAfterAdd() {
-            Localidade = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            Localidade = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -633,11 +633,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCicloConserto
         public void OnAfterAdd()
         {
             // Assigns a key for a newly added row from the first four bytes of a new GUID, read as
-            // an Int32. Math.Abs keeps it non-negative for every value except Int32.MinValue,
-            // which Math.Abs rejects with an OverflowException. The value is random, not
+            // an Int32. Masking off the sign bit keeps it non-negative. The value is random, not
             // sequential, so two adds can produce the same Protocolo; within one branch,
             // CodigoFilial plus Protocolo must stay unique because they form the key.
-            this.Protocolo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.Protocolo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

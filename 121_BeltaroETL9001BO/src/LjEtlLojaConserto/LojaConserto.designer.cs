@@ -1263,7 +1263,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
         #region Importacao/Exportacao [AutoGen.Attributes] 
         public void OnAfterAdd()
         {
-            this.Protocolo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.Protocolo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         #endregion Importacao/Exportacao [AutoGen.Attributes]
     }

@@ -296,7 +296,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 	public void OnAfterAdd()
 	{
 	 //Comandos executados apos a insercao da LojaConsertoItemMotivo
-	 CodMotivoConserto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+	 CodMotivoConserto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 	}
 
 	public void OnBeforeDelete()

@@ -486,9 +486,9 @@ public 	class LojaIntermediadoresTransacao : Beltaro.Data.Entity
 		public void OnAfterAdd()
 		{
 			// Takes the first four bytes of a new Guid as an Int32 and makes it non-negative, so a
-			// value read as -5 becomes 5 and both signs land on the same id. Math.Abs throws
-			// OverflowException when the bytes read as int.MinValue.
-			IdIntermediador = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+			// value read as -5 becomes 2147483643 and values that differ only in the sign bit
+			// land on the same id.
+			IdIntermediador = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

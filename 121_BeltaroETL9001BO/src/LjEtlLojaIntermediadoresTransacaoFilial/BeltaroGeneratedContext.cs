@@ -346,10 +346,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
         public void OnAfterAdd()
         {
             // Builds the key from the first 4 bytes of a fresh Guid read as a little-endian int.
-            // Math.Abs keeps it non-negative for every value except int.MinValue, where it throws
-            // OverflowException and the add fails. Two records can still draw the same value, so
-            // IdIntermediador is random, not unique by construction.
-            this.IdIntermediador = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+            // Masking off the sign bit keeps it non-negative. Two records can still draw the
+            // same value, so IdIntermediador is random, not unique by construction.
+            this.IdIntermediador = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // Resets the field to empty on every add, whatever a caller set before, so a new
             // record matches one built by the default constructor.
             this.DataParaTransferencia = "";

@@ -331,10 +331,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
 
         public void OnAfterAdd()
         {
-            // Derives the new key from the first four bytes of a fresh Guid. Math.Abs keeps it
-            // non-negative, except that int.MinValue has no positive counterpart and makes
-            // Math.Abs throw OverflowException. The key is random, so it is not sequential.
-            IdIntermediador = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Derives the new key from the first four bytes of a fresh Guid. Masking off
+            // the sign bit keeps it non-negative. The key is random, so it is not
+            // sequential.
+            IdIntermediador = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         #endregion
 

@@ -140,10 +140,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// New keys come from the first four bytes of a new Guid, made non-negative. Math.Abs
-			// throws OverflowException when those bytes give int.MinValue. Uniqueness is not
-			// checked, so a collision with an existing key is possible.
-			LxMetodoPgto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// New keys come from the first four bytes of a new Guid, made non-negative.
+			// Uniqueness is not checked, so a collision with an existing key is possible.
+			LxMetodoPgto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

@@ -306,9 +306,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoConserto
 		public void OnAfterAdd()
 		{
 			// Derives a key from the first four bytes of a new Guid and makes it non-negative.
-			// Math.Abs throws OverflowException when those bytes read as int.MinValue, and
-			// different records may still get the same value.
-			CodMotivoConserto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// Different records may still get the same value.
+			CodMotivoConserto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

@@ -401,9 +401,9 @@ searchDefinition =
 		public void OnAfterAdd()
 		{
 			// The key is taken from the first four bytes of a new Guid instead of the next number
-			// in order, and Abs keeps it non-negative. The value is random, so the order of
-			// Sequencia says nothing about creation order.
-			Sequencia =	System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// in order, and masking off the sign bit keeps it non-negative. The value is
+			// random, so the order of Sequencia says nothing about creation order.
+			Sequencia =	BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

@@ -488,7 +488,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
 			// After the save, the key is replaced with a non-negative number taken from the first
 			// four bytes of a new Guid. It is random, not sequential, so two adds are not
 			// guaranteed distinct values.
-			this.StatusConserto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.StatusConserto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		#region IEntityEvents members
 		

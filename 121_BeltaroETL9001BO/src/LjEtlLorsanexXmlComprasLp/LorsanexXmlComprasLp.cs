@@ -742,10 +742,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
         public void OnAfterAdd()
         {
             // Seeds the key from the first four bytes of a new Guid, so the value is random rather
-            // than sequential. Math.Abs keeps it in the range 0 to int.MaxValue. If those bytes
-            // form int.MinValue, Math.Abs throws OverflowException, because the positive value
-            // does not fit in an int. Nothing here checks the value against keys already stored.
-            Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // than sequential. Masking off the sign bit keeps it in the range 0 to int.MaxValue.
+            // Nothing here checks the value against keys already stored.
+            Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -513,11 +513,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp {
         
         public void OnAfterAdd() {
             // The new Id is not a sequence. It takes the first four bytes of a fresh GUID, reads
-            // them as a little-endian Int32 and drops the sign, so the value is never negative.
-            // For example, the bytes FF FF FF FF read as -1, which becomes 1, and the bytes 05 00
-            // 00 00 read as 5. Id is a key only together with CodigoFilial, so that pair is what
-            // names the row.
-            this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // them as a little-endian Int32 and masks off the sign bit, so the value is never
+            // negative. For example, the bytes FF FF FF FF read as -1, which becomes
+            // 2147483647, and the bytes 05 00 00 00 read as 5. Id is a key only together with
+            // CodigoFilial, so that pair is what names the row.
+            this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         public void OnBeforeDelete() {

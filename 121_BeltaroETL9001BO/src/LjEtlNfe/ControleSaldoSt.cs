@@ -700,9 +700,9 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         {
             // The first four bytes of a fresh Guid are read as an Int32 and made non-negative, so
             // the key is random rather than sequential. For example, bytes 01 00 00 80 read
-            // little-endian give -2147483647, and Math.Abs turns that into 2147483647. Any Id set
-            // before this call is overwritten.
-            Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // little-endian give -2147483647, and masking off the sign bit turns that into 1.
+            // Any Id set before this call is overwritten.
+            Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
          }
 
         public void OnBeforeDelete()

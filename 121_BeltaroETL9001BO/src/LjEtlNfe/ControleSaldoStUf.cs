@@ -285,10 +285,9 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
             // New records get a random Id built from the first four bytes of a fresh Guid. This
             // avoids waiting for the database sequence, but two records can still share an Id.
             var intByteArr = Guid.NewGuid().ToByteArray();
-            // Math.Abs throws OverflowException if those four bytes read as int.MinValue. Every
-            // other value gives an Id from 0 to int.MaxValue, so the Id is never negative when it
-            // is assigned.
-            this.Id = Math.Abs(BitConverter.ToInt32(intByteArr, 0));
+            // The sign bit is masked off, so every value gives an Id from 0 to
+            // int.MaxValue, and the Id is never negative when it is assigned.
+            this.Id = BitConverter.ToInt32(intByteArr, 0) & int.MaxValue;
         }
 
 		public void OnBeforeDelete()

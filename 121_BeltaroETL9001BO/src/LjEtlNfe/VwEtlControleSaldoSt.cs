@@ -137,9 +137,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         public void OnAfterAdd()
         {
             // Assigns a random positive key to a newly added row. This key is generated locally
-            // and has no link to any database sequence. Math.Abs throws OverflowException if the
-            // four bytes decode to int.MinValue.
-            Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // and has no link to any database sequence.
+            Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         /// <summary>

@@ -447,9 +447,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 		public void OnAfterAdd()
 		{
             // The key is drawn from the first four bytes of a new Guid rather than a database
-            // sequence. Math.Abs throws OverflowException when those bytes read as int.MinValue,
-            // and distinct calls can still yield the same key.
-            this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            // sequence. Distinct calls can still yield the same key.
+            this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
 		}
 		#endregion OnAfterAdd
 		#region OnBeforeDelete

@@ -691,7 +691,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
             // A new photo gets a random non-negative number from the first four bytes of a new
             // Guid, not the next number in a sequence. NumeroFoto is part of the key together with
             // the product, so the number needs no coordination with other stations.
-            this.NumeroFoto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.NumeroFoto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -362,9 +362,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosNve
         public void OnAfterAdd()
         {
             // A new record gets a pseudo-random non-negative Tamanho taken from the first four
-            // bytes of a new GUID. Tamanho is part of the key. If those bytes read as
-            // int.MinValue, Math.Abs throws OverflowException.
-            Tamanho = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // bytes of a new GUID. Tamanho is part of the key.
+            Tamanho = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

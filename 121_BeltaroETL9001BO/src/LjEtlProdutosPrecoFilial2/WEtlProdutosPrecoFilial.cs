@@ -1426,9 +1426,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 		public void OnAfterAdd()
 		{
 			// Gives a new record a status value taken from the first four bytes of a new Guid,
-			// made positive with Math.Abs. The value varies per record, and it is part of the
-			// declared key.
-			LxStatusRegistro = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// made non-negative by masking off the sign bit. The value varies per record, and
+			// it is part of the declared key.
+			LxStatusRegistro = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		/// <summary>

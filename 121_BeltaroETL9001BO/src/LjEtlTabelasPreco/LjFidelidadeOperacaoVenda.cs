@@ -271,9 +271,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
 	{
 		// The code is taken from the first four bytes of a new Guid and made non-negative, so it
 		// falls in 0..Int32.MaxValue and is not checked for uniqueness against existing rows.
-		// Math.Abs throws OverflowException when those bytes read as Int32.MinValue, which makes
-		// the add fail.
-		CodFidelidadePrograma = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		CodFidelidadePrograma = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 	}
 
 	public void OnBeforeDelete()
