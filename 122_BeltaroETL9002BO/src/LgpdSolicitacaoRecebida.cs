@@ -697,11 +697,11 @@ namespace Beltaro.ETL9002.BO
             /// <summary>
             /// Gives a new entity its key on the client side. The key is taken from the first four
             /// bytes of a new GUID read as an Int32, then made non-negative. For example, the bytes
-            /// FE FF FF FF read as -2 and become 2.
+            /// FE FF FF FF read as -2 and become 2147483646.
             /// </summary>
             public void OnAfterAdd()
             {
-                this.IdLgpdSolicitacaoLoja = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+                this.IdLgpdSolicitacaoLoja = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             }
 
             public void OnBeforeDelete()

@@ -925,14 +925,14 @@ namespace Beltaro.ETL9002.BO
 
             /// <summary>
             /// Gives a new entity random values for the three integer key parts. The first four
-            /// bytes of a fresh Guid are read as Int32, and Math.Abs makes the result non-negative,
-            /// for example -5 becomes 5. If those bytes read as Int32.MinValue, Math.Abs throws
-            /// OverflowException. Each part is drawn from its own Guid. The two string key parts
-            /// are not set here and read as empty until assigned.
+            /// bytes of a fresh Guid are read as Int32, and masking off the sign bit makes the
+            /// result non-negative, for example -5 becomes 2147483643. Each part is drawn from
+            /// its own Guid. The two string key parts are not set here and read as empty until
+            /// assigned.
             /// </summary>
             public void OnAfterAdd()
 			{
-				this.IdHst = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));this.Item = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));this.Pedido = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));}
+				this.IdHst = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;this.Item = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;this.Pedido = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;}
 
             /// <summary>
             /// Deleting runs no extra steps for this entity.

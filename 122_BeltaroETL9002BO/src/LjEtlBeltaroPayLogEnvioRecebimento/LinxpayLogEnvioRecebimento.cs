@@ -1041,10 +1041,9 @@ namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento {
 		public void OnAfterAdd() {
 			// Pedido gets a random non-negative int so a new record has a key value before it is
 			// saved. BitConverter reads the first four bytes of a new Guid as an Int32, and
-			// Math.Abs makes it non-negative. If those bytes read as int.MinValue, Math.Abs throws
-			// OverflowException, so the add fails in that one case. Two records can also draw the
+			// masking off the sign bit makes it non-negative. Two records can also draw the
 			// same number; the key still differs when CodigoFilialOrigem or Idpagamento differ.
-			Pedido = System.Math.Abs(System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+			Pedido = System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		public void OnBeforeDelete() {

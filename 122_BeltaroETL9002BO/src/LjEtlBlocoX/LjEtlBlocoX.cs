@@ -544,12 +544,12 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// The key is the first four bytes of a new Guid read as a signed Int32 and passed
-			// through Math.Abs, so it is random rather than sequential. For example, if those
-			// bytes read as -1234567, IdXml becomes 1234567. Keep this consistent with
+			// The key is the first four bytes of a new Guid read as a signed Int32 with the sign
+			// bit masked off, so it is random rather than sequential. For example, if those
+			// bytes read as -1234567, IdXml becomes 2146249081. Keep this consistent with
 			// IsAutomaticSequency[true] on IdXml, which marks the value as filled in by the
 			// application.
-			IdXml = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			IdXml = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		

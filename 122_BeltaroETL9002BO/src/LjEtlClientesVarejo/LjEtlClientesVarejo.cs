@@ -258,7 +258,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
 		}
 		public void OnAfterAdd()
 		{
-			Empresa = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0)); 
+			Empresa = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue; 
 		}
 		public void OnBeforeDelete()
 		{

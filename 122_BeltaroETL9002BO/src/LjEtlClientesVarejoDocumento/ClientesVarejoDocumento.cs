@@ -502,8 +502,8 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento
         {
             // The key comes from the first four bytes of a fresh Guid, read as a little-endian
             // Int32 and made non-negative. For example, bytes 10 00 00 80 read as -2147483632,
-            // which becomes 2147483632.
-            this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // which becomes 16.
+            this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

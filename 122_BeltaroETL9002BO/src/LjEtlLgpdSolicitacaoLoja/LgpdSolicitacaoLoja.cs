@@ -343,11 +343,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja {
 		/// </summary>
 		public void OnAfterAdd() {
 			// Takes the first four bytes of a fresh Guid as an Int32 and folds it to non-negative,
-			// so a new row gets a key without a round trip to the database. Math.Abs throws
-			// OverflowException when those bytes read as int.MinValue, and two Guids can share
+			// so a new row gets a key without a round trip to the database. Two Guids can share
 			// their first four bytes, so the key is not guaranteed unique. Example: a value of -5
-			// becomes 5.
-			this.IdLgpdSolicitacaoLoja = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+			// becomes 2147483643.
+			this.IdLgpdSolicitacaoLoja = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
 		}
 		public void OnBeforeDelete() {
 		}

@@ -822,11 +822,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
         public void OnAfterAdd()
         {
             // A new key is made from the first four bytes of a fresh Guid, read as an Int32 and
-            // made non-negative with Math.Abs. If those bytes read as Int32.MinValue, Math.Abs
-            // throws an OverflowException, so adding the record fails. Nothing here checks the new
+            // made non-negative by masking off the sign bit. Nothing here checks the new
             // key against existing rows for the same branch, so a repeat key is possible though
             // unlikely.
-            IdBlocox = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdBlocox = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         public void OnBeforeDelete() { }
 

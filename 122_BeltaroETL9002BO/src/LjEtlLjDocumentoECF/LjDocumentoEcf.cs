@@ -649,9 +649,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjDocumentoECF
 
         public void OnAfterAdd()
         {
-            // The new key is the absolute value of the first four bytes of a fresh GUID, so keys
-            // are not sequential, and uniqueness within CodigoFilial is not checked here.
-            this.IdDocumentoEcf = global::System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // The new key is the first four bytes of a fresh GUID with the sign bit masked
+            // off, so keys are not sequential, and uniqueness within CodigoFilial is not
+            // checked here.
+            this.IdDocumentoEcf = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

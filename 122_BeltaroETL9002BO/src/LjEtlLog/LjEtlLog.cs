@@ -474,10 +474,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
         /// </summary>
         public void OnAfterAdd()
         {
-            // Builds the key from the first four bytes of a new Guid and takes the absolute value,
+            // Builds the key from the first four bytes of a new Guid and masks off the sign bit,
             // so the id is non-negative but not sequential. Callers must not assume that ids
             // follow insertion order.
-            IdEtlLog = Math.Abs(System.BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            IdEtlLog = System.BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
         }
 
         /// <summary>

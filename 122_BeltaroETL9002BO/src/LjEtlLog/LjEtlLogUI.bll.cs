@@ -445,10 +445,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
     public void OnAfterAdd()
     {
        // Builds a key from the first four bytes of a new Guid, so keys are random rather than
-       // sequential, and Math.Abs keeps them non-negative. Math.Abs(int.MinValue) throws
-       // OverflowException, so a Guid whose first four bytes give int.MinValue makes this call
-       // throw.
-       this.IdEtlLogStatus = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+       // sequential, and masking off the sign bit keeps them non-negative.
+       this.IdEtlLogStatus = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
     }
     
     #endregion

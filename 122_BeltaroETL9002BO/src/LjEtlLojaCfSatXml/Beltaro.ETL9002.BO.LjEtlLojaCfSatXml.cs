@@ -608,8 +608,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCfSatXml {
 			  // non-negative, so a newly added entity gets keys without a database sequence. The
 			  // two calls use separate Guids, so the two values are independent. Uniqueness is
 			  // likely but is not checked here.
-			  IdCfSatXml = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-			  IdLojaCfSat = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			  IdCfSatXml = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
+			  IdLojaCfSat = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			}
 
 		#endregion //OnAfterAdd

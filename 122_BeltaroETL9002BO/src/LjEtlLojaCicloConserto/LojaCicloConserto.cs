@@ -1019,7 +1019,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCicloConserto
             // The new Protocolo comes from the first four bytes of a fresh GUID, made
             // non-negative. It is random rather than sequential, so keys are not ordered by
             // creation, and uniqueness within a branch is not checked here.
-            Protocolo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));            
+            Protocolo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;            
             // Resets the flag after add, whichever constructor built the instance.
             TituloGerado = false;
         }

@@ -753,8 +753,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
         public void OnAfterAdd()
         {
             // A new protocol takes its number from the first four bytes of a new Guid, made
-            // non-negative by Math.Abs. The value is random, not sequential.
-            this.Protocolo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // non-negative by masking off the sign bit. The value is random, not sequential.
+            this.Protocolo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

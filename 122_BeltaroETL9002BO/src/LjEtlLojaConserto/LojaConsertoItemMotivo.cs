@@ -377,11 +377,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
         {
             // Assigns a random non-negative key when the row is added, so the record's own
             // generated key is not reused across stations. It takes the first four bytes of a new
-            // Guid as an Int32 and drops the sign: bytes giving -5 become 5. If those bytes give
-            // int.MinValue, Math.Abs throws OverflowException and the add fails. Uniqueness
-            // depends only on chance, and two values that differ only in sign map to the same
-            // code.
-            CodMotivoConserto = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Guid as an Int32 and masks off the sign bit: bytes giving -5 become 2147483643.
+            // Uniqueness depends only on chance, and two values that differ only in the sign
+            // bit map to the same code.
+            CodMotivoConserto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -128,9 +128,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal
         /// </summary>
         public void OnAfterAdd()
         {
-            // CfInicial gets a random non-negative int taken from a new Guid. Math.Abs throws
-            // OverflowException when the four bytes read as int.MinValue.
-            CfInicial = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // CfInicial gets a random non-negative int taken from a new Guid.
+            CfInicial = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // Ecf comes from a separate Guid. The sign bit is masked off, so the value is never
             // negative.
             Ecf = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);

@@ -1155,11 +1155,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 		public void OnAfterAdd()
         {
             // Builds the Item key from the first four bytes of a fresh Guid read as an Int32, then
-            // takes the absolute value so Item is never negative for ordinary inputs. For example,
+            // masks off the sign bit so Item is never negative. For example,
             // the bytes 0x01 0x02 0x00 0x00 read little-endian give 513. The value is random
             // rather than a running sequence, so items of one order carry no ordering. Item is
             // only one part of the key, together with Pedido and CodigoFilialOrigem.
-            Item = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0)); 
+            Item = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue; 
         }
 
         /// <summary>

@@ -416,7 +416,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			Item = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+			Item = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		
 		/// <summary>

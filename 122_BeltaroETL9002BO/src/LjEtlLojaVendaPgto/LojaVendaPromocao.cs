@@ -1048,11 +1048,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
         {
             // The new key comes from the first four bytes of a fresh Guid read as an Int32 and
             // made non-negative, so it is random rather than sequential and two promotions of the
-            // same sale can, rarely, get the same value. Math.Abs throws OverflowException when
-            // those bytes read as int.MinValue, so this line can fail in about one call in four
-            // billion. The result ranges from 0 to int.MaxValue, for example bytes giving -123456
-            // become 123456.
-            IdPromocao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // same sale can, rarely, get the same value. The result ranges from 0 to int.MaxValue,
+            // for example bytes giving -123456 become 2147360192.
+            IdPromocao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -421,10 +421,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
         public void OnAfterAdd()
         {
             // The promotion id is a key column, so a new row takes its value from the first four
-            // bytes of a fresh Guid read as a signed 32-bit integer. The sign is then dropped so
-            // that ids stay non-negative. Nothing here checks whether the value is already used by
-            // another promotion on the same sale.
-            this.IdPromocao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // bytes of a fresh Guid read as a signed 32-bit integer. The sign bit is then
+            // masked off so that ids stay non-negative. Nothing here checks whether the value
+            // is already used by another promotion on the same sale.
+            this.IdPromocao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         public void OnBeforeDelete()

@@ -484,10 +484,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
         #region Auxiliares
         
         public void OnAfterAdd() {
-  // The new key is taken from the first four bytes of a fresh Guid, with Math.Abs applied. It is
-  // random, not sequential, and it does not depend on CodigoFilial, which is the other half of the
-  // primary key.
-  IdLogLanranix = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+  // The new key is taken from the first four bytes of a fresh Guid, with the sign bit masked
+  // off. It is random, not sequential, and it does not depend on CodigoFilial, which is the
+  // other half of the primary key.
+  IdLogLanranix = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         public void OnBeforeDelete() {

@@ -872,12 +872,11 @@ namespace Beltaro.ETL9002.BO.LjEtlRequisicaoLoja
         /// </summary>
         public void OnAfterAdd()
         {
-            // Takes the first four bytes of a new Guid as an Int32 and applies Math.Abs so the id
-            // is not negative. Math.Abs throws OverflowException when those bytes read as
-            // int.MinValue, so adding a record can fail on that one value. The id is random rather
-            // than sequential, and nothing here checks it against ids already stored, so a
-            // duplicate key surfaces only when the record is saved.
-            IdEtlRequisicaoLoja = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Takes the first four bytes of a new Guid as an Int32 and masks off the sign
+            // bit so the id is not negative. The id is random rather than sequential, and
+            // nothing here checks it against ids already stored, so a duplicate key
+            // surfaces only when the record is saved.
+            IdEtlRequisicaoLoja = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

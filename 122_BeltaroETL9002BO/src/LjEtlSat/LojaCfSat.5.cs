@@ -113,13 +113,11 @@ namespace Beltaro.ETL9002.BO.LjEtlSat {
         /// preset id is never kept.
         /// </summary>
         public void OnAfterAdd() {
-            // Takes the first 4 bytes of a fresh GUID as a little-endian Int32 and drops the sign,
-            // so the id ranges from 0 to Int32.MaxValue and is random, not sequential. Two coupons
-            // can still receive the same value, so a collision must be handled by the
-            // CODIGO_FILIAL plus ID_LOJA_CF_SAT key. One edge case: if the 4 bytes decode to
-            // Int32.MinValue (0x80000000), Math.Abs throws OverflowException and the add fails,
-            // roughly once in 2^32 calls.
-            this.IdLojaCfSat =  Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Takes the first 4 bytes of a fresh GUID as a little-endian Int32 and masks off
+            // the sign bit, so the id ranges from 0 to Int32.MaxValue and is random, not
+            // sequential. Two coupons can still receive the same value, so a collision must be
+            // handled by the CODIGO_FILIAL plus ID_LOJA_CF_SAT key.
+            this.IdLojaCfSat =  BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

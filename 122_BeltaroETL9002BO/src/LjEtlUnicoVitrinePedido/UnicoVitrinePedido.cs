@@ -453,12 +453,11 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido {
         
         public void OnAfterAdd() {
             // IdPedido gets a random value from the first four bytes of a new Guid, so a new order
-            // has a key before it is saved. Math.Abs drops the sign, for example -1234 becomes
-            // 1234. When those bytes read as int.MinValue, Math.Abs throws an OverflowException,
-            // because that value has no positive counterpart in an int. Two orders can still draw
-            // the same number, so uniqueness rests on the full key of store, ticket, sale date and
-            // IdPedido, not on this value alone.
-            this.IdPedido = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // has a key before it is saved. Masking off the sign bit makes it non-negative, for
+            // example -1234 becomes 2147482414. Two orders can still draw the same number, so
+            // uniqueness rests on the full key of store, ticket, sale date and IdPedido, not on
+            // this value alone.
+            this.IdPedido = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         public void OnBeforeDelete() {

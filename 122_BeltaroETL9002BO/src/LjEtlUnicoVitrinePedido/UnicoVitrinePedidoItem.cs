@@ -419,10 +419,9 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         public void OnAfterAdd()
         {
             // Draws a key from 4 bytes of a new Guid, so no server round trip is needed before the
-            // item exists. Math.Abs throws OverflowException when those bytes read as
-            // Int32.MinValue, and distinct items can still collide, so callers must tolerate a
+            // item exists. Distinct items can still collide, so callers must tolerate a
             // failed add.
-            IdPedidoItem  = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdPedidoItem  = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }  
         
         public void OnBeforeDelete()

@@ -713,11 +713,11 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido {
 
         /// <summary>
         /// Runs when a new order is added. It assigns the key from the first four bytes of a new
-        /// Guid, taken as an Int32, with the sign dropped by Math.Abs. The value is random, not
+        /// Guid, taken as an Int32, with the sign bit masked off. The value is random, not
         /// sequential, and no uniqueness check is made here.
         /// </summary>
         public void OnAfterAdd() {
-            this.IdPedido = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            this.IdPedido = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
         }
     
         public void OnBeforeDelete() {

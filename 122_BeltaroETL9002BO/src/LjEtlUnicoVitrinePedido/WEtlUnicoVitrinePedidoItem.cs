@@ -435,11 +435,11 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// </summary>
         public void OnAfterAdd()
         {
-            // Takes the first four bytes of a new Guid as an Int32 and drops the sign, so the line
-            // id is random rather than sequential. Math.Abs throws OverflowException when those
-            // bytes read as int.MinValue, and two lines can draw the same value, so callers that
-            // add many items should expect a rare failure or a key clash on ID_PEDIDO_ITEM.
-            IdPedidoItem = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Takes the first four bytes of a new Guid as an Int32 and masks off the sign
+            // bit, so the line id is random rather than sequential. Two lines can draw the
+            // same value, so callers that add many items should expect a rare key clash on
+            // ID_PEDIDO_ITEM.
+            IdPedidoItem = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()
