@@ -130,11 +130,12 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 				    shellCommandModule.SetBusinessValues(this);
                 
                 // The temporary key takes the first four bytes of a fresh Guid as an Int32 and
-                // drops the sign, so it falls in 0..int.MaxValue. For example, bytes that read as
-                // -5 give an IdTabela of 5. It is assigned after SetBusinessValues, so it
-                // overwrites any IdTabela set there. Child columns are matched to this row by
-                // IdTabela, so any child added later must carry this same value.
-                IdTabela = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+                // masks off the sign bit, so it falls in 0..int.MaxValue. For example, bytes
+                // that read as -5 give an IdTabela of 2147483643. It is assigned after
+                // SetBusinessValues, so it overwrites any IdTabela set there. Child columns
+                // are matched to this row by IdTabela, so any child added later must carry
+                // this same value.
+                IdTabela = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             }
 
             /// <summary>

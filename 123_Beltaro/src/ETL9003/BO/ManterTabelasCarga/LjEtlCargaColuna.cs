@@ -430,7 +430,7 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
             // The new key is the first four bytes of a fresh GUID read as an int and made
             // non-negative. It runs after SetBusinessValues, so any IdTabelaColuna set there is
             // overwritten, and GetIdentity reports this value from then on.
-            this.IdTabelaColuna = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdTabelaColuna = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

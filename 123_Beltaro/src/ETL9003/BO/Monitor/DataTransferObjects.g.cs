@@ -467,7 +467,7 @@ namespace Beltaro.ETL9003.BO.Monitor
         {
             if (ApplicationExtension.GetMainModule(Application.Current) != null)
                 ApplicationExtension.GetMainModule(Application.Current).SetBusinessValues(this);
-            this.IdEtlArquivo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdEtlArquivo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -448,9 +448,9 @@ namespace Beltaro.ETL9003.BO.UploadCarga
             if(Application.Current.GetMainModule() != null) Application.Current.GetMainModule().SetBusinessValues(this);
             // The key is the first four bytes of a new GUID read as an Int32 and made
             // non-negative. For example, on a little-endian machine the bytes 10 00 00 80 read as
-            // -2147483632, which is stored as 2147483632. Going through the setter raises the
+            // -2147483632, which is stored as 16. Going through the setter raises the
             // usual change events and validation.
-            IdEtlArquivo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdEtlArquivo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
         
         public void OnBeforeDelete()
