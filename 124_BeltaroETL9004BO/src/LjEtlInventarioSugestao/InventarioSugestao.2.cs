@@ -569,11 +569,10 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao
         /// <summary>
         /// The new key is the first four bytes of a fresh GUID read as an Int32 and made
         /// non-negative. It is not checked for uniqueness, so collisions are possible though rare.
-        /// Math.Abs throws OverflowException when those bytes read as int.MinValue.
         /// </summary>
         public void OnAfterAdd()
 		{
-            this.InventarioSugestao1 = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.InventarioSugestao1 = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

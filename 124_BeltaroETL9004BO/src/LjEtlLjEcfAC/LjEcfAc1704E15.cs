@@ -1459,13 +1459,12 @@ FilterDataKey['LJ_ECF_AC1704_E15']")]
         /// <summary>
         /// A new row gets random positive values for the numeric keys Item and UsuarioEcf so it has
         /// a temporary identity before real values are assigned. Each value comes from the first
-        /// bytes of a fresh Guid, so two new rows can still collide. Math.Abs throws an
-        /// OverflowException if those bytes form int.MinValue.
+        /// bytes of a fresh Guid, so two new rows can still collide.
         /// </summary>
         public void OnAfterAdd()
         {
             // Preencher PKs transienty
-            Item = System.Math.Abs(System.BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            Item = System.BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // The Guid's first two bytes are read as an Int16, giving values from 0 to 32767 after
             // the sign bit is masked off.
             UsuarioEcf = (Int16)(System.BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & 0x7FFF);

@@ -1016,9 +1016,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15 {
         /// </summary>
         public void OnAfterAdd() {
             // Fills the key parts Item and UsuarioEcf with values taken from fresh Guid bytes, so
-            // that a newly added record gets a key that is unlikely to be repeated. Math.Abs
-            // throws OverflowException when the value read is int.MinValue.
-            this.Item = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // that a newly added record gets a key that is unlikely to be repeated.
+            this.Item = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // The sign bit is masked off so the value stays between 0 and short.MaxValue. A value
             // of short.MinValue, -32768, has no positive short counterpart.
             this.UsuarioEcf = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);

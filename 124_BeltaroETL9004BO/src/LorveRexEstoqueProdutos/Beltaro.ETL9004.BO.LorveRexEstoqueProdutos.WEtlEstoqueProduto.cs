@@ -128,11 +128,10 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos {
         /// OnAfterAdd
         /// </summary>
         public void OnAfterAdd() {
-            // Takes the first four bytes of a new Guid as an Int32 and drops the sign, so the key
-            // lies in 0..int.MaxValue. Math.Abs throws OverflowException if those bytes read as
-            // int.MinValue. Nothing here checks that the value is unused, so two rows can get the
-            // same key.
-            Empresa = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Takes the first four bytes of a new Guid as an Int32 and masks off the sign
+            // bit, so the key lies in 0..int.MaxValue. Nothing here checks that the value
+            // is unused, so two rows can get the same key.
+            Empresa = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -832,10 +832,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         {
             #region Inicialização de campos relacionados a um consecutivo.
 
-            // The first four bytes of the Guid become an int, and Math.Abs makes it non-negative.
-            // For example, bytes that read as -12345 give 12345. Each call draws a fresh Guid, so
-            // the value cannot be repeated on purpose.
-            this.Empresa = ((int)(Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0))));
+            // The first four bytes of the Guid become an int, and masking off the sign bit
+            // makes it non-negative. For example, bytes that read as -12345 give
+            // 2147471303. Each call draws a fresh Guid, so the value cannot be repeated on
+            // purpose.
+            this.Empresa = ((int)(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue));
 
             #endregion
         }

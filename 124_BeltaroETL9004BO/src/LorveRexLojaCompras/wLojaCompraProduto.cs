@@ -3565,9 +3565,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         {
             // Empresa is part of the composite key and is filled here with a pseudo-random
             // non-negative int. The first four bytes of a new Guid are read as an Int32, and
-            // Math.Abs drops the sign so the key value is not negative. This replaces any Empresa
-            // set before OnAfterAdd runs.
-            Empresa = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // the sign bit is masked off so the key value is not negative. This replaces any
+            // Empresa set before OnAfterAdd runs.
+            Empresa = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }        
         /// <summary>
         /// The delete hook has an empty body and does nothing before removal.

@@ -1239,10 +1239,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 			// Item is one of the three key columns and is flagged as automatically sequenced, so a
 			// new line gets a random non-negative key here instead of a sequence number. The first
 			// four bytes of a new Guid are read as an Int32 in little-endian order; for example,
-			// FF FF FF FF reads as -1 and Math.Abs turns it into 1. If those bytes read as
-			// Int32.MinValue, Math.Abs throws OverflowException. Two values that differ only in
-			// sign collapse to the same key.
-			Item = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// FF FF FF FF reads as -1 and masking off the sign bit turns it into 2147483647.
+			// Two values that differ only in the sign bit collapse to the same key.
+			Item = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -629,11 +629,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido {
 		    public void OnAfterAdd()
 		    {
 		        // Item gets a random non-negative value made from the first four bytes of a new
-		        // Guid. Math.Abs throws OverflowException when those bytes read as int.MinValue,
-		        // so in that rare case the add fails. Item is part of the seven-column key, so two
+		        // Guid. Item is part of the seven-column key, so two
 		        // rows with the same other key values differ only by this number, and nothing here
 		        // checks for a collision with an existing Item.
-		        Item = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		        Item = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		    }
 		
 			/// <summary>

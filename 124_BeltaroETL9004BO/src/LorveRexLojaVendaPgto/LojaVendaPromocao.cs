@@ -660,12 +660,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 		{
 			// The new key takes the first four bytes of a fresh Guid read as an Int32, made
 			// non-negative. This keeps the value inside the int range that IdPromocao and its
-			// 12-digit column use. Math.Abs throws OverflowException when those four bytes read as
-			// int.MinValue, so one Guid in about four billion makes this call fail. Two promotions
-			// can also draw the same value, and nothing here checks for that. IdPromocao is part
-			// of the composite key, so such a clash only matters for rows with the same branch,
-			// ticket and sale date.
-			IdPromocao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// 12-digit column use. Two promotions can also draw the same value, and nothing
+			// here checks for that. IdPromocao is part of the composite key, so such a clash
+			// only matters for rows with the same branch, ticket and sale date.
+			IdPromocao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()
