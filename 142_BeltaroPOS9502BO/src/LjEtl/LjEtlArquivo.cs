@@ -792,13 +792,15 @@ namespace Beltaro.POS9502.BO.LjEtl
 
         /// <summary>
         /// Builds a new key from a fresh Guid. The first four bytes of the Guid are read as a
-        /// little-endian Int32, and the sign is then dropped. For example, if those bytes read as
-        /// -123456, the id becomes 123456. The value is not checked against existing rows.
+        /// little-endian Int32, and the sign bit is then masked off. For example, if those
+        /// bytes read as -123456, the id becomes 2147360192. The value is not checked against
+        /// existing rows.
         /// </summary>
         public void OnAfterAdd()
         {
-            // Math.Abs keeps the stored id non-negative, in line with the numeric key column.
-            this.IdEtlArquivo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Masking off the sign bit keeps the stored id non-negative, in line with the
+            // numeric key column.
+            this.IdEtlArquivo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 
         }
 

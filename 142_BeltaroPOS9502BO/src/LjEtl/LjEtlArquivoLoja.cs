@@ -414,10 +414,10 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         /// </summary>
         public void OnAfterAdd()
         {
-            // The key is built from the first four bytes of a new Guid, with Math.Abs making it
-            // zero or positive; it is set through the property, so validation and change
-            // notification run as they would for any other edit.
-            this.IdEtlArquivo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // The key is built from the first four bytes of a new Guid, with the sign bit
+            // masked off making it zero or positive; it is set through the property, so
+            // validation and change notification run as they would for any other edit.
+            this.IdEtlArquivo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 
         }
 

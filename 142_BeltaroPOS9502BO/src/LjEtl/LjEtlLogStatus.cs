@@ -321,10 +321,10 @@ namespace Beltaro.POS9502.BO.LjEtl
         public void OnAfterAdd()
         {
             // The key is built from the first four bytes of a fresh Guid, read as an int in
-            // machine byte order, with the sign removed. For example, bytes FF FF FF FF read as -1
-            // and store 1. Keys come from chance rather than a sequence, so they carry no
-            // insertion order.
-            IdEtlLogStatus = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // machine byte order, with the sign bit masked off. For example, bytes FF FF FF
+            // FF read as -1 and store 2147483647. Keys come from chance rather than a
+            // sequence, so they carry no insertion order.
+            IdEtlLogStatus = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         #endregion OnAfterAdd

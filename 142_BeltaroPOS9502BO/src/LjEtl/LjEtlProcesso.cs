@@ -270,11 +270,11 @@ namespace Beltaro.POS9502.BO.LjEtl
 
         public void OnAfterAdd()        
         {
-            // The new key is taken from the first four bytes of a fresh Guid, and Math.Abs turns a
-            // negative result positive (for example -1234 becomes 1234). It is assigned through
-            // the property, so validation and the change notifications run as they do for any
-            // edit.
-            IdEtlProcesso = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // The new key is taken from the first four bytes of a fresh Guid, and masking off
+            // the sign bit turns a negative result non-negative (for example -1234 becomes
+            // 2147482414). It is assigned through the property, so validation and the change
+            // notifications run as they do for any edit.
+            IdEtlProcesso = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         #endregion

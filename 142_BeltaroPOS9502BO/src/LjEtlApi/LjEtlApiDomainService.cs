@@ -125,7 +125,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         /// </summary>
         public void OnAfterAdd() {
 			//INICIO - KEY_GENERATE
-			this.IdEtlArquivo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdEtlArquivo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			//FIM - KEY_GENERATE
         }
         /// <summary>
@@ -387,7 +387,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         /// </summary>
         public void OnAfterAdd() {
 			//INICIO - KEY_GENERATE
-			this.IdUrlConfigVersao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.IdUrlConfigVersao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			//FIM - KEY_GENERATE
         }
         /// <summary>

@@ -1236,10 +1236,11 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         public void OnAfterAdd()
         {
             // Builds a client-side key from the first four bytes of a new Guid, read as an Int32
-            // with the sign dropped. For example, bytes that read as -1234 give 1234. The value is
-            // random rather than sequential, so two new records can collide. It is replaced if the
-            // database assigns the key, since the key field is marked as an automatic sequence.
-            this.IdEtlArquivo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // with the sign bit masked off. For example, bytes that read as -1234 give
+            // 2147482414. The value is random rather than sequential, so two new records can
+            // collide. It is replaced if the database assigns the key, since the key field is
+            // marked as an automatic sequence.
+            this.IdEtlArquivo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             // Resets the count to match the column default of 0, the same value the default
             // constructor sets.
             this.QtdeRegistros = 0;

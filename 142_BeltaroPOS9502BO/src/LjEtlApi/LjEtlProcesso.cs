@@ -297,11 +297,12 @@ namespace Beltaro.POS9502.BO.LjEtlApi {
 		/// </summary>
 		public void OnAfterAdd() {
 		  	// A new run gets a random id: BitConverter reads the first four bytes of a fresh Guid
-		  	// as an Int32, and Math.Abs makes the result non-negative. For example, bytes that
-		  	// read as -1234567 give the id 1234567. The id is not a sequence, so two runs can in
-		  	// principle draw the same value. IdEtlProcesso is the key, so the value is set through
-		  	// its property, which validates it and raises the change events.
-		  	this.IdEtlProcesso = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		  	// as an Int32, and masking off the sign bit makes the result non-negative. For
+		  	// example, bytes that read as -1234567 give the id 2146249081. The id is not a
+		  	// sequence, so two runs can in principle draw the same value. IdEtlProcesso is the
+		  	// key, so the value is set through its property, which validates it and raises the
+		  	// change events.
+		  	this.IdEtlProcesso = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		/// <summary>

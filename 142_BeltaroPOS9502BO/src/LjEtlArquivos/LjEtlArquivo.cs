@@ -771,9 +771,8 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
         {           
             // A new record gets a non-negative id taken from the first four bytes of a fresh GUID,
             // so the client can key the file and its runs before the database assigns anything.
-            // Math.Abs throws OverflowException if those bytes read as int.MinValue. Uniqueness is
-            // likely but not checked here.
-            this.IdEtlArquivo = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+            // Uniqueness is likely but not checked here.
+            this.IdEtlArquivo = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -420,7 +420,7 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
 			// non-negative. It is random, not sequential, so it says nothing about insertion
 			// order, and uniqueness is not checked here.
 			IdEtlProcesso = 
-			Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));;
+			BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;;
 		}
 
 		/// <summary>

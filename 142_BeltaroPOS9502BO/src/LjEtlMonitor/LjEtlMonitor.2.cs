@@ -307,10 +307,9 @@ namespace Beltaro.POS9502.BO.LjEtlMonitor
 
         public void OnAfterAdd()
         {
-            // Builds a random positive key from the first four bytes of a new Guid. Math.Abs
-            // throws OverflowException if those bytes give int.MinValue, and two rows can draw the
-            // same value, since only 31 bits of the Guid survive.
-            this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            // Builds a random positive key from the first four bytes of a new Guid. Two
+            // rows can draw the same value, since only 31 bits of the Guid survive.
+            this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

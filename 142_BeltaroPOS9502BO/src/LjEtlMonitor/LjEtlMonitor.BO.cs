@@ -93,9 +93,8 @@ namespace Beltaro.POS9502.BO.LjEtlMonitor
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// Math.Abs throws OverflowException if those four bytes read as int.MinValue.
-			this.Dia = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-			this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.Dia = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
+			this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
 		public void OnBeforeDelete()

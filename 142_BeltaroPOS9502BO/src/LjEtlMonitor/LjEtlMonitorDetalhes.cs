@@ -744,14 +744,13 @@ namespace Beltaro.POS9502.BO.LjEtlMonitor
 		{
 			// Dia is a key and has no natural source when a row is added here, so it gets a
 			// pseudo-random value. The first four bytes of a fresh Guid are read as an Int32 and
-			// Math.Abs makes it non-negative. Math.Abs throws OverflowException if those bytes
-			// decode to int.MinValue. The Dia setter then runs OnDiaChanged, so DiaId takes the
-			// same value.
-			this.Dia = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// masking off the sign bit makes it non-negative. The Dia setter then runs
+			// OnDiaChanged, so DiaId takes the same value.
+			this.Dia = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			// Id is filled the same way from a second Guid, so Id and Dia are drawn independently.
 			// Values are not checked for uniqueness. A repeat within the same store, month and
 			// year would give a duplicate composite key.
-			this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 				
 		/// <summary>

@@ -564,10 +564,9 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 		public void OnAfterAdd()
 		{
 			// Builds an identifier from the first four bytes of a new Guid read as an Int32, then
-			// takes its absolute value so it is not negative. Uniqueness is not guaranteed; two
-			// Guids can share those four bytes. If the bytes read as int.MinValue, Math.Abs throws
-			// OverflowException, so adding a record can fail in that one case.
-			this.IdEtlArquivo = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+			// masks off its sign bit so it is not negative. Uniqueness is not guaranteed; two
+			// Guids can share those four bytes.
+			this.IdEtlArquivo = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 		public void OnBeforeDelete()
 		{

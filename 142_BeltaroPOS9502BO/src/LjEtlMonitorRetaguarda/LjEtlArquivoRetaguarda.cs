@@ -825,9 +825,9 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
         public void OnAfterAdd()
         {
             // Gives a new file a key taken from the first four bytes of a fresh Guid, with the
-            // sign dropped so the key is not negative. It is not drawn from a sequence, so two
-            // files are not guaranteed distinct keys.
-            this.IdEtlArquivo = System.Math.Abs(System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+            // sign bit masked off so the key is not negative. It is not drawn from a sequence,
+            // so two files are not guaranteed distinct keys.
+            this.IdEtlArquivo = System.BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

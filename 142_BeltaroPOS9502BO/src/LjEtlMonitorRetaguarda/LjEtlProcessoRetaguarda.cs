@@ -296,9 +296,8 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
         public void OnAfterAdd()
         {
             // The key is built from the first 4 bytes of a new GUID, read as an Int32 and made
-            // non-negative, so uniqueness is random rather than guaranteed. If those bytes read as
-            // int.MinValue, Math.Abs throws OverflowException.
-            this.IdEtlProcesso = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // non-negative, so uniqueness is random rather than guaranteed.
+            this.IdEtlProcesso = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>
