@@ -258,9 +258,9 @@ namespace Beltaro.TCS0101.BO.DocMultimidia
 		public void OnAfterAdd()
 		{
 			// The identifier is the first four bytes of a fresh Guid read as an Int32 and made
-			// non-negative. Math.Abs throws OverflowException if those bytes read as int.MinValue;
-			// otherwise the result lies in 0 to int.MaxValue, and uniqueness is not checked here.
-			IdChave = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));
+			// non-negative. The result lies in 0 to int.MaxValue, and uniqueness is not
+			// checked here.
+			IdChave = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			// UidChave and UidTabela get new Guids on every add. UidDocumento is left as it is, so
 			// the caller sets the parent document before or after adding.
 			UidChave = Guid.NewGuid();

@@ -650,10 +650,10 @@ public class DocMultimidiaTabela : Beltaro.Data.Entity
 	public void OnAfterAdd()
 	{
 		// A fresh GUID is turned into an integer key. Its first four bytes are read as a
-		// little-endian Int32, and Math.Abs makes the result non-negative. For example, the bytes
-		// 10 00 00 80 read as -2147483632, which becomes 2147483632. The value is random rather
-		// than sequential, so nothing here keeps IdChave unique.
-		this.IdChave = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		// little-endian Int32, and masking off the sign bit makes the result non-negative.
+		// For example, the bytes 10 00 00 80 read as -2147483632, which becomes 16. The
+		// value is random rather than sequential, so nothing here keeps IdChave unique.
+		this.IdChave = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		// Each added row gets its own new GUIDs for all three GUID key parts, so no two new rows
 		// share a key by default. The code that adds the row must call this; nothing in this class
 		// calls it.

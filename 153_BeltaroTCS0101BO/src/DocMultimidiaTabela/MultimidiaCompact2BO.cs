@@ -972,12 +972,11 @@ namespace Beltaro.TCS0101.BO.DocMultimidiaTabela
 
         /// <summary>
         /// Gives a new instance temporary unique keys. IdChave is built from the first four bytes
-        /// of a new Guid, made non-negative, so it falls in 0 to int.MaxValue. Math.Abs throws
-        /// OverflowException in the one case where those bytes equal int.MinValue.
+        /// of a new Guid, made non-negative, so it falls in 0 to int.MaxValue.
         /// </summary>
         public void OnAfterAdd()
         {
-            this.IdChave = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            this.IdChave = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
             this.UidChave = Guid.NewGuid();
             this.UidDocumento = Guid.NewGuid();
             // This random UidTabela is replaced at save time when NomeTabela resolves to a known

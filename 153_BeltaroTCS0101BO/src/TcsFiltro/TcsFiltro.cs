@@ -567,10 +567,8 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
             // The key comes from the first four bytes of a new Guid read as an Int32, so it is
             // random, not sequential, and two filters can draw the same value. BitConverter uses
             // the machine's byte order: on a little-endian machine, bytes 01 00 00 00 give 1.
-            // Math.Abs keeps the result in 0..int.MaxValue, so zero is possible. If the four bytes
-            // read as int.MinValue, Math.Abs throws an OverflowException because that value has no
-            // positive counterpart.
-            this.IdFiltro = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Masking off the sign bit keeps the result in 0..int.MaxValue, so zero is possible.
+            this.IdFiltro = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			// This resets the filter type to 1 after insert, the same default the constructor
 			// sets. Any type chosen before the add is overwritten here.
 			this.LxTipoFiltro = 1;

@@ -219,9 +219,8 @@ namespace Beltaro.TCS0101.BO.TcsGrupoLayoutArquivo
         public void OnAfterAdd()
         {
             // Takes the first 4 bytes of a new Guid as an int and makes it non-negative, giving
-            // 0..int.MaxValue. Math.Abs throws OverflowException if those bytes read as
-            // int.MinValue. Values are random, so uniqueness is probabilistic, not guaranteed.
-            this.IdArquivoGrupo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // 0..int.MaxValue. Values are random, so uniqueness is probabilistic, not guaranteed.
+            this.IdArquivoGrupo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -668,12 +668,11 @@ namespace Beltaro.TCS0101.BO.TcsLayoutArquivo
 		public void OnAfterAdd()
 		{
 			// Builds the key from the first four bytes of a new Guid, read as an Int32 by
-			// BitConverter. Math.Abs keeps it non-negative. One edge case: if those bytes read as
-			// int.MinValue, Math.Abs throws OverflowException, so the insert fails. Different
+			// BitConverter. Masking off the sign bit keeps it non-negative. Different
 			// Guids can also give the same 32-bit value, and nothing here checks whether the key
 			// is already taken. The value goes through the IdArquivoItemCampo setter, so
 			// validation and change notification run as for any edit.
-			this.IdArquivoItemCampo = Math.Abs(BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0));		
+			this.IdArquivoItemCampo = BitConverter.ToInt32(System.Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;		
 		}
 	
         /// <summary>

@@ -289,10 +289,9 @@ namespace Beltaro.TCS0101.BO.TcsLayoutArquivo
         {
             // Builds the key from the first four bytes of a fresh Guid, read as a little-endian
             // Int32, so the result lies between 0 and int.MaxValue. For example, bytes FB FF FF FF
-            // read as -5 and are stored as 5. If the bytes read as int.MinValue, Math.Abs throws
-            // OverflowException and the add fails. Since the value comes from random bits, two
+            // read as -5 and are stored as 2147483643. Since the value comes from random bits, two
             // entries can in principle receive the same key.
-            this.IdArquivoLog = System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdArquivoLog = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
         
         public void OnBeforeDelete()

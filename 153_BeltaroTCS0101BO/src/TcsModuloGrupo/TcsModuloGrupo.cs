@@ -387,10 +387,8 @@ namespace Beltaro.TCS0101.BO.TcsModuloGrupo
         {
             // New keys come from the first four bytes of a fresh Guid read as an Int32 and made
             // non-negative. Keys are random, not sequential, so a clash with an existing key is
-            // possible and is not checked here. Math.Abs throws OverflowException when those bytes
-            // read as int.MinValue, so the add fails in that case rather than storing a negative
-            // key.
-            this.IdGrupoModulo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // possible and is not checked here.
+            this.IdGrupoModulo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -225,10 +225,10 @@ public class TcsParametroChaveSelecaoP : Entity
 	
 	public void OnAfterAdd()
 	{
-		// The key comes from the first four bytes of a new Guid read as an Int32, with the sign
-		// removed. For example, a read of -305419896 is stored as 305419896. The setter validates
-		// the key and notifies.
-		this.IdParametroChaveSelecao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		// The key comes from the first four bytes of a new Guid read as an Int32, with the
+		// sign bit masked off. For example, a read of -305419896 is stored as 1842063752.
+		// The setter validates the key and notifies.
+		this.IdParametroChaveSelecao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 	}
 
 	public void OnBeforeDelete()

@@ -187,9 +187,10 @@ public class TcsParametroTabelaSelecaoP : Entity
 	public void OnAfterAdd()
 	{
 		// Builds a new key from the first four bytes of a new Guid, read as an Int32, with the
-		// sign removed. For example, bytes FF FF FF FF read as -1 and store 1. The assignment goes
-		// through the setter, so it is validated and raises change notifications.
-		this.IdTabelaSelecao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		// sign bit masked off. For example, bytes FF FF FF FF read as -1 and store 2147483647.
+		// The assignment goes through the setter, so it is validated and raises change
+		// notifications.
+		this.IdTabelaSelecao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 	}
 
 	public void OnBeforeDelete()

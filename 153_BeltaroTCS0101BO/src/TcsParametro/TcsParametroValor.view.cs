@@ -240,10 +240,10 @@ namespace Beltaro.TCS0101.BO.TcsParametro
         public void OnAfterAdd()
         {
             var hashCode = Guid.NewGuid().ToByteArray();
-            // The first four bytes of a fresh GUID are read as a signed Int32, and the sign is
-            // dropped so the key is not negative. For example, bytes 01 00 00 80 read as
-            // -2147483647 and are stored as 2147483647.
-            this.IdParametroValor = Math.Abs(BitConverter.ToInt32(hashCode, 0));
+            // The first four bytes of a fresh GUID are read as a signed Int32, and the sign bit is
+            // masked off so the key is not negative. For example, bytes 01 00 00 80 read as
+            // -2147483647 and are stored as 1.
+            this.IdParametroValor = BitConverter.ToInt32(hashCode, 0) & int.MaxValue;
         }
 
         /// <summary>

@@ -211,7 +211,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil {
         }
         
         public void OnAfterAdd() {
-            this.Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
             this.OnAdded();
         }
         

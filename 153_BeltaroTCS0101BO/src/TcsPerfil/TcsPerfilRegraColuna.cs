@@ -541,10 +541,9 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
 
         public void OnAfterAdd(){
 			// New rows get a random positive key from the first four bytes of a fresh Guid.
-			// Math.Abs throws OverflowException when those bytes read as int.MinValue, and keys
-			// are not checked for collision, so two rows can draw the same value. A zero key is
-			// also possible.
-			IdPerfilRegraColuna = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// Keys are not checked for collision, so two rows can draw the same value. A
+			// zero key is also possible.
+			IdPerfilRegraColuna = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 		}
 
         public void OnBeforeDelete(){

@@ -399,10 +399,9 @@ public class TcsPerfilRegraModulo : global::Beltaro.Data.Entity
 	public void OnAfterAdd()
 	{
 		// Derives a non-negative key from the first four bytes of a new Guid, so a fresh rule gets
-		// an identifier before the database assigns one. Math.Abs throws OverflowException when
-		// those bytes read as Int32.MinValue, and two new rules can draw the same value, so
+		// an identifier before the database assigns one. Two new rules can draw the same value, so
 		// callers creating many rules at once should expect rare collisions.
-		IdPerfilRegraModulo = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+		IdPerfilRegraModulo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 	}
 
 	/// <summary>

@@ -257,7 +257,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
 
         public void OnAfterAdd()
         {
-            IdPerfilRegraTransacao = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            IdPerfilRegraTransacao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -681,9 +681,8 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
         public void OnAfterAdd()
         {
             // The id is drawn from the first four bytes of a new Guid, so it is random rather than
-            // sequential; Math.Abs keeps it non-negative for every value except int.MinValue, for
-            // which Math.Abs throws OverflowException.
-            IdFiltro = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0)); 
+            // sequential; masking off the sign bit keeps it non-negative.
+            IdFiltro = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue; 
             // These three assignments repeat the defaults set by the constructor, so an entity
             // created with setDefaults false still gets them once it is added.
             LxTipoFiltro = 2;

@@ -25,12 +25,11 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
 
         /// <summary>
         /// Gives a new profile a random non-negative key taken from the first four bytes of a new
-        /// Guid; collisions are possible, and an int.MinValue result would make Math.Abs throw
-        /// OverflowException.
+        /// Guid; collisions are possible.
         /// </summary>
         public void OnAfterAdd()
         {
-            this.IdPerfil = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            this.IdPerfil = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -271,12 +271,10 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
         /// </summary>
         public void OnAfterAdd()
         {
-            // Takes the first 4 bytes of a fresh Guid as an Int32 and drops the sign, so the key
-            // is 0 or positive and is random rather than taken from a sequence.
-            // Math.Abs(int.MinValue) throws OverflowException, so when those bytes read as
-            // -2147483648 the add fails with that exception. Nothing here checks for collisions
-            // with keys already stored.
-            this.IdUsuarioGpecon = (int)Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // Takes the first 4 bytes of a fresh Guid as an Int32 and masks off the sign
+            // bit, so the key is 0 or positive and is random rather than taken from a
+            // sequence. Nothing here checks for collisions with keys already stored.
+            this.IdUsuarioGpecon = (int)(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue);
         }
         /// <summary>
         /// No work is done before a delete.

@@ -313,9 +313,9 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
 		/// </summary>
 		public void OnAfterAdd()
 		{	
-			// Math.Abs keeps the Id non-negative. OnAdded runs right after and always replaces
-			// this value with the filter-relative sequence number.
-			Id = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+			// Masking off the sign bit keeps the Id non-negative. OnAdded runs right after
+			// and always replaces this value with the filter-relative sequence number.
+			Id = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 			OnAdded();
 		}
 

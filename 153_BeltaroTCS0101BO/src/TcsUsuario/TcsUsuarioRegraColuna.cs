@@ -536,12 +536,12 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
         public void OnAfterAdd()
         {
 	                // Builds a candidate key for a new row from the first four bytes of a fresh
-	                // Guid, read as a little-endian Int32 and then passed through Math.Abs. For
-	                // example, the bytes 01 00 00 80 read as -2147483647, which becomes
-	                // 2147483647. Nothing here checks the result against existing keys. The value
+	                // Guid, read as a little-endian Int32 with the sign bit then masked off. For
+	                // example, the bytes 01 00 00 80 read as -2147483647, which becomes 1.
+	                // Nothing here checks the result against existing keys. The value
 	                // also seeds TemporaryIdUsuarioRegraColuna the next time that property is read
 	                // while it is still empty.
-	                IdUsuarioRegraColuna = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+	                IdUsuarioRegraColuna = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
 	                
         }
         #endregion 

@@ -315,11 +315,10 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
 
         public void OnAfterAdd()
         {
-            // The id is the absolute value of the first four bytes of a new Guid read as an Int32,
-            // so it is random and not sequential. Math.Abs throws OverflowException when those
-            // bytes give int.MinValue, and two rows can draw the same value, so the key is not
-            // guaranteed unique.
-            IdUsuarioRegraModulo = System.Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
+            // The id is the first four bytes of a new Guid read as an Int32 with the sign
+            // bit masked off, so it is random and not sequential. Two rows can draw the
+            // same value, so the key is not guaranteed unique.
+            IdUsuarioRegraModulo = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;
         }
 
         public void OnBeforeDelete()

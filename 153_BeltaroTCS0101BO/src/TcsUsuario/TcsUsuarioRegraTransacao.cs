@@ -179,11 +179,10 @@ using Beltaro.Data;
 			/// </summary>
 			public void OnAfterAdd()
 			{
-				// Draws the new key from the first four bytes of a fresh Guid. Math.Abs keeps it
-				// non-negative, but it throws OverflowException when those bytes read as
-				// int.MinValue. The result is random rather than sequential, so two rows can
-				// collide on the key.
-				this.IdUsuarioRegraTransacao = Math.Abs( BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) );
+				// Draws the new key from the first four bytes of a fresh Guid. Masking off
+				// the sign bit keeps it non-negative. The result is random rather than
+				// sequential, so two rows can collide on the key.
+				this.IdUsuarioRegraTransacao = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
 			}
 			#endregion
 			#region OnBeforeDelete method

@@ -730,9 +730,9 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
         {
             // The new key is built from the first four bytes of a fresh Guid, read as an Int32 and
             // made non-negative. For example, bytes 0x10 0x00 0x00 0x80 read little-endian give
-            // -2147483632, and Math.Abs turns it into 2147483632. Nothing here checks whether the
-            // key is unique.
-            this.IdFiltro = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0));
+            // -2147483632, and masking off the sign bit turns it into 16. Nothing here checks
+            // whether the key is unique.
+            this.IdFiltro = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(),0) & int.MaxValue;
             
             // These are the same defaults the constructor sets when setDefaults is true. They are
             // applied again after an add, so an entity built with setDefaults false still starts
