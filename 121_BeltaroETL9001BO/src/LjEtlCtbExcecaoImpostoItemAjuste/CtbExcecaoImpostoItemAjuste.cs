@@ -1495,11 +1495,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 			// The new row's two generated keys come from two separate GUIDs, so the values are
 			// unrelated to each other. BitConverter reads the first 8 bytes of the GUID's byte
 			// array in the machine's byte order, which is little-endian on the usual .NET
-			// platforms. Math.Abs then folds negative readings onto the positive range. For
-			// example, the bytes 01 00 00 00 00 00 00 80 read as -9223372036854775807, which
-			// becomes 9223372036854775807. Two GUIDs whose leading bytes differ only in sign
+			// platforms. Masking off the sign bit then keeps the key non-negative. For example,
+			// the bytes 01 00 00 00 00 00 00 80 read as -9223372036854775807, which becomes 1.
+			// Two GUIDs whose leading bytes differ only in the sign bit
 			// produce the same key, so uniqueness rests on chance, not on a sequence.
-			this.IdExcecaoAjuste = Math.Abs(BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0));
+			this.IdExcecaoAjuste = BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0) & long.MaxValue;
 			// Only the first 4 bytes of a fresh GUID are used here, which matches the int width of
 			// IdExcecaoImposto. For example, the bytes FF FF FF FF read as -1 and become
 			// 2147483647. IdImposto, the third part of the composite key, is not assigned here

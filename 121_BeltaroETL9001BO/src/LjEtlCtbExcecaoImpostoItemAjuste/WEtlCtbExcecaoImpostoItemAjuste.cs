@@ -1160,9 +1160,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 		public void OnAfterAdd()
 		{
 			// Ids are taken from the first bytes of a fresh Guid instead of from a sequence.
-			// Math.Abs throws OverflowException if those bytes decode to Int64.MinValue, and two
-			// additions can, rarely, get the same id.
-			IdExcecaoAjuste = Math.Abs(BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0));
+			// The sign bit is masked off, and two additions can, rarely, get the same id.
+			IdExcecaoAjuste = BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0) & long.MaxValue;
 			// Same approach on 32 bits, where collisions are far more likely than with the 64-bit
 			// id. A separate Guid is drawn so the two keys do not share bytes.
 			IdExcecaoImposto = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0) & int.MaxValue;

@@ -407,9 +407,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 		public void OnAfterAdd()
 		{
 			// Builds a random key from the first eight bytes of a new Guid, made non-negative by
-			// Math.Abs. Ids are therefore random and not sequential, so their order says nothing
+			// masking off the sign bit. Ids are therefore random and not sequential, so their order says nothing
 			// about when records were added.
-			Id=Math.Abs(BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0));
+			Id=BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0) & long.MaxValue;
 		}
 		/// <summary>
 		/// Method that fires immediately before an entity is deleted

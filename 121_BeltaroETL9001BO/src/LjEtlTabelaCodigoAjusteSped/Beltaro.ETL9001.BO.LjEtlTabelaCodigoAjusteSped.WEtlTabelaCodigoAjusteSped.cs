@@ -470,10 +470,10 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         /// </summary>
         public void OnAfterAdd()
         {
-            // Takes the first eight bytes of a fresh Guid as a 64-bit number, and Abs keeps the
+            // Takes the first eight bytes of a fresh Guid as a 64-bit number, and masking off the sign bit keeps the
             // result non-negative. Uniqueness rests on the randomness of the Guid, not on any
             // lookup.
-            IdCodigoAjusteSped = Math.Abs(BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0));
+            IdCodigoAjusteSped = BitConverter.ToInt64(Guid.NewGuid().ToByteArray(), 0) & long.MaxValue;
         }
 
         public void OnBeforeDelete()

@@ -423,10 +423,10 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         /// </summary>
         public void OnAfterAdd()
         {
-            // Takes the first eight bytes of a new Guid as a 64-bit integer and drops the sign, so
-            // the key is never negative. For example, bytes that read as -42 become 42, so 42 and
-            // -42 give the same key.
-            IdCodigoAjusteSped = System.Math.Abs(System.BitConverter.ToInt64(System.Guid.NewGuid().ToByteArray(), 0));
+            // Takes the first eight bytes of a new Guid as a 64-bit integer and masks off the sign bit, so
+            // the key is never negative. For example, bytes that read as -1 become long.MaxValue.
+            // Two readings that differ only in the sign bit give the same key.
+            IdCodigoAjusteSped = System.BitConverter.ToInt64(System.Guid.NewGuid().ToByteArray(), 0) & long.MaxValue;
         }
     
 
