@@ -870,8 +870,8 @@ namespace Beltaro.MID6601.BO.MidParamDS
 					using(var midPfjRules = new Beltaro.MID6601.BO.Classes.MidPfjRules())
 					{ 
 						// The client refresh runs once per change set, not once per row. It takes
-						// its solution, economic group, state and tax ID from the entry that
-						// first flagged the client type.
+						// its solution, economic group, state and tax ID from the last entry that
+						// flagged the client type.
 						midPfjRules.Atualiza_Todos_Clientes(midParamCliente.IdSolucao, midParamCliente.GrupoEconomico, midParamCliente.IdUf, midParamCliente.CnpjCpf);
 					}
 				}
