@@ -654,7 +654,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
             // The rule check is skipped once IsSecure is set. It runs explicitly when this method
             // is reached outside a call named UpdateMidStatusSefazProduto, for example through
             // SubmitData or SaveEntities, where the attribute on the method is not applied. A pass
-            // sets IsSecure, so later entities on this instance are not checked again.
+            // does not set IsSecure, so the other entities of the change set are checked too.
             if (!IsSecure)
             {
                 if ((AuthorizationContext == null) || (ServiceContext == null) || (ServiceContext.Operation == null) || (ServiceContext.Operation.Name != "UpdateMidStatusSefazProduto"))
@@ -664,7 +664,6 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
                     {
                         throw new DomainException(res.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
 
@@ -679,8 +678,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
         public void InsertMidStatusSefazProduto(MidStatusSefazProduto entity)
         {
             // This follows the same rule as for update. When the method is not reached through an
-            // InsertMidStatusSefazProduto call, the auto insert rule runs explicitly. Once it
-            // passes, IsSecure stays true for this instance.
+            // InsertMidStatusSefazProduto call, the auto insert rule runs explicitly.
             if (!IsSecure)
             {
                 if ((AuthorizationContext == null) || (ServiceContext == null) || (ServiceContext.Operation == null) || (ServiceContext.Operation.Name != "InsertMidStatusSefazProduto"))
@@ -690,7 +688,6 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
                     {
                         throw new DomainException(res.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
 
@@ -704,8 +701,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
         public void DeleteMidStatusSefazProduto(MidStatusSefazProduto entity)
         {
             // This follows the same rule as for update. When the method is not reached through a
-            // DeleteMidStatusSefazProduto call, the auto delete rule runs explicitly. Once it
-            // passes, IsSecure stays true for this instance.
+            // DeleteMidStatusSefazProduto call, the auto delete rule runs explicitly.
             if (!IsSecure)
             {
                 if ((AuthorizationContext == null) || (ServiceContext == null) || (ServiceContext.Operation == null) || (ServiceContext.Operation.Name != "DeleteMidStatusSefazProduto"))
@@ -715,7 +711,6 @@ namespace Beltaro.MID6601.BO.MidStatusSefazProdutoDS
                     {
                         throw new DomainException(res.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
 
