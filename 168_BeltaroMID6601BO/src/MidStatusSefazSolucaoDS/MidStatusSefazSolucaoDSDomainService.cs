@@ -747,7 +747,6 @@ IdStatusSefaz = entity.ID_STATUS_SEFAZ
                     {
                         throw new System.ServiceModel.DomainServices.Server.DomainException(vResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
 
@@ -770,7 +769,6 @@ IdStatusSefaz = entity.ID_STATUS_SEFAZ
                     {
                         throw new System.ServiceModel.DomainServices.Server.DomainException(vResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
 
@@ -794,7 +792,6 @@ IdStatusSefaz = entity.ID_STATUS_SEFAZ
                     {
                         throw new System.ServiceModel.DomainServices.Server.DomainException(vResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
 
