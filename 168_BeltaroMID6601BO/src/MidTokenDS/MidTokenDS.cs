@@ -481,10 +481,9 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 				result.Expressions.Add(new EntitySearchExpression("Value", MidToken.IdGpecon));
 			}
 
-			// The state filter is added only when the economic group is set, and it is not tied to
-			// whether SiglaUf itself is set. If you change this condition, the lookup returns a
-			// different set of issuers.
-			if (!MidToken.IdGpecon.IsNullOrEmpty())
+			// The state filter is added only when SiglaUf itself is set. If you change this
+			// condition, the lookup returns a different set of issuers.
+			if (!MidToken.SiglaUf.IsNullOrEmpty())
 			{
 				if (result.Expressions.Count > 0)
 					result.Expressions.Add(new EntitySearchExpression("Condition", "&&"));
