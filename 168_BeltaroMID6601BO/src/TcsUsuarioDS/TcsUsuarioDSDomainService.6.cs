@@ -35,9 +35,6 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
                     {
                         throw new DomainException(resultTcsAplicacaoQueryAutomatico.ErrorMessage);
                     }
-                    // Remembers the successful check so that later calls on this service instance
-                    // do not repeat it.
-                    IsSecure = true;
                 }
             }
 
