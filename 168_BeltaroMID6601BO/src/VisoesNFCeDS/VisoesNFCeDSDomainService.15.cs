@@ -99,7 +99,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
             // The original search is narrowed a second time, to invoice fields. The index passed
             // here is 1, where the e-mail side used 0.
             IQueryable<MidNotaNfe> source4 = nfeDsDomainService.GetMidNotaNfeByEntitySearchNoAssociations(
-                EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidNotaNFeLoteMovEmailSelection",
+                EntitySearch.FilterExpressionFields(oldValue, "MidNotaNFeLoteMovEmailSelection",
                     "MidNotaNfe", 1, new string[37]
                     {
                         "IdCadastro#IdCadastro",
@@ -280,7 +280,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
             IQueryable<MidNotaLoteMovEmailDS.MidNotaLoteMovEmail> source3 =
                 loteMovEmailDsDomainService.GetMidNotaLoteMovEmailByEntitySearchNoAssociations(serializedEntitySearch);
             IQueryable<MidNotaNfe> source4 = nfeDsDomainService.GetMidNotaNfeByEntitySearchNoAssociations(
-                EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidNotaNFeLoteMovEmailSelection",
+                EntitySearch.FilterExpressionFields(oldValue, "MidNotaNFeLoteMovEmailSelection",
                     "MidNotaNfe", 1, new string[37]
                     {
                         "IdCadastro#IdCadastro",
