@@ -98,7 +98,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
             {
                 IsSecure = IsSecure
             };
-            var query = MidCadastroCertificadoDSDomainService.GetMidCadastroCertificadoByEntitySearchNoAssociations(searchExpressionFiltered).OrderBy(MidCadastroCertificado_Rep1 => MidCadastroCertificado_Rep1.CertificadoInativo);
+            var query = MidCadastroCertificadoDSDomainService.GetMidCadastroCertificadoByEntitySearchNoAssociations(searchExpressionFiltered).OrderBy(MidCadastroCertificado_Rep1 => MidCadastroCertificado_Rep1.CertificadoInativo).ThenBy(MidCadastroCertificado_Rep1 => MidCadastroCertificado_Rep1.IdCadastroCertificado);
             return query.Select(MidCadastroCertificado_Rep1 => new MidCadastroCertificado { CertificadoInativo = MidCadastroCertificado_Rep1.CertificadoInativo, Conteudo = MidCadastroCertificado_Rep1.Conteudo, DataValidadeInicio = MidCadastroCertificado_Rep1.DataValidadeInicio, DataValidadeTermino = MidCadastroCertificado_Rep1.DataValidadeTermino, IdCadastro = MidCadastroCertificado_Rep1.IdCadastro, Inativo = MidCadastroCertificado_Rep1.Inativo, Senha = MidCadastroCertificado_Rep1.Senha }).Skip(skip).Take(take);
         }
 
