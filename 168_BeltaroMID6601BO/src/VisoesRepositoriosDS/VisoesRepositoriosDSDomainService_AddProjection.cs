@@ -42,7 +42,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 			// The operation name is wrapped in commas so only an exact name in the list matches; a
 			// name that is a substring of another, such as "MidNotaLoteMov" inside
 			// "GetMidNotaLoteMov", does not pass.
-			if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (",GetMidNotaLoteMov,GetJsonMidNotaLoteMov,".Contains(String.Concat(",", this.ServiceContext.Operation.Name, ","))))
+			if ((this.AuthorizationContext == null) || (this.ServiceContext == null) || (this.ServiceContext.Operation == null) || (!",GetMidNotaLoteMov,GetJsonMidNotaLoteMov,".Contains(String.Concat(",", this.ServiceContext.Operation.Name, ","))))
 			{
 				var attribute = new MidNotaLoteMovQueryCustomAuthorizationAutoAttribute();
 				AuthorizationResult result = attribute.Authorize(this);
