@@ -9,7 +9,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 {
     /// <summary>
     /// Request carrying an event on an electronic invoice, serialized both as a data contract and
-    /// as XML attributes. IsReference = false means an object reachable twice in the graph is
+    /// as XML attributes and elements. IsReference = false means an object reachable twice in the graph is
     /// written out twice, not linked by id, and a cycle cannot be serialized. Because every member
     /// sets EmitDefaultValue = true, nulls, zeros and false are still written, so the receiver sees
     /// every field even when the caller never set it.
@@ -165,7 +165,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         /// an unset flag from an explicit false. Changing one to bool would lose that third state.
         /// </summary>
         [DataMember(Name = "Gravar_Inutilizacao", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? Gravar_Inutilizacao
         {
@@ -186,7 +186,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         /// Nullable, so a request that names no cash register sends null rather than register 0.
         /// </summary>
         [DataMember(Name = "numeroCaixa", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public short? numeroCaixa
         {
@@ -204,7 +204,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "GeraDanfe", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? GeraDanfe
         {
@@ -213,7 +213,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "DevolveXml", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? DevolveXml
         {
@@ -222,7 +222,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "GeraDanfeHTML", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? GeraDanfeHTML
         {
@@ -231,7 +231,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "SomenteOnline", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? SomenteOnline
         {
@@ -249,7 +249,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "permiteInutilizarContingencia", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? permiteInutilizarContingencia
         {
@@ -258,7 +258,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "Cancelamento_Extemporaneo", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? Cancelamento_Extemporaneo
         {
@@ -267,7 +267,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "Controle_Retorno_PDV", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? Controle_Retorno_PDV
         {
@@ -307,7 +307,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "Executa_Consulta_Chave_Manif", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? Executa_Consulta_Chave_Manif
         {
@@ -344,7 +344,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "tpAutorizacao", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public byte? tpAutorizacao
         {
@@ -353,11 +353,11 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         /// <summary>
-        /// A complex object marked with the same attributes as the scalar members. Setting it only
+        /// A complex object, written as an XML element rather than an attribute. Setting it only
         /// stores the reference; it is not copied on assignment.
         /// </summary>
         [DataMember(Name = "autXML", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public AutXML autXML
         {
@@ -378,7 +378,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [DataMember(Name = "GeraDanfe56mm", EmitDefaultValue = true)]
-        [XmlAttribute, Editable(true)]
+        [XmlElement, Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public bool? GeraDanfe56mm
         {
