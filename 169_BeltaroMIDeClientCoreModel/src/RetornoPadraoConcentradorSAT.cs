@@ -20,7 +20,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 	    [DataMember(Name = "ret_padrao", EmitDefaultValue = true)]
 	    [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = default(System.Type))]
 	    [Editable(true)]
-	    [System.Xml.Serialization.XmlAttribute]
+	    [System.Xml.Serialization.XmlElement]
 	    public Beltaro.MIDe.Client.Core.Model.RetornoPadrao ret_padrao { get; set; }
 
 	    /// <summary>
@@ -30,7 +30,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 	    [DataMember(Name = "oJSON", EmitDefaultValue = true)]
 	    [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = default(System.Type))]
 	    [Editable(true)]
-	    [System.Xml.Serialization.XmlAttribute]
+	    [System.Xml.Serialization.XmlElement]
 	    public Beltaro.MID6600.BO.DadosPdvDS.json oJSON { get; set; }
 
 	    /// <summary>
