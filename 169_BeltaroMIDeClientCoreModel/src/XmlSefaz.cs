@@ -1491,9 +1491,8 @@ namespace Beltaro.MIDe.Client.Core.Model
             }
             catch (Exception ex)
             {
-                // On failure, the error text is returned in place of a URL, and callers embed it
-                // as the QR content.
-                return "Erro ao gerar danfe, erro: " + ex.ToString();
+                // On failure, the error is raised to the caller instead of producing a URL.
+                throw new TransformacaoException("Erro ao gerar danfe, erro: " + ex.ToString());
             }
             // When urlDanfe is null or empty, the result is just the prefix with no query.
             return urlDanfe + (utiltransfomadores.GetVersao(versaoQRCode) != 100 ? "p=" : "") + txtQueryString.ToString();
@@ -1549,7 +1548,7 @@ namespace Beltaro.MIDe.Client.Core.Model
                     xmlContingencia_det_SemOpcionais.Add(RemoveTagOpcional(item));
                 }
                 // A count mismatch sets false, but the item checks below can still run on it. In
-                // the ordered case, this loop indexes the second list by the first list's count.
+                // the ordered case, the loop stops as soon as the result is false.
                 if (xmlM0020_det_SemOpcionais.Count() != xmlContingencia_det_SemOpcionais.Count())
                 {
                     bRetorno = false;
@@ -1558,7 +1557,7 @@ namespace Beltaro.MIDe.Client.Core.Model
                 {
                     if (bItensOrdenados)
                     {
-                        for (int i = 0; i < xmlM0020_det_SemOpcionais.Count(); i++)
+                        for (int i = 0; bRetorno && i < xmlM0020_det_SemOpcionais.Count(); i++)
                         {
                             if (xmlM0020_det_SemOpcionais[i] != xmlContingencia_det_SemOpcionais[i])
                             {
