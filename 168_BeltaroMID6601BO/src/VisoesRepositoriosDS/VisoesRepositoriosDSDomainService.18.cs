@@ -38,12 +38,13 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         {
             if (!this.IsSecure)
             {
-                // Authorization runs here only when the current operation is neither of the two
-                // query names. Those calls already pass through the attributes on the methods.
+                // Authorization runs here when there is no operation context or the current operation is
+                // neither of the two query names. Those calls already pass through the attributes on the
+                // methods.
                 // Wrapping the names and the list in commas means only whole names match:
                 // ",GetMidNotaNfcEventoByEntitySearch," is found, but a longer name that merely
                 // contains it is not.
-                if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && !",GetMidNotaNfcEventoByEntitySearch,GetJsonMidNotaNfcEventoByEntitySearch,".Contains(String.Format(",{0},", this.ServiceContext.Operation.Name)))
+                if ((this.AuthorizationContext == null) || (this.ServiceContext == null) || (this.ServiceContext.Operation == null) || !",GetMidNotaNfcEventoByEntitySearch,GetJsonMidNotaNfcEventoByEntitySearch,".Contains(String.Format(",{0},", this.ServiceContext.Operation.Name)))
                 {
                     var customAuth = new MidNotaNfcEventoQueryCustomAuthorizationAutoAttribute();
                     var authResult = customAuth.Authorize(this);
@@ -101,10 +102,10 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
         {
             if (!this.IsSecure)
             {
-                // This follows the same rule as the event query. The check runs only when another
-                // operation reaches this method, and the comma wrapping keeps partial names from
-                // matching.
-                if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && !",GetMidNotaNfcLogByEntitySearch,GetJsonMidNotaNfcLogByEntitySearch,".Contains(String.Format(",{0},", this.ServiceContext.Operation.Name)))
+                // This follows the same rule as the event query. The check runs when there is no context
+                // or another operation reaches this method, and the comma wrapping keeps partial names
+                // from matching.
+                if ((this.AuthorizationContext == null) || (this.ServiceContext == null) || (this.ServiceContext.Operation == null) || !",GetMidNotaNfcLogByEntitySearch,GetJsonMidNotaNfcLogByEntitySearch,".Contains(String.Format(",{0},", this.ServiceContext.Operation.Name)))
                 {
                     var customAuth = new MidNotaNfcLogQueryCustomAuthorizationAutoAttribute();
                     var authResult = customAuth.Authorize(this);
