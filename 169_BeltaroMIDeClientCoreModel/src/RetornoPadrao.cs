@@ -440,7 +440,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 		/// Readers therefore see the member present with no value, rather than absent.
 		/// </summary>
 		[DataMember(Name="DataAlteracao", EmitDefaultValue = true)]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Editable(true)]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = default(System.Type))]
 		public DateTime? DataAlteracao
@@ -460,7 +460,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 		/// the same as false, and callers should not collapse it with GetValueOrDefault.
 		/// </summary>
 		[DataMember(Name="Central_Contingencia", EmitDefaultValue = true)]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Editable(true)]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = default(System.Type))]
 		public Boolean? Central_Contingencia
@@ -673,7 +673,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 		/// keep the nullable type if callers distinguish the three cases.
 		/// </summary>
 		[DataMember(Name="ExigeIdentificacaoDestinatarioContingencia", EmitDefaultValue = true)]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Editable(true)]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = default(System.Type))]
 		public Boolean? ExigeIdentificacaoDestinatarioContingencia
@@ -692,7 +692,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 		/// cMsg is nullable so that the absence of a message code is distinct from a code of 0.
 		/// </summary>
 		[DataMember(Name="cMsg", EmitDefaultValue = true)]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Editable(true)]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = default(System.Type))]
 		public Int32? cMsg
@@ -759,7 +759,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 		/// Null means unknown, not "no cancellation scheduled". Only false states that none exists.
 		/// </summary>
 		[DataMember(Name="ExisteAgendamentoCancelamento", EmitDefaultValue = true)]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Editable(true)]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = default(System.Type))]
 		public Boolean? ExisteAgendamentoCancelamento
@@ -778,7 +778,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 		/// Determina se a mensagem retornada de métodos de consulta é cacheada ou não (está desatualizada)
 		/// </summary>
 		[DataMember(Name="Cache", EmitDefaultValue = true)]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Editable(true)]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = default(System.Type))]
 		public Boolean? Cache
@@ -796,7 +796,7 @@ namespace Beltaro.MIDe.Client.Core.Model
 		}
 
 		[DataMember(Name="MensagemInteresse", EmitDefaultValue = true)]
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement]
 		[Editable(true)]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = default(System.Type))]
 		public MensagemInteresse MensagemInteresse
