@@ -254,8 +254,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 		/// adds day of emission|vNF|hex digest; then the token id. A SHA-1 over that chain plus the
 		/// token is appended. For QR version 100 the hash goes in "&amp;cHashQRCode="; otherwise it
 		/// is "|" separated and the chain is prefixed with "p=". With an empty urlDanfe only the
-		/// prefix, if any, is returned, and on failure an error text is returned instead of
-		/// throwing.
+		/// prefix, if any, is returned, and on failure a TransformacaoException is thrown.
 		/// </summary>
 		public string GetUrlDanfe(string xmlLote, int idTokenGov, string token, string urlDanfe, string versaoQRCode, string digestValue = null)
 		{
@@ -308,7 +307,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 			}
 			catch (Exception ex)
 			{
-				return "Erro ao gerar danfe, erro: " + ex.ToString();
+				throw new TransformacaoException("Erro ao gerar danfe, erro: " + ex.ToString());
 			}
 
 			return urlDanfe + (_utilTransformadores.GetVersao(versaoQRCode) != 100 ? "p=" : "") + sbParametros.ToString();
