@@ -275,10 +275,16 @@ namespace Beltaro.MIDe.Client.Core.Common
                             break;
                         case enumCSTPIS.CSTPIS99:
                             pisCSTOut.CST = item.CST_PIS.ToString().PadLeft(2, '0');
-                            pisCSTOut.vBC = utiltransfomadores.FormataValor(item.vBC_PIS, 2);
-                            pisCSTOut.pPIS = item.pPIS.HasValue ? utiltransfomadores.FormataValor(item.pPIS / 100, 4).PadLeft(6, '0') : null;
-                            pisCSTOut.qBCProd = utiltransfomadores.FormataValor(item.qBCProd_PIS, 4);
-                            pisCSTOut.vAliqProd = utiltransfomadores.FormataValor(item.vAliqProd_PIS, 4);
+                            if (item.vBC_PIS.HasValue && item.pPIS.HasValue)
+                            {
+                                pisCSTOut.vBC = utiltransfomadores.FormataValor(item.vBC_PIS, 2);
+                                pisCSTOut.pPIS = item.pPIS.HasValue ? utiltransfomadores.FormataValor(item.pPIS / 100, 4).PadLeft(6, '0') : null;
+                            }
+                            else if (item.qBCProd_PIS > 0 && item.vAliqProd_PIS.HasValue)
+                            {
+                                pisCSTOut.qBCProd = utiltransfomadores.FormataValor(item.qBCProd_PIS, 4);
+                                pisCSTOut.vAliqProd = utiltransfomadores.FormataValor(item.vAliqProd_PIS, 4);
+                            }
                             pisItem.PISOutr = pisCSTOut;
                             break;
                     }
