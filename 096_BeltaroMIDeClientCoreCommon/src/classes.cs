@@ -176,7 +176,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 
         [DataMember(Name = "Cache", EmitDefaultValue = true)]
         [Display(Order = 0, Description = "", Name = "", AutoGenerateField = true, GroupName = "")]
-        [Editable(true), XmlAttribute]
+        [Editable(true), XmlElement]
         public bool? Cache
         {
             get
@@ -206,7 +206,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 
         [DataMember(Name = "Central_Contingencia", EmitDefaultValue = true)]
         [Display(Order = 0, Description = "", Name = "", AutoGenerateField = true, GroupName = "")]
-        [Editable(true), XmlAttribute]
+        [Editable(true), XmlElement]
         public bool? Central_Contingencia
         {
             get
@@ -251,7 +251,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 
         [DataMember(Name = "cMsg", EmitDefaultValue = true)]
         [Display(Order = 0, Description = "", Name = "", AutoGenerateField = true, GroupName = "")]
-        [Editable(true), XmlAttribute]
+        [Editable(true), XmlElement]
         public int? cMsg
         {
             get
@@ -341,7 +341,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 
         [DataMember(Name = "DataAlteracao", EmitDefaultValue = true)]
         [Display(Order = 0, Description = "", Name = "", AutoGenerateField = true, GroupName = "")]
-        [Editable(true), XmlAttribute]
+        [Editable(true), XmlElement]
         public DateTime? DataAlteracao
         {
             get
@@ -407,7 +407,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 
         [DataMember(Name = "ExigeIdentificacaoDestinatarioContingencia", EmitDefaultValue = true)]
         [Display(Order = 0, Description = "", Name = "", AutoGenerateField = true, GroupName = "")]
-        [Editable(true), XmlAttribute]
+        [Editable(true), XmlElement]
         public bool? ExigeIdentificacaoDestinatarioContingencia
         {
             get
@@ -422,7 +422,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 
         [DataMember(Name = "ExisteAgendamentoCancelamento", EmitDefaultValue = true)]
         [Display(Order = 0, Description = "", Name = "", AutoGenerateField = true, GroupName = "")]
-        [Editable(true), XmlAttribute]
+        [Editable(true), XmlElement]
         public bool? ExisteAgendamentoCancelamento
         {
             get
@@ -517,7 +517,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 
         [DataMember(Name = "MensagemInteresse", EmitDefaultValue = true)]
         [Display(Order = 0, Description = "", Name = "", AutoGenerateField = true, GroupName = "")]
-        [Editable(true), XmlAttribute]
+        [Editable(true), XmlElement]
         public MensagemInteresse MensagemInteresse
         {
             get
@@ -820,7 +820,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         /// </summary>
         [DataMember(Name = "ret_padrao", EmitDefaultValue = true)]
         [Display(Order = 0, Description = "", Name = "", AutoGenerateField = true, GroupName = "")]
-        [Editable(true), XmlAttribute]
+        [Editable(true), XmlElement]
         public RetornoPadrao ret_padrao
         {
             get;
@@ -828,7 +828,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         }
         [DataMember(Name = "oJSON", EmitDefaultValue = true)]
         [Display(Order = 0, Description = "", Name = "", AutoGenerateField = true, GroupName = "")]
-        [Editable(true), XmlAttribute]
+        [Editable(true), XmlElement]
         public json oJSON
         {
             get;
