@@ -84,5 +84,19 @@ namespace Backend.Core.Tests.ClientCoreCommon
             Assert.Equal("LOJA1", intermed.Element(Ns + "idCadIntTran").Value);
             Assert.Equal("pag", intermed.ElementsBeforeSelf().Last().Name.LocalName);
         }
+
+        [Fact]
+        public void ASatItemsPisOtherGroupCarriesOneBaseEitherValueOrQuantity()
+        {
+            var venda = new DadosNFCe
+            {
+                ItemNFCeList = new List<ItemNFCe> { new ItemNFCe { nItem = 1, cProd = "1", xProd = "PRODUTO", NCM = "22021000", CFOP = 5102, uCom = "UN", qCom = 2, vUnCom = 5, vProd = 10,
+                    CST_PIS = "99", vBC_PIS = 10, pPIS = 1.65, qBCProd_PIS = 2, vAliqProd_PIS = 0.5 } }
+            };
+
+            var pisOutr = new XmlSefazElementFactory().DetSAT(venda).Descendants().Single(e => e.Name.LocalName == "PISOutr");
+
+            Assert.Equal(new[] { "CST", "vBC", "pPIS" }, pisOutr.Elements().Select(e => e.Name.LocalName).ToArray());
+        }
     }
 }
