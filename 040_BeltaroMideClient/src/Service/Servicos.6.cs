@@ -142,11 +142,15 @@ namespace Beltaro.Mid_e.Client.Service
                             {
                                 oDadosEmissor = (DadosEmissor)JsonConvert.DeserializeObject(oEmit.dadosEmissor, typeof(DadosEmissor));
                             }
+                            else
+                            {
+                                oDadosEmissor = null;
+                            }
                             cnpjEmit = oIntegracaoSAP.CNPJ;
                         }
 
-                        // oDadosEmissor holds the last issuer loaded. If GetEmitByCNPJ finds no
-                        // issuer for a new CNPJ, this check still sees the previous issuer's data.
+                        // oDadosEmissor holds the issuer loaded for this CNPJ, or null when
+                        // GetEmitByCNPJ finds no issuer for it.
                         if (oDadosEmissor.IsNullOrEmpty() || oDadosEmissor.Endereco_API_SAP.IsNullOrEmpty())
                         {
                             oIntegracaoSAP.Retorno = "Emissor não cadastrado ou Falta Endereço da API SAP";
@@ -263,6 +267,10 @@ namespace Beltaro.Mid_e.Client.Service
                             if (!oEmit.IsNullOrEmpty())
                             {
                                 oDadosEmissor = (DadosEmissor)JsonConvert.DeserializeObject(oEmit.dadosEmissor, typeof(DadosEmissor));
+                            }
+                            else
+                            {
+                                oDadosEmissor = null;
                             }
                             cnpjEmit = oIntegracaoSAP.CNPJ;
                         }
@@ -684,8 +692,9 @@ namespace Beltaro.Mid_e.Client.Service
 
                 // Only the first entry for product 2 is applied. A LxSituacaoServico of 2 turns
                 // offline mode on, 1 turns it off, and any other value leaves it as it was. The
-                // client is always marked active. If reading the configuration failed, a default
-                // object is written back.
+                // client is always marked active. If reading the configuration failed, the default
+                // object (Id_configuracoes 0) is passed to the update, which finds no stored row
+                // with that key and saves nothing.
                 foreach (var withBlock in _IListRetornoClient)
                 {
                     if (withBlock.IdProduto == 2)
