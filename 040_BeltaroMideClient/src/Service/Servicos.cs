@@ -227,6 +227,7 @@ namespace Beltaro.Mid_e.Client.Service
                             bool blnBarraSeparadora = false;
                             int iQtdNotasContingencia_M0020 = 0;
                             bool bajaEmissorPrincipalAux = false;
+                            bool bEmissorPrincipalProcessado = false;
                             emit Emitente = new emit();
                             // The loop always ends with a single call, so a one-item request and a
                             // whole group take the same path.
@@ -329,11 +330,11 @@ namespace Beltaro.Mid_e.Client.Service
                                         if (dadosEmitCadastro.TimeOut_Comunicacao != null)
                                             dTimeOut_Comunicacao = (int)dadosEmitCadastro.TimeOut_Comunicacao;
                                         iQtdNotasContingencia_M0020 = dadosEmitCadastro.QtdNotasContingencia_M0020;
+                                        bEmissorPrincipalProcessado = true;
 
-                                        // New endpoint rows get IDs counting up from the current
-                                        // row count. With 3 stored rows, the next new URLs get IDs
-                                        // 4 and 5. This relies on existing IDs staying at or below
-                                        // the count.
+                                        // New endpoint rows are numbered here from the current row
+                                        // count, but SalvarComunicacao replaces the number with the
+                                        // next free ID (highest stored ID + 1) before saving.
                                         int idComunicacao = ComunicacoesBLL.GetAll().Count() + 1;
                                         if (dadosEmitCadastro.Emissor_URLList != null &&
                                             dadosEmitCadastro.Emissor_URLList.Count() > 0)
@@ -496,8 +497,9 @@ namespace Beltaro.Mid_e.Client.Service
 
                             #region SaveLocalSettings
 
-                            // If reading the settings fails, a fresh settings object is used, and
-                            // the update below writes it with only the values set in this block.
+                            // If reading the settings fails, a fresh settings object is used. Its
+                            // Id_configuracoes is 0, so the update below finds no stored row and
+                            // saves nothing.
                             Beltaro.Mid_e.Client.VALNENEX.configuracoes Config2 = new configuracoes();
                             try
                             {
@@ -564,13 +566,16 @@ namespace Beltaro.Mid_e.Client.Service
                                 });
                             }
 
-                            // Unlike the values above, these are written unconditionally. They
-                            // stay 0 when the main issuer was not processed or sent 0.
-                            Config2.Ciclo_Thread_Tempo_Medio_Autorizacao = iCicloThreadTempoMedioAutorizacao;
-                            Config2.TempoMaximoAutorizacao = dMaximoTempoMedio;
-                            Config2.Ciclo_Thread_Envio_Tempo_Medio = iCicloThreadEnvioTempoMedio;
-                            Config2.Qtde_Registros_Envio_Tempo_Medio = iQtdeRegistrosEnvioTempoMedio;
-                            Config2.SimulaComunicacaoSEFAZ = (byte)(bSimulaComunicacaoSEFAZ ? 1 : 0);
+                            // Unlike the values above, these are written whenever the main issuer
+                            // was processed, even when it sent 0.
+                            if (bEmissorPrincipalProcessado)
+                            {
+                                Config2.Ciclo_Thread_Tempo_Medio_Autorizacao = iCicloThreadTempoMedioAutorizacao;
+                                Config2.TempoMaximoAutorizacao = dMaximoTempoMedio;
+                                Config2.Ciclo_Thread_Envio_Tempo_Medio = iCicloThreadEnvioTempoMedio;
+                                Config2.Qtde_Registros_Envio_Tempo_Medio = iQtdeRegistrosEnvioTempoMedio;
+                                Config2.SimulaComunicacaoSEFAZ = (byte)(bSimulaComunicacaoSEFAZ ? 1 : 0);
+                            }
 
                             // A null ConsultarTempoMedio is stored as 0.
                             if (Config2.ConsultarTempoMedio == null)
@@ -588,10 +593,11 @@ namespace Beltaro.Mid_e.Client.Service
                             #endregion
 
                             #region Excluindo URLs que não estão mais na lista de sincronização
-                            // When the server sent no URL list, only the endpoint the proxy last
-                            // used is kept and every other stored endpoint is deleted. If that URL
-                            // is unknown or not stored, nothing is deleted.
-                            if (!blnBarraSeparadora)
+                            // When the main issuer was processed and the server sent no URL list,
+                            // only the endpoint the proxy last used is kept and every other stored
+                            // endpoint is deleted. If that URL is unknown or not stored, nothing is
+                            // deleted.
+                            if (!blnBarraSeparadora && bEmissorPrincipalProcessado)
                             {
                                 string sURL_Utilizada = _proxy.sURL_Autorizacao;
                                 if (!sURL_Utilizada.IsNullOrEmpty())
