@@ -151,7 +151,9 @@ namespace Beltaro.Mid_e.Client.Test
                 "{controller}/{action}/{codigoAtivacao}");                
             config.Routes.MapHttpRoute(
                 "SAT ConsultarNumeroSessao", 
-                "{controller}/{action}/{codigoAtivacao}/{numeroSessao}");
+                "{controller}/{action}/{codigoAtivacao}/{numeroSessao}",
+                null,
+                new { action = "ConsultarNumeroSessao" });
             config.Routes.MapHttpRoute(
                 "SAT TesteFimAFim", 
                 "{controller}/{action}/{codigoAtivacao}/{dadosVenda}");
@@ -160,10 +162,14 @@ namespace Beltaro.Mid_e.Client.Test
                 "{controller}/{action}/{codigoAtivacao}/{dadosVenda}");
             config.Routes.MapHttpRoute(
                 "SAT CancelarVenda", 
-                "{controller}/{action}/{codigoAtivacao}/{chaveAcesso}/{dadosCancelamento}");
+                "{controller}/{action}/{codigoAtivacao}/{chaveAcesso}/{dadosCancelamento}",
+                null,
+                new { action = "CancelarVenda" });
             config.Routes.MapHttpRoute(
                 "SAT AssociarAssinatura", 
-                "{controller}/{action}/{codigoAtivacao}/{CNPJ}/{assinaturaCNPJs}");
+                "{controller}/{action}/{codigoAtivacao}/{CNPJ}/{assinaturaCNPJs}",
+                null,
+                new { action = "AssociarAssinatura" });
             config.Routes.MapHttpRoute(
                 "SAT AtualizarSB", 
                 "{controller}/{action}/{codigoAtivacao}");
@@ -179,8 +185,8 @@ namespace Beltaro.Mid_e.Client.Test
             config.Routes.MapHttpRoute(
                 "SAT ExtrairLog", 
                 "{controller}/{action}/{codigoAtivacao}"); 
-            // For five-segment URLs this route comes after CancelarVenda's five-segment template,
-            // so that earlier template matches first.
+            // For five-segment URLs this route comes after the other five-segment templates, which
+            // match only their own actions.
             config.Routes.MapHttpRoute(
                 "SAT TrocarCodigoDeAtivacao", 
                 "{controller}/{action}/{opcao}/{novoCodigo}/{confNovoCodigo}");      
