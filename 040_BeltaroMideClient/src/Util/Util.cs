@@ -13,7 +13,7 @@ namespace Beltaro.Mid_e.Client.Util
             // Settings["CodigoAtivacao"].Value is written and saved to the file opened here. A
             // value already loaded into ConfigurationManager.AppSettings in this process is not
             // reloaded.
-            Configuration objConfigurationManager = ConfigurationManager.OpenExeConfiguration("/");
+            Configuration objConfigurationManager = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             KeyValueConfigurationElement setting = objConfigurationManager.AppSettings.Settings["CodigoAtivacao"];
             string value = setting != null ? setting.Value : null;
 
@@ -34,7 +34,7 @@ namespace Beltaro.Mid_e.Client.Util
         /// </summary> 
         public static string BuscaCodigoAtivacao(string valor)
         {
-            return ConfigurationManager.AppSettings["CodigoAtivacao"].ToString();
+            return ConfigurationManager.AppSettings["CodigoAtivacao"];
         }
     }
 
