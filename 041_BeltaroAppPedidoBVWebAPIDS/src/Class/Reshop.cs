@@ -137,7 +137,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Class
 		}
 
 		/// <summary>
-		/// Totals come from the updated order, but the order number, quantity and item lines still
+		/// Totals and item lines come from the updated order, but the order number and quantity still
 		/// come from the state captured in the constructor.
 		/// </summary>
 		private ConsultaCampanhaRequest MapearProcessaCampanhaReshopRequest(ConsultaCampanhaResponse campanhaReshop, EntityPedido pedidoAtualizado, List<EntityProduto> produtosAtualizados)
@@ -168,7 +168,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Class
 				Valor = pedidoAtualizado.ValorTotalLiquido
 			});
 
-			foreach (var item in _produtos)
+			foreach (var item in produtosAtualizados)
 			{
 				Item_Reshop itemReshop = new Item_Reshop()
 				{
