@@ -78,6 +78,26 @@ namespace Beltaro.MobService.Service.Service
 
         }
 
+        public static bool EnderecoPermitido(string uri)
+        {
+            Uri destino;
+            if (!Uri.TryCreate(uri, UriKind.Absolute, out destino) || (destino.Scheme != Uri.UriSchemeHttp && destino.Scheme != Uri.UriSchemeHttps))
+                return false;
+            foreach (var ip in Dns.GetHostAddresses(destino.DnsSafeHost))
+            {
+                var endereco = ip.IsIPv4MappedToIPv6 ? ip.MapToIPv4() : ip;
+                var b = endereco.GetAddressBytes();
+                if (IPAddress.IsLoopback(endereco) || endereco.IsIPv6LinkLocal || endereco.IsIPv6SiteLocal || endereco.Equals(IPAddress.IPv6Any) || endereco.Equals(IPAddress.Any))
+                    return false;
+                if (endereco.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork &&
+                    (b[0] == 0 || b[0] == 10 || b[0] == 127 || (b[0] == 169 && b[1] == 254) || (b[0] == 172 && b[1] >= 16 && b[1] <= 31) || (b[0] == 192 && b[1] == 168) || (b[0] == 100 && b[1] >= 64 && b[1] <= 127)))
+                    return false;
+                if (endereco.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6 && (b[0] & 0xFE) == 0xFC)
+                    return false;
+            }
+            return true;
+        }
+
         #endregion
         
     }

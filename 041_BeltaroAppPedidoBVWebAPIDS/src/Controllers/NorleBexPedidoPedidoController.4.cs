@@ -316,6 +316,9 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
                 if (string.IsNullOrEmpty(uri))
                     throw new Exception("URI não especificado.");
 
+                if (!PictureService.EnderecoPermitido(uri))
+                    throw new Exception("URI não permitido.");
+
                 IPictureService pictureService = new PictureService();
                 var imageContent = pictureService.GetImageContent(uri);
 
