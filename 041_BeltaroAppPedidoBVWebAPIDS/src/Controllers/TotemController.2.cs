@@ -333,7 +333,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
                 return response;
             }
 
-            var query = $"/NorleBexConsultaStkPrecoArtigoStkPreco/GetPrecoByCodigoBarra?CodigodeBarra={produtoCodigoBarra}&TabelaDePreco={parametrosIniciais.CodigoTabPreco}&nomeFilial={parametrosIniciais.Filial}";
+            var query = $"/NorleBexConsultaStkPrecoArtigoStkPreco/GetPrecoByCodigoBarra?CodigodeBarra={Uri.EscapeDataString(produtoCodigoBarra ?? string.Empty)}&TabelaDePreco={parametrosIniciais.CodigoTabPreco}&nomeFilial={parametrosIniciais.Filial}";
             var httpClient = CriarHttp();
             Log.Info("[BuscarPrecoPorCodigoBarra] Realizando Get em " + query);
             HttpResponseMessage result = await httpClient.GetAsync(beltaroTotemUrl + query);
