@@ -124,9 +124,9 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
             {
                 var http = this.CriarHttp();
 
-                // The query sends print options only, with the printer name and smart type left
-                // empty.
-                var url = "/NorleBexPedidoPedido/PrintDanfe?nomeImpressora=&imprime56mm=false&tipoSmart=&isSmart=true";
+                // The query sends the order id and the print options, with the printer name and
+                // smart type left empty.
+                var url = $"/NorleBexPedidoPedido/PrintDanfe?id={codigoPedido}&nomeImpressora=&imprime56mm=false&tipoSmart=&isSmart=true";
 
                 var request = await http.GetAsync(beltaroTotemUrl + url);
                 var response = await request.Content.ReadAsStringAsync();
