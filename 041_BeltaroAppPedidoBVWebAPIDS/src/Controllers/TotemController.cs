@@ -369,7 +369,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
                 // O PIX foi cancelado por algum motivo. Força o cancelamento do pagamento. 
                 await PagamentoPixDesfazerPagamento(new DesfazerPagamentoPixRequest { Payment_id = request.IdPagamentoPix, Pos_id = request.IdPos });
                 consultarPagamento = await PagamentoPixConsultarPagamento(request.IdPagamentoPix);
-                return BadRequest("Pagamento cancelado. Status: " + consultarPagamento.Data.Data.Payment_status.Name);
+                return BadRequest("Pagamento cancelado. Status: " + consultarPagamento?.Data?.Data?.Payment_status?.Name);
             }
 
             return Ok(consultarPagamento.Data.Data.Payment_status);
