@@ -1,4 +1,6 @@
+using System;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem
 {
@@ -231,10 +233,31 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem
         public Mobparams MobParams { get; set; }
         public Reshopparams ReshopParams { get; set; }
         /// <summary>
-        /// TrocaFacilParams stays a string, so any nested object for it must arrive quoted, or
-        /// binding fails.
+        /// TrocaFacilParams stays a string; a nested object for it is kept as its JSON text.
         /// </summary>
+        [JsonConverter(typeof(JsonTextConverter))]
         public string TrocaFacilParams { get; set; }
+
+        private sealed class JsonTextConverter : JsonConverter
+        {
+            public override bool CanConvert(Type objectType)
+            {
+                return objectType == typeof(string);
+            }
+
+            public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+            {
+                var token = JToken.Load(reader);
+                return token.Type == JTokenType.Object || token.Type == JTokenType.Array
+                    ? token.ToString(Formatting.None)
+                    : token.ToObject<string>();
+            }
+
+            public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+            {
+                writer.WriteValue((string)value);
+            }
+        }
     }
 
     /// <summary>
