@@ -20,7 +20,8 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Util
             var result = false;
             // The print thread sets result, which is read only after Join confirms the thread
             // finished.
-            var thdPrint = new System.Threading.Thread(() => { result = _Impressao(idPedido, comprovanteTEF, comprovantePrm, brindePrm); });
+            Exception erro = null;
+            var thdPrint = new System.Threading.Thread(() => { try { result = _Impressao(idPedido, comprovanteTEF, comprovantePrm, brindePrm); } catch (Exception ex) { erro = ex; } });
             thdPrint.Start();
 
             // After 30 seconds the print thread is aborted and the caller gets an exception rather
@@ -31,6 +32,9 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Util
                 Logger.Gravar(new Log("Tempo limite excedido para impressão.", "", Assembly.GetExecutingAssembly().FullName, MethodBase.GetCurrentMethod().Name));
                 throw new Exception("Timeout");
             }
+
+            if (erro != null)
+                throw erro;
 
             return result;
         }
