@@ -542,7 +542,9 @@ namespace Beltaro.AppPromocao.BV.WebAPI.Controllers
                 if (testAcks.Message.loyalty != null && testAcks.Message.loyalty.errors != null && testAcks.Message.loyalty.errors.error.Any() && testAcks.Message.loyalty.errors.error[0].ack != 0) throw new InvalidOperationException("Cupom inválido!");
                 
                 var couponMessageHandle =
-                    testAcks.Message.loyalty.coupons.coupon.FirstOrDefault(x => x.barcode.ToUpper() == couponItemParameter.id.ToUpper());
+                    testAcks.Message.loyalty?.coupons?.coupon?.FirstOrDefault(x => x.barcode.ToUpper() == couponItemParameter.id.ToUpper());
+
+                if (couponMessageHandle == null) throw new InvalidOperationException("Cupom inválido!");
 
                 if (string.IsNullOrEmpty(couponItemParameter.type) && !string.IsNullOrEmpty(couponMessageHandle.couponId))
                 {
