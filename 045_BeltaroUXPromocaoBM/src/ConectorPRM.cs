@@ -347,10 +347,13 @@ static ConectorPRM()
       		{
       			// The original provider error sits two levels down, under the DbUpdateException
       			// and its inner exception. A SqlClient error is mapped through BeltaroSqlErrors
-      			// using the constraint table below. Any other provider error is flattened into a
-      			// plain Exception built from the full message chain.
+      			// using the constraint table below. A SQLite busy error (code 5) retries the save.
+      			// Any other provider error is flattened into a plain Exception built from the
+      			// full message chain.
       			if (dbUex.InnerException?.InnerException is System.Data.SqlClient.SqlException)
       				throw BeltaroSqlErrors.SqlException(dbUex.InnerException.InnerException as SqlException, GetConstraintDescriptors());
+      			else if (dbUex.InnerException?.InnerException is System.Data.SQLite.SQLiteException && (dbUex.InnerException.InnerException as System.Data.SQLite.SQLiteException).ErrorCode == 5)
+      				return SaveChanges();
       			else
       				throw new Exception((dbUex.InnerException?.InnerException ?? dbUex.InnerException ?? dbUex).GetCompleteMessage());
       		}
