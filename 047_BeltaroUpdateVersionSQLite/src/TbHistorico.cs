@@ -55,6 +55,7 @@ namespace Beltaro.UpdateVersion.SQLite
         {
             SQLiteCommand comand = new SQLiteCommand();
             var stateConn = conn.State;
+            bool transacaoAberta = false;
 
             try
             {
@@ -98,6 +99,7 @@ namespace Beltaro.UpdateVersion.SQLite
 
                     comand.CommandText = "BEGIN TRANSACTION;";
                     comand.ExecuteNonQuery();
+                    transacaoAberta = true;
 
                     // The old table is renamed rather than dropped so its rows can be copied into
                     // the freshly created table.
@@ -141,6 +143,7 @@ namespace Beltaro.UpdateVersion.SQLite
 
                     comand.CommandText = "COMMIT;";
                     comand.ExecuteNonQuery();
+                    transacaoAberta = false;
 
                     comand.CommandText = "PRAGMA foreign_keys=on;";
                     comand.ExecuteNonQuery();
@@ -149,10 +152,12 @@ namespace Beltaro.UpdateVersion.SQLite
             }
             catch (Exception ex)
             {
-                // Rollback runs for any failure, including one raised before BEGIN, when no
-                // transaction is open.
-                comand.CommandText = "ROLLBACK;";
-                comand.ExecuteNonQuery();
+                // Rollback runs only when the failure happened while the transaction was open.
+                if (transacaoAberta)
+                {
+                    comand.CommandText = "ROLLBACK;";
+                    comand.ExecuteNonQuery();
+                }
 
                 UpdateVersionLog.SetLogError(new UpdateVersionException()
                 {
@@ -166,8 +171,11 @@ namespace Beltaro.UpdateVersion.SQLite
             {
                 // Foreign keys are switched back on even after a failure, since they were disabled
                 // outside the transaction.
-                comand.CommandText = "PRAGMA foreign_keys=on;";
-                comand.ExecuteNonQuery();
+                if (comand.Connection != null)
+                {
+                    comand.CommandText = "PRAGMA foreign_keys=on;";
+                    comand.ExecuteNonQuery();
+                }
 
                 comand.Dispose();
 
