@@ -106,6 +106,7 @@ namespace Beltaro.UpdateVersion.SQLite
             // The connection state on entry decides the finally block: a connection that was
             // closed on entry is closed again, and one already open is left open.
             var state = conn.State;
+            var transacaoIniciada = false;
             try
             {
                 if (state.Equals(ConnectionState.Closed))
@@ -157,6 +158,7 @@ namespace Beltaro.UpdateVersion.SQLite
 
                     cmd.CommandText = "BEGIN TRANSACTION;";
                     cmd.ExecuteNonQuery();
+                    transacaoIniciada = true;
 
                     //Renomeia a tabela
                     cmd.CommandText = $@"ALTER TABLE {this.TableName} RENAME TO {$"{this.TableName}_OLD"};";
@@ -245,6 +247,7 @@ namespace Beltaro.UpdateVersion.SQLite
 
                     cmd.CommandText = "COMMIT;";
                     cmd.ExecuteNonQuery();
+                    transacaoIniciada = false;
 
                     cmd.CommandText = "PRAGMA foreign_keys=on;";
                     cmd.ExecuteNonQuery();
@@ -258,8 +261,11 @@ namespace Beltaro.UpdateVersion.SQLite
                 // log shows the statement that failed.
                 var comandoErro = cmd.CommandText;
 
-                cmd.CommandText = "ROLLBACK;";
-                cmd.ExecuteNonQuery();
+                if (transacaoIniciada)
+                {
+                    cmd.CommandText = "ROLLBACK;";
+                    cmd.ExecuteNonQuery();
+                }
 
                 UpdateVersionLog.SetLogError(new UpdateVersionException() { Source = $"AlterTable {this.TableName}, ", SourceData = DateTime.Now, SourceMessage = $@"Ocorreu um erro durante a alteração da tabela {this.TableName}, ao executar o comando {comandoErro}", Exception = ex });
             }
@@ -267,8 +273,11 @@ namespace Beltaro.UpdateVersion.SQLite
             {
                 // This runs on success and on failure alike, so foreign keys end up on in both
                 // cases.
-                cmd.CommandText = "PRAGMA foreign_keys=on;";
-                cmd.ExecuteNonQuery();
+                if (cmd.Connection != null)
+                {
+                    cmd.CommandText = "PRAGMA foreign_keys=on;";
+                    cmd.ExecuteNonQuery();
+                }
 
                 cmd.Dispose();
 
