@@ -73,6 +73,7 @@ namespace Beltaro.UpdateVersion.SQLite
 
             var cmd = new SQLiteCommand();
             var connState = conn.State;
+            var transacaoAberta = false;
 
             try
             {
@@ -114,6 +115,7 @@ namespace Beltaro.UpdateVersion.SQLite
 
                     cmd.CommandText = "BEGIN TRANSACTION;";
                     cmd.ExecuteNonQuery();
+                    transacaoAberta = true;
 
                     // The old data is kept under the _OLD name until the copy into the new table
                     // finishes.
@@ -184,6 +186,7 @@ namespace Beltaro.UpdateVersion.SQLite
 
                     cmd.CommandText = "COMMIT;";
                     cmd.ExecuteNonQuery();
+                    transacaoAberta = false;
 
                     cmd.CommandText = "PRAGMA foreign_keys=on;";
                     cmd.ExecuteNonQuery();
@@ -194,10 +197,12 @@ namespace Beltaro.UpdateVersion.SQLite
             }
             catch (Exception ex)
             {
-                // ROLLBACK is sent even when the failure happened before BEGIN TRANSACTION; then
-                // SQLite raises an error that is not caught here.
-                cmd.CommandText = "ROLLBACK;";
-                cmd.ExecuteNonQuery();
+                // ROLLBACK is sent only while the transaction begun above is still open.
+                if (transacaoAberta)
+                {
+                    cmd.CommandText = "ROLLBACK;";
+                    cmd.ExecuteNonQuery();
+                }
 
 
                 UpdateVersionLog.SetLogError(new UpdateVersionException()
@@ -213,8 +218,11 @@ namespace Beltaro.UpdateVersion.SQLite
             {
                 // This runs on every path, so foreign keys end up on after success as well as
                 // after failure.
-                cmd.CommandText = "PRAGMA foreign_keys=on;";
-                cmd.ExecuteNonQuery();
+                if (cmd.Connection != null)
+                {
+                    cmd.CommandText = "PRAGMA foreign_keys=on;";
+                    cmd.ExecuteNonQuery();
+                }
 
                 cmd.Dispose();
 
