@@ -277,8 +277,11 @@ namespace Beltaro.UpdateVersion.SQLite
             }
             catch (Exception ex)
             {
-                cmd.CommandText = "ROLLBACK;";
-                cmd.ExecuteNonQuery();
+                if (cmd.Connection != null)
+                {
+                    cmd.CommandText = "ROLLBACK;";
+                    cmd.ExecuteNonQuery();
+                }
                 UpdateVersionLog.SetLogError(new UpdateVersionException()
                 {
                     Source = string.Format("AlterTable {0}, ", TableName),
@@ -292,8 +295,11 @@ namespace Beltaro.UpdateVersion.SQLite
             {
                 // Runs on every path, success or error, so the connection never stays with foreign
                 // key enforcement switched off.
-                cmd.CommandText = "PRAGMA foreign_keys=on;";
-                cmd.ExecuteNonQuery();
+                if (cmd.Connection != null)
+                {
+                    cmd.CommandText = "PRAGMA foreign_keys=on;";
+                    cmd.ExecuteNonQuery();
+                }
                 cmd.Dispose();
                 if (connectionState == ConnectionState.Closed)
                     conn.Close();
@@ -419,7 +425,7 @@ namespace Beltaro.UpdateVersion.SQLite
                     Name = "UX_MID_INTERVALO",
                     Type ="VARCHAR (10)",
                     NotNull = true,
-                    Dflt_Value="",
+                    Dflt_Value="''",
                     Pk = false },
                 new TbEstruturaTabela {
                     TableName = "MIDE_CONFIG",
