@@ -76,13 +76,13 @@ namespace Beltaro.UpdateVersion.SQLite
                     if (ExistsTabela(conn, "MIDE_CONFIG"))
                     {
                         // The query returns at most the newest row; if that table is empty,
-                        // Rows[0] below throws and the catch ends the whole migration.
+                        // nothing is copied for this application.
                         dt = SelecionarRegistroMideClient(conn);
                         foreach (DataColumn column in dt.Columns)
                         {
                             // The surrogate key of the old table is not a setting and is not
                             // copied.
-                            if (!column.ColumnName.Equals("ID_MIDE_CONFIG"))
+                            if (dt.Rows.Count > 0 && !column.ColumnName.Equals("ID_MIDE_CONFIG"))
                             {
                                 TbParametros parametros = new TbParametros()
                                 {
@@ -106,7 +106,7 @@ namespace Beltaro.UpdateVersion.SQLite
                         dt = SelecionarRegistroPosConfig(conn);
                         foreach (DataColumn column in dt.Columns)
                         {
-                            if (!column.ColumnName.Equals("ID_POS_CONFIG"))
+                            if (dt.Rows.Count > 0 && !column.ColumnName.Equals("ID_POS_CONFIG"))
                             {
                                 TbParametros parametros = new TbParametros()
                                 {
@@ -130,7 +130,7 @@ namespace Beltaro.UpdateVersion.SQLite
                         dt = SelecionarRegistroServicoMicroterminal(conn);
                         foreach (DataColumn column in dt.Columns)
                         {
-                            if (!column.ColumnName.Equals("ID_SERVICO_MICROTERMINAL"))
+                            if (dt.Rows.Count > 0 && !column.ColumnName.Equals("ID_SERVICO_MICROTERMINAL"))
                             {
                                 TbParametros parametros = new TbParametros()
                                 {
@@ -154,7 +154,7 @@ namespace Beltaro.UpdateVersion.SQLite
                         dt = SelecionarRegistroServicoPos(conn);
                         foreach (DataColumn column in dt.Columns)
                         {
-                            if (!column.ColumnName.Equals("ID_SERVICO_POS"))
+                            if (dt.Rows.Count > 0 && !column.ColumnName.Equals("ID_SERVICO_POS"))
                             {
                                 TbParametros parametros = new TbParametros()
                                 {
@@ -228,9 +228,9 @@ namespace Beltaro.UpdateVersion.SQLite
                     }
                 }
 
-                // This branch closes a connection that was already open on entry. The finally
-                // block closes one this method opened.
-                if (stConnection != System.Data.ConnectionState.Closed)
+                // This branch closes a connection this method opened. The finally block does the
+                // same if an error skipped this point.
+                if (stConnection == System.Data.ConnectionState.Closed)
                 {
                     conn.Close();
                 }
