@@ -691,7 +691,7 @@ namespace Beltaro.UpdateVersion.SQLite
                     cmd.Parameters.Add(new SQLiteParameter()
                     {
                         ParameterName = "@VALOR",
-                        Value = tbParametros.VALOR.Equals(System.DBNull.Value) ? "" : tbParametros.VALOR
+                        Value = tbParametros.VALOR == null || tbParametros.VALOR.Equals(System.DBNull.Value) ? "" : tbParametros.VALOR
                     });
 
                     cmd.Parameters.Add(new SQLiteParameter()
