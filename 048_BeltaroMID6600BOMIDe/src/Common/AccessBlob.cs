@@ -90,7 +90,7 @@ namespace Beltaro.MID6600.BO.MIDe.Common
             CloudBlobContainer container = blobClient.GetContainerReference(containerName);
             // A single segment is read, starting from no continuation token and capped at 100
             // entries. Names beyond that page are not examined.
-            var results = container.ListBlobsSegmented(prefix: prefix, useFlatBlobListing: true, maxResults: 100, currentToken: null, blobListingDetails: BlobListingDetails.All, options: null, operationContext: null);
+            var results = container.ListBlobsSegmented(prefix: prefix, useFlatBlobListing: true, maxResults: 100, currentToken: null, blobListingDetails: BlobListingDetails.None, options: null, operationContext: null);
 
             // Only block blobs are kept. Other blob types under the prefix are skipped.
             foreach (var blobItem in results.Results.OfType<CloudBlockBlob>())
