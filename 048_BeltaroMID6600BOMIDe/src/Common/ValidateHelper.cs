@@ -222,7 +222,7 @@ namespace Beltaro.MID6600.BO.MIDe.Common
             {
                 var tipoPagamento = utiltransfomadores.GetConteudoTag(pagNFCe, "tPag");
                 // Only credit (3) and debit (4) card payments require a card group.
-                if (tipoPagamento == TipoPagamentoCartaoCredito.ToString() || tipoPagamento == TipoPagamentoCartaoDebito.ToString())
+                if (tipoPagamento == TipoPagamentoCartaoCredito.ToString("00") || tipoPagamento == TipoPagamentoCartaoDebito.ToString("00"))
                 {
                     var card = utiltransfomadores.GetConteudoTag(pagNFCe, "card");
 
