@@ -260,6 +260,7 @@ namespace Beltaro.MID6600.BO.MIDe
             }
             catch (Exception ex)
             {
+                bFalha_Comunicacao = true;
                 Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Common.Consulta_Servidor_URL.Consulta_no_Servidor", "Erro Geral acesso", ex.ToString(), true, sNome_Arquivo_Log, "");
             }
             return retorno;
