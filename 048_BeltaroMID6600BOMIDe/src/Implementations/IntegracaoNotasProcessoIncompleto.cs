@@ -52,7 +52,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
             // The current URL is kept only when the store server is flagged as PDE; a missing flag
             // counts as not PDE.
-            if (servidorPDVAtual.indicaPde.HasValue && servidorPDVAtual.indicaPde.Value)
+            if (servidorPDVAtual != null && servidorPDVAtual.indicaPde.HasValue && servidorPDVAtual.indicaPde.Value)
             {
                 servidorAtual           = servidorPDVAtual.url;
             }
