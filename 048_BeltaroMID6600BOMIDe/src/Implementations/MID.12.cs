@@ -206,12 +206,18 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                 foreach (ProcessoAgenda c in ProcessoAgenda)
                 {
-                    // The window is today's date plus the entry's start time, and the end is that
+                    // The window is today's date plus the entry's start time, or yesterday's when the
+                    // current time lies in a window that began yesterday, and the end is that
                     // start plus QtdeMinutosFinal. Example: HoraInicio 22:00 with 120 minutes
                     // gives 22:00 to 00:00 the next day. The end is rebuilt from "HH:mm", so any
                     // seconds in the start time are dropped from it.
                     horaInicial = Convert.ToDateTime(string.Format("{0:dd/MM/yyyy }", DateTime.Now) + c.HoraInicio.ToString());
                     horaFinal = Convert.ToDateTime(string.Format("{0:dd/MM/yyyy HH:mm}", horaInicial)).AddMinutes(c.QtdeMinutosFinal);
+                    if (DateTime.Now < horaInicial && DateTime.Now <= horaFinal.AddDays(-1))
+                    {
+                        horaInicial = horaInicial.AddDays(-1);
+                        horaFinal = horaFinal.AddDays(-1);
+                    }
 
                     // The first entry whose window contains the current time wins. If none
                     // matches, horaInicial and horaFinal keep the last entry's values, and those
