@@ -76,7 +76,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 }
 
               
-                if (iRetorno.SOLUCAO_DIFERENTE == false)
+                if (iRetorno.SOLUCAO_DIFERENTE == true)
                 {
                     rRetorno = msgRetorno.RetornoPadrao(Common.Enums.StatusMID.Nao_Autorizado_Solucao, new string[] { iRetorno.SOLUCAO });
 
