@@ -95,13 +95,17 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         iIDNota = download.UltimoIdNota.Value;
                     }
 
+                    var lFiltraStatus = !download.LxStatusNota.IsNull();
+                    var nStatusNota = download.LxStatusNota;
+
                     // IdNota > UltimoIdNota together with OrderBy(IdNota) makes the passes
                     // resumable. Take(1000) caps the rows read in a single pass.
                     var qry = rMidNotaEntrada.GetNotasEntrada(true)
                                 .Where(f => f.IdNota > iIDNota && 
                                             f.IdCadastroDestinatarioFk == download.IdCadastroEmissorFk && 
                                             f.NfNumero >= paramNrNotaInicial && f.NfNumero <= paramNrNotaFinal && 
-                                            f.NfEmissao >= download.EmissaoInicial && f.NfEmissao <= download.EmissaoFinal)
+                                            f.NfEmissao >= download.EmissaoInicial && f.NfEmissao <= download.EmissaoFinal &&
+                                            (!lFiltraStatus || (int?)(byte?)f.LxStatusNota == nStatusNota))
                                 .OrderBy(f => f.IdNota)
                                 .Take(1000)
                                 .Select(n => new Notas
@@ -120,9 +124,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                     if (!download.LxStatusNota.IsNull())
                     {
-                        // The status filter is added after Take(1000). That means the 1000 rows
-                        // are chosen first and then filtered, so a pass can return fewer than 1000
-                        // rows even when more matching invoices remain.
+                        // The status filter is also applied before Take(1000), so this only
+                        // repeats it on the rows already chosen.
                         qry = qry.Where(n => (int?)n.LxStatusNota == download.LxStatusNota);
                     }
 
