@@ -77,14 +77,17 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     if (download.UltimoIdNota != null)
                         iIDNota = download.UltimoIdNota.Value;
                     //20200715 - nova forma de paginacao para evitar erro de memoria
-                    var notas = notaNfeRules.GetNotasNFe()
+                    var notasFiltradas = notaNfeRules.GetNotasNFe()
                        .Where(f => f.IdNota > iIDNota &&
                        f.IdCadastro == download.IdCadastroEmissorFk &&
                        f.NfNumero >= NrNotaInicial &&
                        f.NfNumero <= NrNotaFinal &&
                        f.NfEmissao >= download.EmissaoInicial &&
                        f.NfEmissao <= download.EmissaoFinal
-                       ).OrderBy(f => f.IdNota).Take(1000)
+                       );
+                    if (!download.LxStatusNota.IsNull())
+                        notasFiltradas = notasFiltradas.Where(f => f.LxStatusNota == download.LxStatusNota);
+                    var notas = notasFiltradas.OrderBy(f => f.IdNota).Take(1000)
                        .Select(n => new MID6601.BO.MidNotaDownloadXmlDS.Notas()
                        {
                            IdNota = n.IdNota,
@@ -103,9 +106,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         notas = notas.Where(n => n.LxStatusNota == download.LxStatusNota);
                     }
                     int qtd = 0;
-                    // Materializes at most 1000 rows. The status filter is applied after Take, so
-                    // with a status filter fewer than 1000 matching invoices may come back even
-                    // when more exist.
+                    // Materializes at most 1000 rows. The status filter is applied before Take, so
+                    // the rows returned are the next matching invoices.
                     var ChavesAcesso = notas.ToList();
                     foreach (var nota in ChavesAcesso)
                     {
