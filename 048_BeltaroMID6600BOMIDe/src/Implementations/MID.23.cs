@@ -94,6 +94,10 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             && f.IdGpecon == download.IdGpeconFk
                             orderby f.IdNota ascending
                             select f;
+                    if (!download.LxStatusNota.IsNull())
+                    {
+                        query = query.Where(f => f.LxStatusNota == download.LxStatusNota);
+                    }
                     // Caps each run at 1000 invoices, ordered by IdNota so UltimoIdNota marks a
                     // contiguous prefix. The rest is picked up by a later run through the PENDENTE
                     // status.
@@ -116,9 +120,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                     if (!download.LxStatusNota.IsNull())
                     {
-                        // The status filter is applied after Take(1000). The cap therefore counts
-                        // invoices of every status, and a run can yield fewer matches than the
-                        // limit.
+                        // The status filter is also applied before Take(1000), so the cap
+                        // counts only invoices with the requested status.
                         dr = dr.Where(n => n.LxStatusNota == download.LxStatusNota);
                     }
 
