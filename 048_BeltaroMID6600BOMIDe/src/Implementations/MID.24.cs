@@ -245,12 +245,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             InsereLogProcessoServidor(31);
 
 
-            // This runs outside the try block. If it throws, the flag stays true and every later
-            // call returns early.
-            bool executouTerceiro = util.Retira_Terceiro_Contingencia_por_Autorizacao(true);
-
             try
             {
+                // This runs inside the try block. If it throws, the error is logged and the flag
+                // is still released.
+                bool executouTerceiro = util.Retira_Terceiro_Contingencia_por_Autorizacao(true);
+
                 // The NFC-e updates, with both values of the last argument, run only when the
                 // authorization-based removal above reported that it did nothing. The NFe update
                 // always runs.
@@ -418,6 +418,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             {
                 MidNotaEntradaDTO dto = new MidNotaEntradaDTO
                 {
+                    ID = n.IdNota,
                     CnpjFilial = n.CnpjCpf,
                     CnpjTerceiro = n.NfCnpjTerceiro,
                     Numero = n.NfNumero,
