@@ -167,10 +167,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             iTotalLog += iRetorno;
                             bRetorno = true;
 
-                            // The shared 60-minute budget for this batch loop is measured from
-                            // HORA_INICIAL_LOG, the start time kept by DeleteLog, not from the
-                            // start time set above.
-                            if (Funcoes.Tempo_Minutos(HORA_INICIAL_LOG) > 60)
+                            // The 60-minute budget for this batch loop is measured from
+                            // HORA_INICIAL_LOG_PROCESSO_SERVIDOR, the start time set above.
+                            if (Funcoes.Tempo_Minutos(HORA_INICIAL_LOG_PROCESSO_SERVIDOR) > 60)
                                 break;
                         }
                     } while (bErro == false);
@@ -235,10 +234,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             iTotalCSLx += iRetorno;
                             bRetEliminaConsultaSefaz = true;
                         }
-                        // This budget is also counted from HORA_INICIAL_LOG, so if that start time
-                        // is older than an hour, the Sefaz loop stops after its first batch of at
-                        // most 100 rows.
-                        if (Funcoes.Tempo_Minutos(HORA_INICIAL_LOG) > 60)
+                        // This budget is also counted from HORA_INICIAL_LOG_PROCESSO_SERVIDOR, the
+                        // start time set at the beginning of this method.
+                        if (Funcoes.Tempo_Minutos(HORA_INICIAL_LOG_PROCESSO_SERVIDOR) > 60)
                             break;
                     } while (true);
                 }
