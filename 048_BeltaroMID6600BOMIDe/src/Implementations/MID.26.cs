@@ -360,7 +360,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             {
                 int valorTry = 0;
                 MidParam param = midParamRules.Parametro_Especifico(Convert.ToInt32(dmvLxParametros.LIMITE_NOTAS_CORRECAO.Value), "", idProduto).FirstOrDefault();
-                if (Int32.TryParse(param.ValorDefault, out valorTry))
+                if (param != null && Int32.TryParse(param.ValorDefault, out valorTry))
                     iLimiteGeral = int.Parse(param.ValorDefault);
             }
 
@@ -1274,7 +1274,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                                     {
                                                         Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Erro=", sMensagem_Erro, "Erro_" + sNome_Arquivo_Log);
                                                     }
-                                                    if (midnotanfe_AUX.CodStatus != gCodigo)
+                                                    if (!(midnotanfe_AUX.CodStatus == gCodigo || gCodigo == "AGUARDANDO"))
                                                     {
                                                         continue;
                                                     }
