@@ -111,11 +111,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             UrlDanfeHomologacaoConsulta = f.UrlDanfeHomologacaoConsulta
                         })
                         .FirstOrDefault();
+                    if (ufUrlDanfe == null) { return; }
 
                     var urlDanfeQRCodeConsulta = "";
                     // Only the production ambiente value selects UrlDanfe; any other value falls
-                    // back to the homologation address. ufUrlDanfe is dereferenced without a null
-                    // check, so a UF and version with no contingency service entry throws here.
+                    // back to the homologation address. A UF and version with no contingency
+                    // service entry has already been skipped above.
                     var urlDanfeQRCode = iAmbiente == Convert.ToByte(dmvLxAmbiente.PRODUCAO.Value) ? ufUrlDanfe.UrlDanfe : ufUrlDanfe.UrlDanfeHomologacao;
 
                     // Only layouts of version 4 or later carry a separate consultation address;
