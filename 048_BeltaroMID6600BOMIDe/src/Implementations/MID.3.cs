@@ -205,10 +205,10 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         {
                             var VisaoNFCe = Visao.GetEmails();
                             // Records still in the send-attempt status are returned to waiting.
-                            // The filter takes records with no send date or with a send date later
-                            // than one hour ago.
+                            // The filter takes records with no send date or with a send date older
+                            // than one hour.
                             var emails = VisaoNFCe.Where(f => f.LxStatusEmail == lxStatusEmail_Tentativa_Envio
-                                                                    && (f.DataEnvio == null || f.DataEnvio > dtDataEnvio_Represado)).ToList();
+                                                                    && (f.DataEnvio == null || f.DataEnvio < dtDataEnvio_Represado)).ToList();
 
                             var selected = emails.Select(f => new { f.IdNotaLoteMovEmail }).ToList();
 
@@ -234,7 +234,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         using (var Visao = new MID6601.BO.Classes.VisoesNFCeRules())
                         {
                             var emails = Visao.GetEmailsNFe().Where(f => f.LxStatusEmail == lxStatusEmail_Tentativa_Envio
-                                                                        && (f.DataEnvio == null || f.DataEnvio > dtDataEnvio_Represado)).ToList();
+                                                                        && (f.DataEnvio == null || f.DataEnvio < dtDataEnvio_Represado)).ToList();
 
                             var selected = emails.Select(f => new { f.IdNotaLoteMovEmail }).ToList();
 
