@@ -97,10 +97,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 {                    
                     using (MidNotaLoteMovRules oMidNotaLoteMovRules = new MidNotaLoteMovRules())
                     {
-                        // Only the first movement of the newest batch is read. If a batch has
-                        // several movements, which one comes first depends on the query's order.
+                        // Only the newest movement of the newest batch is read, taken as the one
+                        // with the highest IdNotaLoteMov.
                         var r = (from f in oMidNotaLoteMovRules.GetNotaLotesMov(true)
                                  where f.IdNotaLote == colUltimoLote.IdNotaLote
+                                 orderby f.IdNotaLoteMov descending
                                  select new
                                  {
                                      f.IdNotaLoteMov,
