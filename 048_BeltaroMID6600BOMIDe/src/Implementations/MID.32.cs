@@ -313,6 +313,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 if (sMensagem_Erro != "")
                                 {
                                     Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.Exclusao_Lotes", "Erro na Seleção dos dados da Nota NFC", sMensagem_Erro, "Erro_" + sNome_Arquivo_Log);
+                                    blExclui = false;
                                 }
 
                                 if (ObjControleIncompleto != null)
@@ -330,6 +331,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                     if (sMensagem_Erro != "")
                                     {
                                         Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.Exclusao_Lotes", "Erro na Seleção dos dados da Nota NFE", sMensagem_Erro, "Erro_" + sNome_Arquivo_Log);
+                                        blExclui = false;
                                     }
 
                                     if (ObjControleIncompletoNfe != null)
