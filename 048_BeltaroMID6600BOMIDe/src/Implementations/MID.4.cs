@@ -349,7 +349,10 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                                     for (int c = 0; c < Cc.Length; c++)
                                     {
-                                        msg.CC.Add(Cc[c]);
+                                        if (!Cc[c].Trim().IsNullOrEmpty())
+                                        {
+                                            msg.CC.Add(Cc[c].Trim());
+                                        }
                                     }
                                 }
 
@@ -574,7 +577,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         if (folder.IsNullOrEmpty())
                         {
                             //Aplicações Desktop (Console e Service)
-                            folder = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+                            folder = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\";
                         }
 
                         if (!folder.IsNullOrEmpty())
