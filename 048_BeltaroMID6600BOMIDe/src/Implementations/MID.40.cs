@@ -49,6 +49,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 return retorno;
             }
 
+            dataFim = dataFim.Date.AddDays(1).AddTicks(-1);
+
             using (var rules = new MidPfjRules())
             {
                 var cnpjsDatas = rules.BuscaCnpjsDatas(dadosConsulta.Produto);
@@ -64,9 +66,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // so the result is an empty list.
                         if (dadosConsulta.TipoData.Equals(TipoDataConsultaAtivacao.DataCadastro.GetHashCode()))
                         {
-                            // dataFim is parsed with no time of day, so it is midnight. Rows with
-                            // a time later on the final day fall outside the range; for example,
-                            // 2024/05/10 14:00 is excluded when DataFinal is 2024/05/10.
+                            // dataFim is moved to the last instant of the final day, so rows with
+                            // any time on that day fall inside the range; for example,
+                            // 2024/05/10 14:00 is included when DataFinal is 2024/05/10.
                             foreach (var x in consulta.cadastrosDatas.Where(x => x.DataCadastro.Value >= dataIni && x.DataCadastro.Value <= dataFim))
                             {
                                 retorno.Add(new DadosRetornoAtivacao()
