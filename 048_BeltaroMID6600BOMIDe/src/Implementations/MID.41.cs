@@ -324,7 +324,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         dtHorarioFim = DateTime.Parse(dtHorarioInicio.ToString("yyyy-MM-dd HH:") + "59:59");
 
                         //Se for última hora está marcando como finalizado
-                        if (iHoraInicial == 23) { cSatRules.Marca_Registros_Apos_Processamento(int.Parse(retorno.ID), null, Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusSat.FINALIZADO.Value)); }
+                        if (iHoraInicial == 23) { cSatRules.Marca_Registros_Apos_Processamento(int.Parse(retorno?.ID ?? cSatProcessar.ID_SAT_PROCESSAR.ToString()), null, Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusSat.FINALIZADO.Value)); }
 
                         // After the window for hour 23, the record is marked FINALIZADO and the
                         // counter reaches 24, which ends the loop.
