@@ -104,10 +104,10 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                                                                        n.CnpjCpf,
                                                                                        tipoProdutoNota);
 
-                                        // OpenOrCreate does not truncate an existing file. When a
-                                        // shorter XML is written over a longer one with the same
-                                        // name, the tail of the old content stays in the file.
-                                        using (FileStream fs = new FileStream(System.IO.Path.Combine(sDiretorioExportaPath, nomeArquivo.Item1), FileMode.OpenOrCreate))
+                                        // Create truncates an existing file. When a shorter XML is
+                                        // written over a longer one with the same name, none of
+                                        // the old content stays in the file.
+                                        using (FileStream fs = new FileStream(System.IO.Path.Combine(sDiretorioExportaPath, nomeArquivo.Item1), FileMode.Create))
                                         using (var sw = new StreamWriter(fs))
                                         {
                                             // One file is written per name returned for the note,
