@@ -597,8 +597,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             MidPfjRules rules = new MidPfjRules();
             MidPfj dados = rules.GetPfj(new MidPfj { CnpjCpf = cnpj });
             // A stored signature is reused. A new one is generated and saved only when the issuer
-            // exists and has none. If dados is null the else branch throws NullReferenceException,
-            // which is logged and rethrown.
+            // exists and has none. If dados is null an empty signature is returned.
             if (dados != null && dados.Signac.IsNullOrEmpty())
             {
                signAC = new MidAssinaturaSATRules().GerarAssinaturaRet(cnpj, cnpjSoftwareHouse);
@@ -606,7 +605,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             }
             else
             {
-               signAC = dados.Signac;
+               signAC = dados != null ? dados.Signac : string.Empty;
             }
 
             return new DadosEmissor
