@@ -225,6 +225,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             //###  LIMPEZA: Valida XMLVersaoEnvio  ###
                             if (!Valida_XML_Servidor(apoioNota, MidRetornoLimpezaPDE))
                             {
+                                listaMidRetornoLimpezaPDE.Add(MidRetornoLimpezaPDE);
                                 continue;
                             }
 
