@@ -80,6 +80,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     }
                 }
                 bool IniciarThreds = true;
+                bool bAguardarThreads = false;
                 // In thread mode each pass ends with a 10 second sleep and continue, so the loop
                 // only ends through the break when no lot is selected, or through an exception. In
                 // non-thread mode it always returns on the first pass.
@@ -90,6 +91,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         if (Funcoes.Testa_Grava_Log(Funcoes.bGravar_Log_Debug)) Funcoes.GravaLog(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.GetNotasAguardandoEnvioContingenciaParaProdutoNFCe", "Processando", estados, sNome_Arquivo_Log, "");
 
                         #region Threads
+                        if (bAguardarThreads)
+                        {
+                            bAguardarThreads = false;
+                            Thread.Sleep(10000);
+                        }
                         // The lock guards the thread list and the state dictionary, which are
                         // shared by every call. It covers thread creation, the busy check and the
                         // count of idle threads.
@@ -167,7 +173,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 // state flagged as busy.
                                 if (IniciarThreds)
                                     return new List<DadosProcessar>();
-                                Thread.Sleep(10000);
+                                bAguardarThreads = true;
                                 continue;
                             }
                             IniciarThreds = false;
