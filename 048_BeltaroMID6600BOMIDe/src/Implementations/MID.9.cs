@@ -309,6 +309,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 if (ID_NOTA != 0)
                 {
                     Beltaro.MID6600.BO.MIDe.Produtos.IOperacoesProduto produto = null;
+                    resposta = new RetornoPadrao();
                     try
                     {
 
@@ -350,9 +351,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.AtualizaStatusNFes", "ID_NOTA=" + ID_NOTA.ToString() + " Erro", ex.ToString(), true, sNome_Arquivo_Log, "");
                     }
 
-                    // resposta is shared across the loop and starts as null. If the first note
-                    // fails before Envia returns, resposta.cStat throws and the catch logs it. A
-                    // later failure reuses the previous note's resposta instead.
+                    // resposta is reset to an empty RetornoPadrao for each note, so a note that
+                    // fails before Envia returns does not reuse an earlier note's cStat.
                     try
                     {
                         if (processoscorrecao_Aux.lstCodigos_Duplicidade.Contains(resposta.cStat))
@@ -367,9 +367,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 // when it is passed to ProcessosCorrecao.
                                 Corrige = new ProcessosCorrecao(sThread, sNome_Arquivo_Log, lstIdDetalhe_Autorizacao, lstIdDetalhe_Distribuicao);
                             }
-                            // Correction is called with the NFCe product code even though this
-                            // method handles NFe.
-                            Corrige.Correcao_Duplicidades(produto.IdNota, (int)TipoProduto.NFCe, -1, DateTime.Now, resposta.cStat, "", 0, "", false);
+                            // Correction is called with the NFe product code handled by this
+                            // method.
+                            Corrige.Correcao_Duplicidades(produto.IdNota, (int)TipoProduto.NFe, -1, DateTime.Now, resposta.cStat, "", 0, "", false);
                         }
                     }
                     catch (Exception ex)
