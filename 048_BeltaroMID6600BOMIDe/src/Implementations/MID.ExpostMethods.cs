@@ -222,6 +222,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             try
                             {
                                 msgerr = "";
+                                sEmailErrado = "";
                                 rowEmail = ltEmails[i];
                                 // The tracking entity is created before anything that can throw,
                                 // so the catch block and the status update below always have its
@@ -254,12 +255,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 if (!_dadosCadastraisForEmail.EmailCc.IsNullOrEmpty())
                                 {
                                     // Multiple CC addresses are separated by semicolons. An empty
-                                    // segment, such as one left by a trailing ';', makes Add
-                                    // throw, and that fails the whole email.
+                                    // segment, such as one left by a trailing ';', is skipped.
                                     string[] emailCc = _dadosCadastraisForEmail.EmailCc.Trim().Split(';');
                                     for (int j = 0; j < emailCc.Length; j++)
                                     {
-                                        message.CC.Add(emailCc[j].Trim());
+                                        if (!emailCc[j].Trim().IsNullOrEmpty())
+                                            message.CC.Add(emailCc[j].Trim());
                                     }
                                 }
 
@@ -281,9 +282,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                             // Invalid addresses are skipped, not sent to, but they
                                             // are collected so the email is still recorded as
                                             // ERRO_ENVIO even if the other recipients received it.
-                                            // sEmailErrado is declared outside the loop, so it is
-                                            // never reset and also marks every later email in the
-                                            // list as an error.
+                                            // sEmailErrado is reset at the start of each email, so
+                                            // it only marks the current email.
                                             sEmailErrado += " Email inválido=" + _emailDest[j];
                                         }
                                     }
