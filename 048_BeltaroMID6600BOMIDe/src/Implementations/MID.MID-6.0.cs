@@ -40,7 +40,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // Codes are wrapped in commas and matched as ",code," against this list, so the
             // leading comma is required. Without it the first code could never match, and a bare
             // Contains would let "63" match inside "563".
-            string sCodigosAceitarLote = ",563,256,206,216,218,241,204,539,562,613,E563,E256,E206,E216,E218,E241,E204,E539,E562,E613";
+            string sCodigosAceitarLote = ",563,256,206,216,218,241,204,539,562,613,E563,E256,E206,E216,E218,E241,E204,E539,E562,E613,";
 
             bool bLote = false;
             Int32 iIdCadastroNota = 0;
