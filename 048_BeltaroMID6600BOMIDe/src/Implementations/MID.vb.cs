@@ -109,7 +109,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     // Products whose last error text, upper-cased, contains one of the expected
                     // mail errors are re-queued. The entries in errosEmail must be upper case to
                     // match.
-                    var listIdCadastroProdutoReset_aux = CadastroProdRules.GetMidCadastroProduto(true).Where(x => errosEmail.Any(o => x.ErroEnvioEmail.ToUpper().Contains(o)))
+                    var listIdCadastroProdutoReset_aux = CadastroProdRules.GetMidCadastroProduto(true).Where(x => x.ErroEnvioEmail != null && errosEmail.Any(o => x.ErroEnvioEmail.ToUpper().Contains(o)))
                             .Select(c => c.IdCadastroProduto).ToList();
                     var validadeRules = new Classes.MidCadastroProdutoRules();
 
@@ -215,7 +215,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     {
                         var certificado = new Classes.MidCertificadoRules();
                         var idCadastroCertificadoReset = (from x in CertificadoRules.GetMidCadastroCertificado(true)
-                                                          where errosEmail.Any(o => x.ErroEnvioEmail.ToUpper().Contains(o))
+                                                          where x.ErroEnvioEmail != null && errosEmail.Any(o => x.ErroEnvioEmail.ToUpper().Contains(o))
                                                           select x.IdCertificado).ToList();
 
                         // Executa o Reset dos campos de envio de e-mail para que seja disparado novamente o envio.
@@ -299,7 +299,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 {
                     var tokenRules = new Classes.MidTokenRules();
                     // Executa o Reset dos campos de envio de e-mail para que seja disparado novamente o envio.
-                    var listIdTokenCadastro = (from tk in CadastroRules.GetTokensCadastro(true) where errosEmail.Any(o => tk.ErroEnvioEmail.ToUpper().Contains(o)) select tk.IdToken).ToList();
+                    var listIdTokenCadastro = (from tk in CadastroRules.GetTokensCadastro(true) where tk.ErroEnvioEmail != null && errosEmail.Any(o => tk.ErroEnvioEmail.ToUpper().Contains(o)) select tk.IdToken).ToList();
 
                     foreach (var idTokenCadastro in listIdTokenCadastro)
                     {
