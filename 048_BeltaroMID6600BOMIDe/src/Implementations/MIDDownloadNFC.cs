@@ -249,9 +249,14 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 download.Obs += "\r\nErro no Envio do Email=" + sMensagem_Erro;
                             }
 
-                            // The request is FINALIZADO even when the e-mail fails here. The error
-                            // is only logged and appended to Obs.
-                            download.LxStatusDownload = Convert.ToByte(Domains.dmvLxStatusDownload.FINALIZADO.Value);
+                            // The request is FINALIZADO only when the zip and e-mail succeed. An
+                            // expected send error leaves it PENDENTE, any other failure ERRO.
+                            if (bRetorno)
+                                download.LxStatusDownload = Convert.ToByte(Domains.dmvLxStatusDownload.FINALIZADO.Value);
+                            else if (bReprocessar)
+                                download.LxStatusDownload = Convert.ToByte(Domains.dmvLxStatusDownload.PENDENTE.Value);
+                            else
+                                download.LxStatusDownload = Convert.ToByte(Domains.dmvLxStatusDownload.ERRO.Value);
                         }
                         else
                             download.LxStatusDownload = Convert.ToByte(Domains.dmvLxStatusDownload.PENDENTE.Value);
