@@ -105,6 +105,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         String ano = utiltransfomadores.GetConteudoTag(XmlRecebido_SemEspaco, "ano");
                         String nNFIni = utiltransfomadores.GetConteudoTag(XmlRecebido_SemEspaco, "nNFIni");
                         String nNFFim = utiltransfomadores.GetConteudoTag(XmlRecebido_SemEspaco, "nNFFin");
+                        String xJust_Original = utiltransfomadores.GetConteudoTag(XmlRecebido_SemEspaco, "xJust");
                         // Known mis-encoded words in the justification are mapped to plain ASCII
                         // before it is reused, since the schema is revalidated afterwards.
                         String xJust = utiltransfomadores.GetConteudoTag(XmlRecebido_SemEspaco, "xJust").Replace("D'OURO", "D OURO").Replace("D'ITALLIA", "D ITALLIA").Replace("NAAº", "NRO").Replace("______________________", "").Replace("RejeiA§Ao", "Rejeicao").Replace("invA¡lido", "invalido").Replace("CuiabA?A¡", "Cuiaba").Replace("CuiabA¡", "Cuiaba").Replace("MendonA?A§a", "Mendonca").Replace("Nº", "Nro").Replace("MENDONAa€¡A", "MENDONCA").Replace("ARAAa€°S", "ARARAS").Replace("§", "").Replace("º", "").Replace("¡", "").Replace("´", "");
@@ -141,7 +142,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // The end tag is matched with nNFIni, which equals nNFFim here because
                         // differing values already returned false above.
                         XmlRecebido_SemEspaco = XmlRecebido_SemEspaco.Replace("<nNFFin>" + nNFIni + "</nNFFin>", "<nNFFin>" + nfnumero + "</nNFFin>");
-                        XmlRecebido_SemEspaco = XmlRecebido_SemEspaco.Replace("<xJust>" + xJust + "</xJust>", "<xJust>" + xJust_Novo + "</xJust>");
+                        XmlRecebido_SemEspaco = XmlRecebido_SemEspaco.Replace("<xJust>" + xJust_Original + "</xJust>", "<xJust>" + xJust_Novo + "</xJust>");
 
 
                         if (caracteres_Invalidos != "")
