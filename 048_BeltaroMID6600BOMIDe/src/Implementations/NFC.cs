@@ -641,7 +641,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         {
                             string sXML_Local = "";
                             if (!retornoPadrao.XmlCompactado.IsNullOrEmpty())
-                                sXML_Local = utilcomunicacao.DecodeFromZIP(retorno.XmlCompactado);
+                                sXML_Local = utilcomunicacao.DecodeFromZIP(retornoPadrao.XmlCompactado);
 
                             if (sXML_Local.IsNullOrEmpty())
                                 sXML_Local = produto.BuscaXmlRecebido();
@@ -2046,7 +2046,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     {
                         var evento = rules.GetNotasNfcEvento(true)
                             .FirstOrDefault(e => e.ProtocoloEvento.Equals(nota.ProtocoloCancelamento));
-                        notas.Add(evento.XmlEventoDistribuicao);
+                        if (evento != null)
+                            notas.Add(evento.XmlEventoDistribuicao);
                     }
                 }
                 else if (nota.LxStatusNota == Convert.ToByte(dmvLxStatusNota.AUTORIZADO.Value) || nota.LxStatusNota == Convert.ToByte(dmvLxStatusNota.INUTILIZADO.Value))
