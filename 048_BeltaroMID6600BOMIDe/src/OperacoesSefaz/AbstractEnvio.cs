@@ -313,7 +313,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                         {
                             foreach (int iIdNotaLote in lstIdNotaLote)
                             {
-                                lstIdNotaLoteMov = rules.Quantidade_Registros_CodStatus(iIdNotaLote, "105");
+                                lstIdNotaLoteMov.AddRange(rules.Quantidade_Registros_CodStatus(iIdNotaLote, "105"));
                             }
                         }
                     }
