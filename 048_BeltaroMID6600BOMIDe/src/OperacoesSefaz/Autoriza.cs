@@ -399,7 +399,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                         }
 
                         //Tempo de espera 
-                        if ((clsServico.EnvioQtde == 0 ? 1 : clsServico.EnvioQtde) < clsNotaLoteMov.QtdeEnvio)
+                        if ((clsServico.EnvioQtde == 0 ? 1 : clsServico.EnvioQtde) >= clsNotaLoteMov.QtdeEnvio)
                             Thread.Sleep(clsServico.EnvioIntervalo * 1000);
 
                         // Failed sends are retried by recursion, not by a loop. Every failure
@@ -428,10 +428,9 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
 
                             // The query is repeated after EnvioIntervalo seconds. This call passes
-                            // neither idNotaCC nor codigoStatus, so both return to their defaults
-                            // for the repeated query.
+                            // the same idNotaCC and codigoStatus on to the repeated query.
                             Thread.Sleep(clsServico.EnvioIntervalo * 1000);
-                            return Envia(idNota, idNotaLote, xmlLote, enumTipoOperacao);
+                            return Envia(idNota, idNotaLote, xmlLote, enumTipoOperacao, idNotaCC, codigoStatus);
                         }
                     }
 
@@ -855,7 +854,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                 bool bErro_Atualiza_Nota_Lote_Mov = false;
                 try
                 {
-                    if (clsNotaLoteMov.IsNullOrEmpty())
+                    if (!clsNotaLoteMov.IsNullOrEmpty())
                     {
                         clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
                         UpdateNotaLoteMov(clsNotaLoteMov);
@@ -870,7 +869,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                 try
                 {
                     //Atualiza status do lote para erro processo.
-                    if (clsNotaLoteMov.IsNullOrEmpty())
+                    if (!clsNotaLoteMov.IsNullOrEmpty())
                     {
                         clsNotaLote.LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value);
                         UpdateNotaLote(clsNotaLote);
