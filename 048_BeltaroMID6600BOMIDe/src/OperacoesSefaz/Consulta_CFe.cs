@@ -205,9 +205,8 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                                     notaNfc.LxTipoAutorizacao = System.Convert.ToByte(dmvLxTipoAutorizacao.NORMAL_SINCRONO.Value);
 
                                     notaNfc.DescrStatus = situacaoRetornada;
-                                    // New rows start at 06999 even when the coupon is authorised,
-                                    // so the update branch below takes the cancellation path for
-                                    // any later result on them.
+                                    // New rows start at 06999; an authorised coupon is set to
+                                    // 06000 below.
                                     notaNfc.CodStatus = "06999";
                                     notaNfc.ProtocoloAutorizacao = protocoloAutorizacaoConsulta;
 
@@ -216,6 +215,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                                     // store has no prior record of them.
                                     if (util.Mensagem_Busca_SAT(situacaoRetornada, 1)){
                                         notaNfc.DescrStatus = "Autorizada/Cancelada Somente na Sefaz";
+                                        notaNfc.CodStatus = "06000";
                                         notaNfc.LxStatusNota = System.Convert.ToByte(dmvLxStatusNota.AUTORIZADO_SOMENTE_SEFAZ.Value);
                                     }else{
                                         notaNfc.LxStatusNota = System.Convert.ToByte(dmvLxStatusNota.AUTORIZACAO_REJEITADO_SEFAZ.Value);
