@@ -16,6 +16,8 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
     {
         public DistribuicaoDFe(DadosCadastraisTerceiro terceiro, ListaServicos listaServicos, MensagensRetorno mensagemRetorno, ConfiguracaoServico configuracaoServico, IOperacoesProduto operacoesProduto, string email)
             : base(terceiro, listaServicos, mensagemRetorno, configuracaoServico, operacoesProduto, email) { }
+
+        private int tentativasEnvio;
         
         public Beltaro.MID6600.BO.DadosPdvDS.RetornoPadrao Envia(int idNota, int idNotaLote, string xmlLote, Beltaro.MID6600.BO.Comunicacao.TipoOperacaoEnum enumTipoOperacao, int? idNotaCC = null, string codigoStatus = null)
         {
@@ -35,13 +37,19 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                     try
                     {
                         retornoSefaz = EnviaSEFAZ(enumTipoOperacao, xmlLote, curServ, idNota);
+                        tentativasEnvio = 0;
 
                         //em tese nao pode salvar o log em ambiente PROD , log porém é importante para investigar e acompanhar os envios
                         Funcoes.GravaLog_Obrigatorio(OperacoesProduto.Thread, "Beltaro.MID6600.BO.MIDe.OperacoesSefaz.DistribuicaoDFe.Envia", "Retorno Sefaz", retornoSefaz, OperacoesProduto.Nome_Arquivo_Log);
                     }catch (Exception) {
-                        // Waits EnvioIntervalo seconds, then recurses; clsNotaLoteMov is not
-                        // changed here, so the attempt count never rises and retries continue
-                        // while the service keeps failing.
+                        // Waits EnvioIntervalo seconds, then recurses; retries stop once
+                        // EnvioQtde attempts (at least one) have failed.
+                        tentativasEnvio++;
+                        if (tentativasEnvio >= (curServ.EnvioQtde == 0 ? 1 : curServ.EnvioQtde))
+                        {
+                            tentativasEnvio = 0;
+                            throw;
+                        }
                         System.Threading.Thread.Sleep(curServ.EnvioIntervalo * 1000);
 
                         return Envia(idNota, idNotaLote, xmlLote, enumTipoOperacao);
