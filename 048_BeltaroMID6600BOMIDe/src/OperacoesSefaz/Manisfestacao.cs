@@ -86,12 +86,15 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
             }
             catch (Exception e)
             {
-                // Assumes clsNotaLoteMov was set before the failure; an exception raised before it
-                // is created throws here instead of returning M9999.
-                clsNotaLoteMov.LxStatusLoteMov = System.Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
-                Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov, true);
+                // The history row is only marked when it was created before the failure; the batch
+                // is marked as error in either case.
+                if (clsNotaLoteMov != null)
+                {
+                    clsNotaLoteMov.LxStatusLoteMov = System.Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
+                    Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov, true);
+                }
 
-                Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote notaLote = new Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote() { IdNotaLote = clsNotaLoteMov.IdNotaLote };
+                Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote notaLote = new Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote() { IdNotaLote = clsNotaLoteMov != null ? clsNotaLoteMov.IdNotaLote : idNotaLote };
                 notaLote.LxStatusLote = System.Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value);
                 Beltaro.MID6601.BO.Classes.MidNotaLoteRules.UpdateNotaLote(notaLote, true);
 
