@@ -127,10 +127,13 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
             catch (Exception ex)
             {
                 OperacoesProduto.AtualizaLxStatusNota(Convert.ToByte(dmvLxStatusNota.REJEITADO.Value));
-                clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
-                MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov, true);
+                if (clsNotaLoteMov != null)
+                {
+                    clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
+                    MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov, true);
+                }
 
-                var notaLoteRuim = new MidNotaLote { IdNotaLote = clsNotaLoteMov.IdNotaLote, LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value) };
+                var notaLoteRuim = new MidNotaLote { IdNotaLote = idNotaLote, LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value) };
 
                 MidNotaLoteRules.UpdateNotaLote(notaLoteRuim, true);
 
