@@ -162,7 +162,6 @@ namespace Beltaro.MID6600.BO.MIDe
                     RetornoPadrao oRetornoPadrao_NA = null;
                     foreach (var lote in lotes)
                     {
-                        bNota_Recuperada = false;
                         if (!lote.XmlLote.IsNullOrEmpty())
                         {
                             // Only the part up to </infNFe> is validated, so the signature is cut
