@@ -202,13 +202,14 @@ namespace Beltaro.MID6600.BO.MIDe
                     string siglaufpfj = "";
 
                     // The state code of the issuer, found through the CNPJ in the voiding XML,
-                    // selects the protocol template parameter. The result is used without a null
-                    // check.
+                    // selects the protocol template parameter. If no issuer is found, the state
+                    // code stays empty.
                     using (MidPfjRules midPfjRules = new MidPfjRules())
                     {
                         var oPEJ = midPfjRules.GetPfj(new MidPfjDS.MidPfj { CnpjCpf = cnpjinut }, true);
 
-                        siglaufpfj = oPEJ.SiglaUf;
+                        if (oPEJ != null)
+                            siglaufpfj = oPEJ.SiglaUf;
                     }
 
                     // Rebuilding is tried only for timeout-type statuses, and only when the key
