@@ -145,7 +145,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                             PreExisteMidNota = true;
                             // Adopting the found id makes the update below target the existing row
                             // instead of inserting a new one.
-                            _idNota = clsNotaTmp.IdNota;
+                            IdNota = clsNotaTmp.IdNota;
                         }
                     }
                 }
