@@ -372,6 +372,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                         ContextoProduto contextoProduto = new ContextoProduto(produto, terceiro, servicoSelecionado, ServicosList);
                         contextoProduto.EnviaLoteParaContingenciaDPEC(idNota, (nota_modelo_NFC.Equals(0)) ? true : false);
+
+                        // No batch waiting for this note: nothing to send.
+                        if (!contextoProduto.PodeEnviarSefaz)
+                            continue;
+
                         retornoPadraoDPEC = contextoProduto.Envia(msgRetorno, Beltaro.MID6600.BO.Comunicacao.TipoOperacaoEnum.AUTORIZACAO, true);
 
                         //Retira o terceiro de contingencia

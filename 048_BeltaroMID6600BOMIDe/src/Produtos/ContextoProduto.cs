@@ -76,7 +76,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
         }
 
         /// <summary>
-        /// Starts true. Only the contingency and entry-note batch loaders change it, to false when
+        /// Starts true. Only the batch loaders change it, to false when
         /// no pending batch was found for the note.
         /// </summary>
         private bool _podeEnviarSefaz = true;
@@ -1100,14 +1100,15 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                             else
                             {
                                 FazVerificacaoNota = false;
+                                midNota = notasIntervalo.First();
                                 this._operacoesProduto.PreExisteMidNota = true;
                             }
 
                         }
                     }
 
-                    // When this is false nothing is inserted, and the returned note has no id from
-                    // the database.
+                    // When this is false nothing is inserted, and the recorded range note is
+                    // returned.
                     if (FazVerificacaoNota)
                     {
                         if (dadosFiscais.email.IsNullOrEmpty() == false)
@@ -1546,6 +1547,12 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
         {
             this.PreencheListaDetalheEnvioAutorizacaoPosDPEC();
             var clsLote = this.AtualizaLoteParaEmProcessamentoParaNota(idNota, this._lstIdEnvioAutorizacaoPosDPEC);
+            if (clsLote == null)
+            {
+                _podeEnviarSefaz = false;
+                return;
+            }
+            _podeEnviarSefaz = true;
 
             var versao = utiltransfomadores.GetConteudoAtributoRecursivo(clsLote.XmlLote, "versao");
             _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.Envia, _listaServicos, _msgRetorno, versao, tpEmis: 1);
@@ -1578,8 +1585,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
         /// <summary>
         /// Marks the first batch of the note that is waiting on one of the given services as
-        /// EM_PROCESSAMENTO. The caller needs such a batch, because its id and XML are read right
-        /// after.
+        /// EM_PROCESSAMENTO. Returns null when no such batch is waiting.
         /// </summary>
         private MidNotaLoteAux AtualizaLoteParaEmProcessamentoParaNota(int idNota, List<int> servicos)
         {
@@ -1597,9 +1603,9 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                     };
 
                     MidNotaLoteRules.UpdateNotaLote(midNotaLoteUpdStatus);
+                    this.idNotaLote = SendMidNotaLoteAux.IdNotaLote;
                 }
 
-                this.idNotaLote = SendMidNotaLoteAux.IdNotaLote;
                 return SendMidNotaLoteAux;
             }
         }
@@ -1614,6 +1620,12 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             _operacoesProduto.IdNota = idNota;
             PreencheListaDetalheConsultaRecebimento();
             var clsLote = this.AtualizaLoteParaEmProcessamentoParaNota(idNota, this._lstIdConsultaRecebimento);
+            if (clsLote == null)
+            {
+                _podeEnviarSefaz = false;
+                return;
+            }
+            _podeEnviarSefaz = true;
 
             using (var repositorio = new MidNotaNfeRules(true))
             {
