@@ -1110,7 +1110,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
         /// </summary>
         public void AtualizaNotaAprovada(TipoOperacaoEnum enumTipoOperacao, RetornoPadrao clsRetornoPadrao, string xmlEnvio, string xmlRetorno, MidServico clsServico, int? idNotaCC, string RetornoCancelamento, bool operacaoConsulta = false)
         {
-            if (enumTipoOperacao == TipoOperacaoEnum.Processar || enumTipoOperacao == TipoOperacaoEnum.AutorizarAssincrono || enumTipoOperacao == TipoOperacaoEnum.AutorizarContingenciaOfflineAssincrono || enumTipoOperacao == TipoOperacaoEnum.ConsultaTodasContingenciaOfflineAssincrono)
+            if (enumTipoOperacao == TipoOperacaoEnum.Processar || enumTipoOperacao == TipoOperacaoEnum.AutorizarAssincrono || enumTipoOperacao == TipoOperacaoEnum.AutorizarContingenciaOfflineAssincrono || enumTipoOperacao == TipoOperacaoEnum.ConsultaTodasContingenciaOfflineAssincrono || enumTipoOperacao == TipoOperacaoEnum.ConsultaTodasAssincrono)
             {
                 this.AtualizaNotaAutorizada(enumTipoOperacao, clsRetornoPadrao, xmlEnvio, xmlRetorno, clsServico, operacaoConsulta);
             }
@@ -1305,7 +1305,11 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 if (this.clsNotaNFCaAtualizar.XmlDistribuicao.IsNullOrEmpty())
                 {
                     if (new TcsParametrosRules().UsaS3Repository())
-                        this.clsNotaNFCaAtualizar.XmlDistribuicao = new IntegracaoS3Repository().DownloadNota(this.clsNotaNFCaAtualizar.XmlDistribuicao, this.clsNotaNFCaAtualizar.XmlExportPath);
+                    {
+                        var xmlExportPath = notaNFCRules.GetNotasNFC()
+                             .Where(x => x.IdNota.Equals(this.clsNotaNFCaAtualizar.IdNota)).Select(s => s.XmlExportPath).FirstOrDefault();
+                        this.clsNotaNFCaAtualizar.XmlDistribuicao = new IntegracaoS3Repository().DownloadNota(this.clsNotaNFCaAtualizar.XmlDistribuicao, xmlExportPath);
+                    }
                 }
 
                 if (!this.clsNotaNFCaAtualizar.XmlDistribuicao.IsNullOrEmpty())
@@ -1737,7 +1741,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                             foreach (var IdNotaLote in lstIdNotaLote)
                             {
                                 var RetNota = midNLM.Quantidade_Registros_CodStatus(IdNotaLote, this.clsNotaNFC.CodStatus);
-                                if (RetNota != null)
+                                if (RetNota != null && RetNota.Count() > 0)
                                 {
                                     iQtde++;
                                 }
