@@ -189,6 +189,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         }
 
                         MidNotaNfeRules.UpdateNotaNFe(clsNotaNFe, true);
+                        this.clsNotaNFe = clsNotaNFe;
                     }
                     else
                     {
