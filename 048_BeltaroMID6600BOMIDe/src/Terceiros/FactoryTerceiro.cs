@@ -97,8 +97,9 @@ namespace Beltaro.MID6600.BO.MIDe.Terceiros
                 }
 
                 // Reached even when the certificate or token check failed, in which case
-                // TerceiroValidado is null and this line throws NullReferenceException.
-                if (TerceiroValidado.LxSituacaoServico != Convert.ToInt16(dmvLxSituacaoServico.NORMAL.Value) &&
+                // TerceiroValidado is null and the situation check is skipped.
+                if (TerceiroValidado != null &&
+                    TerceiroValidado.LxSituacaoServico != Convert.ToInt16(dmvLxSituacaoServico.NORMAL.Value) &&
                     TerceiroValidado.LxSituacaoServico != Convert.ToInt16(dmvLxSituacaoServico.CONTINGENCIA_OFF_LINE.Value) &&
                     TerceiroValidado.LxSituacaoServico != Convert.ToInt16(dmvLxSituacaoServico.CONTINGENCIA_DEPC.Value))
                 {
