@@ -228,7 +228,7 @@ namespace Beltaro.MID6600.BO.MIDe
 
                 if (string.IsNullOrEmpty(val))
                 {
-                    val = valorUf;
+                    val = valorUf ?? "";
                 }
             }
 
@@ -1325,13 +1325,14 @@ namespace Beltaro.MID6600.BO.MIDe
                         bool bRecarrega = false;
 
                         var parametroZero = clsMidParamRules.Parametro_Especifico(0, "", 0).FirstOrDefault();
+                        string sNovoReset = sUltimo_Reset;
 
                         // Parameter 0 acts as a reset marker. Any change to its ValorDefault
                         // forces both tiers to reload on the next call, in any process sharing the
                         // database.
                         if (parametroZero.ValorDefault != sUltimo_Reset)
                         {
-                            sUltimo_Reset = parametroZero.ValorDefault;
+                            sNovoReset = parametroZero.ValorDefault;
                             bRecarregaParametros = true;
                             bRecarrega = true;
                         }
@@ -1539,7 +1540,7 @@ namespace Beltaro.MID6600.BO.MIDe
                                 var codigosServidorStrings = ("," + clsParametro.ValorDefault + ",").Split(delimiterChars, StringSplitOptions.RemoveEmptyEntries);
 
                                 if (clsParametro.CodigoParametro == 0)
-                                    sUltimo_Reset = clsParametro.ValorDefault;
+                                    sNovoReset = clsParametro.ValorDefault;
 
                                 //- MENSAGEM_TRATADA -
                                 if (clsParametro.CodigoParametro == Convert.ToInt32(dmvLxParametros.MENSAGEM_TRATADA.Value))
@@ -1756,7 +1757,10 @@ namespace Beltaro.MID6600.BO.MIDe
                                         else if (!clsParametro.GrupoEconomico.IsNullOrEmpty())
                                             dicGrupo_Economico_TimeoutComunicacao.Add((int)clsParametro.GrupoEconomico, iRetorno);
                                         else if (!clsParametro.SiglaUf.IsNullOrEmpty())
-                                            dicUF_TimeoutComunicacao.Add(clsParametro.SiglaUf, iRetorno);
+                                        {
+                                            if (!dicUF_TimeoutComunicacao.ContainsKey(clsParametro.SiglaUf) || dicUF_TimeoutComunicacao[clsParametro.SiglaUf] == 0)
+                                                dicUF_TimeoutComunicacao[clsParametro.SiglaUf] = iRetorno;
+                                        }
                                         else
                                             iTimeoutComunicacao = iRetorno;
                                     }
@@ -1834,11 +1838,14 @@ namespace Beltaro.MID6600.BO.MIDe
                                 if (clsParametro.CodigoParametro == Convert.ToInt32(dmvLxParametros.CICLO_THREAD_CONSULTA_STATUS_CNPJ.Value)
                                     && Int32.TryParse(clsParametro.ValorDefault, out iRetorno))
                                 {
-                                    // A row with neither CNPJ nor UF sets the global ciclo. Every
-                                    // other row is kept as a "CNPJ#valor" string. For example,
+                                    // A row with neither CNPJ nor UF sets the global ciclo, and a
+                                    // row with only a UF sets that UF's ciclo. Every row with a
+                                    // CNPJ is kept as a "CNPJ#valor" string. For example,
                                     // "12345678000199#30" gives 30 seconds for that CNPJ.
                                     if (clsParametro.CnpjCpf.IsNullOrEmpty() && clsParametro.SiglaUf.IsNullOrEmpty())
                                         iCicloThreadConsultaCNPJ = Int32.Parse(clsParametro.ValorDefault);
+                                    else if (clsParametro.CnpjCpf.IsNullOrEmpty())
+                                        dicUF_CicloThreadConsultaCNPJ[clsParametro.SiglaUf] = Int32.Parse(clsParametro.ValorDefault);
                                     else if (!lstCicloThreadConsultaCNPJ.Contains(clsParametro.CnpjCpf))
                                         lstCicloThreadConsultaCNPJ.Add(clsParametro.CnpjCpf + "#" + clsParametro.ValorDefault);
                                 }
@@ -1848,6 +1855,8 @@ namespace Beltaro.MID6600.BO.MIDe
                                 {
                                     if (clsParametro.CnpjCpf.IsNullOrEmpty() && clsParametro.SiglaUf.IsNullOrEmpty())
                                         iCicloThreadProcessoIncompleto = Int32.Parse(clsParametro.ValorDefault);
+                                    else if (clsParametro.CnpjCpf.IsNullOrEmpty())
+                                        dicUF_CicloThreadProcessoIncompleto[clsParametro.SiglaUf] = Int32.Parse(clsParametro.ValorDefault);
                                     else if (!lstCicloThreadProcessoIncompleto.Contains(clsParametro.CnpjCpf))
                                         lstCicloThreadProcessoIncompleto.Add(clsParametro.CnpjCpf + "#" + clsParametro.ValorDefault);
                                 }
@@ -1857,6 +1866,8 @@ namespace Beltaro.MID6600.BO.MIDe
                                 {
                                     if (clsParametro.CnpjCpf.IsNullOrEmpty() && clsParametro.SiglaUf.IsNullOrEmpty())
                                         iCicloThreadAtualizaStatusSAT = Int32.Parse(clsParametro.ValorDefault);
+                                    else if (clsParametro.CnpjCpf.IsNullOrEmpty())
+                                        dicUF_CicloThreadAtualizaStatusSAT[clsParametro.SiglaUf] = Int32.Parse(clsParametro.ValorDefault);
                                     else if (!lstCicloThreadAtualizaStatusSAT.Contains(clsParametro.CnpjCpf))
                                         lstCicloThreadAtualizaStatusSAT.Add(clsParametro.CnpjCpf + "#" + clsParametro.ValorDefault);
                                 }
@@ -1966,6 +1977,8 @@ namespace Beltaro.MID6600.BO.MIDe
                                     dicUF_QtdNotasContingencia[clsParametro.SiglaUf] = Int32.Parse(clsParametro.ValorDefault);
                                 }
                             }
+
+                            sUltimo_Reset = sNovoReset;
                         }
 
                         #region Parâmetros diretos TCS_PARAMETROS e TCS_PARAMETROS_TIPOSERVICO
@@ -2003,9 +2016,9 @@ namespace Beltaro.MID6600.BO.MIDe
 
                                         foreach (string sCodigo in arrLista)
                                         {
-                                            if (!sCodigo.Trim().IsNullOrEmpty())
+                                            if (!sCodigo.Trim().IsNullOrEmpty() && !CodigosIndicamProcessoFinalizado.Contains(sCodigo.Trim()))
                                             {
-                                                CodigosIndicamProcessoFinalizado.Add(sCodigo);
+                                                CodigosIndicamProcessoFinalizado.Add(sCodigo.Trim());
                                             }
                                         }
                                     }
@@ -2154,7 +2167,8 @@ namespace Beltaro.MID6600.BO.MIDe
                                         string[] arrLista = clsParametroBase.ValorParametro.Split('#');
                                         foreach (string sMensagem in arrLista)
                                         {
-                                            Rejeicao999Automatica.Add(sMensagem);
+                                            if (!sMensagem.IsNullOrEmpty())
+                                                Rejeicao999Automatica.Add(sMensagem);
                                         }
                                     }
                                 }
