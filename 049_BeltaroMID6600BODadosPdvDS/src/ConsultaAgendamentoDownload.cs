@@ -81,11 +81,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         
 		/// <summary>
-		/// XmlSerializer does not accept Nullable&lt;DateTime&gt; as an attribute, so XML
-		/// serialization of this type fails. The data contract serializer handles it.
+		/// XmlSerializer does not accept Nullable&lt;DateTime&gt; as an attribute, so it is
+		/// written as an element. The data contract serializer handles it.
 		/// </summary>
 		[Display(Name = "", Description = "")]		
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		[DataMember(Name = "DataProcessamento", EmitDefaultValue = true)]
 		[Editable(true)]
 		public Nullable<DateTime> DataProcessamento
