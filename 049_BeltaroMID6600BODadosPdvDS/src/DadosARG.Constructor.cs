@@ -132,7 +132,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	
 		[Editable(true)]
 		[Display(Name=@"", Description=@"", GroupName=@"", AutoGenerateField = true, Order = 0)]
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		[DataMember(EmitDefaultValue=true, Name="simularAutenticacao")]
 		public bool? simularAutenticacao
 	    {
