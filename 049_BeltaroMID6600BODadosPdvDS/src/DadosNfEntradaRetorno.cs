@@ -55,7 +55,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             set { _mensagem = value; }
         }
 
-        [XmlAttribute]
+        [XmlArray]
         [DataMember(Name = "listaNotas", EmitDefaultValue = true)]
         [Display(AutoGenerateField = true, Description = "", Name = "", Order = 0, ResourceType = null, GroupName = "")]
 		[Editable(true)]
