@@ -14,7 +14,7 @@ namespace Beltaro.MIDe.Client.Core.Infrastructure
 
         public static void SalvaCodigoAtivacao(string valor)
         {
-            var configFile = ConfigurationManager.OpenExeConfiguration("/");
+            var configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             var oldValue = configFile.AppSettings.Settings["CodigoAtivacao"]?.Value;
             // An empty or missing value is added as a new entry, otherwise the existing entry is
             // overwritten.
