@@ -5,11 +5,11 @@ namespace Beltaro.MIDe.Client.Core.Infrastructure
     public class ClientActivation
     {
         /// <summary>
-        /// The valor argument is not used; ToString throws if the CodigoAtivacao key is absent.
+        /// The valor argument is not used; null when the CodigoAtivacao key is absent.
         /// </summary>
         public static string BuscaCodigoAtivacao(string valor)
         {
-            return ConfigurationManager.AppSettings["CodigoAtivacao"].ToString();
+            return ConfigurationManager.AppSettings["CodigoAtivacao"];
         }
 
         public static void SalvaCodigoAtivacao(string valor)
