@@ -200,6 +200,7 @@ namespace Beltaro.MIDe.Client.Core.Handlers
 
                             bool bAlterouOUPermiteAcessoServidor = false;
                             bool bEncontrouUrlSefaz = false;
+                            bool bProcessouEmissorPrincipal = false;
 
                             int iQtdeContingenciaM0020 = 0;
 
@@ -322,6 +323,7 @@ namespace Beltaro.MIDe.Client.Core.Handlers
                                         }
 
                                         iQtdeContingenciaM0020 = DadosEmissorMID.QtdNotasContingencia_M0020;
+                                        bProcessouEmissorPrincipal = true;
 
                                         //Carrega a lista atual
                                         int iComunicacoesCount = ComunicacoesBLL.GetAll().Count() + 1;
@@ -507,9 +509,9 @@ namespace Beltaro.MIDe.Client.Core.Handlers
                             {
                             }
 
-                            // Server values of zero or less keep the local setting. The four
-                            // fields after the next try block, however, are always overwritten,
-                            // even with 0.
+                            // Server values of zero or less keep the local setting. The fields
+                            // after the next try block, however, are overwritten whenever the
+                            // principal issuer was refreshed, even with 0.
                             if (iTimeoutApp > 0)
                             {
                                 configuracoesInfo.tempoTimeOut = iTimeoutApp;
@@ -556,11 +558,14 @@ namespace Beltaro.MIDe.Client.Core.Handlers
                                 this._logger.LogAsError(ex, "Erro inesperado");
                             }
 
-                            configuracoesInfo.Ciclo_Thread_Tempo_Medio_Autorizacao = iCiclo_Thread_Tempo_Medio;
-                            configuracoesInfo.TempoMaximoAutorizacao = iTempo_Maximo_Autorizacao;
-                            configuracoesInfo.Ciclo_Thread_Envio_Tempo_Medio = iCiclo_Thread_Envio_Tempo_Medio;
-                            configuracoesInfo.Qtde_Registros_Envio_Tempo_Medio = iQtde_Registros_Envio_Tempo_Medio;
-                            configuracoesInfo.SimulaComunicacaoSEFAZ = (bool)bSimulaComunicacaoSefaz ? (byte)1 : (byte)0;
+                            if (bProcessouEmissorPrincipal)
+                            {
+                                configuracoesInfo.Ciclo_Thread_Tempo_Medio_Autorizacao = iCiclo_Thread_Tempo_Medio;
+                                configuracoesInfo.TempoMaximoAutorizacao = iTempo_Maximo_Autorizacao;
+                                configuracoesInfo.Ciclo_Thread_Envio_Tempo_Medio = iCiclo_Thread_Envio_Tempo_Medio;
+                                configuracoesInfo.Qtde_Registros_Envio_Tempo_Medio = iQtde_Registros_Envio_Tempo_Medio;
+                                configuracoesInfo.SimulaComunicacaoSEFAZ = (bool)bSimulaComunicacaoSefaz ? (byte)1 : (byte)0;
+                            }
 
                             if (!configuracoesInfo.ConsultarTempoMedio.HasValue)
                                 configuracoesInfo.ConsultarTempoMedio = 0;
