@@ -581,10 +581,10 @@ namespace Beltaro.MIDe.Client.Core.Handlers
                             }
 
 
-                            // With no URL list from the server, every stored URL except the one
-                            // used for this authorization is removed. Nothing is removed if that
-                            // URL is unknown locally.
-                            if (!bEncontrouUrlSefaz)
+                            // With the principal issuer refreshed and no URL list from the server,
+                            // every stored URL except the one used for this authorization is
+                            // removed. Nothing is removed if that URL is unknown locally.
+                            if (!bEncontrouUrlSefaz && bProcessouEmissorPrincipal)
                             {
                                 string sURL_Utilizada = dados_Autorizacao.sURL_Autorizacao;
 
