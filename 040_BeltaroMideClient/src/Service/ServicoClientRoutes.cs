@@ -171,7 +171,9 @@ namespace Beltaro.Mid_e.Client.Service
 
                 config.Routes.MapHttpRoute(
                         name: "SAT ConsultarNumeroSessao",
-                        routeTemplate: "{controller}/{action}/{numeroSessao}/{codigoDeAtivacao}");
+                        routeTemplate: "{controller}/{action}/{numeroSessao}/{codigoDeAtivacao}",
+                        defaults: null,
+                        constraints: new { action = "ConsultarNumeroSessao" });
 
                 config.Routes.MapHttpRoute(
                         name: "SAT TesteFimAFim",
