@@ -123,6 +123,23 @@ namespace Backend.Tests.MidClient
         }
 
         /// <summary>
+        /// The SAT's end-to-end test with its sale data and activation code as path segments reaches TesteFimAFim (the
+        /// session-number query's four-segment route takes only its own action) and answers with the SAT's result.
+        /// </summary>
+        [Fact]
+        public void AFourSegmentEndToEndTestRequestReachesTheSATsEndToEndTest()
+        {
+            using (var central = new CentralApi())
+            using (var client = new ClientServiceRun(central))
+            {
+                var teste = client.Get("SAT/TesteFimAFim/venda/123456789");
+
+                Assert.True(teste.Status == HttpStatusCode.OK, teste.Body);
+                Assert.NotNull((string)JObject.Parse(teste.Body)["cStat"]);
+            }
+        }
+
+        /// <summary>
         /// An encrypted sale whose text the client cannot decrypt is refused with M9999 and a fixed message: the exception's
         /// text and stack trace stay in the client's log and do not reach the POS.
         /// </summary>
