@@ -639,10 +639,13 @@ namespace SolsaDex.BM {
 				catch (DbUpdateException e) {
 					// The provider exception sits two levels down: DbUpdateException wraps
 					// UpdateException, which wraps the driver exception. SqlException is
-					// translated with the constraint map, and anything else is rethrown with its
-					// full message.
+					// translated with the constraint map, a SQLite busy error (code 5) retries the
+					// save, and anything else is rethrown with its full message.
 					if (e.InnerException?.InnerException is SqlException) {
 						throw BeltaroSqlErrors.SqlException((SqlException)e.InnerException.InnerException, GetConstraintDescriptors());
+					}
+					else if (e.InnerException?.InnerException is SQLiteException && ((SQLiteException)e.InnerException.InnerException).ErrorCode == 5) {
+						return SaveChanges();
 					}
 					else {
 						throw new Exception((e.InnerException?.InnerException ?? e.InnerException ?? e).GetCompleteMessage());
