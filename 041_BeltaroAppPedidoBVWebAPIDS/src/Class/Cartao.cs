@@ -188,7 +188,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Class
                     CodigoProduto = item.Item,
                     Quantidade = item.Qtde,
                     PrecoUnitarioBruto = Math.Round(Convert.ToDecimal(item.ValorItem / item.Qtde), 2),
-                    PrecoUnitarioLiquido = Convert.ToDecimal(item.PrecoBrutoItem),
+                    PrecoUnitarioLiquido = Convert.ToDecimal(item.PrecoBrutoItem - item.DescontoItem),
                     CodigoBarras = item.CodigoBarra,
                     Sku = item.CodSku.ToString().Trim(),
                     DescricaoProduto = item.DescSku,
