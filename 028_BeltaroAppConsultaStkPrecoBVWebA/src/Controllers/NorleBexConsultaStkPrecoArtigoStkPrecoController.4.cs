@@ -89,6 +89,9 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
                 if(string.IsNullOrEmpty(uri))
                     throw new Exception("URI não especificado.");
 
+                if (!PictureService.EnderecoPermitido(uri))
+                    throw new Exception("URI não permitido.");
+
                 IPictureService pictureService = new PictureService();
                 var imageContent = pictureService.GetImageContent(uri);
 
