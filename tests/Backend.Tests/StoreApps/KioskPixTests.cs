@@ -75,6 +75,19 @@ namespace Backend.Tests.StoreApps
             }
         }
 
+        /// <summary>A PIX charge the store server does not know is answered as cancelled (a 400 with its message), not with an error of the kiosk.</summary>
+        [Fact]
+        public void AnUnknownPixChargeIsAnsweredCancelled()
+        {
+            WithKiosk((url, server, calls) =>
+            {
+                CustomerWebApiTests.Send(url + "NorleBexPedidoPedido/GetPosPedidoNoAssociations", null);
+                var answer = Assert.ThrowsAny<Xunit.Sdk.XunitException>(() => GetWithBody(url + "Totem/consultar-pagamento-pix", "{\"IdPos\":\"000001\",\"IdPagamentoPix\":\"NAOEXISTE\"}")).Message;
+                Assert.Contains("HTTP/1.1 400", answer);
+                Assert.Contains("Pagamento cancelado. Status: ", answer);
+            });
+        }
+
         /// <summary>A barcode the price lookup does not know (a price of zero) starts no order.</summary>
         [Fact]
         public void AnUnknownBarcodeStartsNoOrder()
