@@ -105,7 +105,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 this._certificadoSenha = value;
             }
         }
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [DataMemberAttribute(Name = "simularAutenticacao", EmitDefaultValue = true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", GroupName = "", AutoGenerateField = true, Order = 0, ResourceType = null)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
