@@ -638,7 +638,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 this._mensagem = value;
             }
         }
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlArray()]
         [DataMemberAttribute(Name = "listaNotas", EmitDefaultValue = true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", GroupName = "", AutoGenerateField = true, Order = 0, ResourceType = null)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
