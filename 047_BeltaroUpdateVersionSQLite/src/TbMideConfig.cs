@@ -176,8 +176,11 @@ namespace Beltaro.UpdateVersion.SQLite
                 // The ROLLBACK is sent on the same command, so CommandText in the logged message
                 // is "ROLLBACK;" rather than the statement that failed. Errors are logged and not
                 // rethrown, so callers get no exception.
-                cmd.CommandText = "ROLLBACK;";
-                cmd.ExecuteNonQuery();
+                if (cmd.Connection != null)
+                {
+                    cmd.CommandText = "ROLLBACK;";
+                    cmd.ExecuteNonQuery();
+                }
                 UpdateVersionLog.SetLogError(new UpdateVersionException()
                 {
                     Source = string.Format("CreateTable {0}, ", TableName),
