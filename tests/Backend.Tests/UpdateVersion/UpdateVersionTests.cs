@@ -1,5 +1,7 @@
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using Beltaro.UpdateVersion.SQLite;
 using Xunit;
 
 namespace Backend.Tests.UpdateVersion
@@ -59,6 +61,26 @@ namespace Backend.Tests.UpdateVersion
         {
             Assert.True(UpdaterRun.WaitFor(() => _Run.ReportedHistory("Aguardando ação do usuário para a instalação do aplicativo Beltaro.Alerta.", false)
                                                  && _Run.ReportedHistory("Instalação do aplicativo Beltaro.Alerta concluída com sucesso.", true)));
+        }
+
+        [Fact]
+        public void SettingsOfAnOldInstallAreMigratedPastAnEmptyOldTable()
+        {
+            // An old install whose MIDe Client table holds no row; the POS settings come after it.
+            using (var conn = new SQLiteConnection("Data Source=:memory:"))
+            {
+                conn.Open();
+                var parametros = new TbParametros();
+                parametros.CreateTable(conn);
+                new SQLiteCommand("CREATE TABLE MIDE_CONFIG (ID_MIDE_CONFIG INTEGER PRIMARY KEY, ID_LOJA VARCHAR (10)); "
+                    + "CREATE TABLE POS_CONFIG (ID_POS_CONFIG INTEGER PRIMARY KEY, ID_LOJA VARCHAR (10)); "
+                    + "INSERT INTO POS_CONFIG (ID_LOJA) VALUES ('7');", conn).ExecuteNonQuery();
+
+                parametros.InsertDefaultDados(conn);
+
+                // The caller's connection stays open, and the POS setting is in PARAMETROS.
+                Assert.Equal("7", new SQLiteCommand("SELECT VALOR FROM PARAMETROS WHERE TITULO = 'ID_LOJA'", conn).ExecuteScalar());
+            }
         }
     }
 }
