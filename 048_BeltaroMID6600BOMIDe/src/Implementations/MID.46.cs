@@ -179,11 +179,16 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 foreach (ProcessoAgenda item in idpa)
                 {
                     // Today's date plus the agenda start time, e.g. "22:00" on 10/03 gives 10/03
-                    // 22:00.
+                    // 22:00, or yesterday's when now lies in a window that began yesterday.
                     dtHorario_Inicio_Processamento = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy ") + item.HoraInicio);
                     // Reformatting to minutes drops any seconds before QtdeMinutosFinal is added;
                     // 22:00 plus 120 gives 00:00 on the following day.
                     dtHorario_Final_Processamento = Convert.ToDateTime(String.Format("{0:dd/MM/yyyy HH:mm}", dtHorario_Inicio_Processamento)).AddMinutes(item.QtdeMinutosFinal);
+                    if (DateTime.Now < dtHorario_Inicio_Processamento && DateTime.Now <= dtHorario_Final_Processamento.AddDays(-1))
+                    {
+                        dtHorario_Inicio_Processamento = dtHorario_Inicio_Processamento.AddDays(-1);
+                        dtHorario_Final_Processamento = dtHorario_Final_Processamento.AddDays(-1);
+                    }
                     if (Executa_Processamento(dtHorario_Inicio_Processamento, dtHorario_Final_Processamento))
                     {
                         bParar_Execucao = true;
