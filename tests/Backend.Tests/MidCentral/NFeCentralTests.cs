@@ -81,6 +81,33 @@ namespace Backend.Tests.MidCentral
             }
         }
 
+        /// <summary>
+        /// A number range to void (RecebeNotasProcessoIncompleto) sent by the user of the emitter's own solution, from
+        /// that solution's address, is accepted and queued; the incoming note a client lists (BuscaNotasDeEntrada) and
+        /// sends back (InformaEntradaDeNotas) is marked processed, and no other.
+        /// </summary>
+        [Fact]
+        public void TheEmittersSolutionQueuesAVoidAndIncomingNotesAreMarkedProcessed()
+        {
+            using (var api = new CentralApi())
+            {
+                api.Site.Execute("INSERT INTO MID_SOLUCAO (ID_SOLUCAO, SOLUCAO, UID_USUARIO) VALUES (1, 'Loja', '" + api.Headers["CurrentUser"] + "')");
+                api.Site.Execute("INSERT INTO MID_SOLUCAO_IP (ID_IP, ID_SOLUCAO, ENDERECO_IP) VALUES (1, 1, '127.0.0.1')");
+                api.Site.Execute("UPDATE MID_PFJ SET ID_SOLUCAO = 1 WHERE ID_MID_PFJ = 100");
+                var inutilizar = api.Send("api/MIDWebApi/RecebeNotasProcessoIncompleto", "{ \"CNPJ\": \"" + CentralApi.Cnpj + "\", \"nNF\": 5, \"nNF_Fim\": 6, \"serie\": 1, \"IdProduto\": 1, \"xJust\": \"Numeracao nao utilizada\" }");
+                Assert.True(inutilizar.Status == HttpStatusCode.OK, inutilizar.Body);
+                Assert.Equal(1L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_PROCESSO_INCOMPLETO WHERE ID_CADASTRO_EMISSOR = 100 AND NF_NUMERO = 5 AND NF_NUMERO_FIM = 6")));
+
+                api.Site.Execute("INSERT INTO MID_NOTA_ENTRADA (ID_NOTA, NF_CNPJ_TERCEIRO, NF_EMISSAO, NF_NUMERO, NF_SERIE, XML_RECEBIDO, LX_STATUS_HUBFISCAL, LX_STATUS_NOTA, ID_CADASTRO_DESTINATARIO_FK, ID_GPECON_FK) "
+                    + "VALUES (7, '99999999000191', '2026-01-02 00:00:00', 10, '1', '<nfeProc/>', 1, 2, 100, 1), (8, '99999999000191', '2026-01-02 00:00:00', 11, '1', '<nfeProc/>', 1, 2, 100, 1)");
+                var entrada = api.Send("api/MIDWebApi/BuscaNotasDeEntrada", "{ \"Numero\": 11 }");
+                Assert.True(entrada.Status == HttpStatusCode.OK, entrada.Body);
+                var informa = api.Send("api/MIDWebApi/InformaEntradaDeNotas", entrada.Body);
+                Assert.True(informa.Status == HttpStatusCode.OK || informa.Status == HttpStatusCode.NoContent, informa.Body);
+                Assert.Equal("1/3", api.Site.Scalar("SELECT group_concat(LX_STATUS_HUBFISCAL, '/') FROM (SELECT LX_STATUS_HUBFISCAL FROM MID_NOTA_ENTRADA ORDER BY ID_NOTA)")); // only the listed one processed
+            }
+        }
+
         static string Chave(int numero)
         {
             string chave = "35" + DateTime.Now.ToString("yyMM") + CentralApi.Cnpj + "55" + "001" + numero.ToString().PadLeft(9, '0') + "1" + "00000042";
