@@ -351,7 +351,7 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary>
-        /// Re-queues stalled records that have no DATA_ENVIO or whose DATA_ENVIO is later than the
+        /// Re-queues stalled records that have no DATA_ENVIO or whose DATA_ENVIO is earlier than the
         /// given date, in both tables. It does not filter on OBS.
         /// </summary>
         public void Reprocessar_Represado(byte lxstatusemail, byte lxstatusemailNovo, DateTime dtDataEnvio_Represado, string sFormato, ref string sMensagem)
@@ -368,7 +368,7 @@ namespace Beltaro.MID6601.BO.Classes
                         ", OBS=NULL" +
                         ", DATA_ENVIO=" + (ctx.Connection.ConnectionString.Contains("Oracle") ? "SYSDATE" : "GETDATE()") +
                         " WHERE LX_STATUS_EMAIL = " + lxstatusemail.ToString() +
-                        " AND (DATA_ENVIO IS NULL OR DATA_ENVIO > " + (ctx.Connection.ConnectionString.Contains("Oracle") ? "TO_DATE(" : "") + "'" + dtDataEnvio_Represado.ToString("yyyy-MM-dd HH:mm:ss") + "'" + (ctx.Connection.ConnectionString.Contains("Oracle") ? ", '" + sFormato + "')" : "") + ")";
+                        " AND (DATA_ENVIO IS NULL OR DATA_ENVIO < " + (ctx.Connection.ConnectionString.Contains("Oracle") ? "TO_DATE(" : "") + "'" + dtDataEnvio_Represado.ToString("yyyy-MM-dd HH:mm:ss") + "'" + (ctx.Connection.ConnectionString.Contains("Oracle") ? ", '" + sFormato + "')" : "") + ")";
 
                     ctx.ExecuteStoreCommand(SQL);
 
@@ -377,7 +377,7 @@ namespace Beltaro.MID6601.BO.Classes
                         ", OBS=NULL" +
                         ", DATA_ENVIO=" + (ctx.Connection.ConnectionString.Contains("Oracle") ? "SYSDATE" : "GETDATE()") +
                         " WHERE LX_STATUS_EMAIL = " + lxstatusemail.ToString() +
-                        " AND (DATA_ENVIO IS NULL OR DATA_ENVIO > " + (ctx.Connection.ConnectionString.Contains("Oracle") ? "TO_DATE(" : "") + "'" + dtDataEnvio_Represado.ToString("yyyy-MM-dd HH:mm:ss") + "'" + (ctx.Connection.ConnectionString.Contains("Oracle") ? ", '" + sFormato + "')" : "") + ")";
+                        " AND (DATA_ENVIO IS NULL OR DATA_ENVIO < " + (ctx.Connection.ConnectionString.Contains("Oracle") ? "TO_DATE(" : "") + "'" + dtDataEnvio_Represado.ToString("yyyy-MM-dd HH:mm:ss") + "'" + (ctx.Connection.ConnectionString.Contains("Oracle") ? ", '" + sFormato + "')" : "") + ")";
 
                     ctx.ExecuteStoreCommand(SQL);
                 }
