@@ -60,5 +60,41 @@ namespace Backend.Tests.MidCentral
                     + "JOIN TCS_INTEGRACAO_PARAMETRO i ON i.ID_PARAMETRO = p.ID_PARAMETRO WHERE p.TITULO_PARAMETRO = 'PRAZO_AVISO' AND i.PDE_ID = 'LOJA01'"));
             }
         }
+
+        /// <summary>
+        /// The activations asked by registration date (api/MIDWebApi/ConsultaAtivacoes, TipoData 1) hold an emitter
+        /// registered in the afternoon of the range's last day.
+        /// </summary>
+        [Fact]
+        public void AnEmitterRegisteredOnTheLastDayOfTheRangeIsListed()
+        {
+            using (var site = new MidCentralSite(CentralApi.Part, CentralApi.WithSignInUser))
+            {
+                CentralApi.MakeSignIn(site.Folder);
+                site.Execute("UPDATE MID_PFJ SET DATA_CADASTRO = '2026-05-10 14:00:00' WHERE ID_MID_PFJ = 100");
+                var consulta = site.Send("api/MIDWebApi/ConsultaAtivacoes", "{ \"DataInicial\": \"2026-05-01\", \"DataFinal\": \"2026-05-10\", \"TipoData\": 1, \"Produto\": 1 }", CentralApi.SignIn(site));
+                Assert.True(consulta.Status == HttpStatusCode.OK, consulta.Body);
+                var ativacao = Assert.Single(JArray.Parse(consulta.Body));
+                Assert.Equal(CentralApi.Cnpj, (string)ativacao["CNPJ_CPF"]);
+                Assert.Equal("2026/05/10 14:00:00", (string)ativacao["DataHora"]);
+            }
+        }
+
+        /// <summary>
+        /// The SAT signature asked for a CNPJ that no emitter has (api/MIDWebApi/GerarAssinaturaSAT) is answered, empty,
+        /// with the software house asked.
+        /// </summary>
+        [Fact]
+        public void TheSatSignatureOfACnpjWithNoEmitterIsAnsweredEmpty()
+        {
+            using (var site = new MidCentralSite(CentralApi.Part, CentralApi.WithSignInUser))
+            {
+                CentralApi.MakeSignIn(site.Folder);
+                var gerar = site.Send("api/MIDWebApi/GerarAssinaturaSAT?cnpj=55566677000183&cnpjSoftwareHouse=11444777000161", null, CentralApi.SignIn(site));
+                Assert.True(gerar.Status == HttpStatusCode.OK, gerar.Body);
+                Assert.True(string.IsNullOrEmpty((string)JObject.Parse(gerar.Body)["SignAC"]), gerar.Body);
+                Assert.Equal("11444777000161", (string)JObject.Parse(gerar.Body)["CNPJ_Software_House"]);
+            }
+        }
     }
 }
