@@ -213,9 +213,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                     if (!lDownloadOk)
                     {
-                        // A failed send with lEmailComErro set ends FINALIZADO, so it is not
-                        // retried. A failed send without that flag ends ERRO, so it is picked up
-                        // again.
+                        // A failed send with lEmailComErro set (an expected e-mail error) ends
+                        // PENDENTE, so a later pass sends it again from UltimoIdNota. A failed
+                        // send without that flag ends ERRO.
                         if (!lEmailComErro)
                         {
                             //Deve terminar nesse status para efetuar-se o download novamente
@@ -223,7 +223,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         }
                         else
                         {
-                            download.LxStatusDownload = Convert.ToByte(dmvLxStatusDownload.FINALIZADO.Value);
+                            download.LxStatusDownload = Convert.ToByte(dmvLxStatusDownload.PENDENTE.Value);
                         }
                     }
                     else

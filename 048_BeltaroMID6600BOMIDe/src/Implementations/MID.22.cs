@@ -185,15 +185,15 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     }
                     if (processaHeartbeatMIDResult == false)
                     {
-                        // When the send fails but naoEnviouemail is set, the request is closed as
-                        // FINALIZADO instead of ERRO.
+                        // When the send fails but naoEnviouemail is set (an expected e-mail
+                        // error), the request stays PENDENTE so a later run sends it again.
                         if (!naoEnviouemail)
                         {
                             download.LxStatusDownload = Convert.ToByte(MID6601.BO.Domains.dmvLxStatusDownload.ERRO.Value);
                         }
                         else
                         {
-                            download.LxStatusDownload = Convert.ToByte(MID6601.BO.Domains.dmvLxStatusDownload.FINALIZADO.Value);
+                            download.LxStatusDownload = Convert.ToByte(MID6601.BO.Domains.dmvLxStatusDownload.PENDENTE.Value);
                         }
                     }
                     else

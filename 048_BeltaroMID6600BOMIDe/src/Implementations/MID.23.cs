@@ -218,8 +218,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     {
                         download.Obs += "\r\nErro no Envio do Email=" + resultEmail;
                     }
-                    // After a failed send, status is ERRO only when ValidaEEnviaEmail reported
-                    // nothing sent; otherwise it is FINALIZADO.
+                    // After a failed send, status is ERRO unless ValidaEEnviaEmail reported an
+                    // expected e-mail error; then it stays PENDENTE so a later run sends again.
                     if (prim == false)
                     {
                         if (enviado == false)
@@ -228,7 +228,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         }
                         else
                         {
-                            download.LxStatusDownload = Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusDownload.FINALIZADO.Value);
+                            download.LxStatusDownload = Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusDownload.PENDENTE.Value);
                         }
 
                     }
