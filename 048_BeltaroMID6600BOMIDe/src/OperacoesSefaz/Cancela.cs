@@ -117,11 +117,13 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
             }
             catch (Exception ex)
             {
-                // This assumes clsNotaLoteMov was already set; if it is null here, this handler
-                // throws a new exception.
-                clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
-                MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov);
-                MidNotaLote clsMidNotaLote = new MidNotaLote() { IdNotaLote = clsNotaLoteMov.IdNotaLote };
+                // The movement is only marked when it was created before the failure.
+                if (clsNotaLoteMov != null)
+                {
+                    clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
+                    MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov);
+                }
+                MidNotaLote clsMidNotaLote = new MidNotaLote() { IdNotaLote = idNotaLote };
                 clsMidNotaLote.LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value);
                 MidNotaLoteRules.UpdateNotaLote(clsMidNotaLote);
                 return new RetornoPadrao() { cStat = "M9999", xMotivo = MensagemRetorno.RetornoPadrao(StatusMID.ProcessoIncompleto).xMotivo + " - Erro não tratado.\n" + ex.ToString() };

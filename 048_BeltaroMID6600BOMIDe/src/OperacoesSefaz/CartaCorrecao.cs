@@ -87,9 +87,12 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
             }
             catch (Exception ex)
             {
-                clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
-                MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov);
-                MidNotaLote clsMidNotaLote = new MidNotaLote() { IdNotaLote = clsNotaLoteMov.IdNotaLote };
+                if (clsNotaLoteMov != null)
+                {
+                    clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
+                    MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov);
+                }
+                MidNotaLote clsMidNotaLote = new MidNotaLote() { IdNotaLote = idNotaLote };
                 clsMidNotaLote.LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value);
                 MidNotaLoteRules.UpdateNotaLote(clsMidNotaLote);
                 // idNotaCC.Value throws if no correction letter id was given.

@@ -107,12 +107,15 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
             {
                 if (idNotaLote != 0)
                 {
-                    clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
-                    // The full exception text, including the stack trace, is stored in the
-                    // movement row, not the 3500-character message.
-                    clsNotaLoteMov.DescrStatus = ex.ToString();
-                    MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov);
-                    MidNotaLote clsMidNotaLote = new MidNotaLote() { IdNotaLote = clsNotaLoteMov.IdNotaLote };
+                    if (clsNotaLoteMov != null)
+                    {
+                        clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
+                        // The full exception text, including the stack trace, is stored in the
+                        // movement row, not the 3500-character message.
+                        clsNotaLoteMov.DescrStatus = ex.ToString();
+                        MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov);
+                    }
+                    MidNotaLote clsMidNotaLote = new MidNotaLote() { IdNotaLote = idNotaLote };
                     clsMidNotaLote.LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value);
                     MidNotaLoteRules.UpdateNotaLote(clsMidNotaLote);
                 }

@@ -134,12 +134,14 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
             }
             catch (Exception ex)
             {
-                // clsNotaLoteMov is read here, so an exception thrown before it is set will
-                // surface from this handler.
-                clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
-                MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov, true);
+                // The movement is only marked when it was created before the failure.
+                if (clsNotaLoteMov != null)
+                {
+                    clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
+                    MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov, true);
+                }
 
-                var notaLoteRuim = new MidNotaLote { IdNotaLote = clsNotaLoteMov.IdNotaLote, LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value) };
+                var notaLoteRuim = new MidNotaLote { IdNotaLote = idNotaLote, LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value) };
 
                 MidNotaLoteRules.UpdateNotaLote(notaLoteRuim, true);
 
