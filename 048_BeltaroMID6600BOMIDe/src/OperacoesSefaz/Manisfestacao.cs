@@ -94,7 +94,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                     Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.UpdateNotaLoteMov(clsNotaLoteMov, true);
                 }
 
-                Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote notaLote = new Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote() { IdNotaLote = clsNotaLoteMov != null ? clsNotaLoteMov.IdNotaLote : idNotaLote };
+                Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote notaLote = new Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote() { IdNotaLote = idNotaLote };
                 notaLote.LxStatusLote = System.Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value);
                 Beltaro.MID6601.BO.Classes.MidNotaLoteRules.UpdateNotaLote(notaLote, true);
 
