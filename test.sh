@@ -11,7 +11,7 @@ runtime=$(dirname "$(ls /usr/lib/mono/4.5/mscorlib.dll)")
 export LD_LIBRARY_PATH="$PWD/stubs/kernel32/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 # Each child process whose output a test reads or discards holds a thread-pool thread of the test process while it runs,
 # and Mono starts with one pool thread a core and adds more only slowly: on CI's two cores the tests' own listeners and
-# requests waited past their timeouts (three failed in one run). The pool may start as many threads as it is asked for.
+# requests waited past their timeouts (three failed in one run). The pool may start up to fifty threads a core at once.
 export MONO_THREADS_PER_CPU=50
 results=$(mktemp)
 mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
