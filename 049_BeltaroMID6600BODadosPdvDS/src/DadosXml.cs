@@ -44,7 +44,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		private System.Nullable<bool> _GeraDanfe;
 		[Editable(true), Display(Name="Gerar (True) ou não gerar (False) DANFE (caso verdadeiro , será gerado um XML $DANFE e um PDF DANFE, e o PDF estará disponível na classe de dados xDanfe)", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
 		[DataMember(Name="GeraDanfe", EmitDefaultValue=true)]
-		[XmlAttribute]
+		[XmlElement]
 
 		public System.Nullable<bool> GeraDanfe {
 			get {
@@ -61,7 +61,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		private System.Nullable<bool> _DevolveXml;
 		[Editable(true), Display(Name="Devolve (True) ou não devolve (False) o XML transmitido e a resposta da SEFAZ", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
 		[DataMember(Name="DevolveXml", EmitDefaultValue=true)]
-		[XmlAttribute]
+		[XmlElement]
 
 		public System.Nullable<bool> DevolveXml {
 			get {
@@ -97,7 +97,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		private System.Nullable<bool> _GeraDanfeHTML;
 		[Editable(true), Display(Name="Se o HTML do DANFE será gerado (somente com Browser instalado) - Salvo diretamente no mesmo caminho do XML do $NFE e pode-ser carregado direto com algum browser", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
 		[DataMember(Name="GeraDanfeHTML", EmitDefaultValue=true)]
-		[XmlAttribute]
+		[XmlElement]
 
 		public System.Nullable<bool> GeraDanfeHTML {
 			get {
