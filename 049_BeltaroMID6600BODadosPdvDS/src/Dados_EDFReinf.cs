@@ -30,8 +30,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private int _Periodo;
         /// <summary>
         /// DevolveXml is nullable, so "not specified" (null) can be told apart from false.
-        /// XmlSerializer cannot write a Nullable&lt;T&gt; as an attribute and fails when building
-        /// this type.
+        /// XmlSerializer cannot write a Nullable&lt;T&gt; as an attribute, so the property is written
+        /// as an element.
         /// </summary>
         private Nullable<Boolean> _DevolveXml;
         /// <summary>
@@ -109,7 +109,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         
 		[Display(Name = "", Description = "")]		
-		[XmlAttribute()]
+		[XmlElement()]
 		[DataMember(Name = "DevolveXml", EmitDefaultValue = true)]
 		[Editable(true)]
 		public Nullable<Boolean> DevolveXml
