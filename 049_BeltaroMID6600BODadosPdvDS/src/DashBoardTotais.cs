@@ -84,7 +84,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			set { _certificadosExpirados = value; }
         }
 
-		[XmlAttribute]
+		[XmlArray]
 		[DataMember(Name = "aguardandoContingencia", EmitDefaultValue = true)]
 		[Display(AutoGenerateField = true, Description = "", Name = "", Order = 0, ResourceType = null, GroupName = "")]
 		[Editable(true)]
@@ -108,7 +108,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			set { _aguardandoContingenciaAlerta = value; }
         }
 
-		[XmlAttribute]
+		[XmlArray]
 		[DataMember(Name = "aguardandoRetornoContingencia", EmitDefaultValue = true)]
 		[Display(AutoGenerateField = true, Description = "", Name = "", Order = 0, ResourceType = null, GroupName = "")]
 		[Editable(true)]
@@ -148,7 +148,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			set { _emailPendenteAlerta = value; }
         }
 
-		[XmlAttribute]
+		[XmlArray]
 		[DataMember(Name = "processoIncompleto", EmitDefaultValue = true)]
 		[Display(AutoGenerateField = true, Description = "", Name = "", Order = 0, ResourceType = null, GroupName = "")]
 		[Editable(true)]
@@ -168,7 +168,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			set { _processoIncompletoAlerta = value; }
         }
 
-		[XmlAttribute]
+		[XmlArray]
 		[DataMember(Name = "autorizadasDia", EmitDefaultValue = true)]
 		[Display(AutoGenerateField = true, Description = "", Name = "", Order = 0, ResourceType = null, GroupName = "")]
 		[Editable(true)]
@@ -178,7 +178,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			set { _autorizadasDia = value; }
         }
 
-		[XmlAttribute]
+		[XmlArray]
 		[DataMember(Name = "rejeicoesDia", EmitDefaultValue = true)]
 		[Display(AutoGenerateField = true, Description = "", Name = "", Order = 0, ResourceType = null, GroupName = "")]
 		[Editable(true)]
@@ -188,7 +188,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			set { _rejeicoesDia = value; }
         }
 
-		[XmlAttribute]
+		[XmlArray]
 		[DataMember(Name = "pendentesIntegracao", EmitDefaultValue = true)]
 		[Display(AutoGenerateField = true, Description = "", Name = "", Order = 0, ResourceType = null, GroupName = "")]
 		[Editable(true)]
