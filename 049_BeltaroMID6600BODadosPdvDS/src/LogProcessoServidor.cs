@@ -93,7 +93,7 @@ public string LogDetalhe
         /// </summary>
         [DataMember(Name = "IdNota", EmitDefaultValue=true)]
         [Editable(true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable = true)]
         [Display(AutoGenerateField = true, GroupName = "", Name = "", ResourceType = null, Description = "", Order = 0)]
 [Beltaro.Tools.BeltaroPublicationField(EdmKey = ""
 	, IsSuggestion = false
