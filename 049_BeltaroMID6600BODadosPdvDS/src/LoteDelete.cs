@@ -11,8 +11,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     #region LoteDelete
 	
 	/// <summary>
-	/// One invoice batch record to delete. Only IdNotaLote is the RIA key, so entries sharing a
-	/// batch but differing in movement or invoice merge on a RIA client.
+	/// One invoice batch record to delete. IdNotaLote, IdNotaLoteMov and IdNota form the RIA key, so entries
+	/// sharing a batch but differing in movement or invoice stay distinct on a RIA client.
 	/// </summary>
 	[DataContract(IsReference=false, Name="LoteDelete" )]
 	[Serializable()]
@@ -44,7 +44,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// Plain int, so an unset value is zero rather than absent.
         /// </summary>
         [DataMember(Name = "IdNotaLoteMov", EmitDefaultValue=true)]
-        [Editable(true)]
+        [Editable(true), Key()]
         [XmlAttribute()]
         [Display(AutoGenerateField = true, GroupName = "", Name = "", ResourceType = null, Description = "", Order = 0)]
         public int IdNotaLoteMov
@@ -63,7 +63,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         [DataMember(Name = "IdNotaLoteMovEmail", EmitDefaultValue=true)]
         [Editable(true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable = true)]
         [Display(AutoGenerateField = true, GroupName = "", Name = "", ResourceType = null, Description = "", Order = 0)]
         public Nullable<int> IdNotaLoteMovEmail
         {
@@ -80,7 +80,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// Plain int; zero when unset, with nothing tying it to a Nota instance.
         /// </summary>
         [DataMember(Name = "IdNota", EmitDefaultValue=true)]
-        [Editable(true)]
+        [Editable(true), Key()]
         [XmlAttribute()]
         [Display(AutoGenerateField = true, GroupName = "", Name = "", ResourceType = null, Description = "", Order = 0)]
         public int IdNota
