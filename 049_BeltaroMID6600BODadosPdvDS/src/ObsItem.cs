@@ -30,7 +30,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [Editable(true)]
         [DataMember(Name = "obsCont", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         public ObsItemDetail obsCont
         {
             get { return this._obsCont; }
@@ -50,7 +50,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [DataMember(Name = "obsFisco", EmitDefaultValue = true)]
         [Editable(true)]
-        [XmlAttribute()]
+        [XmlElement()]
         public ObsItemDetail obsFisco
         {
             get { return this._obsFisco; }
