@@ -45,7 +45,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             set { _serieContingenciaPermitida = value; }
         }
 
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [DataMember(Name = "exigeIndentificacaoDestinatario", EmitDefaultValue = true)]
         [Display(AutoGenerateField = true, Description = "", Name = "", Order = 0, ResourceType = null, GroupName = "")]
         [Editable(true)]
@@ -55,7 +55,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             set { _exigeIndentificacaoDestinatario = value; }
         }
 
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [DataMember(Name = "ufUtilizaSerieContingencia", EmitDefaultValue = true)]
         [Display(AutoGenerateField = true, Description = "", Name = "", Order = 0, ResourceType = null, GroupName = "")]
         [Editable(true)]
