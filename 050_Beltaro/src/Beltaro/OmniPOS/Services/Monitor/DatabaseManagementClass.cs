@@ -329,7 +329,7 @@ namespace Beltaro.OmniPOS.Services.Monitor
             var monitorCheckstatusCount = MainWindowViewModel.ReadMonitor<String>(ServiceThreadName, "CheckstatusCount", MainWindow.MonitorFile, out error);
             var countCheckstatusCount = 0;
             var maxCheckstatusCount = 0;
-            if (monitorCheckstatusCount.Contains("/"))
+            if (monitorCheckstatusCount != null && monitorCheckstatusCount.Contains("/"))
             {
                 Int32.TryParse(monitorCheckstatusCount.Left(monitorCheckstatusCount.At("/")), out countCheckstatusCount);
                 Int32.TryParse(monitorCheckstatusCount.Right(monitorCheckstatusCount.Length - monitorCheckstatusCount.Rat("/") - 1), out maxCheckstatusCount);
