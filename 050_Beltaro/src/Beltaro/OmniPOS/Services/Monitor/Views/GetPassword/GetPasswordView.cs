@@ -34,6 +34,8 @@ namespace Beltaro.OmniPOS.Services.Monitor.Views.GetPassword
             
             this.DataContext = this;
 
+            this.Return = -1;
+
             this.txtPassword.Focus();
         }
 
