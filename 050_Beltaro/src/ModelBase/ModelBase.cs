@@ -170,7 +170,7 @@ namespace ModelBase
                     saveError += 1;
                     retry = true;
 
-                    if (saveError > maxRetriesError)
+                    if (saveError > maxRetriesError || beginTransactionAlreadyIsOn)
                     {
                         //Salva a mensagem da ultima exceção, isso auxilia na verificação e tratamento de logs
                         LastError = ex.ModelBaseGetCompleteExceptionMessage();
@@ -365,14 +365,15 @@ namespace ModelBase
         private static ObservableCollection<U> Query<U>(U exampleSource, Expression<Func<U, bool>> predicate) where U : ModelBase<T>, new()
         {
             IQueryable<U> list = null;
+            var table = predicate == null ? DatabaseModel.Connection.Table<U>() : DatabaseModel.Connection.Table<U>().Where(predicate);
 
             if (exampleSource == null)
-                list = DatabaseModel.Connection.Table<U>().Where(predicate).AsQueryable()
+                list = table.AsQueryable()
                                 .Select(master => master);
             else
             {
                 Expression<Func<U, bool>> conditions = exampleSource.GetFilterExpression<U>();
-                list = DatabaseModel.Connection.Table<U>().Where(predicate).AsQueryable().ToExpandable()
+                list = table.AsQueryable().ToExpandable()
                                 .Where(master => conditions.Expand(master));
             }
 
@@ -601,7 +602,7 @@ namespace ModelBase
                 if (!string.IsNullOrEmpty(currentValue))
                 {
                     //caso o valor tenha "%" no fim e no comeco
-                    if (currentValue.Substring(currentValue.Length - 1) == "%" && currentValue.Substring(0, 1) == "%")
+                    if (currentValue.Length > 1 && currentValue.Substring(currentValue.Length - 1) == "%" && currentValue.Substring(0, 1) == "%")
                     {
                         currentValue = currentValue.Substring(0, currentValue.Length - 1);
                         currentValue = currentValue.Substring(1);
