@@ -109,7 +109,7 @@ namespace Resources
                 }
                 else
                 {
-                    return (T)Convert.ChangeType(_Parameters[parameter].CurrentValue, typeof(T));
+                    return (T)Convert.ChangeType(_Parameters[parameter].CurrentValue, typeof(T), new System.Globalization.CultureInfo("pt-BR"));
                 }
             }
 
@@ -271,7 +271,7 @@ namespace Resources
                 return false;
             }
 
-            if (error != null && error.ToString().At("|#|") > -1 && error.ToString().At("/*\\") > -1)
+            if (error != null && error.ToString().At("|#|") > -1)
             {
                 error = error.Replace("/*\\", "\n").Replace("|#|", "");
             }
