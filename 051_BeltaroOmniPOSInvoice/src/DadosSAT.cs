@@ -1093,11 +1093,17 @@ namespace Beltaro.OmniPOS.Invoice
                     {
                         if (ljvPedidoModel.LxTipoPedido == (byte)LxTipoPedidoEnum.Cancelamento)
                         {
-                            pis.TaxaImposto = 0;
-                            pis.CodSituacaoTributaria = "49";
+                            if (pis != null)
+                            {
+                                pis.TaxaImposto = 0;
+                                pis.CodSituacaoTributaria = "49";
+                            }
 
-                            cofins.TaxaImposto = 0;
-                            cofins.CodSituacaoTributaria = "49";
+                            if (cofins != null)
+                            {
+                                cofins.TaxaImposto = 0;
+                                cofins.CodSituacaoTributaria = "49";
+                            }
                         }
                     }
 
@@ -1131,7 +1137,7 @@ namespace Beltaro.OmniPOS.Invoice
                                         (item.ValorLiquidoPago ?? 0m) * ((tributo.TaxaTributosMunicipal ?? 0m) / 100m)), 2);
 
                     var ObsFiscoDetList = new List<Invoice.SAT.ObsFiscoSAT>();
-                    if (ProcessaEnvioCodCest(icms, source))
+                    if (ProcessaEnvioCodCest(icms, source) && !string.IsNullOrWhiteSpace(item.CatSkuRef.CodCest))
                     {
                         ObsFiscoDetList.Add(new Invoice.SAT.ObsFiscoSAT()
                         {
