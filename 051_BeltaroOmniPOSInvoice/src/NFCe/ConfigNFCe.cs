@@ -234,6 +234,7 @@ namespace Beltaro.OmniPOS.Invoice.NFCe
                     var cancelResponse = await client.PostAsync("/Client/SetContingenciaOffLine?modooffline=" + indicaOffline, null);
                 }
                 catch (OperationCanceledException) { return; }
+                catch (HttpRequestException) { return; }
             }
         }
     }
