@@ -54,15 +54,24 @@ namespace Beltaro.OmniPOS.Base.Business
                 script.Add($@"PRAGMA foreign_keys = 1;");
 
                 // Each statement runs on its own, and a failure is swallowed while the later
-                // statements still run. The method returns true whether the rebuild happened,
-                // failed or was not needed.
+                // statements still run, except that when the copy into the temporary table fails
+                // while CAT_SKU_PRECO exists only the final PRAGMA still runs, so the original
+                // table is kept; an absent CAT_SKU_PRECO is still created. The method
+                // returns true whether the rebuild happened, failed or was not needed.
+                var copied = true;
                 foreach (var sql in script)
                 {
+                    if (!copied && sql != script[script.Count - 1])
+                        continue;
                     try
                     {
                         DatabaseModel.Connection.Execute(sql);
                     }
-                    catch { }
+                    catch
+                    {
+                        if (sql == script[1] && ExistTable("CAT_SKU_PRECO"))
+                            copied = false;
+                    }
                 }
             }
             return true;
