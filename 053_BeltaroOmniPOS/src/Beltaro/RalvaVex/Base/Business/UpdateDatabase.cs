@@ -12,7 +12,7 @@ namespace Beltaro.OmniPOS.Base.Business
         /// Widens LJV_ATENDIMENTO_PGTO when its NUMERO_TITULO column is still declared with length
         /// 36. SQLite cannot change a column's declared type in place, so the table is copied
         /// aside, dropped, recreated with NUMERO_TITULO VARCHAR (128) and NSU_TEF VARCHAR (35), and
-        /// refilled. Returns true whether or not a rebuild happened.
+        /// refilled. Returns true unless a step up to the copy-back fails, which returns false.
         /// </summary>
         public static bool UpdateDataTypeLjvAtendimentoPgtoNT2023_004()
         {
@@ -31,7 +31,7 @@ namespace Beltaro.OmniPOS.Base.Business
             var tmp = listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NUMERO_TITULO") && it.Contains("(36)"));
 
             if (tmp != null)
-                RebuildLjvAtendimentoPgto();
+                return RebuildLjvAtendimentoPgto();
 
             return true;
         }
@@ -41,7 +41,7 @@ namespace Beltaro.OmniPOS.Base.Business
         /// VARCHAR (35)), keeping the rows; the two data type updates of the table share it, as
         /// those of LJV_PEDIDO_PGTO share theirs.
         /// </summary>
-        private static void RebuildLjvAtendimentoPgto()
+        private static bool RebuildLjvAtendimentoPgto()
         {
             {
                 List<string> lstComandos = new List<string>();
@@ -252,8 +252,8 @@ namespace Beltaro.OmniPOS.Base.Business
                 // SQLite refuses VACUUM inside a transaction, so it stays last.
                 lstComandos.Add(@"VACUUM;");
 
-                // Each statement runs separately. If one throws, the loop still goes on to the
-                // next, so later steps run even after an earlier one fails.
+                // Each statement runs separately. If one up to the copy-back throws, the holding
+                // copy is kept and the method stops; later failures are ignored.
                 foreach (string linha in lstComandos)
                 {
                     try
@@ -261,9 +261,17 @@ namespace Beltaro.OmniPOS.Base.Business
                         DatabaseModel.Connection.Execute(linha);
                     }
                     catch
-                    { }
+                    {
+                        if (lstComandos.IndexOf(linha) < lstComandos.Count - 3)
+                        {
+                            try { DatabaseModel.Connection.Execute(@"PRAGMA foreign_keys = 1;"); } catch { }
+                            return false;
+                        }
+                    }
                 }
             }
+
+            return true;
         }
         #endregion
 
@@ -271,8 +279,8 @@ namespace Beltaro.OmniPOS.Base.Business
         /// <summary>
         /// Widens LJV_ATENDIMENTO_PGTO when NUMERO_TITULO is still declared with length 25 or
         /// NSU_TEF with length 15, as UpdateDataTypeLjvPedidoPgto does for LJV_PEDIDO_PGTO, to the
-        /// layout of UpdateDataTypeLjvAtendimentoPgtoNT2023_004. Returns true whether or not a
-        /// rebuild happened.
+        /// layout of UpdateDataTypeLjvAtendimentoPgtoNT2023_004. Returns true unless a step up to
+        /// the copy-back fails.
         /// </summary>
         public static bool UpdateDataTypeLjvAtendimentoPgto()
         {
@@ -280,7 +288,7 @@ namespace Beltaro.OmniPOS.Base.Business
 
             if (listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NUMERO_TITULO") && it.Contains("(25)")) != null ||
                 listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NSU_TEF") && it.Contains("(15)")) != null)
-                RebuildLjvAtendimentoPgto();
+                return RebuildLjvAtendimentoPgto();
 
             return true;
         }
@@ -326,7 +334,7 @@ namespace Beltaro.OmniPOS.Base.Business
         /// <summary>
         /// Widens LJV_PEDIDO_PGTO when NUMERO_TITULO is still declared with length 25 or NSU_TEF
         /// with length 15. It rebuilds the table with NUMERO_TITULO VARCHAR (128) and NSU_TEF
-        /// VARCHAR (35), keeping the rows. Returns true whether or not a rebuild happened.
+        /// VARCHAR (35), keeping the rows. Returns true unless a step up to the copy-back fails.
         /// </summary>
         public static bool UpdateDataTypeLjvPedidoPgto()
         {
@@ -510,8 +518,8 @@ namespace Beltaro.OmniPOS.Base.Business
                 // inside a transaction.
                 lstComandos.Add(@"VACUUM;");
 
-                // Statements run one at a time, and a failure in one does not stop the rest. The
-                // method's result does not reflect which statements succeeded.
+                // Statements run one at a time. A failure up to the copy-back keeps the holding
+                // copy and returns false; later failures do not stop the rest.
                 foreach (string linha in lstComandos)
                 {
                     try
@@ -519,7 +527,13 @@ namespace Beltaro.OmniPOS.Base.Business
                         DatabaseModel.Connection.Execute(linha);
                     }
                     catch
-                    { }
+                    {
+                        if (lstComandos.IndexOf(linha) < lstComandos.Count - 3)
+                        {
+                            try { DatabaseModel.Connection.Execute(@"PRAGMA foreign_keys = 1;"); } catch { }
+                            return false;
+                        }
+                    }
                 }
             }
 
@@ -531,8 +545,8 @@ namespace Beltaro.OmniPOS.Base.Business
         /// <summary>
         /// Widens LJV_PEDIDO_PGTO when NUMERO_TITULO is declared with length 36. It rebuilds the
         /// table to the same layout as UpdateDataTypeLjvPedidoPgto, with NUMERO_TITULO VARCHAR
-        /// (128) and NSU_TEF VARCHAR (35), keeping the rows. Returns true whether or not a rebuild
-        /// happened.
+        /// (128) and NSU_TEF VARCHAR (35), keeping the rows. Returns true unless a step up to the
+        /// copy-back fails.
         /// </summary>
         public static bool UpdateDataTypeLjvPedidoPgtoNT2023_004()
         {
@@ -715,8 +729,8 @@ namespace Beltaro.OmniPOS.Base.Business
                 // every other step.
                 lstComandos.Add(@"VACUUM;");
 
-                // Each command runs independently, and a throw is absorbed so that the remaining
-                // commands still execute in order.
+                // Each command runs in order. A throw up to the copy-back keeps the holding copy
+                // and returns false; later throws are absorbed.
                 foreach (string linha in lstComandos)
                 {
                     try
@@ -724,7 +738,13 @@ namespace Beltaro.OmniPOS.Base.Business
                         DatabaseModel.Connection.Execute(linha);
                     }
                     catch
-                    { }
+                    {
+                        if (lstComandos.IndexOf(linha) < lstComandos.Count - 3)
+                        {
+                            try { DatabaseModel.Connection.Execute(@"PRAGMA foreign_keys = 1;"); } catch { }
+                            return false;
+                        }
+                    }
                 }
             }
 
