@@ -120,6 +120,7 @@ namespace Beltaro.UpdateVersion.Alert
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            tmAutomaticProcess.Enabled = false;
             DoAutomaticProcess();
         }
 
@@ -370,24 +371,27 @@ namespace Beltaro.UpdateVersion.Alert
                 }
                 // The Tag holds the item id currently shown. When the item changes, the tree is
                 // cleared so the steps start over for the new item.
-                if (Convert.ToInt32(lstProcessoInstalacao.Tag) != _UpdateVersionProcessoInstalacao.ID_LISTA_VERSAO_ITENS)
+                lstProcessoInstalacao.Invoke((MethodInvoker)delegate
                 {
-                    lstProcessoInstalacao.Tag = _UpdateVersionProcessoInstalacao.ID_LISTA_VERSAO_ITENS;
-                    lstProcessoInstalacao.Nodes.Clear();
-                    lstProcessoInstalacao.Refresh();
-                    // Type 5 shows fixed text instead of the command. Step 3's caption depends on
-                    // the type (5 script, 4 uninstall, 1 install, anything else update), and step
-                    // 4 is added only for types other than 4 and 5.
-                    if (_UpdateVersionProcessoInstalacao.ID_VERSAO_ITEM_TIPO == 5)
+                    if (Convert.ToInt32(lstProcessoInstalacao.Tag) != _UpdateVersionProcessoInstalacao.ID_LISTA_VERSAO_ITENS)
                     {
-                        txtComando.Text = "Copiando Script de Banco";
+                        lstProcessoInstalacao.Tag = _UpdateVersionProcessoInstalacao.ID_LISTA_VERSAO_ITENS;
+                        lstProcessoInstalacao.Nodes.Clear();
+                        lstProcessoInstalacao.Refresh();
+                        // Type 5 shows fixed text instead of the command. Step 3's caption depends on
+                        // the type (5 script, 4 uninstall, 1 install, anything else update), and step
+                        // 4 is added only for types other than 4 and 5.
+                        if (_UpdateVersionProcessoInstalacao.ID_VERSAO_ITEM_TIPO == 5)
+                        {
+                            txtComando.Text = "Copiando Script de Banco";
+                        }
+                        else
+                        {
+                            txtComando.Text = _UpdateVersionProcessoInstalacao.COMANDO_EXECUCAO;
+                        }
+                        txtComando.Refresh();
                     }
-                    else
-                    {
-                        txtComando.Text = _UpdateVersionProcessoInstalacao.COMANDO_EXECUCAO;
-                    }
-                    txtComando.Refresh();
-                }
+                });
                 // Invoke runs AddTreeNode on the thread that owns the tree view. Each step is
                 // keyed "1" to "4", so repeated passes update the existing node's image instead of
                 // adding duplicates.
