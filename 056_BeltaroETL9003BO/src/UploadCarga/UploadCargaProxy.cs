@@ -62,7 +62,7 @@ namespace Beltaro.ETL9003.BO.UploadCarga
 		[BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="LJ_ETL_ARQUIVO.DATA_HORA_PROXIMO_PROCESSO")]
 		[Display(Name = "Data Hora Proximo Processo", Description = "", Order = 3, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[Editable(true)]
-		[XmlAttribute]
+		[XmlElement(IsNullable = true)]
 		public DateTime?  DataHoraProximoProcesso
 		{
 			get
