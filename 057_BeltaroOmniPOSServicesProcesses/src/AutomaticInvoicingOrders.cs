@@ -192,15 +192,14 @@ namespace Beltaro.OmniPOS.Services.Processes
                     {
                         // Messages from the message thread take precedence over the remote error,
                         // but only when that query succeeded and actually returned messages.
-                        item.MensagemFaturamentoAutomatico = messagesResult.Resultado && !messagesResult.MensagemErro.IsNullOrEmpty()? messagesResult.MensagemErro.AsJson() : remoteResult.MensagemErro.AsJson();
-                        if (item.MensagemFaturamentoAutomatico.Contains("Terminal fechado"))
+                        pedidoAtual.MensagemFaturamentoAutomatico = messagesResult.Resultado && !messagesResult.MensagemErro.IsNullOrEmpty()? messagesResult.MensagemErro.AsJson() : remoteResult.MensagemErro.AsJson();
+                        if (pedidoAtual.MensagemFaturamentoAutomatico.Contains("Terminal fechado"))
                         {
                             // A closed terminal should not use up an attempt. The decrement is
-                            // saved here, and the shared increment below then adds one to a record
-                            // that was read from the store before this save.
-                            item.TentativasFaturamentoAutomatico -= 1;
+                            // made on the re-read record, so the shared increment below cancels it.
+                            pedidoAtual.TentativasFaturamentoAutomatico -= 1;
                         }
-                        item.SaveSingle();
+                        pedidoAtual.SaveSingle();
                         Logging.Write(Event.SystemError, string.Format("Não foi possível faturar o pedido {0},\r\nOcorreu um erro:{1}", item.IdentificacaoPedido, remoteResult.MensagemErro));
                     }
 
