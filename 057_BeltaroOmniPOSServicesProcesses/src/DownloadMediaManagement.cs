@@ -59,7 +59,7 @@ namespace Beltaro.OmniPOS.Services.Processes
                     // Stops the batch when the time window runs out, which applies only if a count
                     // limit is set, or when the count limit is reached. It then sleeps for a full
                     // cycle before returning.
-                    if ((timeDownload <= DateTime.Now && qtdMedia > 0) || qtdMedia == counter)
+                    if ((timeDownload <= DateTime.Now && qtdMedia > 0) || (qtdMedia > 0 && qtdMedia == counter))
                     {
                         OnLog(this, String.Format("{0:dd/MM/yyyy HH:mm:ss} - Download de {1} imagens concluído. Próxima execução as {2:dd/MM/yyyy HH:mm:ss}", DateTime.Now, counter, DateTime.Now.AddMinutes(timeProcess)));
                         Thread.Sleep(new TimeSpan(0, timeProcess, 0));
@@ -86,17 +86,20 @@ namespace Beltaro.OmniPOS.Services.Processes
 
                     path = String.Format("{0}\\{1}.jpg", cacheFolder, download.UidDocumento);
 
-                    // Url is saved before the full image is downloaded, so a failed download here
-                    // still removes the record from the pending query.
-                    download.Url = path;
-                    download.Save();
-
                     result = null;
                     if (!FileTools.FileExists(path))
                         result = service.GetMedia(new Guid(download.UidDocumento));
 
                     if (result != null)
                         FileTools.WriteFile(path, result, sobreescrever: true);
+
+                    // Url is saved only once the full image is in the cache, so a failed download
+                    // leaves the record in the pending query.
+                    if (FileTools.FileExists(path))
+                    {
+                        download.Url = path;
+                        download.Save();
+                    }
 
                     path = String.Format("{0}\\{1}_md.jpg", cacheFolder, download.UidDocumento);
 
