@@ -41,6 +41,7 @@ namespace Beltaro.OmniPOS.Services.Processes
 		private bool _ContinuePrint;
 		private LjvAtendimento _Sale;
 		private CustomerClient _Client;
+		private Thread _ThreadOMS;
 		private int _DadosEnviadosCadClienteOk;
 		private int _DadosEnviadosCadClienteErro;
 		private int _DadosEnviadosNFeOk;
@@ -92,12 +93,16 @@ namespace Beltaro.OmniPOS.Services.Processes
 			// The OMS thread shares this client, so it must be created before the thread starts.
 			_Client = new CustomerClient();
 			// Order status changes go out on their own background thread with a shorter interval,
-			// independent of the main cycle. DoWork starts a new thread each time it runs, and
-			// none of these threads ever stops.
-			new Thread(new ThreadStart(ProcessarPedidosOMS))
+			// independent of the main cycle. DoWork starts it only when no such thread is alive,
+			// and the thread never stops.
+			if (_ThreadOMS == null || !_ThreadOMS.IsAlive)
 			{
-				IsBackground = true
-			}.Start();
+				_ThreadOMS = new Thread(new ThreadStart(ProcessarPedidosOMS))
+				{
+					IsBackground = true
+				};
+				_ThreadOMS.Start();
+			}
 			// The loop leaves only through the catch below, so an unexpected exception ends DoWork
 			// and the service returns true.
 			do
@@ -453,13 +458,16 @@ namespace Beltaro.OmniPOS.Services.Processes
 					WriteMonitor("DadosEnviadosNFeErro", _DadosEnviadosNFeErro);
 					OnLog(this, $"{DateTime.Now:dd/MM/yyyy HH:mm:ss} - A NFe do atendimento {_Sale.IdAtendimento} não pode ser enviada por falta de dados do cliente.");
 				}
-				// This is skipped when an exception is thrown, and then PrintLog keeps polling the
-				// same _Sale.
+				// The finally block below also stops PrintLog when an exception is thrown.
 				_ContinuePrint = false;
 			}
 			catch (Exception excp2)
 			{
 				OnLog(this, $"{DateTime.Now:dd/MM/yyyy HH:mm:ss} - - Ocorreu um erro ao gerar a NFe.\r\nExcp: {excp2.Message}");
+			}
+			finally
+			{
+				_ContinuePrint = false;
 			}
 		}
 		private void SendCancelamentoNFE(LjvDadosOffline data)
@@ -715,7 +723,17 @@ namespace Beltaro.OmniPOS.Services.Processes
 				using (RFIDClient rfidClient = new RFIDClient())
 				{
 					Logging.Write(Logging.Event.WebServiceRequest, "Iniciando chamada para API EnvioItag offline com o seguinte parametro:\r\n" + data.AsJson());
-					itagListaProdutoIprintResponse = rfidClient.EnvioItag(list);
+					try
+					{
+						itagListaProdutoIprintResponse = rfidClient.EnvioItag(list);
+					}
+					catch (Exception ex)
+					{
+						Logging.Write(Logging.Event.WebServiceRequest, "ocorreu um erro na tentativa de comunicação com o Itag:\r\n" + ex.Message);
+						data.RetornoEnvio = "ocorreu um erro na tentativa de comunicação com o Itag:\r\n" + ex.Message;
+						data.Save();
+						itagListaProdutoIprintResponse = null;
+					}
 					if (itagListaProdutoIprintResponse != null)
 					{
 						if (itagListaProdutoIprintResponse.success)
@@ -756,7 +774,7 @@ namespace Beltaro.OmniPOS.Services.Processes
 						{
 							// On a 404 or "Not Found", the row's target URL is rebuilt from
 							// URL_INTEGRADORA_RFID, adding a "/" only when the base lacks one.
-							if (itagListaProdutoIprintResponse.status.ToString() == "404" || itagListaProdutoIprintResponse.message.Contains("Not Found"))
+							if (itagListaProdutoIprintResponse.status.ToString() == "404" || itagListaProdutoIprintResponse.message?.Contains("Not Found") == true)
 							{
 								data.UrlWebAPI = Parameter.GetParameter<string>("URL_INTEGRADORA_RFID") + (Parameter.GetParameter<string>("URL_INTEGRADORA_RFID").EndsWith("/") ? string.Empty : "/") + "produtoIprint/itagListaProdutoIprint";
 							}
