@@ -133,6 +133,15 @@ namespace Beltaro.OmniPOS.Services.Database
                         // destinationPath, so it must be set before each call.
                         this.destinationPath = file.Replace(".part", "");
 
+                        // The extractor receives the request id and the current batch, so both
+                        // are set before resuming.
+                        this._RequestId = lastProcessam;
+                        if (this._ExistsDatabase)
+                        {
+                            OpenConnection();
+                            this.UpdateDatabaseInfo();
+                        }
+
                         WriteMonitor("DownloadFile", fi.Name);
                         this._pastFileResult = DownloadFile(lastProcessam);
                     }
@@ -997,7 +1006,7 @@ namespace Beltaro.OmniPOS.Services.Database
                                         }
                                     }
 
-                                    OnLog(this, $"{DateTime.Now:dd/MM/yyyy HH:mm:ss} - Atualização do banco de dados.\nTotal de linhas executadas: {countCommand} - {Math.Round(Convert.ToDecimal(countCommand) / Convert.ToDecimal(totalLines) * 100.0m, 2)}%.");
+                                    OnLog(this, $"{DateTime.Now:dd/MM/yyyy HH:mm:ss} - Atualização do banco de dados.\nTotal de linhas executadas: {countCommand} - {(totalLines == 0 ? 0m : Math.Round(Convert.ToDecimal(countCommand) / Convert.ToDecimal(totalLines) * 100.0m, 2))}%.");
                                 }
 
                                 using (var comm = connection.CreateCommand())
