@@ -66,7 +66,6 @@ namespace Beltaro.MIDe.Client.Core.Controllers
                         _retornoPadrao = erros.RetornaErro(CodErro.DriverNaoInstalado, "");
                         _retornoPadrao.dhRetorno = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz");
                         _logger.LogAsInformation("retornoPadrao", _retornoPadrao);
-                        _retornoPadrao = null;
                     }
                     else
                     {
