@@ -169,7 +169,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
         ///     Retorna a lista de status Sefaz
         /// </summary>
         [HttpPost]
-        [Route("ListaCodigosStatusSefaz")]
+        [Route("ListaCodigosStatusSefaz/{forcarAtualizacao?}")]
         public IList<status_sefaz> ListaCodigosStatusSefaz([FromRoute] bool forcarAtualizacao = false)
         {
             if (forcarAtualizacao)
@@ -326,7 +326,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
         ///     Retorna a assinatura do sat como XML a partir do CNPJ da empresa
         /// </summary>
         [HttpPost]
-        [Route("GetAssinaturaSAT")]
+        [Route("GetAssinaturaSAT/{cnpj?}")]
         public string GetAssinaturaSAT([FromRoute] string cnpj)
         {
             return _mid.GetAssinaturaSATC(cnpj);
