@@ -606,7 +606,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             try
             {
                 //Log inicial
-                string parametros = $"{opcao}|{novoCodigo}|{confNovoCodigo}|{codigoDeAtivacao}";
+                string parametros = $"{opcao}";
                 var (retornoSAT, sat) = InicializarSatLocal($"{nameof(TrocarCodigoDeAtivacao)}_SAT",
                                                             parametros);
                 if (retornoSAT != null)
