@@ -2,11 +2,13 @@ using Beltaro.MIDe.Client.Core.BLL;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using System;
 
 namespace Beltaro.MIDe.Client.Core.Controllers.UserInterface
 {
+    [Authorize]
     public class AutenticacaoController : Controller
     {
         private readonly ClientCoreDBContext _db;
