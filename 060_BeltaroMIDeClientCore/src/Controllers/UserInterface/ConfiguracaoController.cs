@@ -1,3 +1,4 @@
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Beltaro.MIDe.Client.Core.BLL;
 using Beltaro.MIDe.Client.Core.VALNENEX;
@@ -18,6 +19,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers.UserInterface
         /// Atualiza as configurações
         /// </summary>
         /// <param name="configuracoes">Configurações que serão atualizados.</param>
+        [Authorize]
         public void AtualizaConfiguracoes(configuracoes configuracoes)
         {
             _configuracoesBLL.UpdateConfiguracoesDTO(configuracoes);
