@@ -64,12 +64,12 @@ namespace Beltaro.MIDe.Client.Core.Controllers.UserInterface
         [HttpPost]
         [ValidateAntiForgeryToken]
         [Route("login-start")]
-        public ActionResult Login(LoginViewModel loginViewModel)
+        public async Task<ActionResult> Login(LoginViewModel loginViewModel)
         {
             if (!ModelState.IsValid || !loginViewModel.HasLoginCredentials())
                 return View(nameof(Index), loginViewModel);
 
-            return RedirectToAction("LoginProgress", "Login", loginViewModel);
+            return await LoginProgressAsync(loginViewModel);
         }
 
 
