@@ -10,8 +10,8 @@ namespace Beltaro.MIDe.Client.Core.Extensions
         /// address.
         /// </summary>
         public string GetIPAdress(HttpRequest context) => this.IsLocal(context)
-                ? context.HttpContext.Connection.LocalIpAddress.ToString()
-                : context.HttpContext.Connection.RemoteIpAddress.ToString();
+                ? context.HttpContext.Connection.LocalIpAddress?.ToString()
+                : context.HttpContext.Connection.RemoteIpAddress?.ToString();
 
         /// <summary>
         /// A request counts as local when the remote address equals the local one. If only the
