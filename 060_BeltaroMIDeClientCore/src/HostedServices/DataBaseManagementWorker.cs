@@ -97,7 +97,14 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                 {
                     _logger.LogAsInformation("Database Management (START)", nameof(ExecuteRecurrenceAsync));
 
-                    await StartAsync();
+                    try
+                    {
+                        await StartAsync();
+                    }
+                    catch (Exception ex)
+                    {
+                        _logger.LogAsError(ex, "Erro inesperado", nameof(ExecuteRecurrenceAsync));
+                    }
 
                     _logger.LogAsInformation("Database Management (END)", nameof(ExecuteRecurrenceAsync));
                 }
