@@ -73,9 +73,9 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                 VALNENEX.configuracoes configuracoes = _configuracoesBLL.GetConfiguracoesDTO();
 
                 // The variable is reused here: this job returns when the fiscal integration device
-                // is in use, the opposite of the NFC-e storing job, which returns when it is not.
+                // is not in use.
                 consoleMode = AbstractIntegradorFiscal.UsaIntegradorFiscal(emitenteConfig, configuracoes);
-                if (consoleMode) { return; }
+                if (!consoleMode) { return; }
 
                 _logger.LogAsDebug("Início dos processos do integrador", nameof(FinalizaProcessosIntegrador));
 
