@@ -70,12 +70,12 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                 if (string.IsNullOrEmpty(path))
                     return;
 
-                // Normalised to backslashes and a trailing separator before CombineOSPlatform
+                // Normalised to the platform separator and a trailing separator before CombineOSPlatform
                 // builds the final path.
-                path = path.Replace("/", "\\");
+                path = path.Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar);
 
-                if (!path.Substring(path.Length - 1).Equals("\\"))
-                    path += "\\";
+                if (!path.Substring(path.Length - 1).Equals(Path.DirectorySeparatorChar.ToString()))
+                    path += Path.DirectorySeparatorChar;
 
                 if (!Directory.Exists(path))
                     Directory.CreateDirectory(path);
