@@ -184,11 +184,16 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                     }
                     catch (Exception exInterno)
                     {
-                        comunicacoesHistInsert.dataRetorno = DateTime.Now;
-                        comunicacoesHistInsert.sucesso = 0;
-                        comunicacoesHistInsert.qtdeNotas = 1;
-                        comunicacoesHistInsert.erro = ($"ECONF Protocolo: {conciliacao.Protocolo} não pode ser processada. " + exInterno.Message);
-                        comunicacoesHistBLL.Salvar(comunicacoesHistInsert);
+                        var comunicacoesHistErro = new comunicacoesHist()
+                        {
+                            tipoComunicacao = comunicacoesHistInsert.tipoComunicacao,
+                            data = comunicacoesHistInsert.data
+                        };
+                        comunicacoesHistErro.dataRetorno = DateTime.Now;
+                        comunicacoesHistErro.sucesso = 0;
+                        comunicacoesHistErro.qtdeNotas = 1;
+                        comunicacoesHistErro.erro = ($"ECONF Protocolo: {conciliacao.Protocolo} não pode ser processada. " + exInterno.Message);
+                        comunicacoesHistBLL.Salvar(comunicacoesHistErro);
 
                         _logger.LogAsError(exInterno, "Erro inesperado", nameof(ProcessarConciliacaoPendenteAsync));
                     }
