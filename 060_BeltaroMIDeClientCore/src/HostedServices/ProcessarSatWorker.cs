@@ -39,6 +39,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
         private readonly ILoggerAdapter _loggerAdapter;
 
         private DateTime lastDateProcessar = DateTime.Now;
+        private CancellationToken _stoppingToken;
 
 
         public ProcessarSatWorker(ILogger<ProcessarSatWorker> logger, IServiceScopeFactory serviceScopeFactory, IHttpClientEvo httpClientEvo, IAdapter? defaultAdapter)
@@ -80,9 +81,9 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             var ultimoErroEm = DateTime.Now - hostSat.DataUltimoErro;
             var tempoEstabilizou = ultimoErroEm.Minutes < hostSat.TempoEstabilizacao;
 
-            // Returning false lets the caller go on; while still inside the stabilisation window
-            // after an error it goes on and checks the device again.
-            if (tempoEstabilizou) return false;
+            // Returning false lets the caller go on; once the stabilisation window after an error
+            // has passed it goes on and checks the device again.
+            if (!tempoEstabilizou) return false;
 
             return true;
         }
@@ -408,6 +409,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             // INICIALIZA TENTATIVAS DE RETORNO
             while (true)
             {
+                if (_stoppingToken.IsCancellationRequested) return;
                 WaitCustomPeriod(1000);
 
                 try
@@ -593,6 +595,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
 
         protected override async Task ExecuteRecurrenceAsync(ClientCoreDBContext db, CancellationToken stoppingToken)
         {
+            _stoppingToken = stoppingToken;
             _logger.LogAsInformation("Processar SAT (START)", "ExecuteRecurrenceAsync");
 
             ProcessarSat(db);
