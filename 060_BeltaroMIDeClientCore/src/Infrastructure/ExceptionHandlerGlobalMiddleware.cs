@@ -16,7 +16,7 @@ namespace Beltaro.MIDe.Client.Core.Infrastructure
     {
         private const string _apiNamespace = "Beltaro.MIDe.Client.Core.Controllers";
         /// <summary>
-        /// Matching below is exact, so controllers in deeper namespaces get neither treatment.
+        /// Matching below is exact, so controllers in deeper namespaces get the JSON error body.
         /// </summary>
         private const string _userInterfaceNamespace = _apiNamespace + ".UserInterface";
 
@@ -45,13 +45,12 @@ namespace Beltaro.MIDe.Client.Core.Infrastructure
             _logger.LogError(ex, "unexpected error", Array.Empty<object>());
 
             // TargetSite is the method that threw, so an exception raised in a helper outside
-            // these namespaces gets no redirect and no error body.
+            // the UI namespace gets the JSON error body rather than a redirect.
             if (ex.TargetSite.DeclaringType.Namespace == _userInterfaceNamespace)
             {
                 ExceptionResolverView(context);
             }
-
-            if (ex.TargetSite.DeclaringType.Namespace == _apiNamespace)
+            else
             {
                 await ExceptionResolverApi(context);
             }
