@@ -122,7 +122,12 @@ namespace Beltaro.MIDe.Client.Core.Infrastructure.Security
                     using (var cryptoStream = new CryptoStream(memoryStream, decryptor, CryptoStreamMode.Read))
                     {
                         byte[] plainTextBytes = new byte[cipherTextBytes.Length];
-                        int decryptedByteCount = cryptoStream.Read(plainTextBytes, 0, plainTextBytes.Length);
+                        int decryptedByteCount = 0;
+                        int lidos;
+                        while (decryptedByteCount < plainTextBytes.Length && (lidos = cryptoStream.Read(plainTextBytes, decryptedByteCount, plainTextBytes.Length - decryptedByteCount)) > 0)
+                        {
+                            decryptedByteCount += lidos;
+                        }
                         return Encoding.UTF8.GetString(plainTextBytes, 0, decryptedByteCount).TrimEnd("\0".ToCharArray());
                     }
                 }
