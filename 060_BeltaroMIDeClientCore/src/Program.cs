@@ -47,7 +47,8 @@ namespace Beltaro.MIDe.Client.Core
 				if (string.IsNullOrEmpty(arg))
 					return;
 
-				var value = _commandLineArgs.FirstOrDefault(x => x.Contains("false") || x.Contains("true"));
+				var value = _commandLineArgs.FirstOrDefault(x => x.Contains("false") || x.Contains("true"))?
+					.Replace("--run-background-services", string.Empty).Trim('=', ':', ' ');
 
 				if (string.IsNullOrEmpty(value))
 					return;
