@@ -177,9 +177,10 @@ namespace Beltaro.MIDe.Client.Core.Services
             }
             catch (Exception ex)
             {
-                // Errors are only logged here and ErrorMessage is not set, so a caller relying on
-                // HasErrors sees no failure from this step.
+                // Errors are logged and ErrorMessage is set, so a caller relying on HasErrors sees
+                // the failure from this step.
                 _loggerAdapter.LogAsError(ex, "Erro inesperado", "DataBaseManagementAsync");
+                _dataBaseInfo.ErrorMessage = "Ocorreu um erro ao criar/atualizar o banco de dados.";
             }
 
             return _dataBaseInfo;
