@@ -177,7 +177,12 @@ namespace Beltaro.MIDe.Client.Core.Services
                 _loggerAdapter.LogAsInformation($"Verificando a existência de um banco SQL Server: {getDataBaseId}", "SQLServerExists");
 
                 var command = CreateSqlServerCommand(getDataBaseId, db);
-                var result = command.ExecuteScalar();
+                object result;
+                using (command)
+                using (command.Connection)
+                {
+                    result = command.ExecuteScalar();
+                }
 
                 if (result != null)
                 {
