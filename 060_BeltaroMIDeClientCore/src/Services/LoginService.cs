@@ -412,7 +412,7 @@ namespace Beltaro.MIDe.Client.Core.Services
             if (!string.IsNullOrEmpty(comunicacoes.URL))
                 return comunicacoes.URL;
 
-            return null;
+            return _communicationEnvUrl;
         }
 
         private async Task EmissoresManagementAsync(ILogger<DefaultAdapter> loggerAdapter, ClientCoreDBContext db)
