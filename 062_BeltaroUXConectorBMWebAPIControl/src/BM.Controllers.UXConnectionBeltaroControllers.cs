@@ -35,9 +35,9 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (result is LJV_TIPO_PGTO)
                     return new[] { (LJV_TIPO_PGTO)result }.AsQueryable();
                 // Reached for collections. If the property is a single reference that is null, the
-                // "is" test fails and this cast yields null, so AsQueryable is called on null and
-                // throws.
-                return ((IEnumerable<LJV_TIPO_PGTO>)result).AsQueryable();
+                // "is" test fails and this cast yields null, so an empty sequence is returned
+                // instead.
+                return ((IEnumerable<LJV_TIPO_PGTO>)result ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
             }
             // A missing parent gives null rather than an empty sequence; callers see no results
             // body, not an empty list.
