@@ -102,7 +102,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (result is CAT_ATRIBUTO_DEFINICAO)
                     return new[] { (CAT_ATRIBUTO_DEFINICAO)result }.AsQueryable();
                 else
-                    return ((IEnumerable<CAT_ATRIBUTO_DEFINICAO>)result).AsQueryable();
+                    return ((IEnumerable<CAT_ATRIBUTO_DEFINICAO>)result ?? Enumerable.Empty<CAT_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
