@@ -441,7 +441,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                         }
                         else
                         {
-                            return ((IEnumerable<LJV_ADM_CARTAO>)response).AsQueryable();
+                            return (((IEnumerable<LJV_ADM_CARTAO>)response) ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
                         }
                     }
                     return null;
