@@ -37,11 +37,11 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 // a sequence; both are returned as a query so the action has one return type.
                 var prop = parent.GetPropertyValue(navigation);
                 // A null reference navigation fails this type test and reaches the cast below,
-                // which then returns null.
+                // which then yields an empty query.
                 if (prop is LOJA_MOTIVO_DEVOLUCAO)
                     return new[] { (LOJA_MOTIVO_DEVOLUCAO)prop }.AsQueryable();
                 else
-                    return ((IEnumerable<LOJA_MOTIVO_DEVOLUCAO>)(prop)).AsQueryable();
+                    return ((IEnumerable<LOJA_MOTIVO_DEVOLUCAO>)(prop) ?? Enumerable.Empty<LOJA_MOTIVO_DEVOLUCAO>()).AsQueryable();
             }
             else
                 return null;
@@ -60,7 +60,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (prop is LJ_FIDELIDADE_PROGRAMA)
                     return new[] { (LJ_FIDELIDADE_PROGRAMA)prop }.AsQueryable();
                 else
-                    return ((IEnumerable<LJ_FIDELIDADE_PROGRAMA>)(prop)).AsQueryable();
+                    return ((IEnumerable<LJ_FIDELIDADE_PROGRAMA>)(prop) ?? Enumerable.Empty<LJ_FIDELIDADE_PROGRAMA>()).AsQueryable();
             }
             else
                 return null;
@@ -80,7 +80,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (prop is LOJA_VENDEDORES)
                     return new[] { (LOJA_VENDEDORES)prop }.AsQueryable();
                 else
-                    return ((IEnumerable<LOJA_VENDEDORES>)(prop)).AsQueryable();
+                    return ((IEnumerable<LOJA_VENDEDORES>)(prop) ?? Enumerable.Empty<LOJA_VENDEDORES>()).AsQueryable();
             }
             else
                 return null;
@@ -99,7 +99,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (prop is LOJA_VENDA_TROCA)
                     return new[] { (LOJA_VENDA_TROCA)prop }.AsQueryable();
                 else
-                    return ((IEnumerable<LOJA_VENDA_TROCA>)(prop)).AsQueryable();
+                    return ((IEnumerable<LOJA_VENDA_TROCA>)(prop) ?? Enumerable.Empty<LOJA_VENDA_TROCA>()).AsQueryable();
             }
             else
                 return null;
@@ -138,7 +138,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (prop is LOJA_VENDA_PGTO)
                     return new[] { (LOJA_VENDA_PGTO)prop }.AsQueryable();
                 else
-                    return ((IEnumerable<LOJA_VENDA_PGTO>)(prop)).AsQueryable();
+                    return ((IEnumerable<LOJA_VENDA_PGTO>)(prop) ?? Enumerable.Empty<LOJA_VENDA_PGTO>()).AsQueryable();
             }
             else
                 return null;
@@ -172,7 +172,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (prop is LOJA_VENDA)
                     return new[] { (LOJA_VENDA)prop }.AsQueryable();
                 else
-                    return ((IEnumerable<LOJA_VENDA>)(prop)).AsQueryable();
+                    return ((IEnumerable<LOJA_VENDA>)(prop) ?? Enumerable.Empty<LOJA_VENDA>()).AsQueryable();
             }
             else
                 return null;
@@ -192,7 +192,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (prop is LOJA_VENDA_PARCELAS)
                     return new[] { (LOJA_VENDA_PARCELAS)prop }.AsQueryable();
                 else
-                    return ((IEnumerable<LOJA_VENDA_PARCELAS>)(prop)).AsQueryable();
+                    return ((IEnumerable<LOJA_VENDA_PARCELAS>)(prop) ?? Enumerable.Empty<LOJA_VENDA_PARCELAS>()).AsQueryable();
             }
             else
                 return null;
@@ -240,7 +240,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (prop is LOJA_VENDA)
                     return new[] { (LOJA_VENDA)prop }.AsQueryable();
                 else
-                    return ((IEnumerable<LOJA_VENDA>)(prop)).AsQueryable();
+                    return ((IEnumerable<LOJA_VENDA>)(prop) ?? Enumerable.Empty<LOJA_VENDA>()).AsQueryable();
             }
             else
                 return null;
@@ -273,7 +273,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (prop is LOJA_VENDA)
                     return new[] { (LOJA_VENDA)prop }.AsQueryable();
                 else
-                    return ((IEnumerable<LOJA_VENDA>)(prop)).AsQueryable();
+                    return ((IEnumerable<LOJA_VENDA>)(prop) ?? Enumerable.Empty<LOJA_VENDA>()).AsQueryable();
             }
             else
                 return null;
