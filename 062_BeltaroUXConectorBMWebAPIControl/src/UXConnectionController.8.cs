@@ -156,7 +156,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
         /// Navigation from a product colour, located by the same two-part key as the keyed get:
         /// product and colour.
         /// </summary>
-        [ODataRoute("PRODUTO_CORES({key})/{navigation}")]
+        [ODataRoute("PRODUTO_CORES(PRODUTO={key},COR_PRODUTO={key1})/{navigation}")]
         public IQueryable<PRODUTOS> GetPRODUTO_CORES__PRODUTOS(
         [FromODataUri] string key, [FromODataUri] string key1, [FromODataUri] string navigation) {
             // Include loads the named navigation together with the colour row, so reading it below
@@ -181,7 +181,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
         /// Same two-part lookup, returning barcodes of the product colour. A single barcode is
         /// wrapped, and otherwise a collection is expected.
         /// </summary>
-        [ODataRoute("PRODUTO_CORES({key})/{navigation}")]
+        [ODataRoute("PRODUTO_CORES(PRODUTO={key},COR_PRODUTO={key1})/{navigation}")]
         public IQueryable<PRODUTOS_BARRA> GetPRODUTO_CORES__PRODUTOS_BARRA(
         [FromODataUri] string key, [FromODataUri] string key1, [FromODataUri] string navigation) {
             var _produto_cores = Context.PRODUTO_CORES
@@ -202,7 +202,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
         /// <summary>
         /// Same two-part lookup, returning colour prices either as one row or as a collection.
         /// </summary>
-        [ODataRoute("PRODUTO_CORES({key})/{navigation}")]
+        [ODataRoute("PRODUTO_CORES(PRODUTO={key},COR_PRODUTO={key1})/{navigation}")]
         public IQueryable<PRODUTOS_PRECO_COR> GetPRODUTO_CORES__PRODUTOS_PRECO_COR(
         [FromODataUri] string key, [FromODataUri] string key1, [FromODataUri] string navigation) {
             var _produto_cores = Context.PRODUTO_CORES
