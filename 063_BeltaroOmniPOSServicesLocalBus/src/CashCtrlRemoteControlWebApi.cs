@@ -137,10 +137,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         /// <param name="indicaSelfCheckout"></param>
         public OpenTerminalRemoteControlResult OpenTerminalRemoteControlInternal(Int32? idGerente, Int32 idOperadorCaixa, bool indicaSelfCheckout = false)
         {
+            OpenTerminalRemoteControlResult = null;
             _OpenTerminalRemoteControlThread = new Thread(() => OpenTerminalRemoteControlThread(idGerente, idOperadorCaixa, indicaSelfCheckout));
             _OpenTerminalRemoteControlThread.Start();
 
-            OpenTerminalRemoteControlResult = null;
             while (OpenTerminalRemoteControlResult == null)
             {
                 Thread.Sleep(50);
@@ -159,10 +159,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         /// <param name="indicaSelfCheckout"></param>
         public CloseTerminalRemoteControlResult CloseTerminalRemoteControlInternal(Guid? idCaixaCtrl, int? idOperadorCaixa, List<PeriodPayments> listaConferencia, bool indicaSelfCheckout = false)
         {
+            CloseTerminalRemoteControlResult = null;
             _CloseTerminalRemoteControlThread = new Thread(() => CloseTerminalRemoteControlThread(idCaixaCtrl, idOperadorCaixa, listaConferencia, indicaSelfCheckout));
             _CloseTerminalRemoteControlThread.Start();
 
-            CloseTerminalRemoteControlResult = null;
             while (CloseTerminalRemoteControlResult == null)
             {
                 Thread.Sleep(50);
@@ -180,9 +180,18 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         /// <param name="indicaSelfCheckout"></param>
         public void OpenTerminalRemoteControlThread(Int32? idGerente, Int32 idOperadorCaixa, bool indicaSelfCheckout = false)
         {
-            using (var cashCtrlRemoteControlClass = new CashCtrlRemoteControlClass())
+            try
             {
-                OpenTerminalRemoteControlResult = cashCtrlRemoteControlClass.OpenTerminalRemoteControl(idGerente, idOperadorCaixa, indicaSelfCheckout);
+                using (var cashCtrlRemoteControlClass = new CashCtrlRemoteControlClass())
+                {
+                    var ret = cashCtrlRemoteControlClass.OpenTerminalRemoteControl(idGerente, idOperadorCaixa, indicaSelfCheckout);
+                    OpenTerminalRemoteControlResult = ret ?? GetOpenTerminalRemoteControlLastError();
+                }
+            }
+            catch (Exception e) when (!(e is ThreadAbortException))
+            {
+                Beltaro.OmniPOS.Logging.Write(Beltaro.OmniPOS.Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null));
+                OpenTerminalRemoteControlResult = new OpenTerminalRemoteControlResult { Resultado = false, MensagemErro = new List<string> { e.Message } };
             }
         }
 
@@ -195,12 +204,20 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         /// <param name="indicaSelfCheckout"></param>
         public void CloseTerminalRemoteControlThread(Guid? idCaixaCtrl, Int32? idOperadorCaixa, List<PeriodPayments> listaConferencia, bool indicaSelfCheckout = false)
         {
-            using (var cashCtrlRemoteControlClass = new CashCtrlRemoteControlClass())
+            try
             {
-                var closeTerminalInfosActionPOS = listaConferencia == null ? null : new ObservableCollection<PeriodPayments>(listaConferencia);
-                var ret = cashCtrlRemoteControlClass.CloseTerminalRemoteControl(idCaixaCtrl, idOperadorCaixa, closeTerminalInfosActionPOS, indicaSelfCheckout);
+                using (var cashCtrlRemoteControlClass = new CashCtrlRemoteControlClass())
+                {
+                    var closeTerminalInfosActionPOS = listaConferencia == null ? null : new ObservableCollection<PeriodPayments>(listaConferencia);
+                    var ret = cashCtrlRemoteControlClass.CloseTerminalRemoteControl(idCaixaCtrl, idOperadorCaixa, closeTerminalInfosActionPOS, indicaSelfCheckout);
 
-                CloseTerminalRemoteControlResult = ret;
+                    CloseTerminalRemoteControlResult = ret ?? GetCloseTerminalRemoteControlLastError();
+                }
+            }
+            catch (Exception e) when (!(e is ThreadAbortException))
+            {
+                Beltaro.OmniPOS.Logging.Write(Beltaro.OmniPOS.Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null));
+                CloseTerminalRemoteControlResult = new CloseTerminalRemoteControlResult { Resultado = false, MensagemErro = new List<string> { e.Message } };
             }
         }
 
@@ -218,7 +235,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             var returnVal = new CloseTerminalRemoteControlResult()
             {
                 Resultado = false,
-                MensagemErro = { SetRemoteControlResult() }
+                MensagemErro = new List<string> { SetRemoteControlResult() }
             };
             return returnVal;
         }
