@@ -18,7 +18,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
         /// <summary>
         /// Request ids handed out by the central server, paired with a flag that marks a
-        /// full-database build. Shared by all requests through a plain List with no locking, and
+        /// full-database build. Shared by all requests through a plain List locked on itself, and
         /// held only in memory, so entries are lost when the process restarts.
         /// </summary>
         private static List<Beltaro.OmniPOS.Tuple<Guid, bool>> requestIdFromOmniList = new List<Beltaro.OmniPOS.Tuple<Guid, bool>>();
@@ -68,7 +68,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     };
                     // Second = true tells DownloadFile to save the downloaded bytes as the new
                     // cached Full zip.
-                    requestIdFromOmniList.Add(tuple);
+                    lock (requestIdFromOmniList)
+                    {
+                        requestIdFromOmniList.Add(tuple);
+                    }
 
                     return databaseResult;
 
@@ -180,11 +183,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                 DirectoryInfo dirInfoLote = null;
                 dirInfoLote = new DirectoryInfo(cacheFolder);
                 // Batch folders are named by number; a name that does not parse counts as 0.
-                // Ordering is by the folder name as text, so "10" sorts before "9" unless the
-                // names have equal width.
+                // Ordering is by the parsed batch number.
                 var lotes = dirInfoLote.EnumerateDirectories()
                     .Where(dir => TryParseString(dir.Name) >= databaseparameters.CurrentBatchLoja)
-                    .OrderBy(it => it.Name).ToArray();
+                    .OrderBy(it => TryParseString(it.Name)).ToArray();
 
 
                 // A package is built only when the master holds the exact batch the caller is at;
@@ -193,6 +195,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                 {
                     // The package is built on a background thread and the request returns at once;
                     // the caller polls GetProcessStatusFromMaster with the returned id.
+                    using (File.Create($"{AppDomain.CurrentDomain.BaseDirectory}RequestIdFromMaster-{requestId.ToString()}.rqst"))
+                    {
+                    }
+
                     thread = new Thread(() => GenerateFileToSlave(requestId, cacheFolder, lotes));
 
                     thread.Start();
@@ -250,7 +256,12 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
             // Ids from the central server are forwarded there; any other id is answered from the
             // local cache.
-            if (requestIdFromOmniList != null && requestIdFromOmniList.Count(it => it.First == requestId) > 0)
+            bool fromOmni;
+            lock (requestIdFromOmniList)
+            {
+                fromOmni = requestIdFromOmniList.Count(it => it.First == requestId) > 0;
+            }
+            if (requestIdFromOmniList != null && fromOmni)
             {
                 DatabaseClient dbClient = new DatabaseClient(OmniConfiguration.UxPrimaryBus,
                                 OmniConfiguration.UxUserName,
@@ -306,7 +317,12 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
             result = new DownloadFileResult();
 
-            if (requestIdFromOmniList != null && requestIdFromOmniList.Count(it => it.First == requestId) > 0)
+            bool fromOmni;
+            lock (requestIdFromOmniList)
+            {
+                fromOmni = requestIdFromOmniList.Count(it => it.First == requestId) > 0;
+            }
+            if (requestIdFromOmniList != null && fromOmni)
             {
 
                 DatabaseClient dbClient = new DatabaseClient(OmniConfiguration.UxPrimaryBus,
@@ -325,12 +341,14 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
                 // The id is removed after its first successful download, so later calls with it
                 // fall through to the local cache lookup.
-                var tuple = requestIdFromOmniList.Where(it => it.First == requestId).FirstOrDefault();
+                Beltaro.OmniPOS.Tuple<Guid, bool> tuple;
+                lock (requestIdFromOmniList)
+                {
+                    tuple = requestIdFromOmniList.Where(it => it.First == requestId).FirstOrDefault();
+                    requestIdFromOmniList.Remove(tuple);
+                }
 
-
-                requestIdFromOmniList.Remove(tuple);
-
-                if (tuple.Second)
+                if (tuple != null && tuple.Second)
                 {
                     if (!Directory.Exists(cacheFolder))
                     {
@@ -496,7 +514,12 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                                 // Each entry is renamed with a timestamp accurate to a
                                 // ten-thousandth of a second so that the extracted scripts sort by
                                 // extraction order.
-                                entry.FileName = "Database_" + DateTime.Now.ToString("yyyyMMddHHmmssffff") + ".sql";
+                                var entryName = "Database_" + DateTime.Now.ToString("yyyyMMddHHmmssffff") + ".sql";
+                                while (File.Exists(Path.Combine(dbTempPath, entryName)))
+                                {
+                                    entryName = "Database_" + DateTime.Now.ToString("yyyyMMddHHmmssffff") + ".sql";
+                                }
+                                entry.FileName = entryName;
                                 entry.Extract(dbTempPath, Ionic.Zip.ExtractExistingFileAction.OverwriteSilently);
                             }
                         }
@@ -527,8 +550,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             }
             catch (Exception ex)
             {
-                // The error is written only if the marker exists, so a failure before File.Create
-                // leaves no Err- file and the status reads as finished.
+                // The error is written only if the marker exists.
                 if (File.Exists(requestFileName))
                 {
                     File.WriteAllText(requestFileName, ex.Message + "\r\n\r\n" + ex.InnerException?.Source);
