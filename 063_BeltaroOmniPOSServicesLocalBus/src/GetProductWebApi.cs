@@ -64,8 +64,9 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
                 if (operacaoVenda == null)
                 {
-                    // Resultado stays true here even though the lookup stops; only the message
-                    // list reports the problem.
+                    // Resultado is false here as the lookup stops; the message list reports the
+                    // problem.
+                    resultado.Resultado = false;
                     resultado.MensagemErro.Add("Operação de venda não encontrada.\nVerifique o parâmetro \"ID_OPERACAO_VENDA\"");
                     return resultado;
                 }
