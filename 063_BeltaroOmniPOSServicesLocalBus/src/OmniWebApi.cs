@@ -226,7 +226,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         /// </summary>
         /// <returns>Retorna a lista dos cupons da loja</returns>
         [HttpGet]
-        public PromocaoCupomResult ConsultaCupom(PromotionConsultaCupom source)
+        public PromocaoCupomResult ConsultaCupom([FromUri] PromotionConsultaCupom source)
         {
             using (PromotionClient client = new PromotionClient(
                                                 OmniConfiguration.UxPrimaryBus,
@@ -252,7 +252,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         }
 
         [HttpGet]
-        public PromocaoCupomResult ImprimirCupom(PromotionImprimePinCode source)
+        public PromocaoCupomResult ImprimirCupom([FromUri] PromotionImprimePinCode source)
         {
             using (PromotionClient client = new PromotionClient(
                                                 OmniConfiguration.UxPrimaryBus,
@@ -265,7 +265,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         }
 
         [HttpGet]
-        public PromocaoCupomResult ReimprimirPinCode(PromotionImprimePinCode source)
+        public PromocaoCupomResult ReimprimirPinCode([FromUri] PromotionImprimePinCode source)
         {
             using (PromotionClient client = new PromotionClient(
                                                 OmniConfiguration.UxPrimaryBus,
