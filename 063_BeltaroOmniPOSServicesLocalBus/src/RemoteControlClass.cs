@@ -209,6 +209,11 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
             // Abre banco de dados
             result.CopyPropertiesFrom(OpenDatabase());
+            if (!result.Resultado)
+            {
+                Logging.LogExit("", false);
+                return result;
+            }
 
             // Checked after stripping punctuation, so a document made only of symbols counts as
             // empty.
