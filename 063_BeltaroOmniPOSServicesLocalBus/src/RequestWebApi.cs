@@ -954,7 +954,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     newList.AddRange(ModelBase<LjvListaPedidoModel>.Query<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(it =>
                             ((byte)it.LxTipoPedido == (int)LxTipoPedidoEnum.OMS || (byte)it.LxTipoPedido == (int)LxTipoPedidoEnum.Ecommerce) &&  
                             ((int)it.LxPedidoOrigem == (int)OmniPOS.LxPedidoOrigemEnum.ListaDesejo || it.DataPedido >= startDate && it.DataPedido <= finishDate)).ToList()); ;
-                    ljvListaPedidoList = new ObservableCollection<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(newList);
+                    ljvListaPedidoList = new ObservableCollection<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(newList.GroupBy(it => it.IdPedido).Select(g => g.First()));
                 } 
                 else
                 {
