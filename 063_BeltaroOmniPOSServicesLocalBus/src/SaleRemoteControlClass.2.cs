@@ -124,7 +124,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     }
                 }
 
-                ljvPedido.AddSalesman(idVendedorPadrao);
+                if (ljvPedido != null)
+                {
+                    ljvPedido.AddSalesman(idVendedorPadrao);
+                }
             }
 
             // The checks run in this order and the first failure is returned. The order must be
@@ -603,7 +606,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                         {
                             Logging.Write(Logging.Event.Warning, "Ocorreu um erro no geração do atendimento Mobile:\r\n" + ex.Message);
                             saleRemoteControlResult = webApi.UndoSale(ljvAtendimento, ljvAtendimentoDevolucaoReferencia, ljvAtendimentoServicoReferencia, ex);
-                            break;
+                            return saleRemoteControlResult;
                         }
                     }
 
@@ -1260,7 +1263,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     {
                         Logging.Write(Logging.Event.Warning, "Ocorreu um erro no geração do atendimento Mobile:\r\n" + ex.Message);
                         saleRemoteControlResult = webApi.UndoSale(ljvAtendimento, ljvAtendimentoDevolucaoReferencia, ljvAtendimentoServicoReferencia, ex);
-                        break;
+                        return saleRemoteControlResult;
                     }
                 }
 
