@@ -110,8 +110,8 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                             continue;
                         }
 
-                        // Resultado is not set to false here, so the caller gets whatever
-                        // OpenDatabase put into the result.
+                        // No retries remain, so the result is reported as a failure.
+                        functionResult.Resultado = false;
                         return functionResult;
                     }
                 }
