@@ -743,6 +743,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             }
             else
             {
+                SaleRemoteControlResult = null;
                 try
                 {
                     // The worker runs on a separate STA thread; SaleRemoteControlInternal stores
@@ -762,9 +763,6 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     SaleRemoteControlResult = new SaleRemoteControlResult() { Resultado = false, MensagemErro = new System.Collections.Generic.List<string>() { $"Erro no serviço.\n\n{ex}" } };
                     return SaleRemoteControlResult;
                 }
-                // Reset after Start, so a result assigned by a very fast worker between Start and
-                // this line would be overwritten and the wait would not end.
-                SaleRemoteControlResult = null;
                 // Polls every 50 ms with no timeout; an exception inside the worker leaves the
                 // field null and this request never returns.
                 while (SaleRemoteControlResult == null)
@@ -873,18 +871,17 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         [HttpGet]
         public CancelSaleRemoteControlResult CancelSaleRemote(Guid idAtendimento, short? idMotivoCancelamento, bool desabilitaImpressora = false)
         {
-            // In Single mode the cancel runs here and then again on the thread below, because
-            // nothing returns or skips after it.
+            // In Single mode the cancel runs here and returns at once.
             if (ExecutionSaleType == ExecutionSaleTypeEnum.Single)
             {
                 using (var saleRemoteControlClass = new SaleRemoteControlClass())
                     this.CancelSaleRemoteControlResult = saleRemoteControlClass.CancelSaleRemoteControl(idAtendimento, idMotivoCancelamento, desabilitaImpressora);
+                return this.CancelSaleRemoteControlResult;
             }
+            // Reset before Start, like the sale path; the wait has no timeout.
+            this.CancelSaleRemoteControlResult = null;
             _CancelSaleRemoteControlThread = new Thread(delegate () { CancelSaleRemoteControlThread(idAtendimento, idMotivoCancelamento, desabilitaImpressora); });
             _CancelSaleRemoteControlThread.Start();
-            // Reset after Start, like the sale path, so a fast worker's result can be lost; the
-            // wait has no timeout.
-            this.CancelSaleRemoteControlResult = null;
             while (this.CancelSaleRemoteControlResult == null)
             {
                 Thread.Sleep(50);
