@@ -109,11 +109,12 @@ namespace Beltaro.OmniPOS.Services.LocalBus
           // listed is used.
           var oldFilePath = Directory
             .GetFiles(Path.GetDirectoryName(filePath), Path.GetFileNameWithoutExtension(filePath) + "-*.stk")
+            .Select(it => Path.GetFileName(it))
             .Where(it => it.Count(t => t == '-') == 3)
             .FirstOrDefault();
           if (!string.IsNullOrWhiteSpace(oldFilePath))
           {
-            if (justVerify != true) retorno.SkuListJson = Encoding.Default.GetString(System.IO.File.ReadAllBytes(oldFilePath));
+            if (justVerify != true) retorno.SkuListJson = Encoding.Default.GetString(System.IO.File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(filePath), oldFilePath)));
 
             // The serial number is the text between the first and second dash.
             retorno.FirstZReportSerialNumber = oldFilePath.Substring(oldFilePath.At("-", 1) + 1, oldFilePath.At("-", 2) - (oldFilePath.At("-", 1) + 1)).TrimStart().TrimEnd();
