@@ -30,8 +30,8 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                 var store = Beltaro.OmniPOS.LjvLoja.Query(it => it.IdLoja == idLoja).FirstOrDefault();
                 return new Tuple<int, string>(idLoja, store != null ? store.DescLoja : "");
             }
-            using (var terminalManagerClient = new TerminalManagerClient(serviceUrl, user == "" ? OmniConfiguration.UxUserName : user,
-                Pass == "" ? OmniConfiguration.UxPassword : Pass, OmniConfiguration.UxAppId))
+            using (var terminalManagerClient = new TerminalManagerClient(serviceUrl, user,
+                Pass, OmniConfiguration.UxAppId))
             {
                 var masterStore = terminalManagerClient.GetMasterStore();
                 return new Tuple<int, string>(masterStore.Item1, masterStore.Item2);
