@@ -569,7 +569,7 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
 				root.PropertiesMap.Add(new EdmEntityPropertydMap() { 
 					EdmKey = "POS_SETUP_LOJA.MOB_LOG_REVERSA_AGRUPA_DESC",
 					Source = "MobLogReversaAgrupaDesc",
-					Target = "MOB_LOG_REVERSA_HABILITA",
+					Target = "MOB_LOG_REVERSA_AGRUPA_DESC",
 					NoUpdatable=false,
 					IsKey=false,
 					IsFK=false,
