@@ -430,7 +430,7 @@ namespace Beltaro.OmniPOS.Request.Business
                     returnPayOrder.LoadPropertiesFromJson(ResponseConsult);
 
                 this.OnDisplayStatusWindow(new DisplayMessageWindowEventArgs { Message = "Cancelamendo o Link de Pagamento. Aguarde...." });
-                var retorno = linkPgto.Cancelar(MerchantOrderId, returnPayOrder.requestId);
+                var retorno = returnPayOrder != null ? linkPgto.Cancelar(MerchantOrderId, returnPayOrder.requestId) : null;
                 this.OnDisplayStatusWindow(null);
                 // When the cancel returns no data, the URL is also disabled. A failure there only
                 // shows a warning, and the pre-sale is still cancelled below.
@@ -559,7 +559,10 @@ namespace Beltaro.OmniPOS.Request.Business
                     if (item.ResponseConsult == null)
                         returnPayOrder = linkPgto.Consultar(item.MerchantOrderId);
                     else
+                    {
+                        returnPayOrder = new ReturnPayOrder();
                         returnPayOrder.LoadPropertiesFromJson(item.ResponseConsult);
+                    }
 
                     if (returnPayOrder != null && returnPayOrder.requestId != null)
                     {
@@ -574,8 +577,11 @@ namespace Beltaro.OmniPOS.Request.Business
                                 // Storing ResponseCancel drops the order from the next run's
                                 // query, because the filter requires ResponseCancel to be null.
                                 // The local status stays Checkout.
-                                item.ResponseCancel = retorno.AsJson();
-                                item.SaveSingle();
+                                if (retorno != null)
+                                {
+                                    item.ResponseCancel = retorno.AsJson();
+                                    item.SaveSingle();
+                                }
                             }
                         }
                     }
