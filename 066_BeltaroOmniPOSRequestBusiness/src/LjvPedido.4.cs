@@ -169,7 +169,11 @@ namespace Beltaro.OmniPOS.Request.Business
                             // ReleasePreSale is called, so a local copy exists before the origin
                             // terminal is asked to drop it. If the release fails, the method
                             // returns false but the local save has already happened.
-                            SaveRequest(false, false, true, (LxStatusPedidoEnum)ljvPedido.LxStatusPedido, false);
+                            if (SaveRequest(false, false, true, (LxStatusPedidoEnum)ljvPedido.LxStatusPedido, false) == false)
+                            {
+                                Logging.LogExit("Não foi possível salvar a requisição.", true);
+                                return false;
+                            }
 
                             //solicita a remoção do pré-atendimento da estação de origem
                             if (requestClient.ReleasePreSale(this.IdPedido).Resultado == false)
@@ -325,7 +329,7 @@ namespace Beltaro.OmniPOS.Request.Business
                             else
                             {
                                 retry = true;
-                                break;
+                                continue;
                             }
 
                         }
@@ -342,7 +346,7 @@ namespace Beltaro.OmniPOS.Request.Business
                             else
                             {
                                 retry = true;
-                                break;
+                                continue;
                             }
                         }
 
@@ -355,7 +359,7 @@ namespace Beltaro.OmniPOS.Request.Business
                             else
                             {
                                 retry = true;
-                                break;
+                                continue;
                             }
                         }
         
@@ -472,7 +476,7 @@ namespace Beltaro.OmniPOS.Request.Business
             foreach (LjvPedidoItem it in LjvPedidoItemList.Where(f => f.ItemCancelado == false))
             {
                 var discont = it.DescontoItem ?? 0;
-                int tmpQtde;
+                decimal tmpQtde;
 
                 decimal tmpUnit;
                 tmpUnit = it.PrecoBrutoItem ?? 0;
@@ -492,9 +496,9 @@ namespace Beltaro.OmniPOS.Request.Business
                     tmp = tmp + " (cancelado)";
                 }
 
-                // The quantity is truncated to an integer for the printed line, so a QtdeItem of
-                // 2.5 prints and multiplies as 2.
-                tmpQtde = (int)it.QtdeItem;
+                // The quantity is printed and multiplied as it is, so a QtdeItem of 2.5 prints
+                // and multiplies as 2.5, as in the payable total below.
+                tmpQtde = (decimal)it.QtdeItem;
 
                 var tot = (it.PrecoLiquidoItem) * tmpQtde; 
 
@@ -750,7 +754,7 @@ namespace Beltaro.OmniPOS.Request.Business
             Logging.LogEnter();
 
             ObservableCollection<LjvPedido> list = new ObservableCollection<LjvPedido>(
-                ModelBase<LjvPedidoModel>.Query<LjvPedido>().OrderBy(it => it.LxStatusPedido).OrderBy(it => it.DataPedido)
+                ModelBase<LjvPedidoModel>.Query<LjvPedido>().OrderBy(it => it.LxStatusPedido).ThenBy(it => it.DataPedido)
             );
 
             // Every row whose type is not Pedido is deleted, and a Pedido row survives only when
