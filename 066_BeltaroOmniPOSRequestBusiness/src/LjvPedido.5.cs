@@ -152,6 +152,10 @@ namespace Beltaro.OmniPOS.Request.Business
                         el.IdVendedor = CurrentSalesman.IdVendedor;
                         el.CodVendedor = CurrentSalesman.CodVendedor;
                     }
+                    if (salesmanId == -1)
+                    {
+                        salesmanId = CurrentSalesman.IdVendedor;
+                    }
                     LjvPedidoVendedor salesman = LjvPedidoVendedorList.FirstOrDefault(it => it.IdVendedor == salesmanId);
                     if (item != null)
                     {
