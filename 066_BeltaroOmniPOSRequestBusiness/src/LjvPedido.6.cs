@@ -147,6 +147,8 @@ namespace Beltaro.OmniPOS.Request.Business
                     {
                         item.ValorDescontoSubtotalRateio = item.ValorDescontoSubtotalRateio - desc_maior;
                     }
+
+                    totDescontoItem = totDescontoItem - desc_maior;
                 }
 
                 totAcrescimoItem = totAcrescimoItem + (item.ValorAcrescimoSubtotalRateio ?? 0);
@@ -161,6 +163,7 @@ namespace Beltaro.OmniPOS.Request.Business
                         item.ValorLiquidoPago = item.ValorLiquidoPago - item.ValorAcrescimoSubtotalRateio;
                     }
 
+                    totAcrescimoItem = totAcrescimoItem - (item.ValorAcrescimoSubtotalRateio ?? 0);
                     item.ValorAcrescimoSubtotalRateio = 0;
                 }
             }
@@ -181,6 +184,8 @@ namespace Beltaro.OmniPOS.Request.Business
                 {
                     itemMaiorValor.ValorDescontoSubtotalRateio = (itemMaiorValor.ValorDescontoSubtotalRateio ?? 0) + (vl_desconto - totDescPecas);
                 }
+
+                itemMaiorValor.ValorLiquidoPago = (itemMaiorValor.ValorItem ?? 0) - (itemMaiorValor.ValorDescontoSubtotalRateio ?? 0) + (itemMaiorValor.ValorAcrescimoSubtotalRateio ?? 0);
             }
 
             decimal totAcrescimoPecas = itemList.Sum(it => (it.ValorAcrescimoSubtotalRateio ?? 0));
@@ -188,6 +193,7 @@ namespace Beltaro.OmniPOS.Request.Business
             if (totAcrescimoPecas != vl_acrescimo && itemMaiorValor != null)
             {
                 itemMaiorValor.ValorAcrescimoSubtotalRateio = (itemMaiorValor.ValorAcrescimoSubtotalRateio ?? 0) + (vl_acrescimo - totAcrescimoPecas);
+                itemMaiorValor.ValorLiquidoPago = (itemMaiorValor.ValorItem ?? 0) - (itemMaiorValor.ValorDescontoSubtotalRateio ?? 0) + (itemMaiorValor.ValorAcrescimoSubtotalRateio ?? 0);
             }
 
             // All lines are saved, cancelled ones included.
