@@ -139,7 +139,7 @@ namespace Beltaro.OmniPOS.Request.Business
                 // These are the promotions selected before recalculation, other than the one held
                 // in SelectedPromotion on entry. They are re-added further down if the engine no
                 // longer returns them.
-                oldPromotions = PromotionList.Where(it => it.IndicaSelecionada && it.IdPromocao != oldSelectedPromotion.IdPromocao).ToList();
+                oldPromotions = PromotionList.Where(it => it.IndicaSelecionada && it.IdPromocao != oldSelectedPromotion?.IdPromocao).ToList();
                 currentPromotion = SelectedPromotion;
 
                 foreach (var oldPromotion in PromotionList)
