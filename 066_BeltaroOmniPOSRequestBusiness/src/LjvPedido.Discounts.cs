@@ -147,6 +147,10 @@ namespace Beltaro.OmniPOS.Request.Business
             var itemDiscountPromotionCupon = LjvPedidoDescontoList.Where(it => it.IdPedidoItem == itemId && it.LxOrigemDesconto == LxOrigemDescontoEnum.Manual);
             var itemDiscountPromotion = LjvPedidoDescontoList.Where(it => it.IdPedidoItem == itemId && it.LxOrigemDesconto == LxOrigemDescontoEnum.ManualAndCoupon);
 
+            var previousValorDesconto = pedidoDesconto.ValorDesconto;
+            var previousValorAcrescimo = pedidoDesconto.ValorAcrescimo;
+            var previousIdMotivoDesconto = pedidoDesconto.IdMotivoDesconto;
+
             // A zero promotion on an item with a Manual record takes over the manual values
             // instead of clearing them.
             if (itemDiscountPromotionCupon != null && itemDiscountPromotionCupon.Count() > 0 && origemDesconto == LxOrigemDescontoEnum.Promotion && discountValue == decimal.Zero)
@@ -177,10 +181,13 @@ namespace Beltaro.OmniPOS.Request.Business
 
             OnSetDiscount(dicountEvent);
 
-            // On cancel, the record keeps the values written above. Only the item and the totals
+            // On cancel, the record gets back its previous values, and the item and the totals
             // are left untouched.
             if (dicountEvent.Cancel)
             {
+                pedidoDesconto.ValorDesconto = previousValorDesconto;
+                pedidoDesconto.ValorAcrescimo = previousValorAcrescimo;
+                pedidoDesconto.IdMotivoDesconto = previousIdMotivoDesconto;
                 return false;
             }
 
@@ -252,6 +259,11 @@ namespace Beltaro.OmniPOS.Request.Business
         public virtual bool RemoveDisconts()
         {
             //se for remoção de desconto removo pelo LxOrigemDesconto!!!
+
+            if (LjvPedidoDescontoList == null)
+            {
+                return true;
+            }
 
             List<Guid> listIdPedidoDescontoRemove = LjvPedidoDescontoList.Where(f => f.LxOrigemDesconto == LxOrigemDescontoEnum.Promotion).Select(h => h.IdPedidoDesconto).ToList();
 
