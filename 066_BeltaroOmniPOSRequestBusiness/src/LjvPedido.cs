@@ -596,13 +596,21 @@ namespace Beltaro.OmniPOS.Request.Business
                 Task.Delay(500).Wait();
             }
             DatabaseModel.Connection.BeginTransaction();
-            // Numbering runs inside the transaction so the number is read and saved together;
-            // passing true forces a new NumeroPedido even if one is already set.
-            this.SetRequest(serverRequest);
-            if (!base.Save(true, false, false))
+            try
+            {
+                // Numbering runs inside the transaction so the number is read and saved together;
+                // passing true forces a new NumeroPedido even if one is already set.
+                this.SetRequest(serverRequest);
+                if (!base.Save(true, false, false))
+                {
+                    DatabaseModel.Connection.Rollback();
+                    return false;
+                }
+            }
+            catch
             {
                 DatabaseModel.Connection.Rollback();
-                return false;
+                throw;
             }
             DatabaseModel.Connection.Commit();
             // Only orders from another station or from integration are queued, and only after the
@@ -700,9 +708,9 @@ namespace Beltaro.OmniPOS.Request.Business
                     this.AddItem(LxTipoItemEnum.Kit, iem.CodSku, (iem.StkSaldoQtde.Value * itemQty), iem.Preco, iem.PrecoOriginal - iem.Preco, null, product.IdSku, seqKit);
                 }
             }
-            // After a successful add this is the kit's last component; null only when the order
-            // has no items.
-            if (this.LjvPedidoItemList.Count() > 0 && this.LjvPedidoItemList != null)
+            // After a successful add this is the kit's last component; null when the kit is
+            // rejected or the order has no items.
+            if (isValidPrice && this.LjvPedidoItemList.Count() > 0 && this.LjvPedidoItemList != null)
                 return this.LjvPedidoItemList.Last();
             else
                 return null;
