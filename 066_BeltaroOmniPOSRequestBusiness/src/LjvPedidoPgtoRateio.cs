@@ -20,8 +20,13 @@ namespace Beltaro.OmniPOS.Request.Business
             set { SetProperty<LjvPedidoPgto>(ref _LjvPedidoPgtoRef, value, "LjvPedidoPgtoRef"); }
         }
 
+        public bool ShouldSerializeLjvPedidoPgtoRef()
+        {
+            return false;
+        }
+
 		/// <summary>
-		/// Both references load on first read and have no ShouldSerialize method.
+		/// Both references load on first read; only the payment reference has a ShouldSerialize method.
 		/// </summary>
 		LjvPedidoEntrega _LjvPedidoEntregaRef;
 		[SQLite.One2OneAttribute(typeof(LjvPedidoEntrega), "ID_PEDIDO_ENTREGA", "")]
