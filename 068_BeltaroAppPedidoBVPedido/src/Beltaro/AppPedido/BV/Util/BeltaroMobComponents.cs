@@ -592,7 +592,10 @@ namespace Beltaro.AppPedido.BV.Util
             if (k64 == null)
             {
                 baseKey64 = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, regView);
-                var k = baseKey64.OpenSubKey(mSubKey);
+                k64 = baseKey64.OpenSubKey(mSubKey);
+            }
+            {
+                var k = k64;
                 using (Microsoft.Win32.RegistryKey mKey = k)
                 {
                     if (mKey != null)
