@@ -8,6 +8,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using System.Net;
+using System.Globalization;
 
 namespace Beltaro.AppPedido.BV.Util
 {
@@ -98,8 +99,8 @@ namespace Beltaro.AppPedido.BV.Util
             {
                 sb.Append("{");
                 sb.AppendFormat("'CodigoBarra': {0}, ", JsonConvert.ToString(Convert.ToString(item.CodigoBarra), '\''));
-                sb.AppendFormat("'DescontoItem': {0}, ", item.DescontoItem.ToString().Replace(".", "").Replace(",", "."));
-                sb.AppendFormat("'PrecoBrutoItem': {0}, ", item.PrecoBrutoItem.ToString().Replace(".", "").Replace(",", "."));
+                sb.AppendFormat("'DescontoItem': {0}, ", Convert.ToString(item.DescontoItem, CultureInfo.InvariantCulture));
+                sb.AppendFormat("'PrecoBrutoItem': {0}, ", Convert.ToString(item.PrecoBrutoItem, CultureInfo.InvariantCulture));
                 sb.AppendFormat("'QtdeLiquidaItem': {0}, ", item.Qtde);
                 sb.AppendFormat("'IndicaItemEcommerce': {0} ", item.IndicaItemEcommerce ? "1" : "0");
                 if (i == listaPedidos.Count() - 1)
