@@ -84,7 +84,7 @@ namespace Beltaro.AppPedido.BV.Pedido
                 where = "true";
 
             // The built condition and its parameters go to the entity's own search method.
-            var res = PosPedidoPgto.OnSearchingReplacement(DbContext, where, parameters, filters).Select(entity0 => entity0);
+            var res = PosPedidoPgto.OnSearchingReplacement(DbContext, where, parameters, filters).Select(entity0 => entity0).Skip(skip).Take(take);
             return res;
         }
     }
