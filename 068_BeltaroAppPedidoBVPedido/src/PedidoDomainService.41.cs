@@ -132,6 +132,12 @@ namespace Beltaro.AppPedido.BV.Pedido {
             // Altera campos que tenham regras de vinculos de caracteristica, substituindo o campo por DataKey
             var lstEntitySearchAdjusted = EntitySearch.ReplaceFieldToFilterDataKey(lstEntitySearch, typeof(PedidoAberto));
             DbContextExtensions.GetEntityQueryExpression(lstEntitySearchAdjusted, ref whereConditional, queryParams);
+            if (!jEntitySearch.IsNullOrEmpty())
+            {
+                var jeSql = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, queryParams);
+                if (!jeSql.IsNullOrEmpty())
+                    whereConditional = $"{whereConditional}{(whereConditional.IsNullOrEmpty()?"":" And ")}{jeSql}";
+            }
             if (whereConditional.IsNullOrEmpty())
                 whereConditional = "true";
 
