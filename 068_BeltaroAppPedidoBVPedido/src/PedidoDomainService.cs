@@ -551,8 +551,10 @@ namespace Beltaro.AppPedido.BV.Pedido
 
 			// These hooks run after the scope has been disposed. Work done in them is outside the
 			// save transaction and is not rolled back by it.
-			OnSavedChanges(changeSet);
-			SaveMedia(changeSet);
+			if (success) {
+				OnSavedChanges(changeSet);
+				SaveMedia(changeSet);
+			}
 			return success;
 		}
 
