@@ -438,13 +438,11 @@ namespace Beltaro.AppPedido.BV.Pedido
             // other environment leaves DataPedido as the caller set it.
             if (ContextStartEvents._Ambiente == "UX" && this.LxPedidoOrigem == 5)
             {
-                // The backing field is written directly, with no validation and no change
-                // notification, so the stored value is current even if the property setter below
-                // skips its work.
-                this._DataPedido = DateTime.Now;
-                // This reads DateTime.Now again, so it can be a few ticks later than the value
-                // just stored in the field. Both values are local server or client time, not UTC.
-                this.DataPedido = DateTime.Now;
+                // The current time is read once and assigned through the property setter, so
+                // validation and change notification run as for any other assignment.
+                DateTime agora = DateTime.Now;
+                // The value is local server or client time, not UTC.
+                this.DataPedido = agora;
             }
         }
 
