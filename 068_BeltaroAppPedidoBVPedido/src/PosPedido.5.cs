@@ -161,8 +161,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             using (var modelCointainer = new PedidoDomainService())
             {
-                // Any failure, including a null item list, is logged and swallowed, so callers get
-                // no signal that an update failed.
+                // Any failure, including a null item list, is logged and rethrown, so callers are
+                // told that an update failed.
                 try
                 {
                     // An empty list issues no command at all.
@@ -186,8 +186,10 @@ namespace Beltaro.AppPedido.BV.Pedido
                 }
                 catch (Exception ex)
                 {
-                    // Only the log records the failure. The method returns normally afterwards.
+                    // The failure is logged and then passed on to the caller.
                     Log.Error("Erro ao AtualizaValorTrocaTIcket", ex);
+
+                    throw;
                 }
 
             }
@@ -245,7 +247,7 @@ namespace Beltaro.AppPedido.BV.Pedido
                 }
                 catch (Exception ex)
                 {
-                    // Unlike the price update, read errors are logged and then rethrown to the
+                    // As with the price update, read errors are logged and then rethrown to the
                     // caller, so a partial list is never returned.
                     Log.Error("Erro ao ObtemItensTicketPresente", ex);
 
