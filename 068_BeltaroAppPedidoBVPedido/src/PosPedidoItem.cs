@@ -1984,7 +1984,7 @@ namespace Beltaro.AppPedido.BV.Pedido
                 decimal? valorDesconto = this.PrecoBrutoItem - this.DescontoItem;
                 string[] LxHashDecriptado = textoDecriptado.Split('|');
                 decimal? valorNovo = valorAntigo - decimal.Parse(LxHashDecriptado[1],CultureInfo.InvariantCulture);
-                decimal? valorNovoVenda = valorAntigo - valorNovo;
+                decimal? valorNovoVenda = this.PrecoLiquido;
 
                 string produtoAntigo = this.CodSku.Trim() + "|" + this.PrecoBrutoItem.GetValueOrDefault().ToString("0.00",CultureInfo.InvariantCulture).Trim();
                 string produtoAntigoVenda = this.CodSku.Trim() + "|" + valorAntigo.GetValueOrDefault().ToString("0.00",CultureInfo.InvariantCulture).Trim();
