@@ -39,20 +39,20 @@ namespace Beltaro.AppPedido.BV.Pedido
     #endregion //PrivateMembers
     #region MemberProperties
     /// <summary>
-    /// Item has no DataMember, XmlAttribute or validation attributes, so data contract and XML
-    /// serialization leave it out. Its setter only stores the value: it raises no Changing or
-    /// Changed event and runs no validation, so bound views and change tracking never see a new
-    /// Item.
+    /// Item has a DataMember but no XmlAttribute or validation attributes. It is optional in data
+    /// contract messages. Its setter follows the same order as the other tracked setters.
     /// </summary>
+    [DataMemberAttribute(Name = "Item", EmitDefaultValue = true)]
     public global::System.Int16 Item{
        get{
          return this._Item;
        }
        set{
-         // The guard is kept only to match the other setters. Without events it changes nothing
-         // observable.
          if ( this._Item != value ){
+           this.ValidateProperty("Item", value);
+           this.RaiseDataMemberChanging("Item");
            this._Item = value;
+           this.RaiseDataMemberChanged("Item");
          }
        }
     }
