@@ -51,6 +51,8 @@ namespace Beltaro.OmniPOS
             set => SetValue(GestureProperty, value);
         }
 
+        private KeyBinding _keyBinding;
+
         private static void OnPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             // Changes made before the behavior is attached are skipped here; OnAttached builds the
@@ -113,6 +115,7 @@ namespace Beltaro.OmniPOS
                     keyBinding.CommandParameter = CommandParameter;
 
                 element.InputBindings.Add(keyBinding);
+                _keyBinding = keyBinding;
             }
         }
 
@@ -121,11 +124,10 @@ namespace Beltaro.OmniPOS
             var element = AssociatedObject;
             if (element != null)
             {
-                // KeyGesture has no equality operator, so this matches only a binding holding the
-                // same Gesture instance as the current property value.
+                // Matches only the binding this behavior added, whatever gesture it was built with.
                 var existingKeyBinding = element.InputBindings
                     .OfType<KeyBinding>()
-                    .FirstOrDefault(kb => kb.Gesture == Gesture);
+                    .FirstOrDefault(kb => kb == _keyBinding);
 
                 if (existingKeyBinding != null)
                 {
