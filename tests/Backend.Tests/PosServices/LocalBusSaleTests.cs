@@ -64,6 +64,32 @@ namespace Backend.Tests.PosServices
             }
         }
 
+        /// <summary>
+        /// A day's stock file uploaded with the Z report that claims it (StockFilePAFECFUpload), then read back
+        /// (StockFilePAFECF): the claimed file is found in the folder beside the database's, its content and
+        /// the Z report's serial number, date and terminal returned.
+        /// </summary>
+        [Fact]
+        public void StockFileClaimedByAZReportIsReadBack()
+        {
+            using (var bus = new LocalBusRun())
+            {
+                var day = DateTime.Today.ToString("yyyy-MM-dd");
+                var saved = bus.Call($"api/StockFilePAFECFWebApi/StockFilePAFECFUpload?dateTime={day}&zReportSerialNumber=BE0512ECF&zReportDateTime={day}T22:30:00&idTerminal=1",
+                    new JObject { ["StockFilePAFECF"] = "[{\"IdSku\":1,\"Qtde\":10}]" }.ToString());
+                Assert.True((bool)saved["Resultado"], saved.ToString());
+
+                var read = bus.Call($"api/StockFilePAFECFWebApi/StockFilePAFECF?dateTime={day}");
+                Assert.True((bool)read["Resultado"], read.ToString());
+                Assert.True((bool)read["StockFilePAFECFExists"], read.ToString());
+                // Written and read in Encoding.Default, under Mono UTF-8 with its byte order mark.
+                Assert.Equal("[{\"IdSku\":1,\"Qtde\":10}]", ((string)read["SkuListJson"]).TrimStart('\uFEFF'));
+                Assert.Equal("BE0512ECF", (string)read["FirstZReportSerialNumber"]);
+                Assert.Equal(DateTime.Today.AddHours(22.5), (DateTime)read["FirstZReportDateTime"]);
+                Assert.Equal(1, (int)read["FirstZReportIdTerminal"]);
+            }
+        }
+
         private static JObject Item(Guid idPedido, short seq, int idSku, decimal qtde, decimal preco)
         {
             return new JObject
