@@ -69,7 +69,7 @@ namespace Beltaro.OmniPOS.Base.Business
                 "                                ID_SKU_MENOR,\r\n" +
                 "                                ID_TAB_PRECO,\r\n" +
                 "                                MAX(DATA_INI_VIGENCIA) AS DATA_INI_VIGENCIA,\r\n" +
-                "                                MIN(IFNULL(DATA_FIM_VIGENCIA, '999-01-01')) AS DATA_FIM_VIGENCIA\r\n" +
+                "                                IFNULL(DATA_FIM_VIGENCIA, '999-01-01') AS DATA_FIM_VIGENCIA\r\n" +
                 "                            FROM CAT_SKU_PRECO\r\n" +
                 "                            WHERE ID_SKU IS NOT NULL AND ID_TAB_PRECO = (SELECT ID_TAB_PRECO FROM LJV_OPERACAO_VENDA WHERE ID_OPERACAO_VENDA = (SELECT VALOR_PARAMETRO FROM LJV_PARAMETRO WHERE TITULO_PARAMETRO = 'ID_OPERACAO_VENDA')) AND\r\n" +
                 "                                  (DATA_INI_VIGENCIA IS NULL OR DATA_INI_VIGENCIA <= DATETIME(CURRENT_TIMESTAMP, 'LOCALTIME')) AND\r\n" +
@@ -186,7 +186,7 @@ namespace Beltaro.OmniPOS.Base.Business
                 "                                ID_SKU_MENOR,\r\n" +
                 "                                ID_TAB_PRECO,\r\n" +
                 "                                MAX(DATA_INI_VIGENCIA) AS DATA_INI_VIGENCIA,\r\n" +
-                "                                MIN(IFNULL(DATA_FIM_VIGENCIA, '999-01-01')) AS DATA_FIM_VIGENCIA\r\n" +
+                "                                IFNULL(DATA_FIM_VIGENCIA, '999-01-01') AS DATA_FIM_VIGENCIA\r\n" +
                 "                            FROM CAT_SKU_PRECO\r\n" +
                 "                            WHERE ID_ARTIGO IS NOT NULL AND ID_SKU IS NULL AND \r\n" +
                 "                                  ID_TAB_PRECO = (SELECT ID_TAB_PRECO FROM LJV_OPERACAO_VENDA WHERE ID_OPERACAO_VENDA = (SELECT VALOR_PARAMETRO FROM LJV_PARAMETRO WHERE TITULO_PARAMETRO = 'ID_OPERACAO_VENDA')) AND \r\n" +
