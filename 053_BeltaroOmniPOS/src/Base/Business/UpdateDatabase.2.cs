@@ -77,7 +77,7 @@ namespace Beltaro.OmniPOS.Base.Business
                 "                                  INATIVO = 0\r\n" +
                 "                            GROUP BY ID_SKU, ID_SKU_MENOR, ID_TAB_PRECO\r\n" +
                 "                            ORDER BY LX_TIPO_REMARCACAO DESC, DATA_INI_VIGENCIA DESC, DATA_FIM_VIGENCIA\r\n" +
-                "                        ) X ON X.ID_SKU = V.ID_SKU AND X.ID_SKU_MENOR = V.ID_SKU_MENOR AND X.ID_TAB_PRECO = V.ID_TAB_PRECO AND X.DATA_INI_VIGENCIA = V.DATA_INI_VIGENCIA AND X.DATA_FIM_VIGENCIA = IFNULL(V.DATA_FIM_VIGENCIA, '999-01-01')\r\n" +
+                "                        ) X ON X.ID_SKU = V.ID_SKU AND X.ID_SKU_MENOR IS V.ID_SKU_MENOR AND X.ID_TAB_PRECO = V.ID_TAB_PRECO AND X.DATA_INI_VIGENCIA IS V.DATA_INI_VIGENCIA AND X.DATA_FIM_VIGENCIA = IFNULL(V.DATA_FIM_VIGENCIA, '999-01-01')\r\n" +
                 "                    ) P ON P.ID_SKU = A.ID_SKU\r\n" +
                 "                    WHERE A.INATIVO = 0 AND B.INATIVO = 0";
                 }
@@ -195,7 +195,7 @@ namespace Beltaro.OmniPOS.Base.Business
                 "                                  INATIVO = 0\r\n" +
                 "                            GROUP BY ID_ARTIGO, ID_SKU_MENOR, ID_TAB_PRECO\r\n" +
                 "                            ORDER BY LX_TIPO_REMARCACAO DESC, DATA_INI_VIGENCIA DESC, DATA_FIM_VIGENCIA\r\n" +
-                "                        ) X ON X.ID_ARTIGO = V.ID_ARTIGO /*AND X.ID_SKU_MENOR = V.ID_SKU_MENOR */ AND X.ID_TAB_PRECO = V.ID_TAB_PRECO AND X.DATA_INI_VIGENCIA = V.DATA_INI_VIGENCIA AND X.DATA_FIM_VIGENCIA = IFNULL(V.DATA_FIM_VIGENCIA, '999-01-01')\r\n" +
+                "                        ) X ON X.ID_ARTIGO = V.ID_ARTIGO /*AND X.ID_SKU_MENOR = V.ID_SKU_MENOR */ AND X.ID_TAB_PRECO = V.ID_TAB_PRECO AND X.DATA_INI_VIGENCIA IS V.DATA_INI_VIGENCIA AND X.DATA_FIM_VIGENCIA = IFNULL(V.DATA_FIM_VIGENCIA, '999-01-01')\r\n" +
                 "                    ) P ON P.ID_ARTIGO = A.ID_ARTIGO\r\n" +
                 "                    WHERE A.INATIVO = 0 AND B.INATIVO = 0 AND A.ID_SKU NOT IN (SELECT ID_SKU FROM CAT_SKU_PRECO WHERE ID_SKU IS NOT NULL AND ID_TAB_PRECO = (SELECT ID_TAB_PRECO FROM LJV_OPERACAO_VENDA WHERE ID_OPERACAO_VENDA = (SELECT VALOR_PARAMETRO FROM LJV_PARAMETRO WHERE TITULO_PARAMETRO = 'ID_OPERACAO_VENDA')))\r\n" +
                 ")";
