@@ -297,7 +297,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
             if (predicate == null)
                 predicate = it => true;
             // Inner subquery: for each SKU / smaller SKU / price table it takes, among active rows
-            // valid now, the latest start date and the earliest end date. It then joins back to
+            // valid now, the latest start date and that row's end date. It then joins back to
             // CAT_SKU_PRECO to fetch the full row with those dates. Dates compare as text in
             // SQLite, so stored values must sort in the same format as DATETIME(...). Because the
             // price table filter sits in the LEFT JOIN's ON clause, SKUs with no current price in
@@ -350,7 +350,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                                                              ID_SKU_MENOR,
                                                              ID_TAB_PRECO,
                                                              MAX(DATA_INI_VIGENCIA) AS DATA_INI_VIGENCIA,
-                                                             MIN(IFNULL(DATA_FIM_VIGENCIA, '999-01-01') ) AS DATA_FIM_VIGENCIA
+                                                             IFNULL(DATA_FIM_VIGENCIA, '999-01-01') AS DATA_FIM_VIGENCIA
                                                         FROM CAT_SKU_PRECO
                                                        WHERE DATA_INI_VIGENCIA <= DATETIME(CURRENT_TIMESTAMP, 'LOCALTIME') AND 
                                                              DATA_FIM_VIGENCIA >= DATETIME(CURRENT_TIMESTAMP, 'LOCALTIME') AND 
@@ -421,7 +421,7 @@ LEFT JOIN LJV_UNIDADE_MEDIDA L ON B.ID_UNIDADE_MEDIDA = L.ID_UNIDADE_MEDIDA
             ID_SKU_MENOR,
             ID_TAB_PRECO,
             MAX(DATA_INI_VIGENCIA) AS DATA_INI_VIGENCIA,
-            MIN(IFNULL(DATA_FIM_VIGENCIA, '999-01-01')) AS DATA_FIM_VIGENCIA
+            IFNULL(DATA_FIM_VIGENCIA, '999-01-01') AS DATA_FIM_VIGENCIA
         FROM CAT_SKU_PRECO
         WHERE ID_TAB_PRECO = ? AND
               (DATA_INI_VIGENCIA IS NULL OR DATA_INI_VIGENCIA <= DATETIME(CURRENT_TIMESTAMP, 'LOCALTIME')) AND 
