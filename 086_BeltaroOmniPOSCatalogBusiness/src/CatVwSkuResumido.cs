@@ -362,7 +362,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                                                                 DATA_INI_VIGENCIA DESC
                                                   )
                                                   X ON X.ID_SKU = V.ID_SKU AND 
-                                                       X.ID_SKU_MENOR = V.ID_SKU_MENOR AND 
+                                                       X.ID_SKU_MENOR IS V.ID_SKU_MENOR AND 
                                                        X.ID_TAB_PRECO = V.ID_TAB_PRECO AND 
                                                        X.DATA_INI_VIGENCIA = V.DATA_INI_VIGENCIA AND 
                                                        X.DATA_FIM_VIGENCIA = V.DATA_FIM_VIGENCIA
@@ -429,7 +429,7 @@ LEFT JOIN LJV_UNIDADE_MEDIDA L ON B.ID_UNIDADE_MEDIDA = L.ID_UNIDADE_MEDIDA
               INATIVO = 0
         GROUP BY ID_SKU, ID_SKU_MENOR, ID_TAB_PRECO
         ORDER BY LX_TIPO_REMARCACAO DESC, DATA_INI_VIGENCIA DESC, DATA_FIM_VIGENCIA
-    ) X ON X.ID_SKU = V.ID_SKU AND X.ID_SKU_MENOR = V.ID_SKU_MENOR AND X.ID_TAB_PRECO = V.ID_TAB_PRECO AND X.DATA_INI_VIGENCIA = V.DATA_INI_VIGENCIA AND  X.DATA_FIM_VIGENCIA = IFNULL(V.DATA_FIM_VIGENCIA, '999-01-01')
+    ) X ON X.ID_SKU = V.ID_SKU AND X.ID_SKU_MENOR IS V.ID_SKU_MENOR AND X.ID_TAB_PRECO = V.ID_TAB_PRECO AND X.DATA_INI_VIGENCIA IS V.DATA_INI_VIGENCIA AND  X.DATA_FIM_VIGENCIA = IFNULL(V.DATA_FIM_VIGENCIA, '999-01-01')
 ) P ON P.ID_SKU = A.ID_SKU 
 WHERE A.INATIVO = 0 AND B.INATIVO = 0";
 
