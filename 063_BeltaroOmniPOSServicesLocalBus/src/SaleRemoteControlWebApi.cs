@@ -46,13 +46,21 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
         /// <summary>
         /// Thread entry for the InThread mode. It passes null and false for the third and fourth
-        /// arguments of SaleRemoteControl in the same way as the Single branch.
+        /// arguments of SaleRemoteControl in the same way as the Single branch. An exception becomes
+        /// a failure result, so that neither the request nor the service is left behind.
         /// </summary>
         public void SaleRemoteControlInternal(Guid idPedido, short? idMotivoDesconto, Beltaro.OmniPOS.ServiceClient.Customer.CrmPfj crmPfj = null, bool finalizaVenda = true, string cpfCnpj = "", string email = "", 
                                                 bool desabilitaImpressora = false, bool isFaturamentoAutomatico = false)
         {
-            using (var SaleRemoteControlClass = new SaleRemoteControlClass())
-                SaleRemoteControlResult = SaleRemoteControlClass.SaleRemoteControl(idPedido, idMotivoDesconto, null, false, crmPfj, finalizaVenda, cpfCnpj, email, desabilitaImpressora, isFaturamentoAutomatico);
+            try
+            {
+                using (var SaleRemoteControlClass = new SaleRemoteControlClass())
+                    SaleRemoteControlResult = SaleRemoteControlClass.SaleRemoteControl(idPedido, idMotivoDesconto, null, false, crmPfj, finalizaVenda, cpfCnpj, email, desabilitaImpressora, isFaturamentoAutomatico);
+            }
+            catch (Exception ex) when (!(ex is ThreadAbortException))
+            {
+                SaleRemoteControlResult = new SaleRemoteControlResult() { Resultado = false, MensagemErro = new System.Collections.Generic.List<string>() { $"Erro no serviço.\n\n{ex}" } };
+            }
         }
 
         /// <summary>
@@ -763,8 +771,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     SaleRemoteControlResult = new SaleRemoteControlResult() { Resultado = false, MensagemErro = new System.Collections.Generic.List<string>() { $"Erro no serviço.\n\n{ex}" } };
                     return SaleRemoteControlResult;
                 }
-                // Polls every 50 ms with no timeout; an exception inside the worker leaves the
-                // field null and this request never returns.
+                // Polls every 50 ms with no timeout; the worker sets the field on every path.
                 while (SaleRemoteControlResult == null)
                 {
                     Thread.Sleep(50);
@@ -857,8 +864,15 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
         public void CancelSaleRemoteControlThread(Guid idAtendimento, short? idMotivoCancelamento, bool desabilitaImpressora = false)
         {
-            using (var saleRemoteControlClass = new SaleRemoteControlClass())
-                this.CancelSaleRemoteControlResult = saleRemoteControlClass.CancelSaleRemoteControl(idAtendimento, idMotivoCancelamento, desabilitaImpressora);
+            try
+            {
+                using (var saleRemoteControlClass = new SaleRemoteControlClass())
+                    this.CancelSaleRemoteControlResult = saleRemoteControlClass.CancelSaleRemoteControl(idAtendimento, idMotivoCancelamento, desabilitaImpressora);
+            }
+            catch (Exception ex) when (!(ex is ThreadAbortException))
+            {
+                this.CancelSaleRemoteControlResult = new CancelSaleRemoteControlResult() { Resultado = false, MensagemErro = new System.Collections.Generic.List<string>() { $"Erro no serviço.\n\n{ex}" } };
+            }
         }
 
         [HttpGet]
