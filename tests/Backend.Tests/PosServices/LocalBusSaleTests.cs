@@ -11,7 +11,8 @@ namespace Backend.Tests.PosServices
     /// control's actions: the terminal opened for a cash operator, a pre-sale of two items (one an
     /// unknown product) with a cash payment handed in, the terminal's status, the terminal closed.
     /// Turning the pre-sale into a sale (SaleRemoteControl) first loads the fiscal parametrization
-    /// file, which is encrypted with a key the tree does not hold, so that step is not run here.
+    /// file, which is encrypted with a key the tree does not hold, so a sale stops there (only its
+    /// failure is run here).
     /// </summary>
     public class LocalBusSaleTests
     {
@@ -61,6 +62,37 @@ namespace Backend.Tests.PosServices
                     Assert.Equal(idCaixaCtrl, period.IdCaixaCtrl);
                     Assert.NotNull(period.DataHoraFechamento);
                 }
+            }
+        }
+
+        /// <summary>
+        /// A pre-sale turned into a sale (SaleRemoteControl, run on the bus's worker thread) that cannot go on,
+        /// the fiscal parametrization file missing: the sale answers its failure and the bus keeps serving (a terminal
+        /// opens after it).
+        /// </summary>
+        [Fact]
+        public void AFailedRemoteControlSaleAnswersItsErrorAndTheBusKeepsRunning()
+        {
+            using (var bus = new LocalBusRun())
+            {
+                var idPedido = Guid.NewGuid();
+                var preSale = new JObject
+                {
+                    ["IdPedido"] = idPedido,
+                    ["IdLoja"] = 1,
+                    ["DataPedido"] = DateTime.Today,
+                    ["IdTabPreco"] = 1,
+                    ["LjvPedidoItemList"] = new JArray(Item(idPedido, 1, LocalBusRun.Produto, 1, 49.90m)),
+                    ["LjvPedidoPgtoList"] = new JArray(new JObject { ["IdPedidoPgto"] = Guid.NewGuid(), ["IdPedido"] = idPedido, ["LxIdTipoPgto"] = (byte)LxTipoPgtoEnum.Dinheiro, ["Parcela"] = 1, ["Valor"] = 49.90m })
+                };
+                Assert.True((bool)bus.Call("api/LjvPedidoWebApi/SubmitPreSale", preSale.ToString())["Resultado"]);
+
+                var sale = bus.Call($"api/SaleRemoteControlWebApi/SaleRemoteControl?idPedido={idPedido}", "null");
+                Assert.False((bool)sale["Resultado"], sale.ToString());
+                Assert.NotEmpty(sale["MensagemErro"]);
+
+                var open = bus.Call($"api/CashCtrlRemoteControlWebApi/OpenTerminalRemoteControl?idGerente={LocalBusRun.Gerente}&idOperadorCaixa={LocalBusRun.Operador}");
+                Assert.True((bool)open["Resultado"], open.ToString());
             }
         }
 
