@@ -144,6 +144,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
                 if (operacaoVenda == null)
                 {
+                    resultado.Resultado = false;
                     resultado.MensagemErro.Add("Operação de venda não encontrada.\nVerifique o parâmetro \"ID_OPERACAO_VENDA\"");
                     return resultado;
                 }
