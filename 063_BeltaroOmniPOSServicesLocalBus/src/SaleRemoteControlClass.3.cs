@@ -29,6 +29,8 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
             // The result starts from the OpenDatabase outcome, so database errors carry through.
             functionResult.CopyPropertiesFrom(OpenDatabase());
+            if (!functionResult.Resultado)
+                return functionResult;
 
             SaleRemoteControlWebApi webApi = new SaleRemoteControlWebApi()
             {
