@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using Beltaro.OmniPOS;
 using Newtonsoft.Json.Linq;
@@ -119,6 +121,34 @@ namespace Backend.Tests.PosServices
                 Assert.Equal("BE0512ECF", (string)read["FirstZReportSerialNumber"]);
                 Assert.Equal(DateTime.Today.AddHours(22.5), (DateTime)read["FirstZReportDateTime"]);
                 Assert.Equal(1, (int)read["FirstZReportIdTerminal"]);
+            }
+        }
+
+        /// <summary>
+        /// A slave terminal at batch 9 asks the master's bus for its changes (GenerateAllChanges) while the master's
+        /// cache holds batches 9 and 10: the package it then downloads (DownloadFile) runs batch 9's script before
+        /// batch 10's (the scripts run in the order of their names).
+        /// </summary>
+        [Fact]
+        public void TheSlavePackageKeepsTheBatchesInTheirOrder()
+        {
+            using (var bus = new LocalBusRun())
+            {
+                var cache = Path.Combine(Path.GetDirectoryName(bus.DatabaseFile), "Cache");
+                foreach (var batch in new[] { 9, 10 })
+                    using (var zip = ZipFile.Open(Path.Combine(Directory.CreateDirectory(Path.Combine(cache, batch.ToString())).FullName, $"Change-{batch}.zip"), ZipArchiveMode.Create))
+                    using (var writer = new StreamWriter(zip.CreateEntry("Database.sql").Open()))
+                        writer.Write($"-- batch {batch}");
+
+                var request = bus.Call("api/DatabaseWebApi/GenerateAllChanges", new JObject { ["CurrentBatchLoja"] = 9 }.ToString());
+                Assert.True((bool)request["Resultado"], request.ToString());
+                var until = DateTime.Now.AddSeconds(30);
+                JToken download;
+                while (!(bool)(download = bus.Call($"api/DatabaseWebApi/DownloadFile?requestId={request["RequestId"]}"))["Resultado"] && DateTime.Now < until)
+                    System.Threading.Thread.Sleep(500);
+
+                using (var package = new ZipArchive(new MemoryStream(Convert.FromBase64String((string)download["ConteudoArquivo"]))))
+                    Assert.Equal(new[] { "-- batch 9", "-- batch 10" }, package.Entries.OrderBy(it => it.Name, StringComparer.Ordinal).Select(it => new StreamReader(it.Open()).ReadToEnd()));
             }
         }
 
