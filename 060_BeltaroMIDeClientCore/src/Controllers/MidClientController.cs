@@ -92,7 +92,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
                 int count = 0;
                 foreach (var v in parameterType)
                 {
-                    var valor = JsonSerializer.Deserialize(inf.entrada[0].ToString(), v.ParameterType);
+                    var valor = JsonSerializer.Deserialize(inf.entrada[count].ToString(), v.ParameterType);
 					parameters[count] = valor;
                     count++;
                 }
