@@ -66,12 +66,12 @@ namespace Beltaro.Mid_e.Client.Controllers
             //Caso tenha parâmetros
             if (parametros.Count() > 0)
             {
-                //para cada parâmetro vai substituir o valor passado juntamente com a chamada da API (inf.entrada[0])
+                //para cada parâmetro vai substituir o valor passado juntamente com a chamada da API (inf.entrada[cont])
                 object[] Params = new object[parametros.Count()];
 
-                // Every parameter is deserialized from the same entrada[0], not from the element
-                // at its own index. Empty or null entrada throws. Each parameter type must be
-                // deserializable from that JSON.
+                // Each parameter is deserialized from the element of entrada at its own index.
+                // Empty or null entrada, or fewer elements than parameters, throws. Each parameter
+                // type must be deserializable from its JSON.
                 int cont = 0;
                 foreach (var p in parametros)
                 {
@@ -79,7 +79,7 @@ namespace Beltaro.Mid_e.Client.Controllers
                     var param = p.ParameterType;
 
                     //passa os valores JSON para um objeto do tipo do parâmetro
-                    var strJsonParametro = JsonConvert.DeserializeObject(inf.entrada[0].ToString(), param);
+                    var strJsonParametro = JsonConvert.DeserializeObject(inf.entrada[cont].ToString(), param);
 
                     Params[cont] = strJsonParametro;
                     cont = cont + 1;
