@@ -117,9 +117,9 @@ namespace Beltaro.Mid_e.Client.Controllers
         }
 
         /// <summary>
-        /// Returns null when no issuer uses the fiscal integrator, when the device reports MC042,
-        /// or when any exception is thrown, since retornoPadrao starts empty only after an earlier
-        /// assignment; callers must treat null as not ready.
+        /// Returns null when no issuer uses the fiscal integrator or when any exception is thrown,
+        /// since retornoPadrao starts empty only after an earlier assignment; callers must treat
+        /// null as not ready.
         /// </summary>
         [HttpGet]
         public RetornoPadrao ConsultaIntegrador()
@@ -153,7 +153,7 @@ namespace Beltaro.Mid_e.Client.Controllers
                     }
 
                     // MC042 is mapped to the invalid security-id error, which is logged with a
-                    // timestamp but not returned to the caller.
+                    // timestamp and returned to the caller.
                     if (retornoConsultaSAT.cStat == "MC042")
                     {
                         retornoPadrao = _erros.RetornaErro(CodErro.SAT_SECID_INVALIDO, new string[] { "" });
@@ -166,8 +166,6 @@ namespace Beltaro.Mid_e.Client.Controllers
                             Metodo = "IntegradorController.ConsultaIntegrador",
                             oObjeto = retornoPadrao
                         });
-
-                        retornoPadrao = null;
                     }
                     else
                     {
