@@ -36,6 +36,18 @@ namespace Backend.Core.Tests.ClientCoreHost
             }
         }
 
+        [Fact]
+        public void The_Login_pages_sign_in_leads_on_without_the_password_in_the_address()
+        {
+            using (var host = new ClientCoreProcess("http://127.0.0.1:9/"))
+            {
+                var signIn = host.PostForm("login", "login-start", ("UserName", "mide.servidor"), ("Password", "Segredo1"),
+                    ("EmissorPrincipalCNPJ", CentralApi.Cnpj), ("UrlConnection", "2"));
+                Assert.Equal(HttpStatusCode.Redirect, signIn.StatusCode);
+                Assert.DoesNotContain("Segredo1", signIn.Headers.Location.ToString());
+            }
+        }
+
         /// <summary>The Login page's sign-in (the central's user), then the DataBase page's SQLite; the page it ends on.</summary>
         internal static System.Net.Http.HttpResponseMessage SetUp(ClientCoreProcess host)
         {
