@@ -1039,7 +1039,7 @@ namespace Beltaro.OmniPOS.Invoice
                         pCOFINS = impostoCOFINS != null ? (Decimal?)impostoCOFINS.TaxaImposto : null,
                         vCOFINS = impostoCOFINS != null ? (Decimal?)impostoCOFINS.ValorImposto : null,
                         vTotTrib = itemTotTrib,
-                        CEST = enviaCEST ? item.CatSkuRef.CodCest.Trim() : "",
+                        CEST = enviaCEST ? (item.CatSkuRef.CodCest ?? "").Trim() : "",
                         vBcFCP = impostoFCP != null ? (Decimal?)impostoFCP.BaseImposto : null,
                         pFCP = impostoFCP != null ? (Decimal?)impostoFCP.TaxaImposto : null,
                         vFCP = impostoFCP != null ? (Decimal?)impostoFCP.ValorImposto : null,
