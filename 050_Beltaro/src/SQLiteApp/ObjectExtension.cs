@@ -269,8 +269,8 @@ namespace SQLiteApp
         public static IList<T> AsType<T>(this IEnumerable source)
         {
             // The new list is created from source's runtime type, so that type must have a
-            // parameterless constructor and implement IList<T>.
-            IList<T> list = Activator.CreateInstance(source.GetType()) as IList<T>;
+            // parameterless constructor. When it does not implement IList<T>, a List<T> is used.
+            IList<T> list = Activator.CreateInstance(source.GetType()) as IList<T> ?? new List<T>();
 
             foreach (Object item in source)
             {
@@ -461,9 +461,9 @@ namespace SQLiteApp
                         object t = null;
 
                         // The element type comes from the new list's first generic argument, so
-                        // the list type must be generic. Primitives and strings are added as they
+                        // the list type must be generic. Value types and strings are added as they
                         // are.
-                        if (list.GetType().GenericTypeArguments[0].GetTypeInfo().IsPrimitive || list.GetType().GenericTypeArguments[0] == typeof(string))
+                        if (list.GetType().GenericTypeArguments[0].GetTypeInfo().IsValueType || list.GetType().GenericTypeArguments[0] == typeof(string))
                         {
                             t = list2[i];
                         }
@@ -558,7 +558,7 @@ namespace SQLiteApp
 
                     // The property type must be one that Convert.ChangeType can target from a
                     // string.
-                    type.SetPropertyValue(Propriedade.Name, Convert.ChangeType(value, Propriedade.PropertyType, culture));
+                    type.SetPropertyValue(Propriedade.Name, string.IsNullOrEmpty(value) && Propriedade.PropertyType.GetTypeInfo().IsValueType ? Activator.CreateInstance(Propriedade.PropertyType) : Convert.ChangeType(value, Propriedade.PropertyType, culture));
                 }
                 else
                 {
