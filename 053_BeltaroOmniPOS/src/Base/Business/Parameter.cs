@@ -127,7 +127,7 @@ namespace Beltaro.OmniPOS.Base.Business
                     Guid.TryParse(_Parameters[parameter].CurrentValue.ToString(), out guid);
                     return (T)(object)guid;
                 }
-                return (T)Convert.ChangeType(_Parameters[parameter].CurrentValue, typeof(T));
+                return (T)Convert.ChangeType(_Parameters[parameter].CurrentValue, typeof(T), new CultureInfo("pt-BR"));
             }
 
             parameter = parameter.TrimEnd();
