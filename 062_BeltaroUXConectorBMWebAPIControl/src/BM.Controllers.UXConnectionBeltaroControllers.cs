@@ -300,7 +300,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 object result = item.GetPropertyValue(navigation);
                 if (result is LOJA_VENDA_PGTO)
                     return new[] { (LOJA_VENDA_PGTO)result }.AsQueryable();
-                return ((IEnumerable<LOJA_VENDA_PGTO>)result).AsQueryable();
+                return ((IEnumerable<LOJA_VENDA_PGTO>)result ?? Enumerable.Empty<LOJA_VENDA_PGTO>()).AsQueryable();
             }
             return null;
         }

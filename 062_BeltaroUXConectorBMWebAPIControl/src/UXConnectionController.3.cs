@@ -270,7 +270,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (_result is LJV_CAIXA_CTRL)
                     return (new LJV_CAIXA_CTRL[] { (LJV_CAIXA_CTRL)_result }).AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_CTRL>)_result).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_CTRL>)_result ?? Enumerable.Empty<LJV_CAIXA_CTRL>()).AsQueryable();
             }
 
             return null;
@@ -359,7 +359,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (_result is LJV_ATENDIMENTO)
                     return (new LJV_ATENDIMENTO[] { (LJV_ATENDIMENTO)_result }).AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO>)_result).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO>)_result ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable();
             }
 
             return null;
@@ -379,7 +379,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 if (_result is LJV_ATENDIMENTO_ITEM)
                     return (new LJV_ATENDIMENTO_ITEM[] { (LJV_ATENDIMENTO_ITEM)_result }).AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)_result).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)_result ?? Enumerable.Empty<LJV_ATENDIMENTO_ITEM>()).AsQueryable();
             }
 
             return null;

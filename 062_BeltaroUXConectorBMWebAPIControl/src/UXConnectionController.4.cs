@@ -45,7 +45,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<LJV_ATENDIMENTO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO>)navigationValue ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable();
                 }
             }
             return null;
@@ -65,7 +65,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<LJV_ATENDIMENTO_PGTO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_PGTO>)navigationValue ?? Enumerable.Empty<LJV_ATENDIMENTO_PGTO>()).AsQueryable();
                 }
             }
             return null;
@@ -100,7 +100,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<LJV_ATENDIMENTO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO>)navigationValue ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable();
                 }
             }
             return null;

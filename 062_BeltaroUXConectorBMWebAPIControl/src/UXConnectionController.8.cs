@@ -172,7 +172,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
                     }.AsQueryable();
 
                 return ((System.Collections.Generic.ICollection<PRODUTOS>) _produto_cores
-                    .GetPropertyValue(navigation)).AsQueryable();
+                    .GetPropertyValue(navigation) ?? Enumerable.Empty<PRODUTOS>()).AsQueryable();
             }
             return null;
         } 
@@ -252,7 +252,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
                     }.AsQueryable();
 
                 return ((System.Collections.Generic.ICollection<PRODUTOS_GRIFFES>) _produtos
-                    .GetPropertyValue(navigation)).AsQueryable();
+                    .GetPropertyValue(navigation) ?? Enumerable.Empty<PRODUTOS_GRIFFES>()).AsQueryable();
             }
             return null;
         } 
@@ -273,7 +273,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
                     }.AsQueryable();
 
                 return ((System.Collections.Generic.ICollection<PRODUTOS_LINHAS>) _produtos
-                    .GetPropertyValue(navigation)).AsQueryable();
+                    .GetPropertyValue(navigation) ?? Enumerable.Empty<PRODUTOS_LINHAS>()).AsQueryable();
             }
             return null;
         } 
@@ -294,7 +294,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
                     }.AsQueryable();
 
                 return ((System.Collections.Generic.ICollection<PRODUTOS_TIPOS>) _produtos
-                    .GetPropertyValue(navigation)).AsQueryable();
+                    .GetPropertyValue(navigation) ?? Enumerable.Empty<PRODUTOS_TIPOS>()).AsQueryable();
             }
             return null;
         } 
@@ -315,7 +315,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
                     }.AsQueryable();
 
                 return ((System.Collections.Generic.ICollection<PRODUTOS_SUBGRUPO>) _produtos
-                    .GetPropertyValue(navigation)).AsQueryable();
+                    .GetPropertyValue(navigation) ?? Enumerable.Empty<PRODUTOS_SUBGRUPO>()).AsQueryable();
             }
             return null;
         } 
@@ -336,7 +336,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
                     }.AsQueryable();
 
                 return ((System.Collections.Generic.ICollection<PRODUTOS_TAMANHOS>) _produtos
-                    .GetPropertyValue(navigation)).AsQueryable();
+                    .GetPropertyValue(navigation) ?? Enumerable.Empty<PRODUTOS_TAMANHOS>()).AsQueryable();
             }
             return null;
         } 
@@ -357,7 +357,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
                     }.AsQueryable();
 
                 return ((System.Collections.Generic.ICollection<PRODUTOS_SUBCATEGORIA>) _produtos
-                    .GetPropertyValue(navigation)).AsQueryable();
+                    .GetPropertyValue(navigation) ?? Enumerable.Empty<PRODUTOS_SUBCATEGORIA>()).AsQueryable();
             }
             return null;
         } 
@@ -378,7 +378,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
                     }.AsQueryable();
 
                 return ((System.Collections.Generic.ICollection<COLECOES>) _produtos
-                    .GetPropertyValue(navigation)).AsQueryable();
+                    .GetPropertyValue(navigation) ?? Enumerable.Empty<COLECOES>()).AsQueryable();
             }
             return null;
         } 
@@ -457,7 +457,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers {
                     }.AsQueryable();
 
                 return ((System.Collections.Generic.ICollection<PRODUTO_CORES>) _produtos_barra
-                    .GetPropertyValue(navigation)).AsQueryable();
+                    .GetPropertyValue(navigation) ?? Enumerable.Empty<PRODUTO_CORES>()).AsQueryable();
             }
             return null;
         }

@@ -148,7 +148,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                     return new[] { result as TABELAS_PRECO }.AsQueryable();
                 }
 
-                return ((IEnumerable<TABELAS_PRECO>)result).AsQueryable();
+                return ((IEnumerable<TABELAS_PRECO>)result ?? Enumerable.Empty<TABELAS_PRECO>()).AsQueryable();
             }
             return null;
         }
@@ -166,7 +166,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                     return new[] { result as PRODUTO_CORES }.AsQueryable();
                 }
 
-                return ((IEnumerable<PRODUTO_CORES>)result).AsQueryable();
+                return ((IEnumerable<PRODUTO_CORES>)result ?? Enumerable.Empty<PRODUTO_CORES>()).AsQueryable();
             }
             return null;
         }
@@ -194,7 +194,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                     return new[] { result as TABELAS_PRECO }.AsQueryable();
                 }
 
-                return ((IEnumerable<TABELAS_PRECO>)result).AsQueryable();
+                return ((IEnumerable<TABELAS_PRECO>)result ?? Enumerable.Empty<TABELAS_PRECO>()).AsQueryable();
             }
             return null;
         }
@@ -210,7 +210,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                     return new[] { result as PRODUTOS }.AsQueryable();
                 }
 
-                return ((IEnumerable<PRODUTOS>)result).AsQueryable();
+                return ((IEnumerable<PRODUTOS>)result ?? Enumerable.Empty<PRODUTOS>()).AsQueryable();
             }
             return null;
         }
@@ -238,7 +238,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                     return new[] { result as PRODUTOS_CATEGORIA }.AsQueryable();
                 }
 
-                return ((IEnumerable<PRODUTOS_CATEGORIA>)result).AsQueryable();
+                return ((IEnumerable<PRODUTOS_CATEGORIA>)result ?? Enumerable.Empty<PRODUTOS_CATEGORIA>()).AsQueryable();
             }
             return null;
         }
@@ -281,7 +281,7 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
                     return new[] { result as PRODUTOS_GRUPO }.AsQueryable();
                 }
 
-                return ((IEnumerable<PRODUTOS_GRUPO>)result).AsQueryable();
+                return ((IEnumerable<PRODUTOS_GRUPO>)result ?? Enumerable.Empty<PRODUTOS_GRUPO>()).AsQueryable();
             }
             return null;
         }
