@@ -57,6 +57,19 @@ namespace Backend.Tests.WebApiDS
         }
 
         [Fact]
+        public void ASaleWithNoReturnReasonLeadsToAnEmptyReturnReasonFeed()
+        {
+            var folder = NewDatabase();
+            using (var connection = PosDatabase.Open(folder))
+                PosDatabase.Insert(connection, "LOJA_VENDA", ("CODIGO_FILIAL", "F1"), ("TICKET", "T1"), ("DATA_VENDA", "2020-01-01 00:00:00"));
+            using (var site = new WebSite("062_BeltaroUXConectorBMWebAPIControl", folder))
+            {
+                var feed = CustomerWebApiTests.Send(site.Url + "POSConectorBM/LOJA_VENDA(CODIGO_FILIAL='F1',TICKET='T1',DATA_VENDA=datetime'2020-01-01')/LOJA_MOTIVO_DEVOLUCAO", null);
+                Assert.Empty(JObject.Parse(feed)["value"]);
+            }
+        }
+
+        [Fact]
         public void RefusesAFilterOnAPropertyTheSetHasNot()
         {
             using (var site = new WebSite("062_BeltaroUXConectorBMWebAPIControl", NewDatabase()))
