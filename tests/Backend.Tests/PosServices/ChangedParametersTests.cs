@@ -44,5 +44,25 @@ namespace Backend.Tests.PosServices
                 File.Delete(file);
             }
         }
+
+        /// <summary>A double parameter read a second time, from the cache, reads as the first time.</summary>
+        [Fact]
+        public void ReadsACachedDoubleParameterAsItsFirstRead()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "pos-parameters-" + Guid.NewGuid().ToString("N") + ".sqlite");
+            PosFolder.CreateDatabase(file, new Dictionary<string, string> { ["CACHED_RATE"] = "1.5" });
+            DatabaseModel.Connection = new SQLiteConnection(file);
+            try
+            {
+                Assert.Equal(1.5, Parameter.GetParameter<double>("CACHED_RATE"));
+                Assert.Equal(1.5, Parameter.GetParameter<double>("CACHED_RATE"));
+            }
+            finally
+            {
+                DatabaseModel.Connection.Close();
+                DatabaseModel.Connection = null;
+                File.Delete(file);
+            }
+        }
     }
 }
