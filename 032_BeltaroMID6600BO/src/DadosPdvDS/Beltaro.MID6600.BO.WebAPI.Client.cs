@@ -608,7 +608,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		/// </summary>
 		[System.Runtime.Serialization.DataMember(Name="IdNota", EmitDefaultValue=true)]
 		[Editable(true), Display(Name="", Description="", Order=0, AutoGenerateField = true, GroupName="", ResourceType=null), BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="")]
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		public int? IdNota 
 		{
 		    get { return _IdNota; }
@@ -746,7 +746,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		/// </summary>
 		[System.Runtime.Serialization.DataMember(Name="IdNotaLoteMovEmail", EmitDefaultValue=true)]
 		[Editable(true), Display(Name="", Description="", Order=0, AutoGenerateField = true, GroupName="", ResourceType=null)]
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		public int? IdNotaLoteMovEmail 
 		{
 		    get { return _IdNotaLoteMovEmail; }

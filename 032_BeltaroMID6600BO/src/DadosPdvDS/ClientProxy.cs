@@ -81,7 +81,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
             }
         }
         
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(Name="aguardandoContingencia", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="", Description="", GroupName="", Order=0, AutoGenerateField=true, ResourceType=null)]
@@ -107,7 +107,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
             }
         }
         
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(Name="aguardandoRetornoContingencia", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="", Description="", GroupName="", Order=0, AutoGenerateField=true, ResourceType=null)]
@@ -159,7 +159,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
             }
         }
         
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(Name="processoIncompleto", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="", Description="", GroupName="", Order=0, AutoGenerateField=true, ResourceType=null)]
@@ -185,7 +185,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
             }
         }
         
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(Name="autorizadasDia", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="", Description="", GroupName="", Order=0, AutoGenerateField=true, ResourceType=null)]
@@ -198,7 +198,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
             }
         }
         
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(Name="rejeicoesDia", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="", Description="", GroupName="", Order=0, AutoGenerateField=true, ResourceType=null)]
@@ -211,7 +211,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
             }
         }
         
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(Name="pendentesIntegracao", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="", Description="", GroupName="", Order=0, AutoGenerateField=true, ResourceType=null)]
@@ -379,7 +379,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
             }
         }
         
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute(Name="exigeIndentificacaoDestinatario", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="", Description="", GroupName="", Order=0, AutoGenerateField=true, ResourceType=null)]
@@ -392,7 +392,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
             }
         }
         
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute(Name="ufUtilizaSerieContingencia", EmitDefaultValue=true)]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name="", Description="", GroupName="", Order=0, AutoGenerateField=true, ResourceType=null)]

@@ -91,7 +91,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             set { this._xml = value; }
         }
 
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [global::System.ComponentModel.DataAnnotations.EditableAttribute(true, AllowInitialValue=true)]
         [global::System.ComponentModel.DataAnnotations.Display(Name="", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [System.Runtime.Serialization.DataMemberAttribute(Name = "GeraDanfe", EmitDefaultValue = true)]
@@ -101,7 +101,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             set { this._GeraDanfe = value; }
         }
 
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [global::System.ComponentModel.DataAnnotations.EditableAttribute(true, AllowInitialValue=true)]
         [global::System.ComponentModel.DataAnnotations.Display(Name="", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [System.Runtime.Serialization.DataMemberAttribute(Name = "DevolveXml", EmitDefaultValue = true)]
@@ -121,7 +121,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             set { this._tpDanfe = value; }
         }
 
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [global::System.ComponentModel.DataAnnotations.EditableAttribute(true, AllowInitialValue=true)]
         [global::System.ComponentModel.DataAnnotations.Display(Name="", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [System.Runtime.Serialization.DataMemberAttribute(Name = "GeraDanfeHTML", EmitDefaultValue = true)]

@@ -95,7 +95,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
         }
 
-        [XmlAttribute, Editable(true), Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null), DataMemberAttribute(EmitDefaultValue = true)]
+        [XmlElement, Editable(true), Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null), DataMemberAttribute(EmitDefaultValue = true)]
         public System.Nullable<bool> DevolveXml
         {
             get
