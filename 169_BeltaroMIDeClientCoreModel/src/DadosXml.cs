@@ -68,7 +68,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         /// than reading it as false.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "GeraDanfe", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, GroupName = "", AutoGenerateField = true)]
         public System.Nullable<System.Boolean> GeraDanfe
@@ -87,7 +87,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         /// Nullable like GeraDanfe, so null and false are separate states.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "DevolveXml", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, GroupName = "", AutoGenerateField = true)]
         public System.Nullable<System.Boolean> DevolveXml
@@ -122,7 +122,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         }
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "GeraDanfeHTML", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, GroupName = "", AutoGenerateField = true)]
         public System.Nullable<System.Boolean> GeraDanfeHTML
@@ -417,7 +417,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         /// Nullable, so leaving it unset is distinct from asking for no 56 mm output.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Name = "GeraDanfe56mm", EmitDefaultValue = true)]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.Editable(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "", Description = "", Order = 0, GroupName = "", AutoGenerateField = true)]
         public System.Nullable<System.Boolean> GeraDanfe56mm
