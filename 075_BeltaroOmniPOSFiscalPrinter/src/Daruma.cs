@@ -258,7 +258,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             // A zero or positive value sends "1" and a negative one sends "3". The value goes in
             // cents, e.g. 2.50 becomes "00000000250".
             AddParameter(itemDiscount >= 0 ? "1" : "3"); // Desconto ou acréscimo
-            AddParameter(string.Format("{0:00000000000}", itemDiscount * 100));
+            AddParameter(string.Format("{0:00000000000}", Math.Abs(itemDiscount) * 100));
 
             return ExecuteCommand();
         }
@@ -437,7 +437,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             // 3 starts at 50, so the reply must reach 305 characters.
             for (int j = 0; j < 20; j++)
             {
-                if (Return[5 + (15 * j)].Equals("ÿ"))
+                if (Return[5 + (15 * j)].Equals('ÿ'))
                 {
                     NonFiscalTitles.Add("");
                 }
@@ -494,7 +494,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
                 for (int j = 0; j < 20; j++)
                 {
-                    if (Return.Substring(5 + (5 * j), 13) == "ÿ")
+                    if (Return[5 + (13 * j)] == 'ÿ')
                     {
                         PaymentValues.Add(0);
                     }
@@ -581,7 +581,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                 ClearBuffers();
                 AddCommand("F");
                 AddCommand(227);
-                AddParameter((value * 100).ToString());
+                AddParameter((value * 100).ToString("0"));
                 AddParameter("ÿ");
 
                 return ExecuteCommand();
@@ -592,7 +592,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                 ClearBuffers();
                 AddCommand("F");
                 AddCommand(236);
-                AddParameter((value * 100).ToString());
+                AddParameter((value * 100).ToString("0"));
                 AddParameter("ÿ");
 
                 return ExecuteCommand();
@@ -609,7 +609,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             ClearBuffers();
             AddCommand("F");
             AddCommand(220);
-            AddParameter((value * 100).ToString());
+            AddParameter((value * 100).ToString("0"));
             AddParameter("0");
             AddParameter("00000000000");
             // If 220 or 223 fails, command 229 (also used by CancelNonFiscalReceipt) is sent and
@@ -642,7 +642,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                 ClearBuffers();
                 AddCommand("F");
                 AddCommand(209);
-                AddParameter((value * 100).ToString());
+                AddParameter((value * 100).ToString("0"));
                 AddParameter("ÿ");
                 // The results of 209 and 226 are not checked, so once 223 succeeds the method
                 // returns true.
@@ -836,7 +836,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
         public override bool PrintManagementReport(string reportText)
         {
-            PrintDocument(reportText, 0);
+            if (!PrintDocument(reportText, 0)) return false;
             return true;
         }
 
@@ -1065,12 +1065,12 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                     TaxInfo newTax = new TaxInfo();
                     newTax.Type = 0;
                     // Taxes must already be loaded, because this method does not call LoadTaxes.
-                    // For i = 0 and Taxes[i + 1] = "T18.00", the title is "01" + "T" + "18" + "00"
+                    // For i = 0 and Taxes[i] = "T18.00", the title is "01" + "T" + "18" + "00"
                     // = "01T1800" (D2 has no effect on string arguments).
-                    newTax.Title = string.Format("{0:D2}{1}{2:D2}{3:D2}", i + 1, Taxes[i + 1].Substring(0, 1), Taxes[i + 1].Substring(1, 2), Taxes[i + 1].Substring(4, 2));
+                    newTax.Title = string.Format("{0:D2}{1}{2:D2}{3:D2}", i + 1, Taxes[i].Substring(0, 1), Taxes[i].Substring(1, 2), Taxes[i].Substring(4, 2));
                     // Drops the leading letter and parses with the invariant culture, so "T18.00"
                     // gives 18 regardless of the current culture's decimal separator.
-                    newTax.Percent = decimal.Parse(Taxes[i + 1].Substring(1), System.Globalization.CultureInfo.InvariantCulture);
+                    newTax.Percent = decimal.Parse(Taxes[i].Substring(1), System.Globalization.CultureInfo.InvariantCulture);
                     newTax.BaseValue = decimal.Parse(Return.Substring(j, 13)) / 100;
                     // The percent is applied to the base, e.g. a base of 100.00 at 18 % gives a
                     // tax of 18.00.
@@ -1092,7 +1092,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                     TaxInfo newTax = new TaxInfo();
                     newTax.Title = i == 0 ? "SF" : i == 1 ? "SI" : "SN";
                     newTax.Percent = 0;
-                    newTax.BaseValue = decimal.Parse(Return.Substring(j, 13));
+                    newTax.BaseValue = decimal.Parse(Return.Substring(j, 13)) / 100;
                     SalesTaxes.Add(newTax);
                 }
                 j += 26;
@@ -1109,7 +1109,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                     TaxInfo newTax = new TaxInfo();
                     newTax.Title = i == 0 ? "F1" : i == 1 ? "I1" : "N1";
                     newTax.Percent = 0;
-                    newTax.BaseValue = decimal.Parse(Return.Substring(j, 13));
+                    newTax.BaseValue = decimal.Parse(Return.Substring(j, 13)) / 100;
+                    SalesTaxes.Add(newTax);
                 }
                 j += 26;
             }
@@ -1758,7 +1759,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             AddParameter(discountIncrease >= 0 ? "1" : "3");
 
             // Twelve digits in cents, e.g. 5.00 becomes "000000000500".
-            AddParameter(string.Format("{0:000000000000}", discountIncrease * 100));
+            AddParameter(string.Format("{0:000000000000}", Math.Abs(discountIncrease) * 100));
 
             return ExecuteCommand();
         }
@@ -1927,7 +1928,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             get
             {
                 ClearBuffers();
-                AddCommand("F");
+                AddCommand("R");
                 AddCommand(200);
                 AddParameter("056");
 
@@ -1943,7 +1944,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             get
             {
                 ClearBuffers();
-                AddCommand("F");
+                AddCommand("R");
                 AddCommand(200);
                 AddParameter("056");
 
@@ -2388,6 +2389,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         {
             get
             {
+                ClearBuffers();
                 AddCommand("R");
                 AddCommand(200);
                 AddParameter("024");
