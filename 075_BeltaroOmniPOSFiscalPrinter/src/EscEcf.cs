@@ -29,7 +29,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       ENQ = 0x05,
       ACK = 0x06,
       /// <summary>
-      /// 0x11 is also the XON byte of the XON/XOFF flow control that SetupPort turns on.
+      /// 0x11 is also the XON byte, so SetupPort leaves software flow control off.
       /// </summary>
       WAK = 0x11,
       NAK = 0x15,
@@ -218,7 +218,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       base.SetupPort();
       
       _SerialPort.WriteTimeout = 3000;//Tempo de escrita na porta serial, pois a Epson alterou esse tempo no SAT e as outras estão falhando
-      _SerialPort.Handshake = System.IO.Ports.Handshake.XOnXOff;
+      _SerialPort.Handshake = System.IO.Ports.Handshake.None;
       // Twice the 4096-byte default.
       _SerialPort.ReadBufferSize = 8192;
 
@@ -410,7 +410,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
           byte[] arrayRead = new byte[_SerialPort.BytesToRead];
 
-          _SerialPort.Read(arrayRead, 0, _SerialPort.BytesToRead);
+          _SerialPort.Read(arrayRead, 0, arrayRead.Length);
 
           if (arrayRead[0] != byCommand)
           {
@@ -484,6 +484,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                 else
                 {
                   // Asks for the same block again.
+                  nTryoutsEnqError++;
                   continue;
                 }
               }
@@ -2710,7 +2711,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       int _Ret = 0, iAck = 0, iSt1 = 0, iSt2 = 0;
 
       // Reduction numbers are sent as plain digits, without padding.
-      _Ret = Bematech_FI_LeituraMemoriaFiscalReducaoCV0909(startZReport.ToString(), finishZReport.ToString(), (summary ? "C" : "S"));
+      _Ret = Bematech_FI_LeituraMemoriaFiscalReducaoCV0909(startZReport.ToString(), finishZReport.ToString(), (summary ? "S" : "C"));
       if (_Ret != 1)
       {
         OnDisplayMessageWindow(new DisplayMessageWindowEventArgs() { Message = string.Format("Não foi possível efetuar a leitura.\n\n") + ReturnPrinterError(_Ret) });
@@ -2824,7 +2825,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         bool isTaxRegistered = false;
         int i = 0;
 
-        taxIndex = string.Format("S{0}", taxPercent.ToString("00.00", CultureInfo.InvariantCulture));
+        taxIndex = string.Format("S{0}%", taxPercent.ToString("00.00", CultureInfo.InvariantCulture));
         for (i = 1; i < Taxes.Count; i++)
         {
           if (Taxes[i] == taxIndex)
@@ -2963,7 +2964,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         {
           ClearBuffers();
           AddCommand((byte)0x55);
-          AddParameter((NonFiscalTitles == null ? "1" : (NonFiscalTitles.Where(it => it.Trim() != "").Count() + 1).ToString()) + "|" + nonFiscalTitle.Right(nonFiscalTitle.Length - 2) + "|" + (nonFiscalTitle == "+" ? "E" : "S"));
+          AddParameter((NonFiscalTitles == null ? "1" : (NonFiscalTitles.Where(it => it.Trim() != "").Count() + 1).ToString()) + "|" + nonFiscalTitle.Right(nonFiscalTitle.Length - 2) + "|" + (nonFiscalTitle.Substring(0, 1) == "+" ? "E" : "S"));
           if (ExecuteCommand())
             break;
         }
@@ -4373,7 +4374,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         filtro = dateIni.HasValue ? dateIni.Value.ToString("yyyyMMdd") : "";
         filtro = filtro + (string.IsNullOrWhiteSpace(filtro) || !dateEnd.HasValue ? "" : "|") + (dateEnd != null ? dateEnd.Value.ToString("yyyyMMdd") : "");
 
-        filtro = string.IsNullOrWhiteSpace(filtro) ? "" : "1|";
+        filtro = string.IsNullOrWhiteSpace(filtro) ? "" : "1|" + filtro + "|";
       }
       else if (!string.IsNullOrWhiteSpace(searchKey))
         filtro = "4|" + searchKey;
