@@ -159,7 +159,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         return false;
       // Runs only after the cancel succeeded. The base class is reached only if both printer
       // commands succeed, and it always receives COO 0.
-      this.AddCommand(this._PaperEject);
+      this.ClearBuffers();
+      this.AddCommand("AvancaPapel");
+      this.AddParameter(this._PaperEject);
       if (!this.ExecuteCommand())
         return false;
       return base.CancelFiscalReceipt(isOpen, 0);
@@ -250,7 +252,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         if (!this.ExecuteCommand())
           return false;
         str = string.Format("{0}{1}{2}", (object) index, (object) (this.GetBoolean("TipoNaoFiscal") ? "+" : "-"), (object) this.GetString("NomeNaoFiscal"));
-        str = str.Substring(3);
+        str = str.Substring(index.ToString().Length + 1);
         if (str != string.Empty)
           this.NonFiscalTitles.Add(str);
       }
@@ -299,7 +301,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
           continue;
         // Stored as "index,NAME" in upper case; for example, slot 3 named Cartao gives "3,CARTAO".
         string upper = string.Format("{0},{1}", (object) index, (object) this.GetString("NomeMeioPagamento")).Trim().ToUpper();
-        if (upper.Substring(3) != string.Empty)
+        if (upper.Substring(index.ToString().Length + 1) != string.Empty)
         {
           this.PaymentTypes.Add(upper);
           if (loadValues)
@@ -347,7 +349,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         this.SetLastError("O valor deve ser maior que zero.", true, false, false);
         return false;
       }
-      int nonFiscalIndex = this.GetNonFiscalIndex(paymentType);
+      int nonFiscalIndex = this.GetNonFiscalIndex(title);
       if (nonFiscalIndex < 0)
       {
         if (this.GetPaymentTypeIndexString(paymentType) == string.Empty)
@@ -401,7 +403,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         // "00.00" in the current culture. ReadFiscalInformation slices these strings by position
         // and parses the percent back in the current culture, so this layout and that parsing must
         // stay in step.
-        this.Taxes.Add(string.Format("{0}{1},{2}", (object) (this.GetBoolean("AliquotaICMS") ? "T" : "S"), (object) index.ToString(), (object) this.GetDecimal("PercentualAliquota").ToString("00.00")));
+        this.Taxes.Add(string.Format("{0}{1},{2}", (object) (this.GetBoolean("AliquotaICMS") ? "T" : "S"), (object) index.ToString("00"), (object) this.GetDecimal("PercentualAliquota").ToString("00.00")));
       }
       this.IgnoreReturn = false;
       return true;
@@ -466,7 +468,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         return false;
       this.ClearBuffers();
       this.AddCommand("AbreCreditoDebito");
-      this.AddParameter(string.Format("CodMeioParamento={0}", (object) this.GetPaymentIndex(paymentType)));
+      this.AddParameter(string.Format("CodMeioPagamento={0}", (object) this.GetPaymentIndex(paymentType)));
       this.AddParameter(string.Format("COO={0}", (object) fiscalReceipt.ToString().Trim()));
       this.AddParameter(string.Format("Valor={0}", (object) paymentValue.ToString("F2", CultureInfo.InvariantCulture).Replace(".", ""), (object) CultureInfo.CurrentCulture));
       if (!this.ExecuteCommand())
@@ -608,7 +610,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!this.ReadString("CMC7Documento", ref checkInfo))
         return false;
       checkInfo = checkInfo.Replace("=", "").Replace("^", "").Replace("/", "").Replace(" ", "");
-      if (keepCheck)
+      if (!keepCheck)
         this.ReleaseCheck();
       return true;
     }
@@ -659,7 +661,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
           });
         }
       }
-      for (int index = 0; index <= 3; ++index)
+      for (int index = 0; index <= 2; ++index)
       {
         num1 = 0M;
         string str;
@@ -688,7 +690,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
           this.SalesTaxes.Add(taxInfo);
         }
       }
-      for (int index = 0; index <= 3; ++index)
+      for (int index = 0; index <= 2; ++index)
       {
         num1 = 0M;
         TaxInfo taxInfo = new TaxInfo();
@@ -713,9 +715,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!this.ExecuteCommand())
         return false;
       string str;
-      // Polls until the printer returns some text. Each pass overwrites the file, so the file ends
-      // up holding only the first non-empty chunk. There is no retry limit: only text or a failed
-      // command ends the loop.
+      string str1 = "";
+      // Polls until the printer returns some text, then appends chunks until an empty one arrives,
+      // rewriting the file with all text so far on each pass. There is no retry limit: only an
+      // empty chunk after text or a failed command ends the loop.
       do
       {
         this.ClearBuffers();
@@ -723,9 +726,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         if (!this.ExecuteCommand())
           return false;
         str = this.GetString("TextoImpressao");
-        File.WriteAllText(fileName, str);
+        str1 += str;
+        File.WriteAllText(fileName, str1);
       }
-      while (str == string.Empty);
+      while (str != string.Empty || str1 == string.Empty);
       return true;
     }
 
@@ -753,7 +757,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!this.ExecuteCommand())
         return false;
       string str;
-      // Same single-chunk polling as ReadFiscalMemory(bool, string).
+      // Polls until the printer returns some text; the file keeps only the first non-empty chunk.
       do
       {
         this.ClearBuffers();
@@ -791,7 +795,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!this.ExecuteCommand())
         return false;
       string str;
-      // Same single-chunk polling as ReadFiscalMemory(bool, string).
+      // Polls until the printer returns some text; the file keeps only the first non-empty chunk.
       do
       {
         this.ClearBuffers();
@@ -816,8 +820,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         return false;
       string str1 = "";
       string str2;
-      // Unlike the other readings, chunks are appended until the printer returns an empty one, and
-      // the file is written once at the end.
+      // Chunks are appended until the printer returns an empty one, and the file is written once at
+      // the end.
       do
       {
         this.ClearBuffers();
@@ -854,6 +858,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!this.ExecuteCommand())
         return false;
       string str;
+      string str1 = "";
       do
       {
         this.ClearBuffers();
@@ -861,9 +866,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         if (!this.ExecuteCommand())
           return false;
         str = this.GetString("TextoImpressao");
-        File.WriteAllText(fileName, str);
+        str1 += str;
+        File.WriteAllText(fileName, str1);
       }
-      while (str == string.Empty);
+      while (str != string.Empty || str1 == string.Empty);
       return true;
     }
 
