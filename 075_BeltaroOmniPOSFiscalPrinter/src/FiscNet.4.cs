@@ -117,7 +117,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 				bool taxExis = false;
 				int x = 0;
 
-				taxInfo = string.Format("T{0}", (taxPercent).ToString("D2", CultureInfo.CurrentCulture));
+				taxInfo = string.Format("T{0}", (taxPercent).ToString("00", CultureInfo.CurrentCulture));
 
 				// The search starts at index 1, so entry 0 of Taxes is never matched. Each entry
 				// is compared from its fifth character onward. If nothing matches, x ends at
@@ -171,7 +171,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
 			}
 
-			taxInfo = string.Format("CodAliquota={0}", taxInfo.Substring(1, 2));
+			taxInfo = string.Format("CodAliquota={0}", taxPercent > 0.0m ? taxInfo.Substring(1, 2) : taxInfo);
 
 			if (!RegisterItem(productCode, description, unit, taxInfo, quantity, unitValue, discountValue))
 				return false;
@@ -198,16 +198,16 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 			ClearBuffers();
 			AddCommand("VendeItem");
 			AddParameter(taxInfo);
-			AddParameter(string.Format("CodProduto=\"{0}\"", productCode.Substring(0,14).Trim()));
+			AddParameter(string.Format("CodProduto=\"{0}\"", productCode.Substring(0, Math.Min(14, productCode.Length)).Trim()));
 			// Line breaks become spaces so the quoted name stays on one line.
 			AddParameter(string.Format("NomeProduto=\"{0}\"",
-                           description.Substring(0, 200)
+                           description.Substring(0, Math.Min(200, description.Length))
                                       .Replace("\n", " ")
                                       .Replace("\r", " ")
                                       .Trim()));
-			AddParameter(string.Format("PrecoUnitario={0}", unitValue.ToString("D3").Replace(".", ""), CultureInfo.CurrentCulture));
-			AddParameter(string.Format("Quantidade={0}", quantity.ToString("D3").Replace(".", ""), CultureInfo.CurrentCulture));
-			AddParameter(string.Format("Unidade=\"{0}\"", unit.Substring(0, 2)));
+			AddParameter(string.Format("PrecoUnitario={0}", unitValue.ToString("F3", CultureInfo.InvariantCulture).Replace(".", ""), CultureInfo.CurrentCulture));
+			AddParameter(string.Format("Quantidade={0}", quantity.ToString("F3", CultureInfo.InvariantCulture).Replace(".", ""), CultureInfo.CurrentCulture));
+			AddParameter(string.Format("Unidade=\"{0}\"", unit.Substring(0, Math.Min(2, unit.Length))));
 
 			if (!ExecuteCommand())
 				return false;
@@ -240,7 +240,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 			ClearBuffers();
 			AddCommand("PagaCupom");
 			AddParameter(string.Format("CodMeioPagamento={0}", index));
-			AddParameter(string.Format("Valor={0}",paymentValue.ToString("D2"),CultureInfo.CurrentCulture).Replace(".", ""));
+			AddParameter(string.Format("Valor={0}",paymentValue.ToString("F2", CultureInfo.InvariantCulture),CultureInfo.CurrentCulture).Replace(".", ""));
 			return ExecuteCommand();
 		}
 
@@ -253,7 +253,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 				bool taxExis = false;
 				int x = 0;
 
-				taxInfo = string.Format("T{0}", (taxPercent).ToString("D2", CultureInfo.CurrentCulture));
+				taxInfo = string.Format("T{0}", (taxPercent).ToString("00", CultureInfo.CurrentCulture));
 
 				for (x = 1; x < Taxes.Count; x++)
 				{
@@ -304,7 +304,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
 			}
 
-			taxInfo = string.Format("CodAliquota={0}", taxInfo.Substring(1, 2));
+			taxInfo = string.Format("CodAliquota={0}", taxPercent > 0.0m ? taxInfo.Substring(1, 2) : taxInfo);
 
 			if (!RegisterItem(serviceCode, description, unit, taxInfo, quantity, unitValue, discountValue))
 				return false;
@@ -397,10 +397,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         /// </summary>
         public override bool SetCheckConfiguration(string singleCurrency, string multipleCurrency, string checkLocal, string checkCarrier, DateTime checkDate, DateTime depositDate)
         {
-            SingleCurrency = singleCurrency.Substring(0, 20);
-            MultipleCurrency = multipleCurrency.Substring(0, 20);
-            CheckLocal = checkLocal.Substring(0, 30);
-            CheckCarrier = checkCarrier.Substring(0, 80);
+            SingleCurrency = singleCurrency.Substring(0, Math.Min(20, singleCurrency.Length));
+            MultipleCurrency = multipleCurrency.Substring(0, Math.Min(20, multipleCurrency.Length));
+            CheckLocal = checkLocal.Substring(0, Math.Min(30, checkLocal.Length));
+            CheckCarrier = checkCarrier.Substring(0, Math.Min(80, checkCarrier.Length));
             CheckDate = checkDate;
             return true;
         }
@@ -427,8 +427,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 			AddCommand("AcresceSubtotal");
 			AddParameter("Cancelar=F");
 			AddParameter(discountIncrease >= 0.0m ?
-				string.Format("ValorAcrescimo{0}", (discountIncrease * -1).ToString("D2")) :
-				string.Format("ValorAcrescimo{0}", Math.Abs(discountIncrease).ToString("D2"))
+				string.Format("ValorAcrescimo={0}", (discountIncrease * -1).ToString("F2", CultureInfo.InvariantCulture).Replace(".", "")) :
+				string.Format("ValorAcrescimo={0}", Math.Abs(discountIncrease).ToString("F2", CultureInfo.InvariantCulture).Replace(".", ""))
 				);
 
 			return ExecuteCommand();
