@@ -410,7 +410,7 @@ public partial class FiscNet : FiscalPrinterBase
             {
                 IgnoreDisplayError = false;
 
-                return result ? TriStateReturn.True : TriStateReturn.False;
+                return TriStateReturn.False;
             }
         }
     }
