@@ -1173,17 +1173,20 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             }
 
             int reportIndex = GetReportIndex(reportName);
-            // When reportName is not found, Reports[2] is tried, then Reports[3] if there are at
-            // least four. Otherwise Reports[1] goes through the normal path below. Reports must
-            // hold at least 3 entries here.
+            // When reportName is not found, Reports[2] is tried if there are at least three, then
+            // Reports[3] if there are at least four. Otherwise Reports[1], or Reports[0] when it
+            // is the only one, goes through the normal path below.
             if (reportIndex <= 0)
             {
                 reportIndex = 2;
-                ClearBuffers();
-                AddCommand("43");
-                AddParameter(Reports[reportIndex]);
-                if (ExecuteCommand())
-                    return true;
+                if (Reports.Count >= 3)
+                {
+                    ClearBuffers();
+                    AddCommand("43");
+                    AddParameter(Reports[reportIndex]);
+                    if (ExecuteCommand())
+                        return true;
+                }
 
                 if (Reports.Count >= 4)
                 {
@@ -1194,7 +1197,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                     if (ExecuteCommand())
                         return true;
                 }
-                reportIndex = 1;
+                reportIndex = Reports.Count > 1 ? 1 : 0;
             }
             // Inicializa relatório
             ClearBuffers();
@@ -1670,7 +1673,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             int index2 = 0;
             // "E4" holds 4-digit rates and "E2" 13-digit base values for the same 15 slots, read
             // in step at 4 and 13 characters per slot. A slot is added only when both values are
-            // non-zero. Example: slot 2 with "1800" and "0000000010000" gives title "02T1800",
+            // non-zero. Example: slot 2 with "1800" and "0000000010000" gives title "02S1800",
             // 18.00 %, base 100.00 and tax 18.00.
             for (int i = 0; i < 15; i++)
             {
@@ -1682,7 +1685,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                 if (decimal.Parse(data1.Substring(index1, 4)) != 0 && decimal.Parse(data2.Substring(index2, 13)) != 0)
                 {
                     TaxInfo ti = new TaxInfo();
-                    ti.Type = 0;
+                    ti.Type = 1;
                     ti.Title = string.Format("{0:00}{1}{2}{3}", i + 1, ti.Type == 0 ? "T" : "S", data1.Substring(index1, 2), data1.Substring(index1 + 2, 2));
                     ti.Percent = decimal.Parse(data1.Substring(index1, 4)) / 100;
                     ti.BaseValue = decimal.Parse(data2.Substring(index2, 13)) / 100;
@@ -2000,6 +2003,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             {
                 DisplayMessageWindow("Função não suportada pelo modelo do ECF utilizado.");
                 ReopenPrinter();
+                return false;
             }
 
             return true;
@@ -2108,6 +2112,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             byte sum = 0;
             int bytesRead = 0;
             bool startByteRead = false;
+            bool etxRead = false;
 
             string currentReturn = "";
             do
@@ -2127,6 +2132,17 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                     if (bytesRead > 0)
                         for (int b = 0; b < bytesRead; b++)
                         {
+                            if (etxRead)
+                            {
+                                if (sum == returnBuffer[b])
+                                {
+                                    currentReturn += ((char)returnBuffer[b]).ToString();
+                                    returns.Add(currentReturn);
+                                }
+                                etxRead = false;
+                                startByteRead = false;
+                                continue;
+                            }
                             if (returnBuffer[b] == 0x02)
                             {
                                 startByteRead = true;
@@ -2138,14 +2154,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                                 currentReturn += ((char)returnBuffer[b]).ToString();
                                 sum += returnBuffer[b];
                                 if (returnBuffer[b] == 0x03)
-                                {
-                                    if (sum == (byte)returnBuffer[b + 1])
-                                    {
-                                        currentReturn += ((char)returnBuffer[b + 1]).ToString();
-                                        returns.Add(currentReturn);
-                                    }
-                                    startByteRead = false;
-                                }
+                                    etxRead = true;
                             }
                         }
                 }
@@ -2416,6 +2425,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             AddCommand("15");
             AddParameter("TXT");
             AddParameter("CPWIN");
+            _ExtractData = true;
             if (!ExecuteCommand() || Return.Length < 11)
                 return false;
 
@@ -2939,7 +2949,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                 if (!ExecuteCommand() || Return.Length < 119)
                     return 0;
 
-                return decimal.Parse(Return.Substring(101, 18));
+                return decimal.Parse(Return.Substring(101, 18)) / 100;
             }
         }
 
@@ -3035,7 +3045,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                     AddParameter("H2");
                     if (!ExecuteCommand() || Return.Length < 18)
                         return 0;
-                    _PrinterID = byte.Parse(Return.Substring(14, 4));
+                    _PrinterID = byte.Parse(Return.Substring(14, 3));
                 }
 
                 return _PrinterID;
@@ -3145,7 +3155,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
                 if (Return.Length >= 10)
                 {
-                    switch (Return[12] & 0x60)
+                    switch (Return[12] & 0x70)
                     {
                         case 0:
                             return FiscalReceiptStatus.NaoEmitido;
