@@ -68,17 +68,18 @@ namespace Beltaro.OmniPOS.Queries.ViewModel.Command
             // both.
             if (!_ViewModel.OperationCounter.IsNullOrEmpty())
             {
+                int numDoc = 0;
+                bool isNumeric = Int32.TryParse(_ViewModel.OperationCounter, out numDoc);
+
                 ObservableCollection<VwConsultaVendasAtendimentos> coqList = new ObservableCollection<VwConsultaVendasAtendimentos>
                 (
                     query.Where
                     (
-                        it => !it.Coo.IsNullOrEmpty() && it.Coo == (_ViewModel.OperationCounter == "" ? 0 : Int32.Parse(_ViewModel.OperationCounter))
+                        it => isNumeric && !it.Coo.IsNullOrEmpty() && it.Coo == numDoc
                     )
                 );
 
-                int numDoc = 0;
-
-                if (Int32.TryParse(_ViewModel.OperationCounter, out numDoc))
+                if (isNumeric)
                 {
                     ObservableCollection<VwConsultaVendasAtendimentos> ndList = new ObservableCollection<VwConsultaVendasAtendimentos>
                     (
