@@ -73,6 +73,8 @@ namespace Beltaro.OmniPOS.Queries.ViewModel
 
         #region Properties
 
+        private System.Threading.Thread _ThreadConsultaRemarcacao;
+
         private CatVwSku _CurrentQuery;
         public CatVwSku CurrentQuery
         {
@@ -529,16 +531,21 @@ namespace Beltaro.OmniPOS.Queries.ViewModel
                     this.ConsultandoRemarcacaoReshop = false;
 
                     // The query runs on a worker thread while this thread polls every 100 ms. The
-                    // loop ends when ConsultandoRemarcacaoReshop turns true or Esc is pressed. The
+                    // loop ends when this query's worker finishes or Esc is pressed. The
                     // quantity sent is always 1.
-                    new System.Threading.Thread(() =>
+                    System.Threading.Thread consultaAnterior = this._ThreadConsultaRemarcacao;
+                    System.Threading.Thread consulta = new System.Threading.Thread(() =>
                     {
+                        if (consultaAnterior != null)
+                            consultaAnterior.Join();
                         this.ExecuteConsultaRemarcacao(ljvLoja.CodLoja, itemCode, 1, product.PrecoOriginal.Value, product.CodArtigo);
 
-                    }).Start();
+                    });
+                    this._ThreadConsultaRemarcacao = consulta;
+                    consulta.Start();
 
                     DateTime startTime = DateTime.Now;
-                    while (!this.ConsultandoRemarcacaoReshop && !(bool)Application.Current.GetPropertyValue("EscapePressed"))
+                    while (consulta.IsAlive && !(bool)Application.Current.GetPropertyValue("EscapePressed"))
                     {
                         // Custom TimeSpan formats ignore the sign, so this negative difference
                         // prints as elapsed time: 65 seconds shows as 01:05.
@@ -557,7 +564,7 @@ namespace Beltaro.OmniPOS.Queries.ViewModel
 
                      // Esc with no result yet counts as an abort. The notice repeats until it is
                      // not answered with Cancel.
-                     if (!this.ConsultandoRemarcacaoReshop && (bool)Application.Current.GetPropertyValue("EscapePressed"))
+                     if (consulta.IsAlive && (bool)Application.Current.GetPropertyValue("EscapePressed"))
                     {
                         MessageWindowReturn ret;
                         do
