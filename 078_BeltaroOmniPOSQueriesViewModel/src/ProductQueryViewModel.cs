@@ -124,7 +124,7 @@ namespace Beltaro.OmniPOS.Queries.ViewModel
             Application.Current.SetPropertyValue("EscapePressed", false);
             _GettingProducts = false;
             // True only when the loop ended through a confirmed cancel.
-            if (escPressed)
+            if (escPressed || _ProductsTempList == null)
             {
                 DisplayStatus(this, new DisplayMessageWindowEventArgs() { });
                 return false;
@@ -147,8 +147,18 @@ namespace Beltaro.OmniPOS.Queries.ViewModel
         {
             // The list is assigned before the flag is cleared, so the waiting loop sees the list
             // once it stops.
-            _ProductsTempList = CatVwSkuEstoque.EnumProducts(null);
-            _GettingProducts = false;
+            try
+            {
+                _ProductsTempList = CatVwSkuEstoque.EnumProducts(null);
+            }
+            catch (Exception)
+            {
+                _ProductsTempList = null;
+            }
+            finally
+            {
+                _GettingProducts = false;
+            }
         }
     }
 }
