@@ -20,7 +20,7 @@ namespace SolsaDex.BV.LjvEtl
             // the framework is running this exact operation and has applied the attribute itself.
             // Direct calls from other service methods, or calls with no authorization context,
             // still go through the check.
-            if (!this.IsSecure && (base.AuthorizationContext == null || ((base.ServiceContext != null) && (base.ServiceContext.Operation != null) && (base.ServiceContext.Operation.Name != "GetLjEtlRepositorio"))))
+            if (!this.IsSecure && (base.AuthorizationContext == null || base.ServiceContext == null || base.ServiceContext.Operation == null || base.ServiceContext.Operation.Name != "GetLjEtlRepositorio"))
             {
                 var _auth = new LjEtlRepositorioQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (_auth != AuthorizationResult.Allowed)
@@ -53,7 +53,7 @@ namespace SolsaDex.BV.LjvEtl
         {
             // Same guard as GetLjEtlRepositorio, but matched against this method's own operation
             // name.
-            if (!this.IsSecure && (base.AuthorizationContext == null || ((base.ServiceContext != null) && (base.ServiceContext.Operation != null) && (base.ServiceContext.Operation.Name != "GetLjEtlRepositorioNoAssociations"))))
+            if (!this.IsSecure && (base.AuthorizationContext == null || base.ServiceContext == null || base.ServiceContext.Operation == null || base.ServiceContext.Operation.Name != "GetLjEtlRepositorioNoAssociations"))
             {
                 var _auth = new LjEtlRepositorioQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (_auth != AuthorizationResult.Allowed)
