@@ -25,7 +25,7 @@ namespace SolsaDex.BV.LjvEtl
 			// The check runs only when this method is called from another operation. When it is
 			// invoked directly as GetPagedLjEtlArquivo, the attribute on the method is relied on,
 			// and an earlier passed check (IsSecure) is not repeated.
-			if (!IsSecure && AuthorizationContext != null && 
+			if (!IsSecure && 
 				!(ServiceContext?.Operation != null && ServiceContext.Operation.Name == "GetPagedLjEtlArquivo"))
 			{
 				var authorization = new LjEtlArquivoQueryCustomAuthorizationAutoAttribute().Authorize(this);
@@ -89,7 +89,7 @@ namespace SolsaDex.BV.LjvEtl
 		[Ignore()]
 		public IQueryable<LjEtlProcesso> GetPagedLjEtlProcesso(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
 		{
-			if (!IsSecure && AuthorizationContext != null && 
+			if (!IsSecure && 
 				!(ServiceContext?.Operation != null && ServiceContext.Operation.Name == "GetPagedLjEtlProcesso"))
 			{
 				var authorization = new LjEtlProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
