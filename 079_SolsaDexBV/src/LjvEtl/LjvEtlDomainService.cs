@@ -54,6 +54,8 @@ namespace SolsaDex.BV.LjvEtl
         {
             get
             {
+                var db = DbContext;
+                _hasGpeconControl = (!db.IsUserMultiGpecon || db.IdGpecon != db.IdBeltaro) && db.IdGpecon > 0;
                 return _hasGpeconControl;
             }
         }
@@ -66,9 +68,8 @@ namespace SolsaDex.BV.LjvEtl
 	        {
                 if (_dbContext == null)
                 {
-                    // The context is created lazily, and the Gpecon flag is computed only here, so
-                    // HasGpeconControl stays false until DbContext is first touched. A context
-                    // passed to the constructor skips this, leaving the flag false.
+                    // The context is created lazily. HasGpeconControl also computes the Gpecon flag
+                    // from the current context, including a context passed to the constructor.
                     _dbContext = new SolsaDex.BM.SolsaDex(this.connectionString, this.Headers);
                     ((IObjectContextAdapter)(_dbContext)).ObjectContext.CommandTimeout = 180;
                     // Control applies only with a positive IdGpecon, and for multi-Gpecon users
