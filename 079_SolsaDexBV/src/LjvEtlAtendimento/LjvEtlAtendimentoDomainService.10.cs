@@ -93,9 +93,11 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     			this.IsSecure = true;
     		}
 
-    		// Carrier rows get no group filter, so HasGpeconControl has no effect on this query.
+    		// Carrier rows are limited to the group through the parent atendimento of their delivery.
     		return from entity0 in this.DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA
     		       let entity0Al1 = entity0.LJV_ATENDIMENTO_ENTREGA
+    		       let entity0Al2 = entity0Al1.LJV_ATENDIMENTO
+    		       where !this.HasGpeconControl || (entity0Al2.ID_GPECON == this.DbContext.IdGpecon)
     		       select new LjvAtendimentoEntregaTransportadora()
     		       {
                        IdAtendimentoEntrega = entity0Al1.ID_ATENDIMENTO_ENTREGA,
