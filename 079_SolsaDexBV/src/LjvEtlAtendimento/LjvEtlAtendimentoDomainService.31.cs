@@ -20,9 +20,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         [Ignore]
         public IQueryable<Etl08_LjvAtendimentoAtributo> GetPagedEtl08_LjvAtendimentoAtributo(String serializedEntitySearch, Int32 skip, Int32 take, string jEntitySearch = "")
         {
-            // Authorization runs only once per service instance and only when this method is the
-            // called operation; once IsSecure is set, later calls skip the check.
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedEtl08_LjvAtendimentoAtributo")
+            // Authorization runs only once per service instance and unless this method is the called
+            // operation with a context; once IsSecure is set, later calls skip the check.
+            if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetPagedEtl08_LjvAtendimentoAtributo"))
             {
                 var result = (new Etl08_LjvAtendimentoAtributoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
@@ -87,7 +87,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         [Ignore]
         public IQueryable<LjvAtendimentoEntrega> GetPagedLjvAtendimentoEntrega(String serializedEntitySearch, Int32 skip, Int32 take, string jEntitySearch = "")
         {
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedLjvAtendimentoEntrega")
+            if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetPagedLjvAtendimentoEntrega"))
             {
                 var result = (new LjvAtendimentoEntregaQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
