@@ -105,7 +105,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
             if (sql.IsNullOrEmpty())
               sql = "true";
 
-            return DbContext.LJV_CTRL.Where(sql, parameters.ToArray()).Select(entity0 => new LjvCtrl{
+            return DbContext.LJV_CTRL.Where(sql, parameters.ToArray()).Where(entity0 => !this.HasGpeconControl || (entity0.ID_GPECON == DbContext.IdGpecon)).Select(entity0 => new LjvCtrl{
                 CodigoLoja = entity0.ID_LOJA, 
                 DataCtrl = entity0.DATA_CTRL, 
                 IdControle = entity0.ID_CONTROLE, 
