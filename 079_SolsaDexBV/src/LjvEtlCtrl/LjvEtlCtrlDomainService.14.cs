@@ -67,7 +67,7 @@ namespace SolsaDex.BV.LjvEtlCtrl {
             // A stable ordering by ID_CONTROLE is required before Skip/Take; without it paged
             // results could repeat or omit rows. For example, skip 20 and take 10 returns rows 21
             // to 30 in that order.
-            var pagedLjvCtrl = DbContext.LJV_CTRL.Where(entityFilter, entityParams.ToArray()).OrderBy(entity0 => entity0.ID_CONTROLE).Select(entity0 => new LjvCtrl(){CodigoLoja = entity0.ID_LOJA, DataCtrl = entity0.DATA_CTRL, IdControle = entity0.ID_CONTROLE, IdFilialPfj = entity0.ID_FILIAL_PFJ, IdGerenteLoja = entity0.ID_GERENTE_LOJA, IdGpecon = entity0.ID_GPECON, LxStatusOperacao = entity0.LX_STATUS_OPERACAO, LxStatusRegistro = entity0.LX_STATUS_REGISTRO}).Skip(skip).Take(take);
+            var pagedLjvCtrl = DbContext.LJV_CTRL.Where(entityFilter, entityParams.ToArray()).Where(entity0 => !this.HasGpeconControl || entity0.ID_GPECON == DbContext.IdGpecon).OrderBy(entity0 => entity0.ID_CONTROLE).Select(entity0 => new LjvCtrl(){CodigoLoja = entity0.ID_LOJA, DataCtrl = entity0.DATA_CTRL, IdControle = entity0.ID_CONTROLE, IdFilialPfj = entity0.ID_FILIAL_PFJ, IdGerenteLoja = entity0.ID_GERENTE_LOJA, IdGpecon = entity0.ID_GPECON, LxStatusOperacao = entity0.LX_STATUS_OPERACAO, LxStatusRegistro = entity0.LX_STATUS_REGISTRO}).Skip(skip).Take(take);
 
             var result = pagedLjvCtrl;
             return result;
