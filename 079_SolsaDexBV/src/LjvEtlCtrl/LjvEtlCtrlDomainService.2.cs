@@ -36,7 +36,7 @@ namespace SolsaDex.BV.LjvEtlCtrl {
             // enumerates it and filters or paging can still be composed into one query.
             Beltaro.LinqExtensions.ExtendedDbSet<SolsaDex.BM.LJV_CTRL> DbEntityResult = DbContext.LJV_CTRL;
             System.Linq.IQueryable<LjvCtrl> result =
-            DbEntityResult.Select(entity0 => new LjvCtrl {
+            DbEntityResult.Where(entity0 => !(this.HasGpeconControl) || (entity0.ID_GPECON == this.DbContext.IdGpecon)).Select(entity0 => new LjvCtrl {
                 CodigoLoja = entity0.ID_LOJA, 
                 DataCtrl = entity0.DATA_CTRL, 
                 IdControle = entity0.ID_CONTROLE, 
@@ -52,7 +52,7 @@ namespace SolsaDex.BV.LjvEtlCtrl {
                     select new LjvCtrlLog {
                         // Log and register lists keep only rows whose parent control belongs to
                         // the caller's company group when HasGpeconControl is set; the root
-                        // controls themselves are not filtered by that rule.
+                        // controls themselves are filtered by the same rule.
                         DataHoraLog = entity1.DATA_HORA_LOG, 
                         IdControle = entity1Al1.ID_CONTROLE, 
                         IdControleLog = entity1.ID_CONTROLE_LOG, 
