@@ -65,6 +65,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
 
             return
     from entity0 in this.DbContext.LJV_CTRL
+    where (!HasGpeconControl || (entity0.ID_GPECON == this.DbContext.IdGpecon))
     select new LjvCtrl()
         {
             // CodigoLoja exposes the store key ID_LOJA under a different name.
