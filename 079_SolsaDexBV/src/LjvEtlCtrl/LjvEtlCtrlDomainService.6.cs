@@ -94,10 +94,11 @@ namespace SolsaDex.BV.LjvEtlCtrl
 
 			ExtendedDbSet<LJV_CAIXA_FECHAMENTO> LJV_CAIXA_FECHAMENTOSet = this.DbContext.LJV_CAIXA_FECHAMENTO;
 			
-			// Unlike the session query, this one applies no company-group filter, so rows from
-			// every group are visible to an authorized caller.
+			// Like the session query, this one applies the company-group filter through the
+			// session's store control row.
 			var query = LJV_CAIXA_FECHAMENTOSet
 				.Select(entity0=>new{entity0, entity0Al1 = entity0.LJV_CAIXA_CTRL})
+				.Where(h=>HasGpeconControl==false||h.entity0Al1.LJV_CTRL.ID_GPECON==this.DbContext.IdGpecon)
 				.Select(h=>new LjvCaixaFechamento
 				{	
 					IdCaixaCtrl = h.entity0Al1.ID_CAIXA_CTRL,
