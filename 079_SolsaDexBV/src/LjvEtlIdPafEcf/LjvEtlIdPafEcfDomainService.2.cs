@@ -18,7 +18,7 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
             // Authorisation runs here only for internal calls: when this operation is the one the
             // client invoked, the attribute already checked it, and once IsSecure is set later
             // calls in the same service instance skip the check.
-            if (!IsSecure && this.AuthorizationContext != null &&
+            if (!IsSecure &&
                 !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvIdPafEcf"))
             {
                 // Only a result equal to Allowed lets the query proceed; anything else throws with
