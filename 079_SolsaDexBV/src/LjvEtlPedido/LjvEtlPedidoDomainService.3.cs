@@ -78,10 +78,11 @@ namespace SolsaDex.BV.LjvEtlPedido
                 }
                 this.IsSecure = true;
             }
-            // An order is returned only when both its origin and its status are 4 or 5. Unlike the
-            // delivery list, no company group filter is applied here.
+            // An order is returned only when both its origin and its status are 4 or 5. As with the
+            // delivery list, the company group filter applies when group control is on.
             return (from entity0 in this.DbContext.LJV_PEDIDO
                    where (entity0.LX_PEDIDO_ORIGEM == 5 || entity0.LX_PEDIDO_ORIGEM == 4) && (entity0.LX_STATUS_PEDIDO == 4 || entity0.LX_STATUS_PEDIDO == 5)
+                         && (!this.HasGpeconControl || entity0.ID_GPECON == this.DbContext.IdGpecon)
                    select new LjvPedido
                    {
                        // The projection copies columns one to one with no associations loaded,
