@@ -71,10 +71,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.BO
                 notasProcessoIncompletoVALNENEX = notasProcessoIncompletoVALNENEX.Where(x => x.serie == informacoesNfceCancelamentoSubs.serieSubs && x.numeroNota == numeroNotaAnterior);
             }
 
-            // The order is by the numeroNota string, so "1000" comes before "999". The break
-            // against the limit relies on this order and can stop early when note numbers have
-            // different lengths.
-            var notasProcessoIncompletoVALNENEXOrdenadaPorNumeroDaNota = notasProcessoIncompletoVALNENEX.OrderBy(x => x.numeroNota).ToList();
+            // The order is by the numeric value of numeroNota, so "999" comes before "1000". The
+            // break against the limit relies on this order.
+            var notasProcessoIncompletoVALNENEXOrdenadaPorNumeroDaNota = notasProcessoIncompletoVALNENEX.ToList().OrderBy(x => long.Parse(x.numeroNota)).ToList();
             // Only notes numbered below the substitute can have been replaced by it. For example,
             // substitute 150 gives a limit of 149.
             var limite = long.Parse(informacoesNfceCancelamentoSubs.numeroNotaSubs) - 1;
