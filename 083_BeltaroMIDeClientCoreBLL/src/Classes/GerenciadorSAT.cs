@@ -363,8 +363,12 @@ namespace Beltaro.MIDe.Client.Core.BLL.Classes
                 // calls RegistraErro, which should exclude that host on the next pick. If every
                 // host is excluded, each host is tried once more in priority order, regardless of
                 // error state.
-                while (ret_concentrador_padrao == null && (oHostSAT = GetSATDisponivel(new List<long>())) != null)
+                List<long> listIdUtilizado = new List<long>();
+                while (ret_concentrador_padrao == null && (oHostSAT = GetSATDisponivel(listIdUtilizado)) != null)
+                {
+                    listIdUtilizado.Add(oHostSAT.Id);
                     ret_concentrador_padrao = RequisitaRetornoJSONExec(oHostSAT, metodoSAT, sConteudo);
+                }
 
                 if (ret_concentrador_padrao == null)
                 {
