@@ -18,7 +18,8 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
         private static List<Dados_Token> lstDados_Token = new List<Dados_Token>();
         private static List<Dictionary<string, string>> Authenticatex(DadosAutorizacao dadosAutorizacao, ClientCoreDBContext db)
         {
-            string SubCaminho = "Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson";
+            string SubCaminhoPadrao = "Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson";
+            string SubCaminho = SubCaminhoPadrao;
 
             InfrastructureUtil.GravaLog("XXXX", "TokenAutorizacao.Authenticate", dadosAutorizacao.ToString() + "=" +
                                                                                dadosAutorizacao.userName, false);
@@ -33,6 +34,8 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
             for (int i = 0; i < dadosAutorizacao.url.Count(); i++)
             {
                 dadosAutorizacao.bAutenticou = false;
+                SubCaminho = SubCaminhoPadrao;
+                string sSenha = dadosAutorizacao.password;
                 bool bEncrypted = false;
                 string SubCamihoAlternativo = string.Empty;
                 string sVersaoCentral = string.Empty;
@@ -57,7 +60,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
                             SubCamihoAlternativo = SubCaminho;
                             SubCaminho = "api/MIDWebApi/AutenticacaoCriptografada";
 
-                            dadosAutorizacao.password = Beltaro.MID6601.BO.Classes.Criptografia.Criptografa(dadosAutorizacao.password);
+                            sSenha = Beltaro.MID6601.BO.Classes.Criptografia.Criptografa(dadosAutorizacao.password);
                         }
                     }
                 }
@@ -77,7 +80,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
                 {
                     parameters = new NameValueCollection();
 
-                    var encodedPassword = System.Uri.EscapeDataString(dadosAutorizacao.password);
+                    var encodedPassword = System.Uri.EscapeDataString(sSenha);
 
                     parameters.Add("userName", dadosAutorizacao.userName);
                     parameters.Add("password", encodedPassword);
@@ -182,7 +185,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
 
         public class Authentication
         {
-            public List<Dictionary<string, string>> AuthenticateJsonResult;
+            public List<Dictionary<string, string>> AuthenticateJsonResult { get; set; }
         }
         private static string ExecutaHttp(TipoHttp t,
                                           DadosAutorizacao d,
@@ -385,7 +388,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
 
                 string urlPesquisa = dadosautorizacao.url[0];
 
-                Dados_Token = lstDados_Token.Where(f => f.dadosAutorizacao.userName == dadosautorizacao.userName && f.dadosAutorizacao.sURL_Utilizada == urlPesquisa).FirstOrDefault();
+                Dados_Token = lstDados_Token.Where(f => f.dadosAutorizacao.userName == dadosautorizacao.userName && f.dadosAutorizacao.url[0] == urlPesquisa).FirstOrDefault();
 
                 if (bForcar_Autenticacao)
                 {
@@ -405,7 +408,6 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
                         Dados_Token = new Infrastructure.Dados_Token();
                         dadosautorizacao.sURL_Utilizada = dadosautorizacao.url[0];
                         Dados_Token.AuthenticateJsonResult = Authenticatex(dadosautorizacao, db);
-                        dadosautorizacao.sURL_Utilizada = urlPesquisa;
                         Dados_Token.dadosAutorizacao = dadosautorizacao;
                         lstDados_Token.Add(Dados_Token);
                     }
