@@ -348,6 +348,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         sMsgRetorno = "";
                         break;
                     }
+                    Thread.Sleep(1000);
                 }
                 // Counted for every pass, including passes that failed with an exception.
                 tentativas += 1;
