@@ -835,7 +835,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                     retorno =
                         (IList<DadosPdvDS.DadosConsultaFechamento>) System.Text.Json.JsonSerializer.Deserialize(
                             comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/ConsultaFechamento",
-                                System.Text.Json.JsonSerializer.Serialize(dadosConsulta, typeof(DadosConsulta),
+                                System.Text.Json.JsonSerializer.Serialize(dadosConsulta, typeof(DadosPdvDS.DadosConsultaFechamento),
                                     new System.Text.Json.JsonSerializerOptions {IgnoreNullValues = true}),
                                 "application/json; charset=utf-8"), typeof(IList<DadosPdvDS.DadosConsultaFechamento>));
 
@@ -1310,6 +1310,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         }
                         else
                         {
+                            RetornoSap = new RetornoSap();
                             RetornoSap.CupomFiscal = item.NumeroNota.ToString();
                             RetornoSap.Mensagem = "Cupom de autorização/inutilização ainda não foi integrado";
                         }
@@ -1332,6 +1333,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                             }
                             else
                             {
+                                RetornoSap = new RetornoSap();
                                 RetornoSap.CupomFiscal = item.NumeroNota.ToString();
                                 RetornoSap.Mensagem = "Cupom de cancelamento ainda não foi integrado";
                             }
@@ -1885,7 +1887,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 var retornoComunicacao = (RetornoPadrao) System.Text.Json.JsonSerializer.Deserialize(
                     comunicacao.ExecutaHttp(TipoHttp.POST,
                         "api/MIDWebApi/GetNotaDetalhes",
-                        System.Text.Json.JsonSerializer.Serialize(notaDetalhePesquisa, typeof(NotaDetalheCabecalho),
+                        System.Text.Json.JsonSerializer.Serialize(notaDetalhePesquisa, typeof(NotaDetalhePesquisa),
                             new System.Text.Json.JsonSerializerOptions {IgnoreNullValues = true}),
                         "application/json; charset=utf-8"), typeof(RetornoPadrao));
 
@@ -2320,6 +2322,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         }
                         else
                         {
+                            RetornoSap = new RetornoSap();
                             RetornoSap.CupomFiscal = dadosConsulta.nNF.ToString();
                             RetornoSap.Mensagem = "Cupom de cancelamento ainda não foi integrado";
                         }
