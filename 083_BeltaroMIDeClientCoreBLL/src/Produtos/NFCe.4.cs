@@ -167,9 +167,8 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos {
 
                 if (!emissor.Endereco_API_SAP.IsNullOrEmpty()) {
                     // XmlCompactado is filled only when GeraDanfe or DevolveXml is true, and a zip
-                    // failure there is swallowed, so this decode depends on that earlier step
-                    // having produced a value.
-                    var xmlContingencia = _utilRetorno.DecodeFromZIP(retorno.XmlCompactado);
+                    // failure there is swallowed, so when it holds no value the plain XML is used.
+                    var xmlContingencia = string.IsNullOrEmpty(retorno.XmlCompactado) ? xml : _utilRetorno.DecodeFromZIP(retorno.XmlCompactado);
                     string versaoNota = utiltransfomadores.GetConteudoAtributoRecursivo(xmlContingencia, tagVersao);
                     // The wrapper rebuilds an nfeProc around the stored XML: opening tag, original
                     // note, a local protNFe carrying the contingency cStat and motive, then the
