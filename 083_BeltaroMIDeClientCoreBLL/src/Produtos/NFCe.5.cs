@@ -263,9 +263,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 {
                     return null;
                 }
-                // A record with no ProximaConsulta is treated as not yet processed, so the caller
-                // contacts the authority again rather than trusting it.
-                if (retornoAutorizacoes.ProximaConsulta.IsNullOrEmpty())
+                // A record with no ProximaConsulta, unless authorized or cancelled, is treated as not
+                // yet processed, so the caller contacts the authority again rather than trusting it.
+                if (retornoAutorizacoes.ProximaConsulta.IsNullOrEmpty() && retornoAutorizacoes.situacao != Situacao_Nota.Autorizada.GetHashCode() && retornoAutorizacoes.situacao != Situacao_Nota.Cancelada.GetHashCode())
                 {
                     return null;
                 }
