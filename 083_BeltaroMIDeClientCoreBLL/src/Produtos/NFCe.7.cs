@@ -251,7 +251,16 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                     if (comunicacao.RetornaDadosComunicacao(ref _dadosAutorizacao) == null)
                     {
                         var retornoServidorCentral = comunicacao.ExecutaHttp(TipoHttp.POST, "api/NFCWebApi/ConsultaNFCeCancelada", jsonDados, "application/json; charset=utf-8");
-                        var oRetornoComunicacao = (DadosAgendamentoCancelamento) System.Text.Json.JsonSerializer.Deserialize(retornoServidorCentral, typeof(DadosAgendamentoCancelamento));
+                        DadosAgendamentoCancelamento oRetornoComunicacao;
+                        try
+                        {
+                            oRetornoComunicacao = (DadosAgendamentoCancelamento) System.Text.Json.JsonSerializer.Deserialize(retornoServidorCentral, typeof(DadosAgendamentoCancelamento));
+                        }
+                        catch (Exception exServidor)
+                        {
+                            _logger.LogAsError(exServidor, exServidor.Message);
+                            continue;
+                        }
 
                         if (!oRetornoComunicacao.IsNullOrEmpty())
                         {
