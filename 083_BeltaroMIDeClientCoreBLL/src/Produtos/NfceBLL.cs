@@ -641,10 +641,12 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 comunicacao = new Comunicacao(_dadosAutorizacao, _db, _logger);
 
                 retorno = comunicacao.RetornaDadosComunicacao(ref _dadosAutorizacao);
-                // A non-null result means communication data could not be prepared. retornoFinal
-                // is still null here, so the method returns null.
+                // A non-null result means communication data could not be prepared, and that
+                // error is returned to the caller as M0073, so the note stays pending.
                 if (retorno != null)
                 {
+                    retornoFinal = retorno;
+                    retornoFinal.cStat = "M0073";
                     _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicio_Autorizacao), retornoFinal);
                     return retornoFinal;
                 }
