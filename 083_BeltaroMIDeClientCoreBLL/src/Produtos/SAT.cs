@@ -1287,13 +1287,11 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
         private bool ValidateXmlReturn(ConsultarUltimaSessaoFiscalMetodo metodo, string xmlRetorno, string xmlSat)
         {
-            // For a sale, recipient, items and payments must all agree. Failing that, or for a
-            // cancellation, the chCanc keys are compared; a mismatch on both means a mismatch
-            // overall.
-            if (metodo == ConsultarUltimaSessaoFiscalMetodo.EnviarDadosVenda &&
-                CompareContentJsonUltimaSessaoFiscal(xmlRetorno, xmlSat))
+            // For a sale, recipient, items and payments must all agree. For a cancellation, the
+            // chCanc keys are compared.
+            if (metodo == ConsultarUltimaSessaoFiscalMetodo.EnviarDadosVenda)
             {
-                return false;
+                return !CompareContentJsonUltimaSessaoFiscal(xmlRetorno, xmlSat);
             }
 
             if (CompareChaveJsonUltimaSessaoFiscal(xmlRetorno, xmlSat))
