@@ -93,7 +93,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             {
                 data = DateTime.Now,
                 dataLimite = DateTime.Now.AddHours(-2),
-                numeroNota = int.Parse(numeroCFe).ToString(),
+                numeroNota = json.numeroNota,
                 serie = serieCFe,
                 xml = ret_sat.arquivoCFeBase64,
                 retorno_SAT = _utilRetorno.EncodeToZIP(retornoSat.Retorno),
