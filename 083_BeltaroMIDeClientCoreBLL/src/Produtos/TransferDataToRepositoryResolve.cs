@@ -28,15 +28,15 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         private string StrIntegracao(ListaIntegracaoSap clsIntegracao, int iFormato)
         {
             // Formats 0 and 1 send the whole list as JSON with null members left out. Any other
-            // format sends only the Base64 XML of cuponsfiscais[0], which is filled only for
-            // documents that are neither events nor voidings.
+            // format sends only the Base64 XML of cuponsfiscais[0], or of cupomfiscal for
+            // events and voidings.
             if (iFormato == 0 || iFormato == 1)
             {
                 return JsonSerializer.Serialize(clsIntegracao, typeof(ListaIntegracaoSap), new JsonSerializerOptions { IgnoreNullValues = true });
             }
             else
             {
-                return clsIntegracao.cuponsfiscais[0].xmlNfe;
+                return clsIntegracao.cuponsfiscais != null ? clsIntegracao.cuponsfiscais[0].xmlNfe : clsIntegracao.cupomfiscal.xmlProc;
             }
         }
 
