@@ -97,13 +97,13 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             }
         }
         /// <summary>
-        /// Returns null when the object carries an "xml" property, so the caller reads the CNPJ
+        /// Returns null when the object carries a non-null "xml" property, so the caller reads the CNPJ
         /// from the XML instead. A "CNPJ" property wins over "chNFe". With neither property present
         /// it also returns null.
         /// </summary>
         private string GetCnpjFromObject(object objeto)
         {
-            if (objeto.ExistsProperty("xml"))
+            if (objeto.ExistsProperty("xml") && objeto.GetPropertyValue("xml") != null)
             {
                 return null;
             }
@@ -157,9 +157,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 return cnpj;
             }
 
-            // At this point the object is expected to expose "xml". Without it, GetPropertyValue's
-            // result is dereferenced directly.
-            var xml = objeto.GetPropertyValue("xml").ToString();
+            // At this point the object is expected to expose "xml". Without it, or with a null
+            // value, the request is reported as having no XML.
+            var xml = objeto.GetPropertyValue("xml")?.ToString();
             if (string.IsNullOrWhiteSpace(xml))
             {
                 throw new RetornoPadraoException(msgErros.RetornaErro(CodErro.XmlNaoInformado));
