@@ -474,7 +474,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
             for (int j = 0; j < 20; j++)
             {
-                if (Return[5 + (15 * j)].Equals("ÿ"))
+                if (Return[5 + (15 * j)].Equals('ÿ'))
                 {
                     PaymentTypes.Add("");
                 }
@@ -524,7 +524,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
             for (int j = 0; j < 20; j++)
             {
-                if (Return[5 + (15 * j)].Equals("ÿ"))
+                if (Return[5 + (15 * j)].Equals('ÿ'))
                 {
                     Reports.Add("");
                 }
@@ -556,7 +556,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
             // Unlike the other lists, there is no placeholder at position 0.
             for (int j = 0; j < 16; j++)
             {
-                if (Return[5 + (5 * j)].Equals("ÿ"))
+                if (Return[5 + (5 * j)].Equals('ÿ'))
                 {
                     Taxes.Add("");
                 }
