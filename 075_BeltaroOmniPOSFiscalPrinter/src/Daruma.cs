@@ -749,7 +749,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
                 // The receipt number is left-aligned in six characters, e.g. 123 becomes "123   ",
                 // and longer numbers are cut to their first six characters.
                 AddParameter(fiscalReceipt.ToString().PadRight(6).Substring(0, 6));
-                AddParameter((paymentValue * 100).ToString());
+                AddParameter((paymentValue * 100).ToString("0"));
                 AddParameter("ÿ");
                 AddParameter("ÿ");
                 AddParameter("ÿ");
