@@ -173,7 +173,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       this.AddCommand("CancelaCupom");
       if (!this.ExecuteCommand())
         return false;
-      this.AddCommand(this._PaperEject);
+      this.ClearBuffers();
+      this.AddCommand("AvancaPapel");
+      this.AddParameter(this._PaperEject);
       if (!this.ExecuteCommand())
         return false;
       return base.CancelNonFiscalReceipt(isOpen, new int?());
