@@ -759,7 +759,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!this.ExecuteCommand())
         return false;
       string str;
-      // Polls until the printer returns some text; the file keeps only the first non-empty chunk.
+      string str1 = "";
+      // Same polling as ReadFiscalMemory(bool, string).
       do
       {
         this.ClearBuffers();
@@ -767,9 +768,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         if (!this.ExecuteCommand())
           return false;
         str = this.GetString("TextoImpressao");
-        File.WriteAllText(fileName, str);
+        str1 += str;
+        File.WriteAllText(fileName, str1);
       }
-      while (str == string.Empty);
+      while (str != string.Empty || str1 == string.Empty);
       return base.ReadFiscalMemory(startDate, finishDate, summary, fileName);
     }
 
@@ -797,7 +799,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!this.ExecuteCommand())
         return false;
       string str;
-      // Polls until the printer returns some text; the file keeps only the first non-empty chunk.
+      string str1 = "";
+      // Same polling as ReadFiscalMemory(bool, string).
       do
       {
         this.ClearBuffers();
@@ -805,9 +808,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         if (!this.ExecuteCommand())
           return false;
         str = this.GetString("TextoImpressao");
-        File.WriteAllText(fileName, str);
+        str1 += str;
+        File.WriteAllText(fileName, str1);
       }
-      while (str == string.Empty);
+      while (str != string.Empty || str1 == string.Empty);
       return base.ReadFiscalMemory(startZReport, finishZReport, summary, fileName);
     }
 
