@@ -220,7 +220,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 				ClearBuffers();
 				AddCommand("AcresceItemFiscal");
 				AddParameter("Cancelar=F");
-				AddParameter(string.Format("ValorAcrescimo={0}", (discountValue * -1).ToString("D2"), CultureInfo.CurrentCulture));
+				AddParameter(string.Format("ValorAcrescimo={0}", (discountValue * -1).ToString("F2", CultureInfo.InvariantCulture).Replace(".", ""), CultureInfo.CurrentCulture));
 
 				if (!ExecuteCommand()) return false;
 			}
