@@ -17,7 +17,7 @@ namespace SolsaDex.BV.LjvEtl
         [Ignore]
         public IQueryable<LjEtlRepositorio> GetPagedLjEtlRepositorio(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedLjEtlRepositorio")
+            if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedLjEtlRepositorio"))
             {
                 var authorizationResult = new LjEtlRepositorioQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (!authorizationResult.Equals(AuthorizationResult.Allowed))//throw validationError
@@ -90,7 +90,7 @@ namespace SolsaDex.BV.LjvEtl
         [Ignore]
         public IQueryable<LjLxEtlTipo> GetPagedLjLxEtlTipo(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedLjLxEtlTipo")
+            if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedLjLxEtlTipo"))
             {
                 var authorizationResult = new LjLxEtlTipoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (!authorizationResult.Equals(AuthorizationResult.Allowed))//throw validationError

@@ -18,31 +18,26 @@ namespace SolsaDex.BV.LjvEtl
         [LjEtlArquivoQueryCustomAuthorizationAuto()]
         public IQueryable<LjEtlArquivo> GetLjEtlArquivoNoAssociations()
         {
-            // When there is no authorization or operation context, no check runs and the data is
-            // returned unfiltered.
+            // The check runs unless this method is the requested operation with a context, whose
+            // attribute the framework has then applied.
             if (!this.IsSecure)
             {
-                if (((this.AuthorizationContext != null) 
-                            && ((this.ServiceContext != null) 
-                            && (this.ServiceContext.Operation != null))))
+                if (((this.AuthorizationContext == null) 
+                            || ((this.ServiceContext == null) 
+                            || ((this.ServiceContext.Operation == null) 
+                            || (this.ServiceContext.Operation.Name != "GetLjEtlArquivoNoAssociations")))))
                 {
-                    // The check runs only when this method is the requested operation, so a call
-                    // from another operation in the same request neither repeats nor triggers this
-                    // rule.
-                    if ((this.ServiceContext.Operation.Name == "GetLjEtlArquivoNoAssociations"))
+                    LjEtlArquivoQueryCustomAuthorizationAutoAttribute auth0 = new LjEtlArquivoQueryCustomAuthorizationAutoAttribute();
+                    AuthorizationResult result0 = auth0.Authorize(this);
+                    if ((result0 != AuthorizationResult.Allowed))
                     {
-                        LjEtlArquivoQueryCustomAuthorizationAutoAttribute auth0 = new LjEtlArquivoQueryCustomAuthorizationAutoAttribute();
-                        AuthorizationResult result0 = auth0.Authorize(this);
-                        if ((result0 != AuthorizationResult.Allowed))
-                        {
-                            // A denied result surfaces to the client as a DomainException carrying
-                            // the rule's own message.
-                            throw new DomainException(result0.ErrorMessage);
-                        }
-                        // Once one rule has passed, IsSecure skips every later check on this
-                        // service instance, including checks of other query methods.
-                        this.IsSecure = true;
+                        // A denied result surfaces to the client as a DomainException carrying
+                        // the rule's own message.
+                        throw new DomainException(result0.ErrorMessage);
                     }
+                    // Once one rule has passed, IsSecure skips every later check on this
+                    // service instance, including checks of other query methods.
+                    this.IsSecure = true;
                 }
             }
             // The result stays an unexecuted query; filtering and paging added by the caller are
@@ -74,20 +69,18 @@ namespace SolsaDex.BV.LjvEtl
         {
             if (!this.IsSecure)
             {
-                if (((this.AuthorizationContext != null) 
-                            && ((this.ServiceContext != null) 
-                            && (this.ServiceContext.Operation != null))))
+                if (((this.AuthorizationContext == null) 
+                            || ((this.ServiceContext == null) 
+                            || ((this.ServiceContext.Operation == null) 
+                            || (this.ServiceContext.Operation.Name != "GetLjEtlProcessoNoAssociations")))))
                 {
-                    if ((this.ServiceContext.Operation.Name == "GetLjEtlProcessoNoAssociations"))
+                    LjEtlProcessoQueryCustomAuthorizationAutoAttribute auth0 = new LjEtlProcessoQueryCustomAuthorizationAutoAttribute();
+                    AuthorizationResult result0 = auth0.Authorize(this);
+                    if ((result0 != AuthorizationResult.Allowed))
                     {
-                        LjEtlProcessoQueryCustomAuthorizationAutoAttribute auth0 = new LjEtlProcessoQueryCustomAuthorizationAutoAttribute();
-                        AuthorizationResult result0 = auth0.Authorize(this);
-                        if ((result0 != AuthorizationResult.Allowed))
-                        {
-                            throw new DomainException(result0.ErrorMessage);
-                        }
-                        this.IsSecure = true;
+                        throw new DomainException(result0.ErrorMessage);
                     }
+                    this.IsSecure = true;
                 }
             }
             return this.DbContext.LJ_ETL_PROCESSO.Select(p1 => new {

@@ -208,7 +208,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // context, or when this query is reached from some other operation. A direct call of
             // this operation is left to the framework. Without this block, a call made from inside
             // another operation would skip the check.
-            if (IsSecure == false && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && !(this.ServiceContext.Operation.Name == "GetEtl03_LjvAtendimentoVendedor"))))
+            if (IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetEtl03_LjvAtendimentoVendedor")))
             {
                 AuthorizationResult ar = new Etl03_LjvAtendimentoVendedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (ar != AuthorizationResult.Allowed)
@@ -246,7 +246,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             IQueryable<LjvAtendimentoItemVendedor> result;
             // This uses the same rule as the seller query: check only when no check has passed yet
             // and the framework did not already authorize this exact operation.
-            if (IsSecure == false && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && !(this.ServiceContext.Operation.Name == "GetLjvAtendimentoItemVendedor"))))
+            if (IsSecure == false && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvAtendimentoItemVendedor")))
             {
                 AuthorizationResult ar = new LjvAtendimentoItemVendedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (ar != AuthorizationResult.Allowed)

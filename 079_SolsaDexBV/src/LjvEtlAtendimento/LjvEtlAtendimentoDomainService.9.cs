@@ -26,9 +26,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 		[Ignore]
 		public IQueryable<Etl05_LjvAtendimentoFidelidade> GetEtl05_LjvAtendimentoFidelidadeNoAssociations()
 		{
-			// Authorizes only when this exact operation was called directly. Once IsSecure is set,
-			// later calls on the same instance skip the check.
-			if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetEtl05_LjvAtendimentoFidelidadeNoAssociations")
+			// Authorizes unless this exact operation was called directly with a context. Once
+			// IsSecure is set, later calls on the same instance skip the check.
+			if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetEtl05_LjvAtendimentoFidelidadeNoAssociations"))
 			{
 				// A denied result throws DomainException with the attribute's message, so no query
 				// is returned.
@@ -63,7 +63,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 		[Ignore]
 		public IQueryable<Etl06_LjvAtendimentoAcaoPromocao> GetEtl06_LjvAtendimentoAcaoPromocaoNoAssociations()
 		{
-			if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetEtl06_LjvAtendimentoAcaoPromocaoNoAssociations")
+			if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetEtl06_LjvAtendimentoAcaoPromocaoNoAssociations"))
 			{
 				var validationResult = new Etl06_LjvAtendimentoAcaoPromocaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (validationResult != AuthorizationResult.Allowed)

@@ -25,7 +25,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // The check runs only once per service instance and is skipped when the framework is
             // already executing this operation by name, since its attribute was then applied on
             // the way in; direct calls from other operations must authorize here.
-            if (!this.IsSecure && AuthorizationContext != null && !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetEtl03_LjvAtendimentoVendedorNoAssociations"))
+            if (!this.IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetEtl03_LjvAtendimentoVendedorNoAssociations"))
             {
                 AuthorizationResult result = new Etl03_LjvAtendimentoVendedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
@@ -66,7 +66,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         public IQueryable<LjvAtendimentoItemVendedor> GetLjvAtendimentoItemVendedorNoAssociations()
         {
             // Same once-per-instance authorization pattern as the salesperson query.
-            if (!this.IsSecure && AuthorizationContext != null && !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLjvAtendimentoItemVendedorNoAssociations"))
+            if (!this.IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLjvAtendimentoItemVendedorNoAssociations"))
             {
                 AuthorizationResult result = new LjvAtendimentoItemVendedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
@@ -95,7 +95,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         public IQueryable<LjvAtendimentoImposto> GetLjvAtendimentoImpostoNoAssociations()
         {
             // Same once-per-instance authorization pattern as the salesperson query.
-            if (!this.IsSecure && AuthorizationContext != null && !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLjvAtendimentoImpostoNoAssociations"))
+            if (!this.IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLjvAtendimentoImpostoNoAssociations"))
             {
                 AuthorizationResult result = new LjvAtendimentoImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)

@@ -23,10 +23,10 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 		public IQueryable<LjvCaixaRecebimentoDoc> GetPagedLjvCaixaRecebimentoDoc(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
 		{
 
-			// The attribute check runs only when this method is the operation being served and the
-			// service is not yet marked secure; after success IsSecure is set, so a later call on
-			// the same instance skips the check.
-			if (!IsSecure && AuthorizationContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedLjvCaixaRecebimentoDoc")
+			// The attribute check runs unless this method is the operation being served with a
+			// context, and only while the service is not yet marked secure; after success IsSecure
+			// is set, so a later call on the same instance skips the check.
+			if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedLjvCaixaRecebimentoDoc"))
 			{
 				var authorizeCustom = new LjvCaixaRecebimentoDocQueryCustomAuthorizationAutoAttribute();
 				var AC = authorizeCustom.Authorize(this);
