@@ -56,7 +56,12 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
         public bool HasGpeconControl
         {
-            get { return _hasGpeconControl; }
+            get
+            {
+                var db = DbContext;
+                _hasGpeconControl = (!db.IsUserMultiGpecon || db.IdGpecon != db.IdBeltaro) && db.IdGpecon > 0;
+                return _hasGpeconControl;
+            }
         }
 
         protected SolsaDex DbContext
@@ -68,9 +73,8 @@ namespace SolsaDex.BV.LjvEtlAtendimento
                     _dbContext = new SolsaDex(connectionString, Headers);
                     ((IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = 180;
                     // Gpecon control applies only with a positive IdGpecon, and for multi-Gpecon
-                    // users only when IdGpecon differs from IdBeltaro. The flag is set only when
-                    // the context is created here, so a context passed to the constructor leaves
-                    // it false.
+                    // users only when IdGpecon differs from IdBeltaro. HasGpeconControl computes
+                    // the flag too, also for a context passed to the constructor.
                     _hasGpeconControl = (!_dbContext.IsUserMultiGpecon || _dbContext.IdGpecon != _dbContext.IdBeltaro) && _dbContext.IdGpecon > 0;
                 }
 

@@ -57,6 +57,8 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
         {
             get
             {
+                var db = DbContext;
+                _hasGpeconControl = (!db.IsUserMultiGpecon || db.IdGpecon != db.IdBeltaro) && db.IdGpecon > 0;
                 return _hasGpeconControl;
             }
         }
@@ -72,9 +74,8 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
                     _dbContext = new SolsaDex(connectionString, Headers);
                     ((IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = 180;
 
-                    // Gpecon control is worked out only when the context is created here. It stays
-                    // false for a context passed into the constructor, and until DbContext is
-                    // first read.
+                    // Gpecon control is worked out when the context is created here; HasGpeconControl
+                    // works it out too, also for a context passed into the constructor.
                     this._hasGpeconControl = (!_dbContext.IsUserMultiGpecon || _dbContext.IdGpecon != _dbContext.IdBeltaro)
                         && _dbContext.IdGpecon > 0;                    
                 }

@@ -50,14 +50,14 @@ namespace SolsaDex.BV.LjvEtlPedido
         }
         private static ISecurityHelper _securityHelper;
         private bool _hasGpeconControl;
-        public bool HasGpeconControl { get { return _hasGpeconControl; } }
+        public bool HasGpeconControl { get { var db = DbContext; _hasGpeconControl = (!db.IsUserMultiGpecon || db.IdGpecon != db.IdBeltaro) && db.IdGpecon > 0; return _hasGpeconControl; } }
         private SolsaDex _dbContext;
         protected SolsaDex DbContext
         {
             get
             {
                 // The context is built lazily from connectionString and Headers, unless the
-                // constructor already supplied one. The Gpecon flag is computed only on this path.
+                // constructor already supplied one. HasGpeconControl computes the Gpecon flag too.
                 if (_dbContext == null)
                 {
                     _dbContext = new SolsaDex(connectionString, Headers);
