@@ -80,7 +80,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// The query is returned unexecuted; filtering and the projection run in the database
 			// when the caller enumerates it. IdAtendimentoEntrega is read through the
 			// LJV_ATENDIMENTO_ENTREGA navigation.
-			return this.DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Where(_whereExpression, _parameters.ToArray()).Select(entity0 => new {
+			return this.DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Where(_whereExpression, _parameters.ToArray()).Where(e => !this.HasGpeconControl || e.LJV_ATENDIMENTO_ENTREGA.LJV_ATENDIMENTO.ID_GPECON == this.DbContext.IdGpecon).Select(entity0 => new {
 						entity0, 
 						entity0Al1 = entity0.LJV_ATENDIMENTO_ENTREGA
 					}).Select(item => new LjvAtendimentoEntregaTransportadora {

@@ -57,7 +57,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// Ordering by the key before Skip/Take keeps pages stable and non-overlapping between
 			// calls; Entity Framework also refuses Skip on an unordered query. Skip and take are
 			// passed through unchecked.
-			return DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Where(expressionEntity, parameters.ToArray()).Select(atendimentoTransportadora => new
+			return DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Where(expressionEntity, parameters.ToArray()).Where(e => !this.HasGpeconControl || e.LJV_ATENDIMENTO_ENTREGA.LJV_ATENDIMENTO.ID_GPECON == this.DbContext.IdGpecon).Select(atendimentoTransportadora => new
 			{
 				atendimentoTransportadora,
 				atendimentoTransportadora.LJV_ATENDIMENTO_ENTREGA

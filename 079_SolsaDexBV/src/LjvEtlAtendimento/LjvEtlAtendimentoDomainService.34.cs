@@ -188,10 +188,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             if (wherePredicate.IsNullOrEmpty()) wherePredicate = "true";
             
             // Applies filters
-            var query = this.DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Where(wherePredicate, parameters.ToArray());
-            // Unlike the other counters, no company-group filter is applied here, so this count
-            // always covers every carrier row matching the search, whether or not HasGpeconControl
-            // is set.
+            var query = this.DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Where(wherePredicate, parameters.ToArray()).Where(e => !this.HasGpeconControl || e.LJV_ATENDIMENTO_ENTREGA.LJV_ATENDIMENTO.ID_GPECON == this.DbContext.IdGpecon);
+            // As the other counters, the company-group filter applies through the delivery's
+            // attendance when HasGpeconControl is set.
             return query.Select(entity => new { entity })
                         .Select(z => 1).Count();
         }

@@ -43,7 +43,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // The query is returned unexecuted, so filters, sorting and paging added by the caller
             // run in the database. The parent id is read through the navigation property, which
             // the database query turns into a join.
-            return this.DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Select(entity0 => new LjvAtendimentoEntregaTransportadora
+            return this.DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Where(e => !this.HasGpeconControl || e.LJV_ATENDIMENTO_ENTREGA.LJV_ATENDIMENTO.ID_GPECON == this.DbContext.IdGpecon).Select(entity0 => new LjvAtendimentoEntregaTransportadora
             { 
                 IdAtendimentoEntrega = entity0.LJV_ATENDIMENTO_ENTREGA.ID_ATENDIMENTO_ENTREGA, 
                 IdAtendimentoEntregaTransportadora = entity0.ID_ATENDIMENTO_ENTREGA_TRANSPORTADORA, 

@@ -89,7 +89,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
            // Filtering runs on the table's own columns; the projection only then reads the key
            // through the LJV_ATENDIMENTO_ENTREGA navigation. The result stays an unexecuted
            // IQueryable, so paging or sorting added by the caller still runs in the database.
-           var data = DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Where(where, parameters.ToArray()).Select(entity0 => new { entity0, entity0Al1 = entity0.LJV_ATENDIMENTO_ENTREGA }).Select(item => new LjvAtendimentoEntregaTransportadora
+           var data = DbContext.LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA.Where(where, parameters.ToArray()).Where(e => !this.HasGpeconControl || e.LJV_ATENDIMENTO_ENTREGA.LJV_ATENDIMENTO.ID_GPECON == this.DbContext.IdGpecon).Select(entity0 => new { entity0, entity0Al1 = entity0.LJV_ATENDIMENTO_ENTREGA }).Select(item => new LjvAtendimentoEntregaTransportadora
            {
                IdAtendimentoEntrega = item.entity0Al1.ID_ATENDIMENTO_ENTREGA, 
                IdAtendimentoEntregaTransportadora = item.entity0.ID_ATENDIMENTO_ENTREGA_TRANSPORTADORA, 

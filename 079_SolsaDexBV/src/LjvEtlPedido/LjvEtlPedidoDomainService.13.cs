@@ -108,10 +108,11 @@ namespace SolsaDex.BV.LjvEtlPedido
 
             if (oqlFilter.IsNullOrEmpty()) oqlFilter = "true";
 
-            // Unlike the other counters, this count applies no company-group filter; it keeps only
-            // rows whose LX_PEDIDO_ORIGEM is 4 or 5 and whose LX_STATUS_PEDIDO is 4 or 5, on top
-            // of the client filters.
+            // As the other counters, the company-group filter applies when HasGpeconControl is set;
+            // it keeps only rows whose LX_PEDIDO_ORIGEM is 4 or 5 and whose LX_STATUS_PEDIDO is 4
+            // or 5, on top of the client filters.
             return DbContext.LJV_PEDIDO.Where(oqlFilter, queryParameters.ToArray())
+                .Where(entity => !HasGpeconControl || entity.ID_GPECON == DbContext.IdGpecon)
                 .Where(entity => (entity.LX_PEDIDO_ORIGEM == 5 || entity.LX_PEDIDO_ORIGEM == 4) && (entity.LX_STATUS_PEDIDO == 4 || entity.LX_STATUS_PEDIDO == 5))
                 .Select(entity => 1)
                 .Count();

@@ -86,6 +86,7 @@ namespace SolsaDex.BV.LjvEtlPedido
             return DbContext.LJV_PEDIDO
                             .Where(whereClause, parameters.ToArray())
                             .Where(p => (p.LX_PEDIDO_ORIGEM == 5 || p.LX_PEDIDO_ORIGEM == 4) && (p.LX_STATUS_PEDIDO == 4 || p.LX_STATUS_PEDIDO == 5))
+                            .Where(p => !this.HasGpeconControl || p.ID_GPECON == this.DbContext.IdGpecon)
                             .Select(p => new LjvPedido
                                             {
                                                 ChannelId = p.CHANNEL_ID,
