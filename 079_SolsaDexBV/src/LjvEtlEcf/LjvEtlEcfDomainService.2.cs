@@ -16,11 +16,11 @@ namespace SolsaDex.BV.LjvEtlEcf
         [Ignore()]
         public IQueryable<LjvEcfConfig> GetLjvEcfConfig()
         {
-            // The check is skipped once IsSecure is set, when there is no AuthorizationContext, or
-            // when this method is itself the operation being invoked, since the attribute above
-            // already authorized that call. It runs only when another operation calls this query
-            // internally.
-            if (!this.IsSecure && this.AuthorizationContext != null && !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfConfig"))
+            // The check is skipped once IsSecure is set, or when this method is itself the operation
+            // being invoked with an AuthorizationContext, since the attribute above already
+            // authorized that call. It runs when another operation calls this query internally,
+            // or without a context.
+            if (!this.IsSecure && !(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfConfig"))
             {
                 AuthorizationResult securityResult = (new LjvEcfConfigQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (securityResult != AuthorizationResult.Allowed)
@@ -65,7 +65,7 @@ namespace SolsaDex.BV.LjvEtlEcf
         {
             // This uses the same skip rule as GetLjvEcfConfig, keyed on this method's operation
             // name.
-            if (!this.IsSecure && this.AuthorizationContext != null && !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfNoAssociations"))
+            if (!this.IsSecure && !(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfNoAssociations"))
             {
                 AuthorizationResult securityResult = (new LjvEcfQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (securityResult != AuthorizationResult.Allowed)
@@ -94,7 +94,7 @@ namespace SolsaDex.BV.LjvEtlEcf
         {
             // This uses the same skip rule, keyed on this method's own operation name. A rename
             // must update the string.
-            if (!this.IsSecure && this.AuthorizationContext != null && !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfConfigNoAssociations"))
+            if (!this.IsSecure && !(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfConfigNoAssociations"))
             {
                 AuthorizationResult securityResult = (new LjvEcfConfigQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (securityResult != AuthorizationResult.Allowed)

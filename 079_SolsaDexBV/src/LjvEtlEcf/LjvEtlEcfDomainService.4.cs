@@ -29,8 +29,8 @@ namespace SolsaDex.BV.LjvEtlEcf
             // invoked operation, the attribute on the method is applied by the framework instead.
             // IsSecure skips repeat checks within the same service instance.
             if (!IsSecure
-                && AuthorizationContext != null
-                && ((ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "GetLjvEcfConfigByEntitySearch")
+                && (AuthorizationContext == null
+                || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "GetLjvEcfConfigByEntitySearch")
                 || ServiceContext == null || ServiceContext.Operation == null))
             {
                 var result = new LjvEcfConfigQueryCustomAuthorizationAutoAttribute().Authorize(this);
@@ -97,8 +97,8 @@ namespace SolsaDex.BV.LjvEtlEcf
             // Same rule as the config query: check here only when not invoked directly as this
             // operation.
             if (!IsSecure
-                && AuthorizationContext != null
-                && ((ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "GetLjvEcfByEntitySearchNoAssociations")
+                && (AuthorizationContext == null
+                || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "GetLjvEcfByEntitySearchNoAssociations")
                 || ServiceContext == null || ServiceContext.Operation == null))
             {
                 var result = new LjvEcfQueryCustomAuthorizationAutoAttribute().Authorize(this);
