@@ -188,6 +188,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
                                 entity0Al1 = entity.LJV_CAIXA_CTRL
                             })
                     .OrderBy(p => p.entity.ID_CAIXA_FECHAMENTO)
+                    .Where(p => !HasGpeconControl || p.entity0Al1.LJV_CTRL.ID_GPECON == DbContext.IdGpecon)
                     .Select(p => new LjvCaixaFechamento
                     {
                         IdCaixaCtrl = p.entity0Al1.ID_CAIXA_CTRL,
@@ -239,8 +240,8 @@ namespace SolsaDex.BV.LjvEtlCtrl
             IQueryable<LJV_CTRL> entityQuery;
 
             // An empty filter list leaves the predicate as "true", so every LJV_CTRL row is
-            // counted.
-            entityQuery = DbContext.LJV_CTRL.Where(strMethodSet, values.ToArray());
+            // counted (of the context's IdGpecon when HasGpeconControl is set).
+            entityQuery = DbContext.LJV_CTRL.Where(strMethodSet, values.ToArray()).Where(entity => !HasGpeconControl || entity.ID_GPECON == DbContext.IdGpecon);
 
             // Projecting to a constant before Count lets the count run in the database without
             // loading entity columns.

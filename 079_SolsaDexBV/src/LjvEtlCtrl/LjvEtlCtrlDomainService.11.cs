@@ -61,7 +61,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
             // The query stays deferred: filtering and projection run in the database when the
             // client enumerates the result, and IdCaixaCtrl is taken from the related control
             // record through the navigation property.
-            var aux_0 = DbContext.LJV_CAIXA_FECHAMENTO.Where(sql, parameters.ToArray()).Select(entity0 => new { entity0, entity0Al1 = entity0.LJV_CAIXA_CTRL }).Select(item => new LjvCaixaFechamento{
+            var aux_0 = DbContext.LJV_CAIXA_FECHAMENTO.Where(sql, parameters.ToArray()).Select(entity0 => new { entity0, entity0Al1 = entity0.LJV_CAIXA_CTRL }).Where(item => !this.HasGpeconControl || (item.entity0Al1.LJV_CTRL.ID_GPECON == DbContext.IdGpecon)).Select(item => new LjvCaixaFechamento{
                 IdCaixaCtrl = item.entity0Al1.ID_CAIXA_CTRL, 
                 IdCaixaFechamento = item.entity0.ID_CAIXA_FECHAMENTO, 
                 IdMoedaIndicador = item.entity0.ID_MOEDA_INDICADOR, 

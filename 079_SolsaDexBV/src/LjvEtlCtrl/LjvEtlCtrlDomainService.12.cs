@@ -134,11 +134,12 @@ namespace SolsaDex.BV.LjvEtlCtrl
                 entitySql = "true";
             }
             var objQry = DbContext.LJV_CAIXA_FECHAMENTO.Where(entitySql, parameters.ToArray());
-            // HasGpeconControl is not applied here, unlike the register-session query; closing
-            // totals are filtered only by the search expressions.
+            // As in the register-session query, HasGpeconControl keeps only closings whose
+            // session's LJV_CTRL row has the context's ID_GPECON.
             var query = objQry.Select(entity0 => new { 
                     entity0, 
-                    entity0Al1 = entity0.LJV_CAIXA_CTRL}).Select(h__TransparentIdentifier0 => new LjvCaixaFechamento {
+                    entity0Al1 = entity0.LJV_CAIXA_CTRL}).Where(h__TransparentIdentifier0 => ((HasGpeconControl != true) 
+                        || (h__TransparentIdentifier0.entity0Al1.LJV_CTRL.ID_GPECON == DbContext.IdGpecon))).Select(h__TransparentIdentifier0 => new LjvCaixaFechamento {
                     IdCaixaCtrl = h__TransparentIdentifier0.entity0Al1.ID_CAIXA_CTRL, 
                     IdCaixaFechamento = h__TransparentIdentifier0.entity0.ID_CAIXA_FECHAMENTO, 
                     IdMoedaIndicador = h__TransparentIdentifier0.entity0.ID_MOEDA_INDICADOR, 

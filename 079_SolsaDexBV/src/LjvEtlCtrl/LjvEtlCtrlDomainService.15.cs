@@ -152,10 +152,11 @@ namespace SolsaDex.BV.LjvEtlCtrl
 
             IQueryable<SolsaDex.BM.LJV_CAIXA_FECHAMENTO> iQueryable = DbContext.LJV_CAIXA_FECHAMENTO.Where(filterLinq, parameters: ListParameter.ToArray());
 
-            // The projection to LJV_CAIXA_CTRL feeds no condition, so the count equals the plain
-            // filtered row count.
+            // The projection to LJV_CAIXA_CTRL lets the ID_GPECON test of its LJV_CTRL run in the
+            // same database query.
             int count = iQueryable.
             Select(entity => new { entity, entityAl1 = entity.LJV_CAIXA_CTRL }).
+            Where(operation => !HasGpeconControl || operation.entityAl1.LJV_CTRL.ID_GPECON == DbContext.IdGpecon).
             Select(item => 1).Count();
             return count;
             #endregion Variable Declaration

@@ -37,6 +37,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
             // onto it before it runs.
             return
     from entity0 in this.DbContext.LJV_CAIXA_FECHAMENTO
+    where (!HasGpeconControl || (entity0.LJV_CAIXA_CTRL.LJV_CTRL.ID_GPECON == this.DbContext.IdGpecon))
     select new LjvCaixaFechamento()
         {
             // The key comes through the navigation property, so it is resolved by a join in the

@@ -58,9 +58,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
             if (expression.IsNullOrEmpty()) expression = "true";
 
             // The query is returned unexecuted, so the caller's paging and sorting run in the
-            // database. Logs and register sessions are limited to the current IdGpecon only when
+            // database. Controls, logs and sessions are limited to the current IdGpecon only when
             // HasGpeconControl is set, while closings carry no such filter of their own.
-            var aa = DbContext.LJV_CTRL.Where(expression, parameters.ToArray()).Select(entity0 => new LjvCtrl
+            var aa = DbContext.LJV_CTRL.Where(expression, parameters.ToArray()).Where(entity0 => !HasGpeconControl || entity0.ID_GPECON == DbContext.IdGpecon).Select(entity0 => new LjvCtrl
             {
                 CodigoLoja = entity0.ID_LOJA,
                 DataCtrl = entity0.DATA_CTRL,
