@@ -22,7 +22,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
         
         public IQueryable<LjvCaixaFechamento> GetLjvCaixaFechamento()
         {
-            if (!IsSecure && AuthorizationContext != null && (ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetLjvCaixaFechamento"))
+            if (!IsSecure && (ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetLjvCaixaFechamento"))
             {
                 AuthorizationResult authorizationResult = new LjvCaixaFechamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -55,7 +55,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
         [Ignore()]
         public IQueryable<LjvCtrl> GetLjvCtrlNoAssociations()
         {
-            if (!IsSecure && AuthorizationContext != null && (ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetLjvCtrlNoAssociations"))
+            if (!IsSecure && (ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetLjvCtrlNoAssociations"))
             {
                 AuthorizationResult authorizationResult = new LjvCtrlQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -88,7 +88,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
             // The attribute check runs here only when the call is not already this operation: when
             // RIA Services invokes it by name the method attribute is applied by the framework, so
             // checking again would be redundant; direct or composed calls still get checked.
-            if (!IsSecure && AuthorizationContext != null && (ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetLjvCtrlLogNoAssociations"))
+            if (!IsSecure && (ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetLjvCtrlLogNoAssociations"))
             {
                 AuthorizationResult authorizationResult = new LjvCtrlLogQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)

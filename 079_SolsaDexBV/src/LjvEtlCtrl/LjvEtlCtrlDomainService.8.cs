@@ -23,7 +23,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
             // The attribute on this method is only applied when it is invoked as the
             // GetLjvCtrlByEntitySearch operation, so a call from another operation or from server
             // code runs the same check by hand here.
-            if (!IsSecure && this.AuthorizationContext != null && (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetLjvCtrlByEntitySearch"))
+            if (!IsSecure && (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetLjvCtrlByEntitySearch"))
             {
                 var auth = new LjvCtrlQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (auth != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(auth.ErrorMessage);

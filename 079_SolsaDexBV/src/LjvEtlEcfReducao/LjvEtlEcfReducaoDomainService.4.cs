@@ -24,8 +24,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
             #region Authorization Check
             // The authorization check runs at most once per service instance: after one query
             // passes, IsSecure stays true and later queries on the same instance skip the check.
-            // With no AuthorizationContext the check is skipped entirely.
-            if (!this.IsSecure && this.AuthorizationContext != null)
+            if (!this.IsSecure)
             {
                 // When the running operation is this same query, the check is skipped here, so the
                 // attribute on the method is expected to have been applied by the hosting
@@ -70,7 +69,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
         [Ignore()]
         public IQueryable<LjvEcfReducaoGerencial> GetLjvEcfReducaoGerencial() {
             #region Authorization Check
-            if (!this.IsSecure && this.AuthorizationContext != null)
+            if (!this.IsSecure)
             {
                 // This is the same once-per-instance check as the totalizer query, matched on this
                 // method's own operation name.
@@ -106,7 +105,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
         public IQueryable<LjvEcfReducao> GetLjvEcfReducaoNoAssociations()
         {
             #region Authorization Check
-            if (!this.IsSecure && this.AuthorizationContext != null)
+            if (!this.IsSecure)
             {
                 // The operation name compared here must match this method's name exactly, or the
                 // attribute would be evaluated a second time when this query is the called

@@ -67,9 +67,9 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
         public IQueryable<LjvIdPafEcfAutorizado> GetLjvIdPafEcfAutorizado()
         {
 
-            // Same rule as the other query: skip when already secure, when there is no
-            // authorisation context, or when this is the operation being invoked.
-            if (!IsSecure && this.AuthorizationContext != null &&
+            // Same rule as the other query: skip when already secure, or when this is the
+            // operation being invoked.
+            if (!IsSecure &&
                 !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvIdPafEcfAutorizado"))
             {
                 var result = new LjvIdPafEcfAutorizadoQueryCustomAuthorizationAutoAttribute().Authorize(this);
