@@ -352,6 +352,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
                         sMsgRetorno = "";
                         break;
                     }
+                    Thread.Sleep(1000);
                 }
                 // Counted for every pass, including passes that failed with an exception.
                 tentativas += 1;
