@@ -29,15 +29,15 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         private string StrIntegracao(ListaIntegracaoSAP clsIntegracao, int iFormato)
         {
             // Formats 0 and 1 send the whole list as JSON with null members left out. Any other
-            // format sends only the Base64 XML of cuponsfiscais[0], which is filled only for
-            // documents that are neither events nor voidings.
+            // format sends only the Base64 XML of cuponsfiscais[0], or of cupomfiscal for
+            // events and voidings.
             if (iFormato == 0 || iFormato == 1)
             {
                 return JsonConvert.SerializeObject(clsIntegracao, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
             }
             else
             {
-                return clsIntegracao.cuponsfiscais[0].xmlNfe;
+                return clsIntegracao.cuponsfiscais != null ? clsIntegracao.cuponsfiscais[0].xmlNfe : clsIntegracao.cupomfiscal.xmlProc;
             }
         }
 
