@@ -136,6 +136,22 @@ namespace Backend.Core.Tests.ClientCoreHost
             }
         }
 
+        [Fact]
+        public void The_closing_query_gives_the_centrals_totals_without_an_error_row()
+        {
+            using (var central = new CentralApi())
+            using (var signIn = new SignInService(central))
+            using (var host = new ClientCoreProcess(signIn.Url, "--run-background-services", "false"))
+            {
+                NFCeInService(central);
+                SetUp(host);
+                var hoje = DateTime.Today.ToString("yyyy-MM-dd");
+                var fechamento = Retorno(host.PostJson("Mid/ConsultaFechamento", JsonSerializer.Serialize(new { CNPJ = CentralApi.Cnpj, DataInicial = hoje, DataFinal = hoje })));
+                Assert.True(fechamento.EnumerateArray().All(serie => serie.EnumerateObject().Any(p => p.Name.Equals("Mensagem", StringComparison.OrdinalIgnoreCase)
+                    && p.Value.GetString() == "Ok")), fechamento.ToString());
+            }
+        }
+
         /// <summary>The emitter's NFC-e in normal service and its CSC; its state and city by the associations the central's
         /// emitter data (GetDadosEmissor) reads, at the client's sign-in.</summary>
         static void NFCeInService(CentralApi central)
