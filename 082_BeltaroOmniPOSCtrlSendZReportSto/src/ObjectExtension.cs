@@ -178,7 +178,7 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
         {
             // Same shape as Clone, but source items may be of any type. Only properties whose
             // names match are copied.
-            IList<T> results = Activator.CreateInstance(source.GetType()) as IList<T>;
+            IList<T> results = Activator.CreateInstance(source.GetType()) as IList<T> ?? new List<T>();
             foreach (object item in source)
             {
                 T new_item = Activator.CreateInstance<T>();
@@ -223,10 +223,11 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
                 ))
             {
                 // Enums are parsed from the source value's text, so a string or another enum type
-                // maps by member name.
+                // maps by member name. A null source value leaves the property as it is.
                 if (p.PropertyType.GetTypeInfo().IsEnum)
                 {
-                    instance.SetPropertyValue(p.Name, Enum.Parse(p.PropertyType, source.GetPropertyValue(p.Name).ToString()));
+                    if (source.GetPropertyValue(p.Name) != null)
+                        instance.SetPropertyValue(p.Name, Enum.Parse(p.PropertyType, source.GetPropertyValue(p.Name).ToString()));
                     continue;
                 }
 
@@ -320,9 +321,11 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
                     // The value comes from the first matching element. Failing that, it comes from
                     // a top-level attribute of that name. Failing both, the default is "0" for
                     // decimal and int, DateTime.MinValue text for DateTime, and "" otherwise.
+                    // An empty value gives any other value type (or a nullable) its default.
                     // Trailing whitespace is trimmed. With invariant culture, "12.50" becomes
                     // 12.50m.
-                    type.SetPropertyValue(p.Name, Convert.ChangeType((node.Count() != 0 ? node.First().Value.TrimEnd((char[])null) : (xml.Elements().Attributes(attr.AttributeName).FirstOrDefault() == null ? (!p.PropertyType.InList(typeof(decimal), typeof(int)) ? (p.PropertyType != typeof(DateTime) ? "" : DateTime.MinValue.ToString()) : "0") : xml.Elements().Attributes(attr.AttributeName).FirstOrDefault().Value.TrimEnd((char[])null))), p.PropertyType, culture));
+                    string value = (node.Count() != 0 ? node.First().Value.TrimEnd((char[])null) : (xml.Elements().Attributes(attr.AttributeName).FirstOrDefault() == null ? (!p.PropertyType.InList(typeof(decimal), typeof(int)) ? (p.PropertyType != typeof(DateTime) ? "" : DateTime.MinValue.ToString()) : "0") : xml.Elements().Attributes(attr.AttributeName).FirstOrDefault().Value.TrimEnd((char[])null)));
+                    type.SetPropertyValue(p.Name, value == "" && p.PropertyType.GetTypeInfo().IsValueType ? Activator.CreateInstance(p.PropertyType) : Convert.ChangeType(value, p.PropertyType, culture));
                     continue;
                 }
 
