@@ -315,9 +315,9 @@ namespace Beltaro.OmniPOS {
 		}
 
 		public static IList<T> AsType<T>( this IEnumerable source) {
-			// The source's runtime type must implement IList<T> for the target T. Otherwise result
-			// is null and Add throws.
-			var result = Activator.CreateInstance(source.GetType()) as IList<T>;
+			// When the source's runtime type does not implement IList<T> for the target T, a List<T>
+			// is used.
+			var result = Activator.CreateInstance(source.GetType()) as IList<T> ?? new List<T>();
 			foreach ( var item in source ) {
 				T newItem = Activator.CreateInstance<T>();
 				newItem.CopyPropertiesFrom(item);
@@ -376,9 +376,11 @@ namespace Beltaro.OmniPOS {
 
 			foreach ( var prop in lstProps ) {
 				// Enums go through ToString and Enum.Parse, so the source may be a string or
-				// another enum with the same member names.
-				if( prop.PropertyType.GetTypeInfo().IsEnum ) 
-					instance.SetPropertyValue(prop.Name, Enum.Parse(prop.PropertyType, source.GetPropertyValue(prop.Name).ToString()));
+				// another enum with the same member names. A null source value is skipped.
+				if( prop.PropertyType.GetTypeInfo().IsEnum ) {
+					if ( source.GetPropertyValue(prop.Name) != null )
+						instance.SetPropertyValue(prop.Name, Enum.Parse(prop.PropertyType, source.GetPropertyValue(prop.Name).ToString()));
+				}
 				else {
 					// When the types differ, the value is converted to the target's underlying
 					// type, so an int source fills a long? target as a long. A null source value
@@ -475,8 +477,10 @@ namespace Beltaro.OmniPOS {
 					// The value comes from the first matching element's text, trimmed at the end.
 					// Failing that it comes from an attribute of a top-level element. Failing both
 					// it is "0" for decimal or int, DateTime.MinValue.ToString() for DateTime, and
-					// "" otherwise. The result is converted with the given culture.
-					type.SetPropertyValue(prop.Name , Convert.ChangeType(result.Count() != 0 ? result.First().Value.TrimEnd() : (xml.Elements().Attributes(atribute.AttributeName).FirstOrDefault() == null ? (prop.PropertyType.InList(typeof(decimal) , typeof(int)) ? "0" : (prop.PropertyType == typeof(DateTime) ? DateTime.MinValue.ToString() : "")) : xml.Elements().Attributes(atribute.AttributeName).FirstOrDefault().Value.TrimEnd()) , prop.PropertyType , culture));
+					// "" otherwise. The result is converted with the given culture; an empty value gives
+					// any other value type (or a nullable) its default.
+					var value = result.Count() != 0 ? result.First().Value.TrimEnd() : (xml.Elements().Attributes(atribute.AttributeName).FirstOrDefault() == null ? (prop.PropertyType.InList(typeof(decimal) , typeof(int)) ? "0" : (prop.PropertyType == typeof(DateTime) ? DateTime.MinValue.ToString() : "")) : xml.Elements().Attributes(atribute.AttributeName).FirstOrDefault().Value.TrimEnd());
+					type.SetPropertyValue(prop.Name , value == "" && prop.PropertyType.GetTypeInfo().IsValueType ? Activator.CreateInstance(prop.PropertyType) : Convert.ChangeType(value , prop.PropertyType , culture));
 				}
 				else {
 					// The element type is the first generic argument. Each matched element is

@@ -22,7 +22,8 @@ namespace SolsaDex.Tools
                 Type pType, piType, utType;
                 if (prop.PropertyType.IsEnum)
                 {
-                    SetPropertyValue(instance, prop.Name, Enum.Parse(prop.PropertyType, GetPropertyValue(source, prop.Name).ToString()));
+                    if (GetPropertyValue(source, prop.Name) != null)
+                        SetPropertyValue(instance, prop.Name, Enum.Parse(prop.PropertyType, GetPropertyValue(source, prop.Name).ToString()));
                     continue;
                 }
                 if (prop.PropertyType != propertiesFrom[prop.Name].First().PropertyType)

@@ -402,10 +402,11 @@ namespace SQLiteApp
             foreach (PropertyInfo property in properties)
             {
                 // Enums are copied through their text form, so a source enum, a name or a number
-                // that Enum.Parse accepts all work. The source value must not be null.
+                // that Enum.Parse accepts all work. A null source value is skipped.
                 if (property.PropertyType.GetTypeInfo().IsEnum)
                 {
-                    instance.SetPropertyValue(property.Name, Enum.Parse(property.PropertyType, source.GetPropertyValue(property.Name).ToString()));
+                    if (source.GetPropertyValue(property.Name) != null)
+                        instance.SetPropertyValue(property.Name, Enum.Parse(property.PropertyType, source.GetPropertyValue(property.Name).ToString()));
                 }
                 else
                 {
