@@ -36,7 +36,12 @@ namespace SolsaDex.BV.LjvEtlCtrl {
 
 		public bool HasGpeconControl
 		{
-			get { return _hasGpeconControl; }
+			get
+			{
+				var db = DbContext;
+				_hasGpeconControl = (!db.IsUserMultiGpecon || db.IdGpecon != db.IdBeltaro) && db.IdGpecon > 0;
+				return _hasGpeconControl;
+			}
 		}
 
 		[IgnoreAttribute()]
@@ -68,8 +73,8 @@ namespace SolsaDex.BV.LjvEtlCtrl {
                 if (_dbContext == null) {
                     _dbContext = new SolsaDex(connectionString, Headers);
                     ((System.Data.Entity.Infrastructure.IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = 180;
-					// The flag is computed only when the context is created here. A context passed
-					// into the constructor leaves it false.
+					// The flag is computed when the context is created here; HasGpeconControl computes
+					// it too, also for a context passed into the constructor.
 					_hasGpeconControl = ((!_dbContext.IsUserMultiGpecon ||
 						(_dbContext.IdGpecon != _dbContext.IdBeltaro)) &&
 						(_dbContext.IdGpecon > 0));

@@ -59,7 +59,12 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
 
         public bool HasGpeconControl
         {
-            get { return _hasGpeconControl; }
+            get
+            {
+                var db = DbContext;
+                _hasGpeconControl = (db.IsUserMultiGpecon && db.IdGpecon == db.IdBeltaro || db.IdGpecon <= 0) == false;
+                return _hasGpeconControl;
+            }
         }
 
         protected SolsaDex DbContext
@@ -72,8 +77,8 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
                     ((IObjectContextAdapter)this._dbContext).ObjectContext.CommandTimeout = 180;
 					// HasGpeconControl is false when the user is multi-group and IdGpecon equals
 					// IdBeltaro, or when IdGpecon <= 0; in every other case results are limited to
-					// the user's company group. It is computed only when this getter creates the
-					// context, so a context passed to the constructor leaves it false.
+					// the user's company group. It is computed when this getter creates the context;
+					// HasGpeconControl computes it too, also for a context passed to the constructor.
 					_hasGpeconControl = (this._dbContext.IsUserMultiGpecon && this._dbContext.IdGpecon == this._dbContext.IdBeltaro || this._dbContext.IdGpecon <= 0) == false;
 				}
 				return this._dbContext;

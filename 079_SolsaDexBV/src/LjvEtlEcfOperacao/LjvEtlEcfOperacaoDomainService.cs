@@ -59,6 +59,8 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao {
         {
             get
             {
+                var db = this.DbContext;
+                this._hasGpeconControl = ((!db.IsUserMultiGpecon || db.IdGpecon != db.IdBeltaro) && db.IdGpecon > 0);
                 return this._hasGpeconControl;
             }
         }
@@ -84,8 +86,8 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao {
                     ((System.Data.Entity.Infrastructure.IObjectContextAdapter)this._dbContext).ObjectContext.CommandTimeout = 180;
                     // Gpecon control is on only when IdGpecon is positive and either the user is
                     // not multi-Gpecon or IdGpecon differs from IdBeltaro. The value is computed
-                    // only when this service creates the context itself. With an injected context
-                    // the flag stays false.
+                    // when this service creates the context itself; HasGpeconControl computes it
+                    // too, also for an injected context.
                     this._hasGpeconControl = ((!this._dbContext.IsUserMultiGpecon || this._dbContext.IdGpecon != this._dbContext.IdBeltaro) && this._dbContext.IdGpecon > 0);
                 }
                 return this._dbContext;

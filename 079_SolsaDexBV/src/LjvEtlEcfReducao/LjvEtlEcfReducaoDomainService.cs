@@ -56,6 +56,8 @@ namespace SolsaDex.BV.LjvEtlEcfReducao {
         {
             get
             {
+                var db = this.DbContext;
+                this._hasGpeconControl = (!db.IsUserMultiGpecon || db.IdGpecon != db.IdBeltaro) && db.IdGpecon > 0;
                 return _hasGpeconControl;
             }
         }
@@ -73,9 +75,9 @@ namespace SolsaDex.BV.LjvEtlEcfReducao {
                     this._dbContext = new SolsaDex(this.connectionString, this.Headers);
                     ((IObjectContextAdapter)this._dbContext).ObjectContext.CommandTimeout = 180;
                     
-                    // The GPECON control flag is computed only when this getter creates the
-                    // context. A context passed into the constructor never sets it, so
-                    // HasGpeconControl stays false until a context is created here.
+                    // The GPECON control flag is computed when this getter creates the context;
+                    // HasGpeconControl computes it too, also for a context passed into the
+                    // constructor.
                     this._hasGpeconControl = (!this._dbContext.IsUserMultiGpecon || this._dbContext.IdGpecon != this._dbContext.IdBeltaro) && this._dbContext.IdGpecon > 0;
                 }
 

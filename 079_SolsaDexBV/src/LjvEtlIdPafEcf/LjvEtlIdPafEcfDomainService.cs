@@ -44,7 +44,7 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
             }
         }
 
-        public bool HasGpeconControl { get { return _hasGpeconControl; } }
+        public bool HasGpeconControl { get { var db = DbContext; _hasGpeconControl = ((!db.IsUserMultiGpecon || (db.IdGpecon != db.IdBeltaro)) && (db.IdGpecon > 0)); return _hasGpeconControl; } }
 
         private SolsaDex _dbContext;
 
@@ -58,8 +58,8 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
                     ((IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = 180;
                     // The service has Gpecon control only when the current Gpecon id is positive
                     // and the user is either single-Gpecon or the Gpecon id differs from the
-                    // Beltaro id. This is evaluated once, when the context is first built; a
-                    // context passed in through the constructor skips it, leaving the flag false.
+                    // Beltaro id. This is evaluated when the context is first built, and again by
+                    // HasGpeconControl, also for a context passed in through the constructor.
                     _hasGpeconControl = ((!_dbContext.IsUserMultiGpecon || (_dbContext.IdGpecon != _dbContext.IdBeltaro)) && (_dbContext.IdGpecon > 0));
                 }
                 return _dbContext;
