@@ -532,10 +532,10 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
         {
             // The check is skipped once IsSecure is set. Otherwise it runs when there is no
             // AuthorizationContext, or when this method is called from a different domain
-            // operation, where the attribute on this method would not have been applied. After one
+            // operation or none, where this method's attribute would not have been applied. After one
             // check passes, IsSecure stays true, and later calls on the same instance skip every
             // check.
-            if(!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "GetLjvAtendimentoDocFiscal"))){
+            if(!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLjvAtendimentoDocFiscal"))){
                 var authorizationAttribute = new LjvAtendimentoDocFiscalQueryCustomAuthorizationAutoAttribute();
                 var authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -580,7 +580,7 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
         [Ignore()]
         public IQueryable<LjvAtendimentoDocFiscal> GetLjvAtendimentoDocFiscalNoAssociations()
         {
-            if(!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "GetLjvAtendimentoDocFiscalNoAssociations"))){
+            if(!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLjvAtendimentoDocFiscalNoAssociations"))){
                 var authorizationAttribute = new LjvAtendimentoDocFiscalQueryCustomAuthorizationAutoAttribute();
                 var authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -815,7 +815,7 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
         [Ignore()]
         public IQueryable<LjvAtendimentoDocFiscal> GetLjvAtendimentoDocFiscalByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
-            if(!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "GetLjvAtendimentoDocFiscalByEntitySearch"))){
+            if(!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLjvAtendimentoDocFiscalByEntitySearch"))){
                 var authorizationAttribute = new LjvAtendimentoDocFiscalQueryCustomAuthorizationAutoAttribute();
                 var authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -890,7 +890,7 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
         [Ignore()]
         public IQueryable<LjvAtendimentoDocFiscal> GetLjvAtendimentoDocFiscalByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            if(!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "GetLjvAtendimentoDocFiscalByEntitySearchNoAssociations"))){
+            if(!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetLjvAtendimentoDocFiscalByEntitySearchNoAssociations"))){
                 var authorizationAttribute = new LjvAtendimentoDocFiscalQueryCustomAuthorizationAutoAttribute();
                 var authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -1024,7 +1024,7 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
         [Ignore()]
         public IQueryable<LjvAtendimentoDocFiscal> GetPagedLjvAtendimentoDocFiscal(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            if(!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "GetPagedLjvAtendimentoDocFiscal"))){
+            if(!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedLjvAtendimentoDocFiscal"))){
                 var authorizationAttribute = new LjvAtendimentoDocFiscalQueryCustomAuthorizationAutoAttribute();
                 var authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -1128,7 +1128,7 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
         [Update()]
         public void UpdateLjvAtendimentoDocFiscal(LjvAtendimentoDocFiscal entity)
         {
-            if(!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "UpdateLjvAtendimentoDocFiscal"))){
+            if(!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "UpdateLjvAtendimentoDocFiscal"))){
                 var authorizationAttribute = new LjvAtendimentoDocFiscalUpdateCustomAuthorizationAutoAttribute();
                 var authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -1146,7 +1146,7 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
         [Insert()]
         public void InsertLjvAtendimentoDocFiscal(LjvAtendimentoDocFiscal entity)
         {
-            if(!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "InsertLjvAtendimentoDocFiscal"))){
+            if(!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "InsertLjvAtendimentoDocFiscal"))){
                 var authorizationAttribute = new LjvAtendimentoDocFiscalInsertCustomAuthorizationAutoAttribute();
                 var authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
@@ -1162,7 +1162,7 @@ namespace SolsaDex.BV.LjvEtlDocFiscal
         [Delete()]
         public void DeleteLjvAtendimentoDocFiscal(LjvAtendimentoDocFiscal entity)
         {
-            if(!IsSecure && (AuthorizationContext == null || (ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name != "DeleteLjvAtendimentoDocFiscal"))){
+            if(!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "DeleteLjvAtendimentoDocFiscal"))){
                 var authorizationAttribute = new LjvAtendimentoDocFiscalDeleteCustomAuthorizationAutoAttribute();
                 var authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)

@@ -35,10 +35,10 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
             {
                 AuthorizationResult authorizationResult;
                 // Authorization runs here only when no earlier check has set IsSecure, and either
-                // no AuthorizationContext exists or the current operation is a different one. When
+                // no AuthorizationContext exists or the current operation is another one or none. When
                 // this method is itself the invoked operation, the attribute on it is left to the
                 // framework.
-                if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLjvEcfOperacaoDetalheByEntitySearch")))
+                if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfOperacaoDetalheByEntitySearch")))
                 {
                     authorizationResult = new LjvEcfOperacaoDetalheQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizationResult != AuthorizationResult.Allowed)
@@ -123,7 +123,7 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
             public IQueryable<LjvEcfOperacao> GetLjvEcfOperacaoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
             {
                 AuthorizationResult authorizationResult;
-                if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name != "GetLjvEcfOperacaoByEntitySearchNoAssociations")))
+                if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfOperacaoByEntitySearchNoAssociations")))
                 {
                     // Same one-time check as the detail query. Setting IsSecure afterwards lets a
                     // nested call from another operation skip a second check.
