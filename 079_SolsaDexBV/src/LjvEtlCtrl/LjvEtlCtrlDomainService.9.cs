@@ -20,9 +20,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
 		[LjvCtrlLogQueryCustomAuthorizationAuto()]
 		[IgnoreAttribute()]
 		public IQueryable<LjvCtrlLog> GetLjvCtrlLogByEntitySearch(string serializedEntitySearch, string jEntitySearch = "") {
-			// The attribute check runs in code only on a direct call to this operation and only
-			// once per service instance; IsSecure then skips it for later calls.
-			if ((this.IsSecure == false) && ((this.AuthorizationContext != null) 
+			// The attribute check runs in code unless this method is the operation being served with a
+			// context, and only once per service instance; IsSecure then skips it for later calls.
+			if ((this.IsSecure == false) && !((this.AuthorizationContext != null) 
 						&& ((this.ServiceContext != null) 
 						&& ((this.ServiceContext.Operation != null) 
 						&& (this.ServiceContext.Operation.Name == "GetLjvCtrlLogByEntitySearch"))))) {

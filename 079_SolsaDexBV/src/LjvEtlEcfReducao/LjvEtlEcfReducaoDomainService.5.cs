@@ -14,10 +14,10 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		[LjvEcfReducaoTotalizadorQueryCustomAuthorizationAuto()]
 		public IQueryable<LjvEcfReducaoTotalizador> GetLjvEcfReducaoTotalizadorNoAssociations()
         {
-            // The check runs only when this method is the operation being invoked; when it is
-            // composed inside another operation, that operation's own authorization applies
-            // instead.
-            if (!this.IsSecure && (this.AuthorizationContext != null) && ((this.ServiceContext != null) && (this.ServiceContext.Operation != null)) && (this.ServiceContext.Operation.Name == "GetLjvEcfReducaoTotalizadorNoAssociations"))
+            // The check runs unless this method is the operation being invoked with a context,
+            // whose attribute the framework has then applied; when it is composed inside another
+            // operation, it runs here.
+            if (!this.IsSecure && !((this.AuthorizationContext != null) && ((this.ServiceContext != null) && (this.ServiceContext.Operation != null)) && (this.ServiceContext.Operation.Name == "GetLjvEcfReducaoTotalizadorNoAssociations")))
             {
                 LjvEcfReducaoTotalizadorQueryCustomAuthorizationAutoAttribute attribute = new LjvEcfReducaoTotalizadorQueryCustomAuthorizationAutoAttribute();
                 AuthorizationResult result = attribute.Authorize(this);
@@ -50,9 +50,9 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 		[LjvEcfReducaoGerencialQueryCustomAuthorizationAuto()]
 		public IQueryable<LjvEcfReducaoGerencial> GetLjvEcfReducaoGerencialNoAssociations()
         {
-            // Same rule as the totals query: authorize only when invoked directly by name, and
+            // Same rule as the totals query: authorize unless invoked directly by name, and
             // only once per request.
-            if (!this.IsSecure && (this.AuthorizationContext != null) && ((this.ServiceContext != null) && (this.ServiceContext.Operation != null)) && (this.ServiceContext.Operation.Name == "GetLjvEcfReducaoGerencialNoAssociations"))
+            if (!this.IsSecure && !((this.AuthorizationContext != null) && ((this.ServiceContext != null) && (this.ServiceContext.Operation != null)) && (this.ServiceContext.Operation.Name == "GetLjvEcfReducaoGerencialNoAssociations")))
             {
                 LjvEcfReducaoGerencialQueryCustomAuthorizationAutoAttribute attribute = new LjvEcfReducaoGerencialQueryCustomAuthorizationAutoAttribute();
                 AuthorizationResult result = attribute.Authorize(this);

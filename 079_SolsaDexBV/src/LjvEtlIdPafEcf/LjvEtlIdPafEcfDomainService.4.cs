@@ -82,11 +82,11 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
         [global::System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
         public global::System.Linq.IQueryable<global::SolsaDex.BV.LjvEtlIdPafEcf.LjvIdPafEcf> GetLjvIdPafEcfByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
-            // Authorization runs only when this method is the operation being invoked and the
-            // context is not already secure. Internal callers, such as the by-example and by-key
-            // helpers, reach here under a different operation name and skip the check. Setting
+            // Authorization runs unless this method is the operation being invoked, and only while
+            // the context is not already secure. Internal callers, such as the by-example and by-key
+            // helpers, reach here under a different operation name and are checked. Setting
             // IsSecure afterwards stops repeated checks within the same request.
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvIdPafEcfByEntitySearch")
+            if (!this.IsSecure && !(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvIdPafEcfByEntitySearch"))
             {
                 var authorizationResult = new LjvIdPafEcfQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // Any result other than Allowed aborts the query with the authorizer's message, so
