@@ -107,6 +107,11 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 {
                     all = all.Where(w => w.serie == filtros.serie).ToList();
                 }
+                if (!string.IsNullOrEmpty(filtros.cnpj))
+                {
+                    var idsEmitCnpj = _emitBLL.GetEmissores().Where(f => f.CNPJ == filtros.cnpj).Select(f => (int?)f.Id_emit).ToList();
+                    all = all.Where(w => idsEmitCnpj.Contains(w.Id_emit) || w.Cnpj == filtros.cnpj).ToList();
+                }
             }
 
             var listReturn = all.Where(w => w.Lx_status == 1).OrderBy(f => f.data).ToList();
@@ -266,7 +271,9 @@ namespace Beltaro.MIDe.Client.Core.BLL
         public IList<autorizacoesPendentes> GetContingenciaNFSintetico(int IdProduto, string CNPJ, string Serie,
                 DateTime dataIni, DateTime dataFim, string nfNumeroInicial, string nfNumeroFinal)
         {
-            long Id_emit = _emitBLL.GetEmissores().Where(f => f.CNPJ == CNPJ).FirstOrDefault().Id_emit;
+            var emissor = _emitBLL.GetEmissores().Where(f => f.CNPJ == CNPJ).FirstOrDefault();
+            if (emissor == null) return new List<autorizacoesPendentes>();
+            long Id_emit = emissor.Id_emit;
 
             int iPendente = (int)StatusContingencia.Pendente;
             int iEnviando = (int)StatusContingencia.Enviando;
