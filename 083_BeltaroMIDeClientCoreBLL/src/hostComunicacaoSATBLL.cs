@@ -111,6 +111,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
             while (shouldRemove)
             {
                 shouldRemove = ChecksIfHostShouldBeRemoved(listHostComunicacaoSatToSave);
+                needToUpdateLastUpdatedHost |= shouldRemove;
             }
 
             foreach (var hostComunicacaoSat in listHostComunicacaoSatToSave)
@@ -125,8 +126,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                     _hostComunicacaoSATDAL.Save(hostComunicacaoSat);
                 }
 
-                // Set for any host in the list, so an empty list skips the timestamp even when
-                // hosts were deleted above.
+                // Set for any host in the list, and also when hosts were deleted above.
                 needToUpdateLastUpdatedHost = true;
             }
 
