@@ -59,17 +59,17 @@ namespace BelneVo.Lib.Elasticsearch
                 DocsAttrib.Add(new DocumentAttributes
                 {
                     id = docs.Id.ToString(),
-                    dataemissao = docs.Source.dataemissao.ToString(),
-                    grupoeconomico = docs.Source.grupoeconomico.ToString(),
-                    cnpj = docs.Source.cnpj.ToString(),
-                    cpf = docs.Source.cpf.ToString(),
-                    nronota = docs.Source.nronota.ToString(),
-                    uf = docs.Source.uf.ToString(),
-                    cidade = docs.Source.cidade.ToString(),
-                    valornota = docs.Source.valornota.ToString(),
-                    nroitensnota = docs.Source.nroitensnota.ToString(),
-                    quantitensnota = docs.Source.quantitensnota.ToString(),
-                    ambientepde = docs.Source.ambientepde.ToString()
+                    dataemissao = docs.Source.dataemissao?.ToString(),
+                    grupoeconomico = docs.Source.grupoeconomico?.ToString(),
+                    cnpj = docs.Source.cnpj?.ToString(),
+                    cpf = docs.Source.cpf?.ToString(),
+                    nronota = docs.Source.nronota?.ToString(),
+                    uf = docs.Source.uf?.ToString(),
+                    cidade = docs.Source.cidade?.ToString(),
+                    valornota = docs.Source.valornota?.ToString(),
+                    nroitensnota = docs.Source.nroitensnota?.ToString(),
+                    quantitensnota = docs.Source.quantitensnota?.ToString(),
+                    ambientepde = docs.Source.ambientepde?.ToString()
                 });
             }
 
@@ -134,17 +134,17 @@ namespace BelneVo.Lib.Elasticsearch
             {
                 dt.Rows.Add(
                     docs.Id.ToString(),
-                    docs.Source.dataemissao.ToString(),
-                    docs.Source.grupoeconomico.ToString(),
-                    docs.Source.cnpj.ToString(),
-                    docs.Source.cpf.ToString(),
-                    docs.Source.nronota.ToString(),
-                    docs.Source.uf.ToString(),
-                    docs.Source.cidade.ToString(),
-                    docs.Source.valornota.ToString(),
-                    docs.Source.nroitensnota.ToString(),
-                    docs.Source.quantitensnota.ToString(),
-                    docs.Source.ambientepde.ToString()
+                    docs.Source.dataemissao?.ToString(),
+                    docs.Source.grupoeconomico?.ToString(),
+                    docs.Source.cnpj?.ToString(),
+                    docs.Source.cpf?.ToString(),
+                    docs.Source.nronota?.ToString(),
+                    docs.Source.uf?.ToString(),
+                    docs.Source.cidade?.ToString(),
+                    docs.Source.valornota?.ToString(),
+                    docs.Source.nroitensnota?.ToString(),
+                    docs.Source.quantitensnota?.ToString(),
+                    docs.Source.ambientepde?.ToString()
                 );
             }
 
