@@ -224,6 +224,7 @@ namespace BelneVo.Lib.S3
         public string S3DownloadtoLocalDirectory(string sRootDownloadDirectory, string sETag, string sBeltaroBucketName)
         {
             var sOutput = string.Empty;
+            var iCount = 0;
             foreach (var sLocalDirectory in this.GetFilesFromS3Bucket("", sBeltaroBucketName))
             {
                 var sFileLocalDir = sLocalDirectory;
@@ -254,7 +255,7 @@ namespace BelneVo.Lib.S3
                     }
                 }
 
-                sOutput = sLocalDirectory.Count().ToString();
+                sOutput = (++iCount).ToString();
             }
 
             return sOutput;
@@ -302,16 +303,17 @@ namespace BelneVo.Lib.S3
         public string LocalDirectoryToUploadS3(string sRootLocalDirectory, string sBeltaroBucketName)
         {
             var sOutput = string.Empty;
+            var iCount = 0;
             foreach (var sS3DirectoryInput in this.GetFilesFromDir(sRootLocalDirectory))
             {
                 var sUploadRequest = new PutObjectRequest();
                 sUploadRequest.FilePath = sRootLocalDirectory + sS3DirectoryInput;
                 sUploadRequest.BucketName = sBeltaroBucketName;
-                sUploadRequest.CannedACL = S3CannedACL.PublicRead;
+                sUploadRequest.CannedACL = S3CannedACL.Private;
 
                 var sResponse = this._clientBeltaroS3.PutObject(sUploadRequest);
 
-                sOutput = sS3DirectoryInput.Count().ToString();
+                sOutput = (++iCount).ToString();
             }
 
             return sOutput;
