@@ -14,9 +14,8 @@ namespace Beltaro.OmniPOS.Catalog.Business
         {
             // A null article hashes to 0 instead of throwing.
             if (ReferenceEquals(article, null)) return 0;
-            int hashArticleNome = article.DescArtigo == null ? 0 : article.DescArtigo.GetHashCode();
             int hashArticleIdAtributo = article.IdArtigo.GetHashCode();
-            return hashArticleNome ^ hashArticleIdAtributo;
+            return hashArticleIdAtributo;
         }
     }
 }
