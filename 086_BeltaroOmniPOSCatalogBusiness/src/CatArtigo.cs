@@ -92,6 +92,8 @@ namespace Beltaro.OmniPOS.Catalog.Business
         #endregion
 
         #region QueryAsync
+        private static readonly object _ListaArtigoCompletaLock = new object();
+
         /// <summary>
         /// Reloads the whole article table into CatalogoBase.ListaArtigoCompleta on the calling
         /// thread. The collection instance is replaced rather than refilled, so anyone holding the
@@ -99,11 +101,11 @@ namespace Beltaro.OmniPOS.Catalog.Business
         /// </summary>
         public static void QueryAsync()
         {
-            // Any exception is swallowed and ListaArtigoCompleta keeps its old value. If the list
-            // is null, the lock itself throws and the reload does nothing.
+            // On failure ListaArtigoCompleta keeps its old value and the exception is passed on
+            // to the caller.
             try
             {
-                lock (CatalogoBase.ListaArtigoCompleta)
+                lock (_ListaArtigoCompletaLock)
                 {
                     var queryCatArtigo = (from root in DatabaseModel.Connection.Table<CatArtigo>().AsQueryable() select root);
                     // The table is read here, when the collection constructor enumerates the query
@@ -111,7 +113,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                     CatalogoBase.ListaArtigoCompleta = new ObservableCollection<CatArtigo>((from root in queryCatArtigo select root));
                 }
             }
-            catch { }
+            catch { throw; }
         }
         #endregion
 
