@@ -410,6 +410,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                     _FiltroCatalogoAlterado = true;
                     break;
                 case "catlook":
+                case "catvwlook":
                     _Filtros.ListaLook.Add(filter as CatVwLook);
                     _FiltroLookAlterado = true;
                     break;
@@ -452,8 +453,8 @@ namespace Beltaro.OmniPOS.Catalog.Business
         /// <returns></returns>
         public string GetFilter(object type)
         {
-            // Clauses are joined with " && ". For example, articles 7 and 9 give "it.ID_ARTIGO ==
-            // 7 && it.ID_ARTIGO == 9". With no filters of that type, the result is empty.
+            // Clauses are joined with " || ". For example, articles 7 and 9 give "it.ID_ARTIGO ==
+            // 7 || it.ID_ARTIGO == 9". With no filters of that type, the result is empty.
             var queryStr = "";
 
             switch (type.GetType().Name.ToLower())
@@ -461,28 +462,29 @@ namespace Beltaro.OmniPOS.Catalog.Business
                 case "catcatalogo":
                     foreach (CatCatalogo item in _Filtros.ListaCatalogo)
                     {
-                        queryStr += (String.IsNullOrEmpty(queryStr) ? "" : " && ") + "it.ID_CATLOGO == " +
+                        queryStr += (String.IsNullOrEmpty(queryStr) ? "" : " || ") + "it.ID_CATLOGO == " +
                                     item.IdCatalogoAtributo.ToString();
                     }
                     break;
                 case "catlook":
+                case "catvwlook":
                     foreach (CatVwLook item in _Filtros.ListaLook)
                     {
-                        queryStr += (String.IsNullOrEmpty(queryStr) ? "" : " && ") +
+                        queryStr += (String.IsNullOrEmpty(queryStr) ? "" : " || ") +
                                     "it.ID_CATALOGO_ATRIBUTO == " + item.IdCatalogoAtributo.ToString();
                     }
                     break;
                 case "catartigo":
                     foreach (CatArtigo item in _Filtros.ListaArtigo)
                     {
-                        queryStr += (String.IsNullOrEmpty(queryStr) ? "" : " && ") + "it.ID_ARTIGO == " +
+                        queryStr += (String.IsNullOrEmpty(queryStr) ? "" : " || ") + "it.ID_ARTIGO == " +
                                     item.IdArtigo.ToString();
                     }
                     break;
                 case "catskulookcomposicao":
                     foreach (CatSkuLookComposicao item in _Filtros.ListaComposicao)
                     {
-                        queryStr += (String.IsNullOrEmpty(queryStr) ? "" : " && ") + "it.ID_LOOK == " +
+                        queryStr += (String.IsNullOrEmpty(queryStr) ? "" : " || ") + "it.ID_LOOK == " +
                                     item.IdArtigoLook.ToString();
                     }
                     break;
@@ -694,6 +696,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                     // "12;15;" yields 12 and 15, and the empty segment is skipped. A non-numeric
                     // segment makes int.Parse throw when FirstOrDefault runs, which is outside the
                     // try below, so the exception reaches the caller.
+                    _AtributosParam1?.Clear();
                     var atribs = atributosPar1.Split(';');
                     foreach (var item in atribs)
                     {
@@ -712,6 +715,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                 }
                 if (!String.IsNullOrEmpty(atributosPar2))
                 {
+                    _AtributosParam2?.Clear();
                     var atribs = atributosPar2.Split(';');
                     foreach (var item in atribs)
                     {
@@ -888,6 +892,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                     Message = "Erro recuperando variantes do artigo.",
                     Exception = ex
                 });
+                OnDisplayStatusWindow(null);
                 return false;
             }
 
@@ -941,6 +946,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                     Message = "Erro recuperando looks do artigo.",
                     Exception = ex
                 });
+                OnDisplayStatusWindow(null);
                 return null;
             }
 
@@ -978,6 +984,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                             $"Erro recuperando estoque {(eCommerce.Value ? "no e-Commerce" : "em outras lojas")}.\r\n\r\n{item}";
                         OnDisplayMessageWindow(args);
                     }
+                    OnDisplayStatusWindow(null);
                     return null;
                 }
             }
