@@ -29,7 +29,7 @@ namespace Beltaro.OmniPOS.Promotion.Business
             }
         }
 
-        public bool ShouldSerializePrmPromocao()
+        public bool ShouldSerializePrmPromocaoRef()
         {
             return false;
         }
