@@ -526,7 +526,7 @@ namespace Beltaro.OmniPOS.Promotion.Business
                                         {
                                             int byValue = (int)(_Sale / tipodesconto.ValorMinimo);
 
-                                            minimun = multi.Quantidade > byValue ? byValue : multi.Quantidade;
+                                            minimun = minimun > byValue ? byValue : minimun;
                                         }
 
                                         // The record's Quantidade is overwritten with the
@@ -1036,7 +1036,8 @@ namespace Beltaro.OmniPOS.Promotion.Business
                                     {
                                         if (typeOffer.PrmPromocaoEscalaValoresList != null && typeOffer.PrmPromocaoEscalaValoresList.Count() > 0)
                                         {
-                                            AtendimentoItem atendItem = skuItems.FirstOrDefault();
+                                            AtendimentoItem atendItem = new AtendimentoItem();
+                                            atendItem.CopyPropertiesFrom(skuItems.FirstOrDefault());
 
                                             atendItem.Qtde = skuItems.Sum(f => f.Qtde);
 
