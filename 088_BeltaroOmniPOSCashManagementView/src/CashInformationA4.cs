@@ -92,11 +92,11 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel
                 string dataHoraEmissao = cashInformationA4.DataHoraDocumento.ToString("dd/MM/yyyy HH:mm:ss");
                 decimal totalGeral = default(decimal);
 
-                // Indexes 0 to 5 are read below, so the header text must split into at least six
-                // lines. The fallback of five line breaks yields exactly six empty strings.
+                // Indexes 0 to 5 are read below, so five line breaks are added to the header text
+                // and it splits into at least six lines; without a header, six empty strings.
                 string[] dadosCabecalho;
                 if (!string.IsNullOrWhiteSpace(cashInformationA4.DadosCabecalho))
-                    dadosCabecalho = cashInformationA4.DadosCabecalho.Split('\n');
+                    dadosCabecalho = (cashInformationA4.DadosCabecalho + "\n\n\n\n\n").Split('\n');
                 else
                     dadosCabecalho = "\n\n\n\n\n".Split('\n');
 
