@@ -53,7 +53,7 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel
         #region Handles
         private void DisplayCashRegisterSelfCheckout_DialogCreated(object sender, DialogCreatedEventArgs e)
         {
-            if (!CurrentSelfCheckoutOperator.OpenedPeriodSelfCheckout)
+            if (CurrentSelfCheckoutOperator == null || !CurrentSelfCheckoutOperator.OpenedPeriodSelfCheckout)
             {
                 DisplayMessage(new DisplayMessageWindowEventArgs()
                 {
@@ -65,9 +65,10 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel
                 return;
             }
 
-            // The amount offered comes from the period selected in the history, not from the
-            // operator. A zero balance cancels the dialog before it is shown.
-            var saldo = SelectedHistory.CashBalance;
+            // The amount offered comes from the operator's open period, the same one the
+            // withdrawal is booked against. A zero balance cancels the dialog before it is shown.
+            var saldo = LjvCaixaCtrl.GetOpenedPeriods(idVendedor: CurrentSelfCheckoutOperator.IdVendedor)
+                                    .FirstOrDefault(it => it.IdCaixaCtrl == CurrentSelfCheckoutOperator.IdCaixaCtrlOpened)?.CashBalance ?? 0;
 
             if (saldo == 0)
             {
