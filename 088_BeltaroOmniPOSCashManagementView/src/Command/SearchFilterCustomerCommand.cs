@@ -79,7 +79,7 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel.Command
 
                         return;
                     }
-                    else if (rsCustomer.CrmPfjList.Count == 0 && rsCustomer.ClienteList.Count == 0)
+                    else if (rsCustomer.CrmPfjList.Count == 0 && rsCustomer.ClienteList.Count <= 1)
                     {
                         _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Cliente não encontrado." });
                         return;
