@@ -383,10 +383,9 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
         }
 
         /// <summary>
-        /// This element is named "ISSQN". totalSAT names the same ISSQN type "ISSQNtot", so the two
-        /// totals differ in XML even for equal data.
+        /// This element is named "ISSQNtot", the same name totalSAT gives the ISSQN type.
         /// </summary>
-        [XmlElement("ISSQN")]
+        [XmlElement("ISSQNtot")]
         public ISSQN ISSQN
         {
             get { return this._ISSQMTot; }
