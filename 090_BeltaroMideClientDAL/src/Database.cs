@@ -192,7 +192,8 @@ namespace Beltaro.Mid_e.Client.DAL
         {
             Proxy.Util.GravaLog("XXXX", "Database.ExecNonQuery", " SQL=" + sql, true);
 
-            using (SQLiteConnection connection = new SQLiteConnection("Data Source=Database/ClientDB.sqlite;Version=3;"))
+            var AppCurrentDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("\\", "/") + "/";
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + AppCurrentDirectory + "Database/ClientDB.sqlite;Version=3;"))
             {
                 connection.Open();
 
@@ -215,7 +216,8 @@ namespace Beltaro.Mid_e.Client.DAL
             Proxy.Util.GravaLog("XXXX", "Database.ExecGetQuery", " SQL=" + query, true);
             string valor = "";
 
-            using (SQLiteConnection connection = new SQLiteConnection("Data Source=Database/ClientDB.sqlite;Version=3;"))
+            var AppCurrentDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("\\", "/") + "/";
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + AppCurrentDirectory + "Database/ClientDB.sqlite;Version=3;"))
             {
                 connection.Open();
 
