@@ -35,6 +35,7 @@ namespace Beltaro.Mid_e.Client.DAL.SettingsDomain
         {
             // A value taken from an installer file during this process wins over the config, whose
             // cached ConnectionStrings may not reflect the saved change.
+            SetConfigInstall();
             if(oConnection != null)
                 return oConnection;
             var sqlServerConnectionString = ConfigurationManager.ConnectionStrings[_CLIENTDB_SQLSERVER];
@@ -150,8 +151,10 @@ namespace Beltaro.Mid_e.Client.DAL.SettingsDomain
             // Source=<path>\Database\B.sqlite.
             if (System.IO.File.Exists(path + "\\Database\\ARQUIVO_BACKUP.txt"))
             {
-                // An empty ARQUIVO_BACKUP.txt has no line 0, so this index throws.
-                file = System.IO.File.ReadAllLines(path + "\\Database\\ARQUIVO_BACKUP.txt")[0];
+                // An empty ARQUIVO_BACKUP.txt has no line 0, so the default file is kept.
+                var backupLines = System.IO.File.ReadAllLines(path + "\\Database\\ARQUIVO_BACKUP.txt");
+                if (backupLines.Length > 0)
+                    file = backupLines[0];
             }
 
             string dbFile = "\\Database\\" + (file == "" ? "ClientDB.sqlite" : file);
