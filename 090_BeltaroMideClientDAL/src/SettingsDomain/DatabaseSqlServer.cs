@@ -123,10 +123,10 @@ namespace Beltaro.Mid_e.Client.DAL.SettingsDomain
                     using (SqlCommand command = new SqlCommand())
                     {
                         command.Connection = dbConnection;
-                        // bErro ends up reflecting only the last script, which is true when that
-                        // one succeeded. Earlier failures are logged and the loop goes on. An
+                        // bErro stays true only when every script succeeded. Failures are
+                        // logged and the loop goes on. An
                         // empty script list returns true with no COMMIT.
-                        bool bErro = false, bTransicao = false;
+                        bool bErro = true, bTransicao = false;
                         foreach (var item in GetScriptDatabaseUpdate())
                         {
                             Util.GravaLog("XXXX", "DatabaseSqlServer.AtualizaDataBase", " SQL=" + item, true);
@@ -135,7 +135,6 @@ namespace Beltaro.Mid_e.Client.DAL.SettingsDomain
                             {
                                 command.CommandText = item;
                                 command.ExecuteNonQuery();
-                                bErro = true;
                             }
                             catch (Exception ex)
                             {
