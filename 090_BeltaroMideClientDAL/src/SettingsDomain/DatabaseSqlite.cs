@@ -329,21 +329,30 @@ namespace Beltaro.Mid_e.Client.DAL.SettingsDomain
 
             SQLiteDataReader rdr = null;
 
-            // The same command is reused while the previous reader is never closed. This depends
-            // on the provider allowing a new reader on a connection that still has one open. The
-            // connection is not closed when the loop ends or throws.
-            foreach (var valor in lstTabelas)
+            // The same command is reused, and each reader is closed before the next one opens.
+            // The connection is closed when the loop ends or throws.
+            try
             {
-                sTabela = valor;
-                var sSql = "SELECT COUNT(*) FROM " + valor;
-                cmd.CommandText = sSql;
-                rdr = cmd.ExecuteReader();
-
-                if (rdr.Read())
+                foreach (var valor in lstTabelas)
                 {
-                    var sValor = rdr[0].ToString();
-                    Util.GravaLog(sThread == "" ? "XXXX" : sThread, "DatabaseSqlite.ExecGetQuery", " SQL=" + sSql + " Qtde=" + sValor, false);
+                    sTabela = valor;
+                    var sSql = "SELECT COUNT(*) FROM " + valor;
+                    cmd.CommandText = sSql;
+                    rdr = cmd.ExecuteReader();
+
+                    if (rdr.Read())
+                    {
+                        var sValor = rdr[0].ToString();
+                        Util.GravaLog(sThread == "" ? "XXXX" : sThread, "DatabaseSqlite.ExecGetQuery", " SQL=" + sSql + " Qtde=" + sValor, false);
+                    }
+                    rdr.Close();
                 }
+            }
+            finally
+            {
+                if (rdr != null)
+                    rdr.Close();
+                cnn.Close();
             }
         }
     }
