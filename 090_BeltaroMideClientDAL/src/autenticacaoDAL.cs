@@ -50,23 +50,30 @@ namespace Beltaro.Mid_e.Client.DAL
 
             using (var context = new ClientContext(Connection.GetConnectionString(), Connection.GetProvider()))
             {
+                if (!string.IsNullOrEmpty(dto.Password))
+                {
+                    dto.Password = Util.Criptografa(dto.Password);
+                }
+                if (!string.IsNullOrEmpty(dto.Proxy_Senha_Usuario))
+                {
+                    dto.Proxy_Senha_Usuario = Util.Criptografa(dto.Proxy_Senha_Usuario);
+                }
                 context.autenticacao.Add(new autenticacao
                 {
                     UserName = dto.UserName,
-                    Password = !string.IsNullOrEmpty(dto.Password) ? Util.Criptografa(dto.Password) : null,
+                    Password = !string.IsNullOrEmpty(dto.Password) ? dto.Password : null,
                     applicationId = dto.applicationId,
                     Proxy_Utiliza = dto.Proxy_Utiliza,
                     Proxy_Usuario = dto.Proxy_Usuario,
                     Proxy_Servidor = dto.Proxy_Servidor,
-                    Proxy_Senha_Usuario = !string.IsNullOrEmpty(dto.Proxy_Senha_Usuario) ? Util.Criptografa(dto.Proxy_Senha_Usuario) : null,
+                    Proxy_Senha_Usuario = !string.IsNullOrEmpty(dto.Proxy_Senha_Usuario) ? dto.Proxy_Senha_Usuario : null,
                     Proxy_Dominio_Usuario = dto.Proxy_Dominio_Usuario,
                     Proxy_Porta = dto.Proxy_Porta,
                     Identificacaodigital = dto.Identificacaodigital
                 });
 
                 context.SaveChanges();
-                // dto itself was never encrypted here, so these lines decrypt text that is already
-                // plain; the copy built above, not dto, holds the encrypted values.
+                // Decrypts dto again after saving so the caller's object is back in plain text.
                 if (!string.IsNullOrEmpty(dto.Password))
                 {
                     dto.Password = Util.Descriptografa(dto.Password);
