@@ -128,9 +128,10 @@ namespace Beltaro.Mid_e.Client.DAL
                 using (var context = new ClientContext(Connection.GetConnectionString()))
                 {
                     // Removing a new instance that holds only the key requires the entity to be
-                    // attached to this context; Remove on an untracked instance throws, and the
-                    // catch rethrows it.
-                    context.contingenciaOffHistSet.Remove(new contingenciaOffHistSet { Id_contingenciaOffHistSet = ten.Id_contingenciaOffHistSet });
+                    // attached to this context, so it is attached before Remove.
+                    var stub = new contingenciaOffHistSet { Id_contingenciaOffHistSet = ten.Id_contingenciaOffHistSet };
+                    context.contingenciaOffHistSet.Attach(stub);
+                    context.contingenciaOffHistSet.Remove(stub);
                     context.SaveChanges();
                 }
             }
