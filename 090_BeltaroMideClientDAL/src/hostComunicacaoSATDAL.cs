@@ -67,6 +67,7 @@ namespace Beltaro.Mid_e.Client.DAL
         {
             using (ClientContext context = new ClientContext(Connection.GetConnectionString(), Connection.GetProvider()))
             {
+                context.hostComunicacaoSAT.Attach(oHostComunicacaoSAT);
                 context.hostComunicacaoSAT.Remove(oHostComunicacaoSAT);
                 context.SaveChanges();
             }
