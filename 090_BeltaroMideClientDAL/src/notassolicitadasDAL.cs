@@ -49,8 +49,10 @@ namespace Beltaro.Mid_e.Client.DAL
         public notassolicitadas GetBydId(int id)
         {
 
-            // GetAll always throws NotSupportedException, so this lookup never completes.
-            return GetAll().Where(f => f.id_nota == id).FirstOrDefault();
+            using (var db = new ClientContext(SettingsDomain.Connection.GetConnectionString(), SettingsDomain.Connection.GetProvider()))
+            {
+                return db.notassolicitadas.Where(f => f.id_nota == id).FirstOrDefault();
+            }
         }
 
         public void Update(notassolicitadas dto)
