@@ -101,6 +101,14 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
             var identPafEcf = LjvIdPafEcfModel.Query<LjvIdPafEcf>()
                 .OrderByDescending(it => it.IdPafEcf).FirstOrDefault();
 
+            if (identPafEcf == null)
+            {
+                _ViewModel.DisplayStatus(this, new DisplayMessageWindowEventArgs());
+                _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Não há dados de identificação do PAF cadastrados." });
+
+                return;
+            }
+
             string strQuebraDeLinha = "\r\n";
             // 50 columns centres the on-screen text. Printer mode replaces it with the printer's
             // own column count.
