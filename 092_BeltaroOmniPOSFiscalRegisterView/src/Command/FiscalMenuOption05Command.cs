@@ -70,6 +70,11 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
 
             // Only the newest certification record, by highest IdPafEcf, is printed.
             LjvIdPafEcf laudo = LjvIdPafEcf.Query<LjvIdPafEcf>().OrderByDescending(it => it.IdPafEcf).FirstOrDefault();
+            if (laudo == null)
+            {
+                this._ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Não há laudo do PAF-ECF cadastrado." });
+                return;
+            }
             var msg = Environment.NewLine;
             msg += Environment.NewLine;
             msg += "Laudo de análise funcional do PAF-ECF".PadCenter(MainWindowViewModel.Current.FiscalPrinter.Columns, ' ') + Environment.NewLine;
