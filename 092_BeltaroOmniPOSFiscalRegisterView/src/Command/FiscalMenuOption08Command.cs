@@ -489,7 +489,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
             LjvLoja loja = LjvLoja.Query<LjvLoja>(it => it.IdLoja == storeId).FirstOrDefault();
             // Matching is exact and case-sensitive on the code as stored; "mg" or "MG " falls to
             // default.
-            switch (loja.DescUf)
+            switch (loja?.DescUf)
             {
                 case "AM":
                 case "BA":
