@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace Beltaro.OmniPOS.ServiceClient
@@ -48,8 +49,8 @@ namespace Beltaro.OmniPOS.ServiceClient
             _HttpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(authTest));
             _HttpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             _HttpClient.DefaultRequestHeaders.ExpectContinue = false; // fix error "417 EXPECTATION FAILED"
-            // This is only the starting value, because SendAsync sets Timeout again on every call.
-            _HttpClient.Timeout = TimeSpan.FromSeconds(120);
+            // Each request is bounded by its own cancellation token, so the client itself has no timeout.
+            _HttpClient.Timeout = Timeout.InfiniteTimeSpan;
         }
 
         #endregion
@@ -69,15 +70,16 @@ namespace Beltaro.OmniPOS.ServiceClient
             T ret = new T();
             var resultString = string.Empty;
             HttpResponseMessage response = null;
-            // The client is shared, so a call without a timeout goes back to 120 seconds instead
-            // of keeping the previous caller's value.
-            _HttpClient.Timeout = timeout ?? TimeSpan.FromSeconds(120);
-
-            // Every method other than Post is sent as a GET.
-            if (method == HttpMethod.Post)
-                response = _HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json")).Result;
-            else // HttpMethod.Get
-                response = _HttpClient.GetAsync(url).Result;
+            // The client is shared, so each call gets its own limit; a call without a timeout
+            // uses 120 seconds instead of the previous caller's value.
+            using (var cts = new CancellationTokenSource(timeout ?? TimeSpan.FromSeconds(120)))
+            {
+                // Every method other than Post is sent as a GET.
+                if (method == HttpMethod.Post)
+                    response = _HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json"), cts.Token).Result;
+                else // HttpMethod.Get
+                    response = _HttpClient.GetAsync(url, cts.Token).Result;
+            }
 
             //
             // SUCCESS
@@ -173,7 +175,9 @@ namespace Beltaro.OmniPOS.ServiceClient
             byte[] ret = null;
             try
             {
-                var response = _HttpClient.GetAsync(url).Result;
+                HttpResponseMessage response;
+                using (var cts = new CancellationTokenSource(TimeSpan.FromSeconds(120)))
+                    response = _HttpClient.GetAsync(url, cts.Token).Result;
                 ret = response.Content.ReadAsByteArrayAsync().Result;
                 if (response.IsSuccessStatusCode)
                     return ret;
