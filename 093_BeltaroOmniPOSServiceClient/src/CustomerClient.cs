@@ -279,8 +279,11 @@ namespace Beltaro.OmniPOS.ServiceClient
 
                         if (!Parameter.GetParameter<bool>("ENSEMBLE_FIDELIDADE"))
                         {
-                            ServiceBusAddress = Parameter.GetParameter<string>("UX_SERVICE_BUS");
+                            client.ServiceBusAddress = Parameter.GetParameter<string>("UX_SERVICE_BUS");
                             accessible = client.Ping(Parameter.GetParameter<int>("ID_LOJA"), true).Result != DateTime.MinValue;
+
+                            if (accessible)
+                                ServiceBusAddress = client.ServiceBusAddress;
 
                             if (!accessible)
                             {
