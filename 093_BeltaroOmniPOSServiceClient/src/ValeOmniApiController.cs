@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using Beltaro.OmniPOS.Services.Base;
 
@@ -34,7 +35,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             this._HttpClient.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
             // Request bodies go out immediately instead of waiting for a 100-Continue reply.
             this._HttpClient.DefaultRequestHeaders.ExpectContinue = false;
-            this._HttpClient.Timeout = new TimeSpan(0, 2, 0);
+            this._HttpClient.Timeout = Timeout.InfiniteTimeSpan;
         }
 
         public T PostSync<T>(string url, object parm, TimeSpan? timeout = null) where T : new()
@@ -69,17 +70,17 @@ namespace Beltaro.OmniPOS.ServiceClient
             var stringBuilder = new StringBuilder();
             HttpResponseMessage response = null;
 
-            _HttpClient.Timeout = timeout ?? new TimeSpan(0, 2, 0);
+            var timeoutSource = new CancellationTokenSource(timeout ?? new TimeSpan(0, 2, 0));
 
             try
             {
                 if (method == HttpMethod.Post)
                 {                    
-                    response = this._HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json")).Result;
+                    response = this._HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json"), timeoutSource.Token).Result;
                 }
                 else
                 {                    
-                    response = this._HttpClient.GetAsync(url).Result;
+                    response = this._HttpClient.GetAsync(url, timeoutSource.Token).Result;
                 }
 
                 responseContent = response.Content.ReadAsStringAsync().Result;
@@ -107,7 +108,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             try
             {                                                 
                 var responseContent = "";
-                _HttpClient.Timeout = timeout ?? new TimeSpan(0, 2, 0);
+                var timeoutSource = new CancellationTokenSource(timeout ?? new TimeSpan(0, 2, 0));
 
                 switch (method.Method)
                 {                    
@@ -122,7 +123,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                             RequestUri = new Uri(_ServiceBusAddress + url),
                             Content = patchContent,
                         };
-                        using (var response = await _HttpClient.SendAsync(patchRequestMessage))
+                        using (var response = await _HttpClient.SendAsync(patchRequestMessage, timeoutSource.Token))
                         {
                             responseContent = await response.Content.ReadAsStringAsync();
                             result = (T)result.FromJson(responseContent);
@@ -134,7 +135,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                         }
                         break;
                     case "POST":
-                        using (var response = await _HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json")))
+                        using (var response = await _HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json"), timeoutSource.Token))
                         {
                             responseContent = await response.Content.ReadAsStringAsync();
                             result = (T)result.FromJson(responseContent);
@@ -148,7 +149,7 @@ namespace Beltaro.OmniPOS.ServiceClient
 
                     case "GET":
                         {
-                            var response = await _HttpClient.GetAsync(url);
+                            var response = await _HttpClient.GetAsync(url, timeoutSource.Token);
                             responseContent = await response.Content.ReadAsStringAsync();
                             result = (T)result.FromJson(responseContent);
 
