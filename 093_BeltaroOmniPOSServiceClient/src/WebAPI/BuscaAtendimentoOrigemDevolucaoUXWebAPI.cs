@@ -126,6 +126,8 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
                 // must check both fields.
                 if (result == null || result.Count() == 0)
                 {
+                    if (result == null)
+                        result = new System.Collections.Generic.List<AtendimentoItemTrocaConsultaLojaResult>();
                     var trocaResult = new AtendimentoItemTrocaConsultaLojaResult();
 
                     trocaResult.Resultado = false;
@@ -203,6 +205,8 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
             {
                 if (result == null || result.Count() == 0)
                 {
+                    if (result == null)
+                        result = new System.Collections.Generic.List<BuscaLojasUXResult>();
                     var trocaResult = new BuscaLojasUXResult();
                     trocaResult.Resultado = false;
                     trocaResult.MensagemErro = ex.GetCompleteExceptionMessage();
@@ -250,6 +254,8 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
                 // existing first item.
                 if (result == null || result.Count() == 0)
                 {
+                    if (result == null)
+                        result = new System.Collections.Generic.List<ProcessaTrocaUXResult>();
                     var trocaResult = new ProcessaTrocaUXResult();
                     trocaResult.Resultado = false;
                     trocaResult.MensagemErro = ex.GetCompleteExceptionMessage();
