@@ -100,7 +100,7 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
 
             // Credentials are escaped for a form-style password grant: user "a b" is sent as
             // "a%20b". A null user or password is sent empty.
-            var result = authenticationClient.PostAsync(requestUri, new StringContent("grant_type=password&username=" + Uri.EscapeDataString(this._UserName ?? "") + "&password=" + Uri.EscapeDataString(this._Password ?? ""), Encoding.UTF8, "application/json")).Result;
+            var result = authenticationClient.PostAsync(requestUri, new StringContent("grant_type=password&username=" + Uri.EscapeDataString(this._UserName ?? "") + "&password=" + Uri.EscapeDataString(this._Password ?? ""), Encoding.UTF8, "application/x-www-form-urlencoded")).Result;
 
             // A 404 from the token endpoint leaves an empty token. Requests then go out with
             // "Bearer " alone, and the next call tries to authenticate again.
