@@ -24,9 +24,9 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
 
             using (HttpClient client = new HttpClient())
             {
-                // Encoding.Default uses the system code page, whereas the loyalty call uses UTF-8.
+                // The body is encoded as UTF-8, as in the loyalty call.
                 // Setting ContentType again below drops the charset parameter.
-                StringContent Campanha = new StringContent(Json.AsJson(), System.Text.Encoding.Default, "application/json");
+                StringContent Campanha = new StringContent(Json.AsJson(), System.Text.Encoding.UTF8, "application/json");
                 client.BaseAddress = new Uri(ServiceHubUrl);
                 Campanha.Headers.ContentType = new MediaTypeHeaderValue("application/json");
                 client.Timeout = new TimeSpan(0, 2, 0);
