@@ -31,6 +31,7 @@ namespace Beltaro.OmniPOS
         static LjvLoja _Loja;
         static LjvTerminal _Terminal;
         static bool _IndicaTerminalMestre;
+        static readonly object _LogLock = new object();
         #endregion
 
         #region [ Pois Binders ]
@@ -52,6 +53,8 @@ namespace Beltaro.OmniPOS
 
         static bool Log(TipoLogEnum tipoLog, DateTime? dateTime = null, long? memoria = null)
         {
+            lock (_LogLock)
+            {
             // A repeated login on a record that still exists writes nothing and returns true. This
             // happens before ErroNumero and ErroMensagem are cleared, so they keep the previous
             // call's values.
@@ -174,6 +177,7 @@ namespace Beltaro.OmniPOS
             }
 
             return true;
+            }
         }
 
         private static void LogDeMemoriaTimerFunc()
@@ -236,7 +240,7 @@ namespace Beltaro.OmniPOS
                         var stringIdTerminal = db.ExecuteScalar<string>("Select Valor_Parametro From Ljv_Parametro Where Titulo_Parametro = 'ID_TERMINAL'");
                         // The comparison ignores case, so "True" and "TRUE" both mark the master
                         // terminal.
-                        _IndicaTerminalMestre = db.ExecuteScalar<string>("Select Valor_Parametro From Ljv_Parametro Where Titulo_Parametro = 'INDICA_TERMINAL_MESTRE'").ToLower() == "true";
+                        _IndicaTerminalMestre = db.ExecuteScalar<string>("Select Valor_Parametro From Ljv_Parametro Where Titulo_Parametro = 'INDICA_TERMINAL_MESTRE'")?.ToLower() == "true";
 
                         int.TryParse(stringIdLoja, out idLoja);
                         int.TryParse(stringIdTerminal, out idTerminal);
