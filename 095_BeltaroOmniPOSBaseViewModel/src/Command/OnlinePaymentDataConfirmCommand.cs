@@ -78,8 +78,15 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
                         break;
                     }
 
-                    // Parsed with the current culture. Text that is not a number throws here.
-                    _ViewModel.RequestArgs.Value = decimal.Parse(_ViewModel.ValueString).ToString("F2").Replace(".", "").Replace(",", "");
+                    // Parsed with the current culture. Text that is not a number is refused here.
+                    if (!decimal.TryParse(_ViewModel.ValueString, out decimal valueDecimal))
+                    {
+                        _ViewModel.MessageError = "* Digite apenas numéros decimais no formato [00,00].";
+                        SelectText();
+                        return false;
+                    }
+
+                    _ViewModel.RequestArgs.Value = valueDecimal.ToString("F2").Replace(".", "").Replace(",", "");
 
                     break;
 
