@@ -90,7 +90,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Events
 
           // Adds the separators, one decimal point and the precision digits. Example: MaxLength 10
           // and Precision 2 give 10+3+1+2 = 16.
-          iMaxLength += ((int)decLetrasPorNumero) + 1 + _ViewModel.RequestArgs.Precision.Value; // Para o caso em que o Min for maior que a MáscaraAtual
+          iMaxLength += ((int)decLetrasPorNumero) + 1 + _ViewModel.RequestArgs.Precision.GetValueOrDefault(); // Para o caso em que o Min for maior que a MáscaraAtual
           _ViewModel.MaxLength = iMaxLength;
 
           // Makes sure the box never starts empty.
