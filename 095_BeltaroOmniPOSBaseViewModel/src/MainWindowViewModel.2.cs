@@ -90,7 +90,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 							
 							foreach (string control in this.FiscalPrinter.NonFiscalTitles)
 								{
-								lancamentoDesc = RemoveSpecialCharacters(RemoveDiacritics(item.DescNaoFiscal), true);
+								lancamentoDesc = RemoveSpecialCharacters(RemoveDiacritics(item.DescNaoFiscal ?? string.Empty), true);
 
 								if (control.Contains(lancamentoDesc))
 									{
@@ -439,7 +439,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 
 					StatusWindowViewModel.Display("");
 					Process cmd_process = new Process();
-					cmd_process.StartInfo.FileName = EnvironmentBase.CurrentDirectory + @"Application\Beltaro.OmniPOS.Restart.exe";
+					cmd_process.StartInfo.FileName = EnvironmentBase.CurrentDirectory + @"\Application\Beltaro.OmniPOS.Restart.exe";
 					// The restarter receives this application's domain friendly name as its
 					// argument.
 					cmd_process.StartInfo.Arguments = AppDomain.CurrentDomain.FriendlyName;
