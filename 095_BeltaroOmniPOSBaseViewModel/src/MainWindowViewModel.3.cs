@@ -269,7 +269,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                         {
                             // Data is the most recent date
 
-                            var RZpendente = listReducaoEncontradas.Where(it => it.Date > datautimaZ).ToList();
+                            var RZpendente = listReducaoEncontradas.Where(it => it.Date > datautimaZ && it.Date < DateTime.Now.Date).ToList();
 
                             if (!RZpendente.IsNullOrEmpty())
                                 datautimaZ = RZpendente.Max();
@@ -509,9 +509,9 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                     rz.ValorVendaLiquida = 0;
                     // verifica se no arquivo possui sub-totais
                     var listDataSubTotal = new List<int>(from f in registrosSubTotal
-                                                         where f.Substring(10, 6).ToString() == currentDate ||
-                                                               f.Substring(19, 28) == "INIC.OPER.NAO-FISCAL  " ||
-                                                               f.Substring(19, 25) == "INICIALIZACAO DA IMPRESSORA"
+                                                         where f.Substring(10, 8).ToString() == currentDate ||
+                                                               f.Substring(19, 22) == "INIC.OPER.NAO-FISCAL  " ||
+                                                               f.Substring(19, 27) == "INICIALIZACAO DA IMPRESSORA"
                                                          select int.Parse(f.Substring(46, 6)));
 
                     foreach (var item in listDataSubTotal)
@@ -519,16 +519,16 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                         // Only the first matching opening line for this COO is checked. Its amount
                         // counts toward net sales only when position 122 holds "N".
                         if (registrosSubTotal.Where(it => it.Substring(46, 6) == item.ToString()
-                                                       && (it.Substring(19, 28) == "INIC.OPER.NAO-FISCAL  " ||
-                                                           it.Substring(19, 25) ==
+                                                       && (it.Substring(19, 22) == "INIC.OPER.NAO-FISCAL  " ||
+                                                           it.Substring(19, 27) ==
                                                            "INICIALIZACAO DA IMPRESSORA")).First().Substring(122,
                                 1) == "N")
                         {
 
                             var somatorio = decimal.Parse(registrosSubTotal.Where(it => it.Substring(46, 6) == item.ToString()
-                                                                                     && (it.Substring(19, 28) ==
+                                                                                     && (it.Substring(19, 22) ==
                                                                                          "INIC.OPER.NAO-FISCAL  " ||
-                                                                                         it.Substring(19, 25) ==
+                                                                                         it.Substring(19, 27) ==
                                                                                          "INICIALIZACAO DA IMPRESSORA"))
                                 .Select(it => it.Substring(78, 21)).First());
                             rz.ValorVendaLiquida = rz.ValorVendaLiquida + somatorio;
@@ -536,22 +536,22 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                     }
 
                     var dataSubTotalGeral = new List<int>(from f in registrosDocumentos
-                                                          where f.Substring(10, 6).ToString() == currentDate
-                                                                && f.Substring(19, 31) == "SUBTOTAL                   "
+                                                          where f.Substring(10, 8).ToString() == currentDate
+                                                                && f.Substring(19, 27) == "SUBTOTAL                   "
                                                           select int.Parse(f.Substring(46, 6)));
                     listDataSubTotal.AddRange(dataSubTotalGeral);
                     if (listDataSubTotal.Count > 0)
                     {
                         rz.CooInicial = listDataSubTotal.Min();
-                        rz.CcfCancelado = registrosSubTotal.Where(it => it.Substring(10, 6).ToString() == currentDate
-                                                                 && (it.Substring(19, 31) == "CUPOM FISCAL CANCELADO" ||
-                                                                     it.Substring(19, 31) ==
+                        rz.CcfCancelado = registrosSubTotal.Where(it => it.Substring(10, 8).ToString() == currentDate
+                                                                 && (it.Substring(19, 22) == "CUPOM FISCAL CANCELADO" ||
+                                                                     it.Substring(19, 29) ==
                                                                      "CANCELAMENTO CF NAO ENCERRADO")
                         ).Count();
                     }
 
                     var dataDocumentos = from f in registrosSubTotal
-                                         where f.Substring(10, 6).ToString() == currentDate
+                                         where f.Substring(10, 8).ToString() == currentDate
                                                && f.Substring(19, 4) == "CCF."
                                          select int.Parse(f.Substring(46, 6));
                     // Each counter takes the highest COO found for the date, or 0 when none is
@@ -559,19 +559,19 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                     rz.Ccf = dataDocumentos.Count() > 0 ? dataDocumentos.Max() : 0;
 
                     dataDocumentos = from f in registrosDocumentos
-                                     where f.Substring(10, 6).ToString() == currentDate
-                                           && f.Substring(19, 13) == "VENDA BRUTA DI"
+                                     where f.Substring(10, 8).ToString() == currentDate
+                                           && f.Substring(19, 14) == "VENDA BRUTA DI"
                                      select int.Parse(f.Substring(46, 6));
                     rz.Gnf = dataDocumentos.Count() > 0 ? dataDocumentos.Max() : 0;
 
                     dataDocumentos = from f in registrosDocumentos
-                                     where f.Substring(10, 6).ToString() == currentDate
+                                     where f.Substring(10, 8).ToString() == currentDate
                                            && f.Substring(19, 3) == "CDC"
                                      select int.Parse(f.Substring(46, 6));
                     rz.Cdc = dataDocumentos.Count() > 0 ? dataDocumentos.Max() : 0;
 
                     dataDocumentos = from f in registrosDocumentos
-                                     where f.Substring(10, 6).ToString() == currentDate
+                                     where f.Substring(10, 8).ToString() == currentDate
                                            && f.Substring(19, 3) == "GRG"
                                      select int.Parse(f.Substring(46, 6));
                     rz.Grg = dataDocumentos.Count() > 0 ? dataDocumentos.Max() : 0;
