@@ -448,11 +448,12 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                         System.Threading.Thread.Sleep(new TimeSpan(0, 1, 0));
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // Any exception ends the loop for good, including a DH_CFE that
-                    // Convert.ToDateTime cannot read. SAT status is not checked again.
-                    break;
+                    // Any exception, including a DH_CFE that Convert.ToDateTime cannot read, is
+                    // logged and the status is checked again after the usual interval.
+                    Logging.Write(Logging.Event.Error, ex);
+                    System.Threading.Thread.Sleep(new TimeSpan(0, 1, 0));
                 }
             }
         }
