@@ -392,6 +392,8 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         {
             while (true)
             {
+                try
+                {
                 int _ZReportSendPendenciesCount = 0;
                 int _StockSendPendenciesCount = 0;
                 // A type whose sending is disabled counts as zero. Files that were generated but
@@ -437,6 +439,11 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                             })
                         );
                     }
+                }
+                }
+                catch
+                {
+                    // A failed pass is tried again after the pause below.
                 }
 
                 // Counts are refreshed about twice a second.
