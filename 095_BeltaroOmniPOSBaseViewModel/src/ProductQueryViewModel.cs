@@ -550,7 +550,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
             // SKU join always runs, so an article without any SKU is dropped even when no variant
             // value is chosen. Distinct on the SKU ids keeps an article from being listed once per
             // matching SKU.
-            var artigosFiltrados = new ObservableCollection<CatVwArtigo>(artigosCatalogo.Join(idsArtigos,
+            var artigosFiltrados = new ObservableCollection<CatVwArtigo>(artigosCatalogo.Join(idsArtigos.Distinct(),
                               item => item.IdArtigo,
                               item1 => item1,
                               (item, item1) => new { item, item1 })
