@@ -215,6 +215,8 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                         CodigoIBGE = currentCustomer.CodMunicipioIbge
                     });
                 }
+                else
+                    LjvAtendimentoEntrega.LjvAtendimentoEntregaEnderecoList.Add(new LjvAtendimentoEntregaEndereco());
 
                 // Runs only when no freight exists yet, whether or not a customer is set.
                 ConfiguraIndicadorPresenca();
@@ -403,8 +405,8 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 
         private void _DeliveryCepTextBox_PreviewKeyUp(object sender, KeyEventArgs e)
         {
-            // Every key release copies the text into the first address entry, so the list must
-            // already hold one.
+            // Every key release copies the text into the first address entry, which the dialog's
+            // opening always adds.
             LjvAtendimentoEntrega.LjvAtendimentoEntregaEnderecoList[0].Cep = ((MaskedTextBox)sender).Text;
         }
 
