@@ -249,7 +249,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 
 						if (ljvPedidoResult.Resultado && isPreSaleView)
 						{
-							request.EnumAllPreSales(Parameter.GetParameter<int>("ID_LOJA"), limiteDate, DateTime.Today, 0, null, terminalFilter, Parameter.GetParameter<bool>("HABILITA_OMS"));
+							ljvPedidoResult = request.EnumAllPreSales(Parameter.GetParameter<int>("ID_LOJA"), limiteDate, DateTime.Today, 0, null, terminalFilter, Parameter.GetParameter<bool>("HABILITA_OMS"));
 						}
 					}
 					else
