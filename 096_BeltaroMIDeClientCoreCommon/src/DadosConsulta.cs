@@ -41,7 +41,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         #region Properties
 
         /// <summary>
-        /// Every scalar property is an XmlAttribute, so only simple types can carry these
+        /// Every non-nullable scalar property is an XmlAttribute, so only simple types can carry these
         /// attributes; complex members such as HistoricoConsulta carry no XmlAttribute.
         /// </summary>
         [DataMember(Name = "CNPJ", EmitDefaultValue = true)]
@@ -112,7 +112,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         /// EmitDefaultValue true the null is still written.
         /// </summary>
         [DataMember(Name = "ConsultaSefaz", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Display(
             Name = "",
             Description = "",
@@ -134,7 +134,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         public string Dados_Computador_Origem { get => _Dados_Computador_Origem; set => _Dados_Computador_Origem = value; }
 
         [DataMember(Name = "DevolveXml", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Display(
             Name = "",
             Description = "",
@@ -171,7 +171,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         public int ExtensaoDanfe { get => _extensaoDanfe; set => _extensaoDanfe = value; }
 
         [DataMember(Name = "GeraDanfe", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Display(
             Name = "",
             Description = "",
@@ -182,7 +182,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         public bool? GeraDanfe { get => _GeraDanfe; set => _GeraDanfe = value; }
 
         [DataMember(Name = "GeraDanfe56mm", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Display(
             Name = "",
             Description = "",
@@ -193,7 +193,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         public bool? GeraDanfe56mm { get => _GeraDanfe56mm; set => _GeraDanfe56mm = value; }
 
         [DataMember(Name = "GeraDanfeHTML", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Display(
             Name = "",
             Description = "",
@@ -211,7 +211,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         public HistoricoConsulta HistoricoConsulta { get => _HistoricoConsulta; set => _HistoricoConsulta = value; }
 
         [DataMember(Name = "IdNota", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Display(
             Name = "",
             Description = "",
@@ -307,7 +307,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         public int serieSAT { get => _serieSAT; set => _serieSAT = value; }
 
         [DataMember(Name = "Somente_Consulta", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Display(
             Name = "",
             Description = "",
