@@ -1476,7 +1476,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         /// Obtém ou define um valor <see cref="RetencaoTributos"/> que representa os dados das retenções 
         /// dos tributos da nota.
         /// </summary>
-        [XmlAttribute]
+        [XmlAttribute, DataMember(Name = "RetencaoTributos", EmitDefaultValue = true)]
         public RetencaoTributos RetencaoTributos
         { get; set; }
 
