@@ -7,7 +7,7 @@ namespace Beltaro.MIDe.Client.Core.Common
 
     /// <summary>
     /// Data record for a print message, serialized by DataContract under the fixed name
-    /// MensagemImpressao and by XmlSerializer with every data field as an attribute. IsReference is
+    /// MensagemImpressao and by XmlSerializer with the non-nullable data fields as attributes. IsReference is
     /// false, so a shared instance is written once per place it appears.
     /// </summary>
     [DataContract(IsReference = false, Name = "MensagemImpressao")]
@@ -54,12 +54,12 @@ namespace Beltaro.MIDe.Client.Core.Common
         public Beltaro.Tools.VisualStateRule ImprimeMensagemStateRule { get; set; }
         /// <summary>
         /// Nullable so that "not chosen" stays distinct from false; BeltaroRequiredAttribute flags
-        /// null, with ForceAlways false. As an XML attribute a nullable bool may be rejected by
-        /// XmlSerializer, so check XML round trips before relying on them.
+        /// null, with ForceAlways false. XmlSerializer rejects a nullable bool as an attribute, so it
+        /// is written as an element.
         /// </summary>
         [System.Runtime.Serialization.DataMember(IsRequired = true, Name = "GerarValoresItens", EmitDefaultValue = true)]
         [Beltaro.Tools.FunctionalPoint(@"Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Beltaro.Tools.BeltaroPublicationFieldAttribute(LookUpInfo = @"", EdmKey = @"", IsSuggestion = false)]
         [Editable(true)]
         [Display(Name="", Description="", GroupName="", AutoGenerateField=true, Order=0)]
