@@ -445,7 +445,7 @@ namespace Beltaro.MIDe.Client.Core.Common
             "ExcludedAsFilter[false];" +
             "FilterDataKey[MID_NOTA_LOTE_MOV.DATA_RETORNO]"
             )]
-        [XmlAttribute()]    
+        [XmlElement()]    
         public DateTime? DataRetorno { get; set; }
         private VisualStateRule _dataRetornoStateRule = new VisualStateRule(VisualStates.DefaultVisual);
         [XmlIgnore()]
