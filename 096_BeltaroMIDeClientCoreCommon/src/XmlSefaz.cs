@@ -64,9 +64,9 @@ namespace Beltaro.MIDe.Client.Core.Common
 		private void CriaDigitoVerificador(StringBuilder sb, Produto produto)
 		{
 			// GetInt32 has an exclusive upper bound, so numero is in 0..99999998. For CFe it is
-			// padded to only 6 places, so values of 7 or 8 digits come through longer than 6.
+			// reduced to at most 6 digits and padded to 6 places.
 			int numero = RandomNumberGenerator.GetInt32(0, 99999999);
-			if (produto == Produto.CFe) sb.Append((numero).ToString().PadLeft(6, '0'));
+			if (produto == Produto.CFe) sb.Append((numero % 1000000).ToString().PadLeft(6, '0'));
 			else sb.Append((numero).ToString().PadLeft(8, '0'));
 
 			// The check digit is computed over everything in the builder so far, so this must run
@@ -440,13 +440,13 @@ namespace Beltaro.MIDe.Client.Core.Common
 					infNFe.Add(xElement);
 				}
 
-				// The pruned copy replaces the local emit variable only; the emit element already
-				// added to infNFe is left as is.
+				// IM and CNAE are removed from the emit element already added to infNFe; the local
+				// emit variable then holds a pruned copy.
 				if (!_utilTransformadores.TagExists(det.ToString(), "ISSQN"))
 				{
+					emit.Elements().Where(e => e.Name.LocalName == "IM").Remove();
+					emit.Elements().Where(e => e.Name.LocalName == "CNAE").Remove();
 					var docEmit = new XDocument(emit);
-					docEmit.Element("IM")?.Remove();
-					docEmit.Element("CNAE")?.Remove();
 					emit = docEmit.Elements().FirstOrDefault();
 				}
 
