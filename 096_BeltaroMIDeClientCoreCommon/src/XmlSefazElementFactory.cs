@@ -1204,7 +1204,7 @@ namespace Beltaro.MIDe.Client.Core.Common
                             vICMSSTRet = CalcularPercentualZerado(item.vBCSTRet, item.pST, null);
                             if (vICMSSTRet != null)
                             {
-                                icms.vICMSSTRet = utiltransfomadores.FormataValor(vICMSSTRet.Value, 2);
+                                icmssn.vICMSSTRet = utiltransfomadores.FormataValor(vICMSSTRet.Value, 2);
                             }
 
                             break;
