@@ -211,7 +211,7 @@ select new Monitor()
 {
                             Ano = LjEtlMonitor_Rep1.Ano,
 CodigoFilial = LjEtlMonitor_Rep1.CodigoFilial,
-DataHoraUltimoPing = ParametrosLoja_Rep1.ValorAtual,
+DataHoraUltimoPing = ParametrosLoja_Rep1 == null ? null : ParametrosLoja_Rep1.ValorAtual,
 Dia = LjEtlMonitor_Rep1.Dia,
 Dia1 = LjEtlMonitor_Rep1.Dia1,
 Dia10 = LjEtlMonitor_Rep1.Dia10,
