@@ -77,11 +77,10 @@ namespace Beltaro.ETL9003.BO.Monitor
                          select new Monitor()
                          {
                              // When the left join found no parameter row, ParametrosLoja_Rep1 is
-                             // null and reading ValorAtual throws, so this projection relies on
-                             // every returned branch having a match.
+                             // null and DataHoraUltimoPing is left null for that branch.
                              Ano = LjEtlMonitor_Rep1.Ano,
                              CodigoFilial = LjEtlMonitor_Rep1.CodigoFilial,
-                             DataHoraUltimoPing = ParametrosLoja_Rep1.ValorAtual,
+                             DataHoraUltimoPing = ParametrosLoja_Rep1 == null ? null : ParametrosLoja_Rep1.ValorAtual,
                              Dia = LjEtlMonitor_Rep1.Dia,
                              Dia1 = LjEtlMonitor_Rep1.Dia1,
                              Dia10 = LjEtlMonitor_Rep1.Dia10,
