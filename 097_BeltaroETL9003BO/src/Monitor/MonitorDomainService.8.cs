@@ -174,11 +174,11 @@ namespace Beltaro.ETL9003.BO.Monitor
 					select new Monitor()
                    {
                        // Each store row is joined to its parameter row by CodigoFilial.
-                       // DataHoraUltimoPing is taken from that parameter's ValorAtual, and the
-                       // rows are sorted by CodigoFilial.
+                       // DataHoraUltimoPing is taken from that parameter's ValorAtual (null when
+                       // there is none), and the rows are sorted by CodigoFilial.
                        Ano = LjEtlMonitor_Rep1.Ano,
                        CodigoFilial = LjEtlMonitor_Rep1.CodigoFilial,
-                       DataHoraUltimoPing = ParametrosLoja_Rep1.ValorAtual,
+                       DataHoraUltimoPing = ParametrosLoja_Rep1 == null ? null : ParametrosLoja_Rep1.ValorAtual,
                        Dia = LjEtlMonitor_Rep1.Dia,
                        Dia1 = LjEtlMonitor_Rep1.Dia1,
                        Dia10 = LjEtlMonitor_Rep1.Dia10,
