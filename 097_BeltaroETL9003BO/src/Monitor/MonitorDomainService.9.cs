@@ -69,12 +69,11 @@ namespace Beltaro.ETL9003.BO.Monitor
 									select new Monitor {
 										// This is a left join: a monitor row with no matching
 										// store parameter still appears. In that case
-										// parametroLoja is null and reading ValorAtual throws
-										// NullReferenceException, so every CodigoFilial in the
-										// monitor set must have a parameter row.
+										// parametroLoja is null and DataHoraUltimoPing keeps
+										// its default value.
 										Ano = monitor.Ano,
 										CodigoFilial = monitor.CodigoFilial,
-										DataHoraUltimoPing = parametroLoja.ValorAtual,
+										DataHoraUltimoPing = parametroLoja == null ? null : parametroLoja.ValorAtual,
 										Dia = monitor.Dia,
 										Dia1 = monitor.Dia1,
 										Dia10 = monitor.Dia10,
