@@ -52,10 +52,10 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 
                         if(_ViewModel.EcommerceInventoryAddedList != null)
                         {
-                            // Totals every entry in the pick list, not only this SKU, against this
-                            // row's stock. For example, with 2 units already added and a stock of
-                            // 2, the row is rejected whatever its own quantity.
-                            if (_ViewModel.EcommerceInventoryAddedList.Sum(it => it.QtdeAdded) >= itemReshop.Inventory)
+                            // Totals the pick list entries for this SKU, plus this row's quantity,
+                            // against this row's stock. For example, with 2 units already added and
+                            // a stock of 2, a row asking for any further units is rejected.
+                            if (_ViewModel.EcommerceInventoryAddedList.Where(it => it.SkuAdded == itemReshop.Sku).Sum(it => it.QtdeAdded) + itemReshop.Qtde > itemReshop.Inventory)
                             {
                                 _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = $"Estoque insuficiente.", Image = OmniPOS.MessageWindowImage.Error });
                                 return;
