@@ -54,7 +54,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 
             // Blocks only when the gift count is used up and at least one gift is already chosen.
             // With an empty selection, a zero OfferingQuantity does not block.
-            if (_ViewModel.CurrentSale.OfferingQuantity == 0 && _ViewModel.CurrentSale.OfferingListSelection != null && _ViewModel.CurrentSale.OfferingListSelection.Count() > 0)
+            if (_ViewModel.CurrentSale.OfferingQuantity <= 0 && _ViewModel.CurrentSale.OfferingListSelection != null && _ViewModel.CurrentSale.OfferingListSelection.Count() > 0)
             {
                 _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs()
                 {
