@@ -77,8 +77,10 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                             Message = "O cliente não foi informado. A operação não poderá ser iniciada.",
                             Image = MessageWindowImage.Warning
                         });
-                        // The flags switched above stay as they are; only the panel update and the
+                        // Future delivery is switched off again; the panel update and the
                         // focus move are skipped.
+                        _ViewModel.IndicaVendaFutura = false;
+                        ((LjvAtendimentoModel)_ViewModel.CurrentSale).IndicaVendaFutura = false;
                         return;
                     }
                 }
