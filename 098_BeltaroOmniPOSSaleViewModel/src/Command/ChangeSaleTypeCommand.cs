@@ -56,8 +56,10 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 return;
 
             // Any type other than VENDA becomes VENDA. The flip happens before the customer and
-            // payment-link checks below, so returning at those checks leaves the type already
-            // flipped.
+            // payment-link checks below, so returning at those checks restores the original
+            // types.
+            var tipoAtendimentoOriginal = _ViewModel.CurrentSale.LxTipoAtendimento;
+            var tipoFiscalOriginal = _ViewModel.CurrentSale.LxTipoFiscal;
             _ViewModel.CurrentSale.LxTipoAtendimento = _ViewModel.CurrentSale.LxTipoAtendimento == LxTipoAtendimentoEnum.VENDA
                                                      ? LxTipoAtendimentoEnum.TROCA : LxTipoAtendimentoEnum.VENDA;
 
@@ -69,9 +71,9 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             if (_ViewModel.TipoDevolucaopDif > 0)
             {
                 int paramConfNFeDev = 0;
-                // A non-null parameter that is not a Popup must be a boxed int. Any other type
-                // throws InvalidCastException.
-                if(!(parameter is Popup) && parameter != null)
+                // Only a boxed int parameter selects the option. Any other type keeps the
+                // default.
+                if(parameter is int)
                 {
                     paramConfNFeDev = (int)parameter;
                 }
@@ -100,12 +102,16 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                                 Buttons = MessageWindowButton.NO_YES
                             }).Result == MessageWindowReturn.YES)
                             {
-                                // A negative result from RequestOperator returns with the type
-                                // already flipped and the fiscal type unchanged.
+                                // A negative result from RequestOperator returns with the
+                                // original types restored.
                                 if (_ViewModel.RequestOperator(OperatorTypeEnum.ReturnNfceDifferent) >= 0)
                                     _ViewModel.IndicaDevDiferente = true;
                                 else
+                                {
+                                    _ViewModel.CurrentSale.LxTipoAtendimento = tipoAtendimentoOriginal;
+                                    _ViewModel.CurrentSale.LxTipoFiscal = tipoFiscalOriginal;
                                     return;
+                                }
                             }
                         }
                         break;
@@ -155,6 +161,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                             Image = MessageWindowImage.ERROR
                         });
 
+                        _ViewModel.CurrentSale.LxTipoAtendimento = tipoAtendimentoOriginal;
+                        _ViewModel.CurrentSale.LxTipoFiscal = tipoFiscalOriginal;
                         return;
                     }
                 }
@@ -169,6 +177,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                         Message = "Este atendimento foi pago com Link de Pagamento e não poderá ser alterado.",
                         Image = MessageWindowImage.ERROR
                     });
+                    _ViewModel.CurrentSale.LxTipoAtendimento = tipoAtendimentoOriginal;
+                    _ViewModel.CurrentSale.LxTipoFiscal = tipoFiscalOriginal;
                     return;
                 }
             }
