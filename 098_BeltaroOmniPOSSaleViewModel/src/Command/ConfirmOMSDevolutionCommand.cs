@@ -69,17 +69,18 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 }
                 else // Caso não containha o SKU verifica se o codigo de barras do produto informado foi adicionado no PDV, retornando todos os itens com esse código de barras.
                 {
-                    returnItems = _SaleViewModel.OmsOrderToReturnList.Where(it => it.GtinDevolucaoOMS == _SaleViewModel.OMSBarCode.Trim()).ToList();
+                    returnItems = _SaleViewModel.OmsOrderToReturnList.Where(it => catSku.CatSkuCodigoBarraList != null && catSku.CatSkuCodigoBarraList.Any(b => b.CodigoBarra == it.GtinDevolucaoOMS)).ToList();
                 }
 
-                // Entries are numbered from 1 within this call, one for each matched order line.
+                // Entries are numbered from 1 within this call; only the first matched order line,
+                // whose quantity was validated, gets an entry.
                 int i = 0;
 
-                foreach (var item in returnItems)
+                foreach (var item in returnItems.Take(1))
                 {
                     i++;
 
-                    // Each matched line gets an entry carrying the full entered quantity. For
+                    // The first matched line gets an entry carrying the full entered quantity. For
                     // example, quantity 2 at a net price of 19.90 gives a total of 39.80.
                     _SaleViewModel.OmsOrderToReturnAddedList.Add(new OmsOrderToReturnAdded()
                     {
