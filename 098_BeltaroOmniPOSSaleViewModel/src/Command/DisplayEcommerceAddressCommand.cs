@@ -5,6 +5,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Sale.View;
 
@@ -42,7 +43,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             return true;
         }
 
-        public void Execute(object parameter)
+        public async void Execute(object parameter)
         {
             var ecommerceAddressViewModel = new EcommerceAddressViewModel();
 
@@ -69,11 +70,11 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 BottomMessage = "Consultando endereços no E-commerce."
             });
 
-            // This blocks the calling thread, polling every 500 ms, until the worker assigns a
+            // This waits without blocking the calling thread, polling every 500 ms, until the worker assigns a
             // response. The failure and exception paths also assign one, which is what ends the
             // wait in those cases.
             while (GetAddressResponse == null)
-                Thread.Sleep(500);
+                await Task.Delay(500);
 
             _ViewModel.DisplayStatus(null, null);
 
