@@ -80,6 +80,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
         }
         #endregion
 
+        private int _consultaClienteGeneration;
+
         private SaleViewModel _ViewModel;
         public DisplayEcommerceInventoryCommand(SaleViewModel saleViewModel)
             : base()
@@ -201,6 +203,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     // Resets the flag so the next wait starts unaborted.
                     Application.Current.SetPropertyValue("EscapePressed", false);
                     threadProcessoNeogrid.Abort();
+                    Interlocked.Increment(ref _consultaClienteGeneration);
                     threadProcessoNeogrid = null;
                     ConsultaClienteResponse = null;
                     return;
@@ -381,11 +384,14 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
         private async void ExecuteConsultaCliente(string cnpjCpf, string codigoLoja)
         {
             Ecommerce ecommerce = new Ecommerce();
+            int generation = Volatile.Read(ref _consultaClienteGeneration);
             try
             {
                 if (ecommerce.Result)
                 {
-                    ConsultaClienteResponse = await ecommerce.ConsultaCliente(cnpjCpf, codigoLoja);
+                    var response = await ecommerce.ConsultaCliente(cnpjCpf, codigoLoja);
+                    if (generation == Volatile.Read(ref _consultaClienteGeneration))
+                        ConsultaClienteResponse = response;
                 }
                 else
                 {
@@ -396,6 +402,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             }
             catch (Exception exception)
             {
+                if (generation != Volatile.Read(ref _consultaClienteGeneration))
+                    return;
                 ConsultaClienteResponse = new ConsultaClienteResponse();
                 ConsultaClienteResponse.Result = false;
                 ConsultaClienteResponse.Message = exception.Message;
@@ -416,6 +424,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             // devAlikotaNormal and dev100 turn the reduction percentage into a factor: 1 − p/100.
             const int devAlikotaNormal = 1;
             const int dev100 = 100;
+            bool itensAdicionados = false;
 
             try
             {
@@ -455,6 +464,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     foreach (var item in ecommerceAddedInventoryList)
                     {
                         _ViewModel.AddNewItem(item.SkuAdded, item.QtdeAdded, item.PriceAdded, null, null, LxTipoItemEnum.Venda);
+                        itensAdicionados = true;
                         if (_ViewModel.CurrentItem != null)
                         {
 
@@ -558,8 +568,9 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             catch (Exception exception)
             {
                 _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs { Message = exception.Message, Image = MessageWindowImage.Error });
-                // Any error also keeps the dialog open, after it is shown to the cashier.
-                e.Cancel = true;
+                // An error before any item is added also keeps the dialog open, after it is shown to the cashier.
+                if (!itensAdicionados)
+                    e.Cancel = true;
             }
         }
 
