@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Sale.View;
 
@@ -45,7 +46,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             return true;
         }
 
-        public void Execute(object parameter)
+        public async void Execute(object parameter)
         {
             // Both at least one added online product and a selected address are required before
             // any request is built.
@@ -96,7 +97,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 {
                     // The SKU's first registered barcode is sent. A product that is not found is
                     // sent with an empty barcode.
-                    barCode = catVwSku.CatSkuCodigoBarraList.FirstOrDefault().CodigoBarra;
+                    barCode = catVwSku.CatSkuCodigoBarraList.FirstOrDefault()?.CodigoBarra ?? string.Empty;
                 }
 
                 Item reshopItem = new Item();
@@ -129,10 +130,10 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 BottomMessage = "Buscando opções de frete."
             });
 
-            // This blocks the calling thread, polling every 500 ms, until the worker assigns a
+            // This waits asynchronously, polling every 500 ms, until the worker assigns a
             // response, including a failed one on error.
             while (SimulateResponse == null)
-                Thread.Sleep(500);
+                await Task.Delay(500);
 
             _ViewModel.DisplayStatus(null, null);
 
