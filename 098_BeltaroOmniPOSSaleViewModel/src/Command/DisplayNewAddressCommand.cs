@@ -4,6 +4,7 @@ using Beltaro.Reshop.WebAPI;
 using System;
 using System.Threading;
 using System.Windows.Input;
+using System.Windows.Threading;
 using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
@@ -108,8 +109,14 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 
                 // This runs inside the closing handler, so the dialog stays open until the service
                 // answers.
-                while (AddModifyAddressResponse == null)
-                    Thread.Sleep(500);
+                var waitFrame = new DispatcherFrame();
+                ThreadPool.QueueUserWorkItem(state =>
+                {
+                    while (AddModifyAddressResponse == null)
+                        Thread.Sleep(500);
+                    waitFrame.Continue = false;
+                });
+                Dispatcher.PushFrame(waitFrame);
 
                 _ViewModel.DisplayStatus(null, null);
 
