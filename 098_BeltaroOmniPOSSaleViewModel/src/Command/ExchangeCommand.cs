@@ -61,9 +61,9 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             if (_ViewModel.TipoDevolucaopDif > 0)
             {
                 int op = 0;
-                if (!(parameter is Popup) && parameter != null)
+                if (parameter is int)
                 {
-                    // Any non-null parameter that is not a Popup must be a boxed int for this
+                    // Only a boxed int parameter carries an option for this
                     // cast.
                     op = (int)parameter;
                     switch (op)
