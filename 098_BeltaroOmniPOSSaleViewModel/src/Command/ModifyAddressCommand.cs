@@ -3,6 +3,7 @@ using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.Reshop.WebAPI;
 using System;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Input;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
@@ -47,7 +48,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             return true;
         }
 
-        public void Execute(object parameter)
+        public async void Execute(object parameter)
         {
             AddModifyAddress addModifyAddress;
 
@@ -82,9 +83,9 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     Message = "Aguarde...",
                     BottomMessage = "Salvando as alterações no E-commerce."
                 });
-                // Polls every 500 ms on the calling thread until the worker stores its response.
+                // Polls every 500 ms, without blocking the calling thread, until the worker stores its response.
                 while (AddModifyAddressResponse == null)
-                    Thread.Sleep(500);
+                    await Task.Delay(500);
                 _ViewModel.DisplayStatus(null, null);
 
                 if (AddModifyAddressResponse != null)
