@@ -973,8 +973,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     {
                         _ViewModel.ProdutoDevolucaoRead.CpfCnpj = _ViewModel.SearchCustomerDocument;
                     }
-                    // Here the generated id goes to CurrentSale, not CurrentExchange.
-                    _ViewModel.CurrentSale.IdAtendimento = itemTrocaUX.idAtendimentoTroca;
+                    // The generated id goes to CurrentExchange, so later lookups in the same exchange send the same id.
+                    _ViewModel.CurrentExchange.IdAtendimento = itemTrocaUX.idAtendimentoTroca;
                     bool docEltronico = _ViewModel.ProdutoDevolucaoDocEletronico && _ViewModel.ProdutoDevolucaoDocEletronico && EnvironmentBase.ChaveAcessoNFeNFCeSATValid(_ViewModel.ProdutoDevolucaoRead.ChaveAcessoDocEletronico);
 
                     if (docEltronico)
@@ -1214,8 +1214,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             // above. A line is open while its used quantity is below its quantity. Example: a line
             // with quantity 3 and 1 used, and a request of 4. Since 1 + 4 > 3, the line is marked
             // to give its 2 remaining units and the request drops to 2 for the next line. When the
-            // request fits inside a line, neither the request nor that line's "to be used" value
-            // changes.
+            // request fits inside a line, that line is marked to give the whole request and the
+            // request drops to 0.
             foreach (var item in _LjvAtendimentoList.FirstOrDefault().LjvAtendimentoItemList.Where(it => it.IdSku == _ViewModel.ProdutoDevolucaoRead.IdSku && it.ItemCancelado == false && (it.ProdDevolucaoQtdeJaUsada == null ? 0 : it.ProdDevolucaoQtdeJaUsada.Value) < it.QtdeItem))
             {
 
@@ -1223,6 +1223,11 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 {
                     qtdeTroca = qtdeTroca - (item.QtdeItem - (item.ProdDevolucaoQtdeJaUsada == null ? 0 : item.ProdDevolucaoQtdeJaUsada.Value));
                     item.ProdDevolucaoQtdeVaiSerUsada = (int)item.QtdeItem - (item.ProdDevolucaoQtdeJaUsada == null ? 0 : item.ProdDevolucaoQtdeJaUsada.Value);
+                }
+                else
+                {
+                    item.ProdDevolucaoQtdeVaiSerUsada = (int)qtdeTroca;
+                    qtdeTroca = 0;
                 }
                 // Every line visited ends with a non-null used count, 0 when it had none.
                 item.ProdDevolucaoQtdeJaUsada = (item.ProdDevolucaoQtdeJaUsada == null ? 0 : item.ProdDevolucaoQtdeJaUsada.Value);
@@ -1493,8 +1498,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
         /// <summary>
         /// Turns a UX by-customer result into one synthetic LjvAtendimento under a new Guid,
         /// merging the items of every returned sale into it. A 44-character identification is kept
-        /// as the access key in DocumentoOrigem; a shorter one is read as a COO. Convert.ToInt32 of
-        /// a null string yields 0, so lines from a 44-character key get CooOrigem 0. A shorter
+        /// as the access key in DocumentoOrigem; a shorter one is read as a COO, and lines from a
+        /// 44-character key get no CooOrigem. A shorter
         /// identification that is not an integer throws, and the method returns null.
         /// </summary>
         private List<LjvAtendimento> BuscaAtendimentoOrigemDevolucaoUX(ServiceClient.Model.ItemTrocaUX itemTrocaUX)
@@ -1528,7 +1533,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                             IdAtendimento = idAtendimento,
                             IdAtendimentoItem = Guid.NewGuid(),
                             DocumentoOrigem = atendimentoTroca.IdentificacaoDocumento.Length == 44 ? atendimentoTroca.IdentificacaoDocumento : null,
-                            CooOrigem = Convert.ToInt32(atendimentoTroca.IdentificacaoDocumento.Length < 44 ? atendimentoTroca.IdentificacaoDocumento : null),
+                            CooOrigem = atendimentoTroca.IdentificacaoDocumento.Length < 44 ? Convert.ToInt32(atendimentoTroca.IdentificacaoDocumento) : (int?)null,
                             PrecoBrutoItem = (Decimal)itemtroca.ValorItem,
                             IdTransacao = itemTrocaUX.idTransacao
                         });
@@ -1545,7 +1550,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                         ljvAtendimentoDocFiscal.IdAtendimentoDocFiscal = Guid.NewGuid();
                         ljvAtendimentoDocFiscal.IdAtendimento = idAtendimento;
                         ljvAtendimentoDocFiscal.ModeloDocumento = atendimentoTroca.IdentificacaoDocumento.Substring(20, 2);
-                        ljvAtendimentoDocFiscal.NumeroDocumento = Convert.ToInt32(atendimentoTroca.IdentificacaoDocumento.Substring(28, 9));
+                        ljvAtendimentoDocFiscal.NumeroDocumento = Convert.ToInt32(atendimentoTroca.IdentificacaoDocumento.Substring(25, 9));
                         ljvAtendimento.LjvAtendimentoDocFiscalList.Add(ljvAtendimentoDocFiscal);
                     }
                     
@@ -1640,6 +1645,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     // number taken from fixed offsets of the key.
                     if (atendimentoTroca.Chave != null && atendimentoTroca.Chave.Length == 44)
                     {
+                        ljvAtendimentoDocFiscal = new LjvAtendimentoDocFiscal();
                         ljvAtendimentoDocFiscal.ChaveAcesso = atendimentoTroca.Chave;
                         ljvAtendimentoDocFiscal.IdAtendimentoDocFiscal = Guid.NewGuid();
                         ljvAtendimentoDocFiscal.IdAtendimento = idAtendimento;
