@@ -7,6 +7,7 @@ using System;
 using System.Linq;
 using System.Windows.Input;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Collections.ObjectModel;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
@@ -49,7 +50,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             return true;
         }
 
-        public void Execute(object parameter)
+        public async void Execute(object parameter)
         {
             // Null marks "no answer yet" for the wait loop. The worker assigns a response on every
             // path, including the catch.
@@ -62,7 +63,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 BottomMessage = "Atualizando lista de endereços do E-commerce."
             });
             while (GetAddressResponse == null)
-                Thread.Sleep(500);
+                await Task.Delay(500);
             _ViewModel.DisplayStatus(null, null);
 
             if (GetAddressResponse != null)
@@ -95,7 +96,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             try
             {
                 if (ecommerce.Result)
-                    GetAddressResponse = await ecommerce.GetEcommerceAddresses(cnpjCpf, "", storeCode);
+                    GetAddressResponse = await ecommerce.GetEcommerceAddresses(cnpjCpf, "", storeCode) ?? new GetAddressResponse() { Result = false };
                 else
                 {
                     GetAddressResponse = new GetAddressResponse();
