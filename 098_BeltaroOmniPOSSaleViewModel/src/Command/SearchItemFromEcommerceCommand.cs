@@ -23,6 +23,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
     {
         private EcommerceInventoryViewModel _ViewModel;
         private InventoryResponse _inventoryResponse;
+        private volatile ProductInfo _pendingProductInfo;
 
         private InventoryResponse InventoryResponse
         {
@@ -192,6 +193,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     // The loop below treats null as still waiting, so a reply from an earlier
                     // search must not remain here.
                     this.InventoryResponse = null;
+                    _pendingProductInfo = productInfo;
 
                     // ExecuteGetEcommerceInventory assigns a response on every path, including
                     // errors, which is what ends the wait.
@@ -218,6 +220,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     {
                         _ViewModel.DisplayStatus(null, null);
                         Application.Current.SetPropertyValue("EscapePressed", false);
+                        _pendingProductInfo = null;
                         t.Abort();
                         t = null;
                         this.InventoryResponse = null;
@@ -265,7 +268,9 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             {
                 if (ecommerce.Result)
                 {
-                    InventoryResponse = await ecommerce.GetEcommerceInventory(productInfo);
+                    var response = await ecommerce.GetEcommerceInventory(productInfo);
+                    if (_pendingProductInfo == productInfo)
+                        InventoryResponse = response;
                 }
                 else
                 {
@@ -276,9 +281,13 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             }
             catch (Exception ex)
             {
-                InventoryResponse = new InventoryResponse();
-                InventoryResponse.Result = false;
-                InventoryResponse.Message = ex.Message;
+                if (_pendingProductInfo == productInfo)
+                {
+                    var response = new InventoryResponse();
+                    response.Result = false;
+                    response.Message = ex.Message;
+                    InventoryResponse = response;
+                }
             }
             finally
             {
