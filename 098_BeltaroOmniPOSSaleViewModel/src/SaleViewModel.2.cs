@@ -206,9 +206,9 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             }
             // An explicitly chosen salesman wins. Otherwise, the first salesman on the order's
             // list is looked up by id, which leaves null when no match exists.
-            if (ConfirmPreSaleData.EscolheVendedor && ConfirmPreSaleData.SelectedSalesmanForPresaleItensNull != null)
+            if (ConfirmPreSaleData != null && ConfirmPreSaleData.EscolheVendedor && ConfirmPreSaleData.SelectedSalesmanForPresaleItensNull != null)
                 novoAtendimento.CurrentSalesman = ConfirmPreSaleData.SelectedSalesmanForPresaleItensNull;
-            else if (ConfirmPreSaleData.LjvPedidoVendedorList != null && ConfirmPreSaleData.LjvPedidoVendedorList.Count() > 0)
+            else if (ConfirmPreSaleData != null && ConfirmPreSaleData.LjvPedidoVendedorList != null && ConfirmPreSaleData.LjvPedidoVendedorList.Count() > 0)
             {
                 int idVendedorSecundario = ConfirmPreSaleData.LjvPedidoVendedorList.FirstOrDefault().IdVendedor;
                 var vendedorSecundario = ModelBase<LjvVendedorModel>.Query<LjvVendedor>(it =>
