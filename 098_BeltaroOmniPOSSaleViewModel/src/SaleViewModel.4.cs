@@ -226,7 +226,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                     // the 9 characters from zero-based index 25 become the fiscal document number.
                     // Any other length is copied whole, so a short number such as "123456" stays
                     // "123456".
-                    this.ProdutoDevolucaoRead.NumeroDocFiscalOrigem = this.ProdutoDevolucaoAtendimentoOriginalItemSelTrocaUX.DocumentoOrigem.Length == 44 ? this.ProdutoDevolucaoAtendimentoOriginalItemSelTrocaUX.DocumentoOrigem.Substring(25, 9) : this.ProdutoDevolucaoAtendimentoOriginalItemSelTrocaUX.DocumentoOrigem;
+                    this.ProdutoDevolucaoRead.NumeroDocFiscalOrigem = this.ProdutoDevolucaoAtendimentoOriginalItemSelTrocaUX.DocumentoOrigem?.Length == 44 ? this.ProdutoDevolucaoAtendimentoOriginalItemSelTrocaUX.DocumentoOrigem.Substring(25, 9) : this.ProdutoDevolucaoAtendimentoOriginalItemSelTrocaUX.DocumentoOrigem;
                     this.ProdutoDevolucaoRead.CooCupomFiscalOrigem = this.ProdutoDevolucaoAtendimentoOriginalItemSelTrocaUX.CooOrigem.ToString();
                     // A missing ECF number becomes 0 here, not 1 as in the cleared-selection
                     // branch below.
@@ -253,7 +253,10 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                 {
                     ProdutoDevolucaoCupomFiscal = this.ProdutoDevolucaoCupomFiscalPriority;
                     ProdutoDevolucaoDocEletronico = !(this.ProdutoDevolucaoCupomFiscalPriority);
-                    ProdutoDevolucaoRead.NumeroECFOrigem = 1;
+                    if (ProdutoDevolucaoRead != null)
+                    {
+                        ProdutoDevolucaoRead.NumeroECFOrigem = 1;
+                    }
                 }
             }
         }
