@@ -82,10 +82,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
 		private void ProductStockSearch_DialogCreated(string itemCode, DialogCreatedEventArgs e)
 		{
 			(e.ViewModel as ProductStockViewModel).Search(itemCode);
-			// The popup flag is cleared once the dialog exists. From then on,
-			// AdicionaSkuSelecionado adds the SKU as a sale item instead of only filling the
-			// price-lookup code.
-			IsPopupProductPrice = false;
+			// The popup flag stays set until the dialog closes, so a confirmed SKU only fills
+			// the price-lookup code when the search was opened from that popup.
 		}
 
 		private static void ProductStockSearch_DialogClosing(object sender, DialogClosingEventArgs e)
@@ -113,11 +111,13 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
 				// again. Each cancel adds another subscription.
 				DisplayProductStock.DialogCreated += DisplayProductStock_DialogCreated;
 				DisplayProductStock.DialogClosing += DisplayProductStock_DialogClosing;
+				IsPopupProductPrice = false;
 				return;
 			}
 
 			ProductStockViewModel viewModel = e.ViewModel as ProductStockViewModel;
 			AdicionaSkuSelecionado(viewModel.SkuResearched.CodSku);
+			IsPopupProductPrice = false;
 		}
 
 		#endregion
