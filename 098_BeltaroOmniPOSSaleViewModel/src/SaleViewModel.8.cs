@@ -66,7 +66,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                         return;
                     }
                 }
-                else if (!FiscalFile.Default.ObrigaDocumentoFiscalOrigemDevolucao)
+                else if (FiscalFile.Default.ObrigaDocumentoFiscalOrigemDevolucao)
                 {
                     e.Cancel = true;
                     DisplayMessage(new DisplayMessageWindowEventArgs
@@ -301,9 +301,10 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                                 Image = MessageWindowImage.Information,
                                 Buttons = MessageWindowButton.OK
                             });
-                            // The status bar set before the call is left showing on this path,
-                            // because the DisplayStatus reset below is skipped. e.Cancel is not
-                            // set, so the dialog still closes.
+                            // The status bar set before the call is cleared on this path, and
+                            // e.Cancel is set, so the dialog stays open.
+                            DisplayStatus(null, null);
+                            e.Cancel = true;
                             return;
                         }
                     }
