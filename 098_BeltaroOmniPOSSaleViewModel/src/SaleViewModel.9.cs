@@ -77,8 +77,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                                 // prorated subtotal discount, minus the prorated subtotal
                                 // surcharge.
                                 valorDesconto += ((LjvAtendimentoItemModel)item).DescontoItem.GetValueOrDefault() * item.ProdDevolucaoQtdeVaiSerUsada.GetValueOrDefault()
-                                    + ((LjvAtendimentoItemModel)item).ValorDescontoSubtotalRateio.Value
-                                    - ((LjvAtendimentoItemModel)item).ValorAcrescimoSubtotalRateio.Value;
+                                    + ((LjvAtendimentoItemModel)item).ValorDescontoSubtotalRateio.GetValueOrDefault()
+                                    - ((LjvAtendimentoItemModel)item).ValorAcrescimoSubtotalRateio.GetValueOrDefault();
                             }
                             quantidade += (int)item.ProdDevolucaoQtdeVaiSerUsada.GetValueOrDefault();
                         }
