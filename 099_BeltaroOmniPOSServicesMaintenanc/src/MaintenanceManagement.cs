@@ -37,7 +37,7 @@ namespace Beltaro.OmniPOS.Services.Maintenance
 			// The purge runs only before 6 AM, and when a fiscal type is configured, only once the
 			// fiscal report is flagged as ready; otherwise the run is skipped and still reports
 			// success.
-			if (DateTime.Now.Hour > 5 || (!OmniServiceBase.FiscalReportReady && remoteControl.GetFiscalType() != FiscalTypeEnum.None) || (remoteControl.GetFiscalType() == FiscalTypeEnum.None && DateTime.Now.Hour >= DateTime.Now.Date.Hour))
+			if (DateTime.Now.Hour > 5 || (!OmniServiceBase.FiscalReportReady && remoteControl.GetFiscalType() != FiscalTypeEnum.None))
 			{
 				this.OnLog(this, $"{DateTime.Now:dd/MM/yyyy HH:mm:ss} Não atendeu os requisitos para o proceso de expurgo da base de dados.");
 				return true;
@@ -145,7 +145,7 @@ namespace Beltaro.OmniPOS.Services.Maintenance
 				// recursively.
 				if (!file.Directory.Name.Contains("Cache"))
 				{
-					Directory.Delete(file.DirectoryName, recursive: true);
+					if (Directory.Exists(file.DirectoryName)) Directory.Delete(file.DirectoryName, recursive: true);
 				}
 				else
 				{
