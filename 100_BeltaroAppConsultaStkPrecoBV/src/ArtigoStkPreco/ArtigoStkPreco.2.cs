@@ -122,7 +122,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
         {
 			string sqlQuey = QueryUtils.getSqlQuery(entitySearchList);
             ParseBusinessClass[] result = context.Database.SqlQuery<ParseBusinessClass>(sqlQuey).ToArray();
-            List<ArtigoItensKit> kitLista = new List<ArtigoItensKit>();
+            Dictionary<ParseBusinessClass, List<ArtigoItensKit>> kitsPorProduto = new Dictionary<ParseBusinessClass, List<ArtigoItensKit>>();
 
             if(QueryUtils.BuscaPrecoProduto)
             {
@@ -136,6 +136,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
                     if (r.LX_EMBALAGEM == 3)
                     {
                         decimal precoUnitario = 0; decimal precoUnitarioOriginal = 0;
+                        List<ArtigoItensKit> kitLista = new List<ArtigoItensKit>();
+                        kitsPorProduto[r] = kitLista;
                         string queryPacote = QueryUtils.QueryProdutoEmbalagem(r.ID_SKU);
                         var listaPacotes = context.Database.SqlQuery<ParseBusinessClassPack>(queryPacote).ToList();
         
@@ -236,7 +238,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 
             IQueryable<ArtigoStkPreco> retorno = result.Select(r => new ArtigoStkPreco
             {
-                ArtigoItensKitList = kitLista.Count > 0 ? kitLista : null,
+                ArtigoItensKitList = kitsPorProduto.ContainsKey(r) && kitsPorProduto[r].Count > 0 ? kitsPorProduto[r] : null,
                 CodArtigo = r.COD_ARTIGO,
                 CodClassifFiscal = r.COD_CLASSIF_FISCAL,
                 CodigoBarra = string.IsNullOrEmpty(r.CODIGO_BARRA) ? r.COD_SKU : r.CODIGO_BARRA,
