@@ -84,11 +84,14 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 
                 teste.ID_TAB_PRECO = QueryUtils.IdTabPreco;
                 // This takes the price id from the last component's price query only.
-                teste.ID_SKU_PRECO = parsePrice.ID_SKU_PRECO;
+                if (parsePrice != null)
+                    teste.ID_SKU_PRECO = parsePrice.ID_SKU_PRECO;
 
                 teste.LIMITE_DESCONTO = nulo;
                 teste.PRECO = Math.Round(preTotal, 2);
                 teste.PRECO_ORIGINAL = Math.Round(preTotal, 2);
+                preco = Math.Round(preTotal, 2);
+                precoOriginal = Math.Round(preTotal, 2);
                 teste.DESCONTO_TAB_PRECO = nulo;
 
             }
