@@ -146,6 +146,9 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
                         // Looks up each component by its barcode with the kit's price table and
                         // branch, so a component that is itself a kit is expanded recursively.
                         var infoprodKit = BuscaProdutoPorCodBarraReferencia(context, prodKit.CODIGO_BARRA, string.Empty, codigoTabPreco, filial).FirstOrDefault();
+                        // A component the lookup cannot find is left out of the kit.
+                        if (infoprodKit == null)
+                            continue;
                         var propriedades = infoprodKit.GetType().GetProperties();
                         // Copies every property the two types share by name, except those listed,
                         // which are left at their defaults on the item. Any other property of
