@@ -271,7 +271,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
         [EditableAttribute(true)]
         [DisplayAttribute(Name="C\xF3digo Classif Fiscal", Description="", Order=0, AutoGenerateField=true,GroupName="", ResourceType=null)]
         [RoundtripOriginalAttribute]
-        [BeltaroStringLength(2)]
+        [BeltaroStringLength(20)]
         [FunctionalPoint("Precision[20:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.COD_CLASSIF_FISCAL];IsMeasure[false]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.COD_CLASSIF_FISCAL")]
         public string CodClassifFiscal
