@@ -46,8 +46,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 		}
 		
 		/// <summary>
-		/// Distinct runs after Skip and Take, so duplicates are removed only within the page and a
-		/// page can hold fewer than take rows.
+		/// Distinct runs before the ordering, Skip and Take, so duplicates are removed across the
+		/// whole result and each page holds up to take unique rows.
 		/// </summary>
 		[Ignore()]
 		public IQueryable<ArtigoStkPrecoLista> GetPagedArtigoStkPrecoLista(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
@@ -96,11 +96,16 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 				   DescArtigo = ((((IEnumerable<bool>) hasDescArtigo).Contains(true) || !((IEnumerable<bool>) hasNoDescArtigo).Contains(true)) ? entity0.DESC_ARTIGO : ""),
 				   Grade = ((((IEnumerable<bool>) hasGrade).Contains(true) || !((IEnumerable<bool>) hasNoGrade).Contains(true)) ? entity0.GRADE : ""),
 			     })
+               .Distinct()
+               .OrderBy(item => item.CodArtigo)
+               .ThenBy(item => item.CodigoTabPreco)
+               .ThenBy(item => item.DescArtigo)
+               .ThenBy(item => item.Grade)
                .Skip(((skip)))    //Skip e take devem ser sempre juntos
                .Take(((take)));
 			// Retornando
             
-            return selection.Distinct();
+            return selection;
 		}
 		
 		[Ignore()]
