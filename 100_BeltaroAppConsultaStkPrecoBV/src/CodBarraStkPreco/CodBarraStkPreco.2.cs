@@ -30,6 +30,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
             // final projection reads. A deferred query would run again and lose those changes.
             var parser = context.Database.SqlQuery<ParseBusinessClass>(sql).ToArray();
             var kitLista = new List<CodBarraItensKit>();
+            var kitsPorLinha = new List<List<CodBarraItensKit>>();
             IQueryable<CodBarraStkPreco> lista;
 
             if (QueryUtils.BuscaPrecoProduto)
@@ -37,6 +38,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
                                    
                 foreach (ParseBusinessClass p in parser)
                 {
+                    var kitsProduto = new List<CodBarraItensKit>();
+                    kitsPorLinha.Add(kitsProduto);
                     var sqlPreco = string.Empty;
                     var sqlArtigo = string.Empty;
 
@@ -62,7 +65,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
                             {
                                 var kit = BuscarProdutoKitUx(context, entitySearchList, p.ID_SKU, parsePack.ID_SKU_MENOR, parserCodBar.CODIGO_BARRA);
                                 if (kit != null)
-                                    kitLista.Add(kit);
+                                    kitsProduto.Add(kit);
                             }
                            
 
@@ -190,9 +193,9 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
 
                 
                 //Cambia alguns campos da classe para retornar o objeto coforme originalmente era feito.
-                lista = parser.Select(r => new CodBarraStkPreco
+                lista = parser.Select((r, i) => new CodBarraStkPreco
                 {
-                    CodBarraItensKitList = kitLista.Count > 0 ? kitLista : null,
+                    CodBarraItensKitList = kitsPorLinha[i].Count > 0 ? kitsPorLinha[i] : null,
                     CodArtigo = r.COD_ARTIGO,
                     CodigoBarra = r.CODIGO_BARRA,
                     CodigoTabPreco = "",
