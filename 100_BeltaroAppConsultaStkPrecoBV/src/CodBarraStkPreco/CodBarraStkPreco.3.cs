@@ -135,6 +135,9 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
 						CodBarraStkPrecoTemp = BuscaProdutoPorCodBarraReferencia(context, kit.CODIGO_BARRA, string.Empty, codigoTabPreco, filial)
 							.FirstOrDefault();
 
+						if (CodBarraStkPrecoTemp == null)
+							continue;
+
 						_properties = CodBarraStkPrecoTemp.GetType().GetProperties();
 						String[] ignoreProps = { "EntityUniqueKey", "CodBarraItensKitList", "Promotions" };
 
