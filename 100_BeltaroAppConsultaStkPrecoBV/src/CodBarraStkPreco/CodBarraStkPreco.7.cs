@@ -138,8 +138,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
         entity.DescVarianteResumido01=entity0.COR_PRODUTO;
         // The size label is read from entity1's "b" member, in the property whose name is
         // "TAMANHO_" followed by the numeric size, e.g. size 3 reads TAMANHO_3. A null size yields
-        // "TAMANHO_", and ToString is called on the result without a null check.
-        entity.DescVarianteResumido02=(entity1.GetPropertyValue("b").GetPropertyValue("TAMANHO_"+entity0.TAMANHO)).ToString().Trim();
+        // "TAMANHO_", and a missing label becomes an empty string.
+        entity.DescVarianteResumido02=((entity1.GetPropertyValue("b").GetPropertyValue("TAMANHO_"+entity0.TAMANHO))?.ToString()??"").Trim();
         entity.DescVarianteResumido03="";
         entity.DescVarianteResumido04="";
         entity.DescVarianteResumido05="";
