@@ -141,6 +141,7 @@ public static class QueryUtils
                         continue;
 
                     case "Value":
+                        var sqlLengthBefore = sql.Length;
                         // A field with no SQL mapping, or one not yet set, contributes nothing.
                         // Field and operator are not cleared here, and no joiner is flagged.
                         if (sqlField.IsNullOrEmpty())
@@ -148,9 +149,8 @@ public static class QueryUtils
                             continue;
                         }
                         // The in-stock filter adds a condition only when its value is true; a null
-                        // stock quantity counts as zero. A false value adds nothing, yet it still
-                        // flags a following Condition, so a trailing joiner may be left for the
-                        // cleanup below.
+                        // stock quantity counts as zero. A false value adds nothing and flags no
+                        // joiner.
                         if (sqlField == "ComEstoque")
                         {
                             if (Convert.ToBoolean(Item.Value))
@@ -186,7 +186,7 @@ public static class QueryUtils
                         // Operator.
                         sqlField = null;
                         sqlOperator = null;
-                        exitConditionWithValue = true;
+                        exitConditionWithValue = sql.Length > sqlLengthBefore;
                         continue;
 
                     case "Condition":
@@ -375,8 +375,8 @@ public static class QueryUtils
 
     /// <summary>
     /// Returns the current price row for a SKU, its packaging SKU and a price table. A missing
-    /// start or end date counts as today. Start dates are compared in UTC-based 'now' on one side
-    /// and local time on the other. The ordering puts the highest LX_TIPO_REMARCACAO first, then
+    /// start or end date counts as today. A missing start date defaults to the local date, the same
+    /// date it is compared against. The ordering puts the highest LX_TIPO_REMARCACAO first, then
     /// the latest start, then the earliest end; LIMIT 1 keeps the first row.
     /// </summary>
     public static string QueryProdutoPreco(int idSku, int idSkuMenor, int idTabPreco)
@@ -388,7 +388,7 @@ public static class QueryUtils
                         ID_SKU = {idSku.ToString()} AND
                         ID_SKU_MENOR = {idSkuMenor.ToString()} AND
                         ID_TAB_PRECO = {idTabPreco.ToString()} AND
-                        ifnull(DATA_INI_VIGENCIA, STRFTIME('%Y-%m-%d 00:00:00', 'now') ) <= STRFTIME('%Y-%m-%d 00:00:00', 'now','localtime') AND 
+                        ifnull(DATA_INI_VIGENCIA, STRFTIME('%Y-%m-%d 00:00:00', 'now','localtime') ) <= STRFTIME('%Y-%m-%d 00:00:00', 'now','localtime') AND 
                         ifnull(DATA_FIM_VIGENCIA, STRFTIME('%Y-%m-%d 00:00:00', 'now') ) >= STRFTIME('%Y-%m-%d 00:00:00', 'now','localtime') 
                     ORDER BY LX_TIPO_REMARCACAO DESC,
                             DATA_INI_VIGENCIA DESC,
@@ -417,7 +417,7 @@ public static class QueryUtils
                         ID_ARTIGO = {idArtigo.ToString()} AND
                         ID_SKU_MENOR is null AND
                         ID_TAB_PRECO = {idTabPreco.ToString()} AND
-                        ifnull(DATA_INI_VIGENCIA, STRFTIME('%Y-%m-%d 00:00:00', 'now') ) <= STRFTIME('%Y-%m-%d 00:00:00', 'now', 'localtime') AND 
+                        ifnull(DATA_INI_VIGENCIA, STRFTIME('%Y-%m-%d 00:00:00', 'now', 'localtime') ) <= STRFTIME('%Y-%m-%d 00:00:00', 'now', 'localtime') AND 
                         ifnull(DATA_FIM_VIGENCIA, STRFTIME('%Y-%m-%d 00:00:00', 'now') ) >= STRFTIME('%Y-%m-%d 00:00:00', 'now', 'localtime') 
                     ORDER BY LX_TIPO_REMARCACAO DESC,
                             DATA_INI_VIGENCIA DESC,
