@@ -635,8 +635,8 @@ namespace Beltaro.MID6600.BO.Comunicacao
                             // original.
                             conteudo = System.Xml.Linq.XElement.Parse(conteudo).ToString(System.Xml.Linq.SaveOptions.DisableFormatting);
                             var compactado = util.EncodeToZIP(conteudo);
-                            retorno = this.ExecutaFuncaoESalvaLog<XmlNode, XmlDocument>(ws.
-                                nfeAutorizacaoLoteZip, conteudo.ToXml(), idNota);
+                            retorno = this.ExecutaFuncaoESalvaLog<XmlNode, string>(ws.
+                                nfeAutorizacaoLoteZip, compactado, idNota);
                         }
                         catch (Exception ex)
                         {

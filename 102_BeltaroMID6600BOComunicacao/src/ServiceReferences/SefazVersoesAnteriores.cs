@@ -357,7 +357,7 @@ namespace Beltaro.MID6600.BO.Comunicacao.Comunicacao.SEFAZ.NFeAutorizacao3
         [SoapHeader("nfeCabecMsgValue", Direction = SoapHeaderDirection.InOut)]
         [SoapDocumentMethod(Ns + "/nfeAutorizacaoLoteZip", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
         [return: XmlElement("nfeResultMsg", Namespace = Ns)]
-        public XmlNode nfeAutorizacaoLoteZip([XmlElement(Namespace = Ns)] XmlNode nfeDadosMsg) { return (XmlNode)Invoke("nfeAutorizacaoLoteZip", new object[] { nfeDadosMsg })[0]; }
+        public XmlNode nfeAutorizacaoLoteZip([XmlElement(Namespace = Ns)] string nfeDadosMsgZip) { return (XmlNode)Invoke("nfeAutorizacaoLoteZip", new object[] { nfeDadosMsgZip })[0]; }
     }
 
     [XmlType(Namespace = NfeAutorizacao3.Ns), XmlRoot(Namespace = NfeAutorizacao3.Ns, IsNullable = false)]
