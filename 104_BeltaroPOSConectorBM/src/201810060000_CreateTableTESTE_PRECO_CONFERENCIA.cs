@@ -7,8 +7,8 @@ namespace Beltaro.POSConector.BM
     public partial class TESTE_PRECO_CONFERENCIA
     {
         /// <summary>
-        /// Intentionally empty. The key is the single CODIGO_BARRA column, so there is no composed
-        /// key to recompute.
+        /// Intentionally empty. The key is the CODIGO_BARRA and COD_TABELA_PRECO columns as read,
+        /// so there is no composed key to recompute.
         /// </summary>
         public void RefreshComposedKeys() { }
 
@@ -31,9 +31,9 @@ namespace Beltaro.POSConector.BM
         }
 
         /// <summary>
-        /// CODIGO_BARRA is the only key. A tracking context therefore treats rows with the same
-        /// barcode as one entity, even when other columns differ (for example, another price
-        /// table). DatabaseGeneratedOption.None means the caller must supply the value.
+        /// CODIGO_BARRA is the first part of the key, together with COD_TABELA_PRECO. A tracking
+        /// context therefore treats rows with the same barcode and price table as one entity.
+        /// DatabaseGeneratedOption.None means the caller must supply the value.
         /// AllowEmptyStrings lets "" pass validation, but null fails.
         /// </summary>
         [System.ComponentModel.DataAnnotations.Key]
@@ -57,6 +57,7 @@ namespace Beltaro.POSConector.BM
         /// with exactly these names.
         /// </summary>
         [Beltaro.Tools.BeltaroPublicationField(LookUpInfo = "string#CODIGO_TAB_PRECO#true##2:0###1#true#::PRODUTOS_PRECOS##false#false##PRODUTOS_PRECOS#Beltaro.POSConector.BM#IQueryable#")]
+        [System.ComponentModel.DataAnnotations.Key]
         [System.ComponentModel.DataAnnotations.Schema.Column("PRODUTOS_PRECOS.CODIGO_TAB_PRECO", Order = 2)]
         [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
         [System.ComponentModel.DataAnnotations.MaxLength(2)]
