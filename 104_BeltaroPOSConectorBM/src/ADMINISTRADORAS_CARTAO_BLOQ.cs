@@ -27,6 +27,7 @@ namespace Beltaro.POSConector.BM
 		/// <summary>
 		/// Chave primária para a tabela FILIAIS. Identifica a loja. Natureza: Informado. Origem: Padrão.
 		/// </summary>
+		[Key]
 		[Column(@"COD_FILIAL", TypeName = @"char", Order = 1)]
 		[Required(AllowEmptyStrings = true)]
 		[MaxLength(6)]
@@ -39,8 +40,8 @@ namespace Beltaro.POSConector.BM
 	public class ADMINISTRADORAS_CARTAO_BLOQConfiguration : System.Data.Entity.ModelConfiguration.EntityTypeConfiguration<Beltaro.POSConector.BM.ADMINISTRADORAS_CARTAO_BLOQ>
 	{
 		/// <summary>
-		/// Only CODIGO_ADMINISTRADORA carries [Key], so one context tracks at most one row per
-		/// administrator code, even when the table holds several branches for that code. The
+		/// CODIGO_ADMINISTRADORA and COD_FILIAL together carry [Key], so one context tracks one row
+		/// per administrator code and branch, even when the table holds several branches for that code. The
 		/// char(2) and char(6) columns are padded with trailing spaces by SQL Server.
 		/// </summary>
 		public ADMINISTRADORAS_CARTAO_BLOQConfiguration()
