@@ -23,8 +23,10 @@ namespace Beltaro.POSConector.BM
         public static void Load(DbContext context)
         {
             Log.Info("Parametros - Etapa 1");
-            // The first call, while _IdLoja is still empty, loads every setting. Every later call
-            // takes the else branch, which only rereads the TEF server addresses and TEF_EMPRESA.
+            // The first call, while _IdLoja is still empty, loads every setting; a failed load
+            // empties it again, so the next call loads every setting again. Every other call
+            // (also the contexts made while the first load runs) takes the else branch, which only
+            // rereads the TEF server addresses and TEF_EMPRESA.
             // Both paths then purge logs and may start the cash service.
             if (_IdLoja.IsNullOrEmpty())
             {
@@ -158,6 +160,7 @@ namespace Beltaro.POSConector.BM
                                               "OMS_SHW_CLI",
                                               "OMS_SHW_CLI_CHN",
                                               "OMS_SHW_DESC_MANUAL",
+                                              "OMS_SHW_ESTOQUE_FILIAL",
                                               "OMS_SHW_FRETE_PROMO",
                                               "OMS_SHW_HAB_HIBRIDA",
                                               "OMS_SHW_MIN_FRETE_GRATIS",
@@ -665,16 +668,16 @@ namespace Beltaro.POSConector.BM
                                 : Convert.ToInt32(parameterEstoqueNegativo.VALOR_PARAMETRO);
 
                         Log.Info("Parametros - Etapa 30");
-                        _IpLanranix = (parameterPersistenceUnitOrigin.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _IpLanranix = (parameterPersistenceUnitOrigin?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
-                        _Ip1Lanranix = (parameterPersistenceUnit01.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _Ip1Lanranix = (parameterPersistenceUnit01?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
-                        _Ip2Lanranix = (parameterPersistenceUnit02.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _Ip2Lanranix = (parameterPersistenceUnit02?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
-                        _Ip3Lanranix = (parameterPersistenceUnit03.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _Ip3Lanranix = (parameterPersistenceUnit03?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
                         Log.Info("Parametros - Etapa 31");
-                        _Ip4Lanranix = (parameterPersistenceUnit04.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _Ip4Lanranix = (parameterPersistenceUnit04?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
                         // Any value containing the character '3' gives 3, and everything else
                         // gives 0. For example, "1;3" gives 3, "13" gives 3 and "12" gives 0.
@@ -828,7 +831,7 @@ namespace Beltaro.POSConector.BM
 
                         _HabilitaDescontoItemDevolucao = parametroHabilitaValeDesconto.IsNullOrEmpty() || parametroHabilitaValeDesconto.VALOR_PARAMETRO.IsNullOrEmpty() ? false : parametroHabilitaValeDesconto.VALOR_PARAMETRO.Trim().ToLower() == "true" ? true : false;
 
-                        _QrBeltaroIdCredenciadoraCartao = parametroQrBeltaroCredenciadoraCartao.IsNullOrEmpty() ? 0 : Convert.ToInt32(parametroQrBeltaroCredenciadoraCartao.VALOR_PARAMETRO);
+                        _QrBeltaroIdCredenciadoraCartao = parametroQrBeltaroCredenciadoraCartao.IsNullOrEmpty() || parametroQrBeltaroCredenciadoraCartao.VALOR_PARAMETRO.IsNullOrEmpty() ? 0 : Convert.ToInt32(parametroQrBeltaroCredenciadoraCartao.VALOR_PARAMETRO);
 
                         LJV_PARAMETRO parametroQrBeltaroUrl = listParametros.FirstOrDefault(t => t.TITULO_PARAMETRO == "QRLINX_URL");
                         _QrBeltaroUrl = parametroQrBeltaroUrl.IsNullOrEmpty() ? null : parametroQrBeltaroUrl.VALOR_PARAMETRO;
@@ -1141,6 +1144,7 @@ namespace Beltaro.POSConector.BM
                     // as an inner exception. Its detail survives only in the log line above. The
                     // same applies to the manager and sales-operation errors thrown inside this
                     // block.
+                    _IdLoja = 0;
                     throw new Exception("Erro na leitura dos parâmetros, verifique!");
                 }
 
@@ -1187,15 +1191,15 @@ namespace Beltaro.POSConector.BM
 
                         // This applies the same rule as the first load: the address is the part
                         // before the first ';'.
-                        _IpLanranix = (parameterPersistenceUnitOrigin.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _IpLanranix = (parameterPersistenceUnitOrigin?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
-                        _Ip1Lanranix = (parameterPersistenceUnit01.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _Ip1Lanranix = (parameterPersistenceUnit01?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
-                        _Ip2Lanranix = (parameterPersistenceUnit02.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _Ip2Lanranix = (parameterPersistenceUnit02?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
-                        _Ip3Lanranix = (parameterPersistenceUnit03.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _Ip3Lanranix = (parameterPersistenceUnit03?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
-                        _Ip4Lanranix = (parameterPersistenceUnit04.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
+                        _Ip4Lanranix = (parameterPersistenceUnit04?.VALOR_PARAMETRO ?? "").ToString().Split(';').First();
 
                         LJV_PARAMETRO parameterTefEmpresa = listParametros.FirstOrDefault(t => t.TITULO_PARAMETRO == "TEF_EMPRESA");
 
