@@ -147,7 +147,7 @@ namespace Beltaro.POSConector.BM
 			// The calculation base uses the same numeric(9,2) size, so values with more than two
 			// decimals must be rounded before saving.
 			this.Property(p => p.BASE_CALCULO).HasPrecision(9,2).IsOptional();
-			this.Property(p => p.TIPO_MOTOR).IsOptional();
+			this.Property(p => p.TIPO_MOTOR).IsRequired();
 			// Marks NSU_TRANSACAO as allowing null; the only other limit on it is MaxLength 25.
 			this.Property(p => p.NSU_TRANSACAO).IsOptional();
 		}
