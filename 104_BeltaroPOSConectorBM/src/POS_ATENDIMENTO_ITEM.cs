@@ -25,13 +25,14 @@ namespace Beltaro.POSConector.BM
         }
         public static IQueryable<Beltaro.POSConector.BM.POS_ATENDIMENTO_ITEM> GetQueryByParam(DbContext ctx, string predicate, params ObjectParameter[] parameters)
         {
-			// Only the three identifier columns are projected, so COD_LOJA_DESTINO is always null
-			// on entities from this query, and a predicate that tests it only ever sees null.
+			// The identifier columns and COD_LOJA_DESTINO are projected, so a predicate may test
+			// any of them.
 			IQueryable<Beltaro.POSConector.BM.POS_ATENDIMENTO_ITEM> q = ((ConectorPOS)ctx).LJV_ATENDIMENTO_ITEM.Select(entity0 => new Beltaro.POSConector.BM.POS_ATENDIMENTO_ITEM
 			{
 				ID_ATENDIMENTO = entity0.ID_ATENDIMENTO,
 				ID_ATENDIMENTO_ITEM = entity0.ID_ATENDIMENTO_ITEM,
-				ID_PEDIDO = entity0.ID_PEDIDO
+				ID_PEDIDO = entity0.ID_PEDIDO,
+				COD_LOJA_DESTINO = entity0.COD_LOJA_DESTINO
 			});
             List<Object> args = new List<Object>();
             // The caller's predicate and its ObjectParameter values are turned into dynamic LINQ
