@@ -56,22 +56,23 @@ using Beltaro.LinqExtensions.Dynamic;
                     var paramsList = parameters.ToList();
                     var predicateQuery = "";
                 
-                    // Only a single value yields a filter. Two or more "||" parts, or a value made
-                    // only of separators, leave the filter empty while the clause is still
-                    // removed, so that condition disappears from the predicate.
+                    // Only a single value yields a filter. Two or more "||" parts (the fields of
+                    // a composed key, such as "STORE||NUMBER") filter nothing, the caller picking
+                    // its rows; a value made only of separators matches no row.
                     var compostValues = paramSameKey.Value.ToString().Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries);
                     if (compostValues.Length == 1) {
                         string param_ID_PEDIDO = compostValues[0].ToString();
                         if (!param_ID_PEDIDO.IsNullOrEmpty()) {
-                            // Swaps the last character of the parameter name for "0". Example:
-                            // "ID_CHAVE1" becomes "ID_CHAVE0".
-                            string paramName_ID_PEDIDO = paramKeyName.Left(paramKeyName.Length-1) + "0";
+                            // Appends "_0" to the parameter name, so it takes no other parameter's
+                            // name. Example: "ID_CHAVE1" becomes "ID_CHAVE1_0".
+                            string paramName_ID_PEDIDO = paramKeyName + "_0";
                             paramsList.Add(new System.Data.Entity.Core.Objects.ObjectParameter(paramName_ID_PEDIDO, param_ID_PEDIDO));
                             predicateQuery += (predicateQuery.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO == @" + paramName_ID_PEDIDO;
                         }
                     }
-                    // The combined-key parameter is always dropped once found, even when no
-                    // replacement was added.
+                    if (predicateQuery.IsNullOrEmpty())
+                        predicateQuery = compostValues.Length > 1 ? "true" : "false";
+                    // The combined-key parameter is always dropped once found.
                     paramsList.Remove(paramSameKey);
                     parameters = paramsList.ToArray();
                     // Replace affects every occurrence of the clause text, and "= @p1" also
@@ -103,11 +104,13 @@ using Beltaro.LinqExtensions.Dynamic;
                     if (compostValues.Length == 1) {
                         string param_ID_PEDIDO_DESCONTO = compostValues[0].ToString();
                         if (!param_ID_PEDIDO_DESCONTO.IsNullOrEmpty()) {
-                            string paramName_ID_PEDIDO_DESCONTO = paramKeyName.Left(paramKeyName.Length-1) + "0";
+                            string paramName_ID_PEDIDO_DESCONTO = paramKeyName + "_0";
                             paramsList.Add(new System.Data.Entity.Core.Objects.ObjectParameter(paramName_ID_PEDIDO_DESCONTO, param_ID_PEDIDO_DESCONTO));
                             predicateQuery += (predicateQuery.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO_DESCONTO == @" + paramName_ID_PEDIDO_DESCONTO;
                         }
                     }
+                    if (predicateQuery.IsNullOrEmpty())
+                        predicateQuery = compostValues.Length > 1 ? "true" : "false";
                     paramsList.Remove(paramSameKey);
                     parameters = paramsList.ToArray();
                     predicate = predicate.Replace("it.ID_CHAVE_PEDIDO_DESCONTO = @" + paramKeyName, predicateQuery);
