@@ -137,8 +137,8 @@ namespace Beltaro.POSConector.BM
 					List<ObjectParameter> parametersList = parameters.ToList();
 					var predicateWhere = "";
 					// Only a key value that splits into exactly one non-empty part on "||" is
-					// rewritten into a plain identifier comparison. Any other split leaves
-					// predicateWhere empty, and the clause is replaced with nothing.
+					// rewritten into a plain identifier comparison. Several parts (the fields of a
+					// composed key) filter nothing, the caller picking its rows; none match no row.
 					var parts = param.Value.ToString().Split(new[] { "||" }, StringSplitOptions.RemoveEmptyEntries);
 					if (parts.Length == 1)
 					{
@@ -147,8 +147,9 @@ namespace Beltaro.POSConector.BM
 						{
 							// The replacement parameter name is the key parameter's name with its
 							// last character swapped for "0", so a key parameter named "p1" yields
-							// "p0".
+							// "p0"; further zeros are appended while that name is already taken.
 							var partParamName = (paramKeyName.Left(paramKeyName.Length - 1)) + "0";
+							while (parametersList.Any(e => e.Name == partParamName)) partParamName += "0";
 							parametersList.Add(new ObjectParameter(partParamName, part));
 							predicateWhere += (predicateWhere.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO_ENTREGA == @" + partParamName;
 						}
@@ -156,6 +157,8 @@ namespace Beltaro.POSConector.BM
 					// The composed-key parameter is removed and the clause text replaced. This way
 					// the dynamic query sees only the plain ID_PEDIDO_ENTREGA comparison and its
 					// new parameter.
+					if (predicateWhere.IsNullOrEmpty())
+						predicateWhere = parts.Length > 1 ? "true" : "false";
 					parametersList.Remove(param);
 					parameters = parametersList.ToArray();
 					predicate = predicate.Replace("it.ID_CHAVE_PEDIDO_ENTREGA = @" + paramKeyName, predicateWhere);
@@ -181,10 +184,13 @@ namespace Beltaro.POSConector.BM
 						if (!part.IsNullOrEmpty())
 						{
 							var partParamName = (paramKeyName.Left(paramKeyName.Length - 1)) + "0";
+							while (parametersList.Any(e => e.Name == partParamName)) partParamName += "0";
 							parametersList.Add(new ObjectParameter(partParamName, part));
 							predicateWhere += (predicateWhere.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO == @" + partParamName;
 						}
 					}
+					if (predicateWhere.IsNullOrEmpty())
+						predicateWhere = parts.Length > 1 ? "true" : "false";
 					parametersList.Remove(param);
 					parameters = parametersList.ToArray();
 					predicate = predicate.Replace("it.ID_CHAVE_PEDIDO = @" + paramKeyName, predicateWhere);
