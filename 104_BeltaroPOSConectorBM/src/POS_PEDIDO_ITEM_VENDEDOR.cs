@@ -66,9 +66,9 @@ namespace Beltaro.POSConector.BM
             var chave = lstKeys[0].ToString();
             if (!chave.IsNullOrEmpty()) 
               {
-              // Derives the new parameter name by replacing the last character with "0", e.g. "p1"
-              // becomes "p0".
-              newParamKeyName = paramKeyName.Left(paramKeyName.Length - 1) + "0";
+              // Reuses the original parameter name, which is freed when the original parameter is
+              // removed, e.g. "p1" stays "p1".
+              newParamKeyName = paramKeyName;
               parametersL.Add(new System.Data.Entity.Core.Objects.ObjectParameter(newParamKeyName, chave));           
               keyPredicate_new += (keyPredicate_new.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO_ITEM == @" + newParamKeyName;
               }
@@ -80,7 +80,7 @@ namespace Beltaro.POSConector.BM
           parameters = parametersL.ToArray();
 
           // Rewrites the key clause to compare the underlying item column, e.g.
-          // "it.ID_CHAVE_PEDIDO_ITEM = @p1" becomes "it.ID_PEDIDO_ITEM == @p0".
+          // "it.ID_CHAVE_PEDIDO_ITEM = @p1" becomes "it.ID_PEDIDO_ITEM == @p1".
           predicate = predicate.Replace("it.ID_CHAVE_PEDIDO_ITEM = @" + paramKeyName, keyPredicate_new);      
         } 
       }
@@ -109,7 +109,7 @@ namespace Beltaro.POSConector.BM
             var chave = lstKeys[0].ToString();
             if (!chave.IsNullOrEmpty()) 
               {
-              newParamKeyName = paramKeyName.Left(paramKeyName.Length - 1) + "0";
+              newParamKeyName = paramKeyName;
               parametersL.Add(new System.Data.Entity.Core.Objects.ObjectParameter(newParamKeyName, chave));           
               keyPredicate_new += (keyPredicate_new.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO_VENDEDOR == @" + newParamKeyName;
               }
