@@ -77,22 +77,23 @@ namespace Beltaro.POSConector.BM
                     var nParameters = parameters.ToList();
                     var newPredicate = "";
                     // A value holding "||" is split into parts and blank parts are dropped. Only a
-                    // single part becomes a filter; zero or several parts leave the new clause
-                    // empty, so the original clause is replaced by an empty string.
+                    // single part becomes the filter value; several parts (the fields of a composed
+                    // key) filter nothing, the caller picking its rows, and none match no row.
                     var values = point.Value.ToString().Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries);
                     if (values.Length == 1)
                     {
                         var searchValue = values[0].ToString();
                         if (!searchValue.IsNullOrEmpty())
                         {
-                            // Swaps the last character of the placeholder name for "0", so "@p1"
-                            // becomes "p0". Two placeholders differing only in that character
-                            // would produce the same name.
-                            var searchKey = paramKeyName.Left(paramKeyName.Length - 1) + "0";
+                            // Appends "_0" to the placeholder name, so "p1" becomes "p1_0" and each
+                            // placeholder keeps a name of its own.
+                            var searchKey = paramKeyName + "_0";
                             nParameters.Add(new ObjectParameter(searchKey, searchValue));
                             newPredicate += (newPredicate.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO_VENDEDOR == @" + searchKey;
                         }
                     }
+                    if (newPredicate.IsNullOrEmpty())
+                        newPredicate = values.Length > 1 ? "true" : "false";
                     // The composed-key parameter is removed so that only parameters still
                     // referenced by the rewritten text reach the dynamic query.
                     nParameters.Remove(point);
@@ -120,11 +121,13 @@ namespace Beltaro.POSConector.BM
                         var searchValue = values[0].ToString();
                         if (!searchValue.IsNullOrEmpty())
                         {
-                            var searchKey = paramKeyName_ID_CHAVE_PEDIDO.Left(paramKeyName_ID_CHAVE_PEDIDO.Length - 1) + "0";
+                            var searchKey = paramKeyName_ID_CHAVE_PEDIDO + "_0";
                             nParameters.Add(new ObjectParameter(searchKey, searchValue));
                             newPredicate += (newPredicate.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO == @" + searchKey;
                         }
                     }
+                    if (newPredicate.IsNullOrEmpty())
+                        newPredicate = values.Length > 1 ? "true" : "false";
                     nParameters.Remove(point);
                     parameters = nParameters.ToArray();
                     predicate = predicate.Replace("it.ID_CHAVE_PEDIDO = @" + paramKeyName_ID_CHAVE_PEDIDO, newPredicate);
