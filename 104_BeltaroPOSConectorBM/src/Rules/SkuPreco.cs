@@ -11,8 +11,8 @@ namespace Beltaro.POSConector.BM.Rules
             {
                 var obj = new ResultPreco();
 
-                // When nothing matches, precoSku is null and reading its fields below throws,
-                // which reaches the caller as a plain Exception.
+                // When nothing matches, precoSku is null and an Exception naming the SKU
+                // and price table reaches the caller.
                 CAT_SKU_PRECO precoSku = contexto
                     .CAT_SKU_PRECO
                     .Where(it => !it.INATIVO && it.ID_SKU == idSku && it.ID_SKU_MENOR == idSku && it.ID_TAB_PRECO == idTabPreco)
@@ -21,6 +21,9 @@ namespace Beltaro.POSConector.BM.Rules
                     .ThenByDescending(it => it.DATA_INI_VIGENCIA)
                     .ThenBy(it => it.DATA_FIM_VIGENCIA ?? DateTime.MaxValue)
                     .FirstOrDefault();
+
+                if (precoSku == null)
+                    throw new Exception("No current price found for SKU " + idSku + " in price table " + idTabPreco + ".");
 
                 obj.Preco = precoSku.PRECO;
                 obj.PrecoOriginal = precoSku.PRECO_ORIGINAL;
