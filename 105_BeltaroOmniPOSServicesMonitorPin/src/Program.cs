@@ -402,10 +402,18 @@ namespace Beltaro.OmniPOS.Services.Monitor.Ping
         return true;
       }
 
-      // GetPrivateProfileString is given a size of 100, so longer values come back cut short.
-      var buffer = new StringBuilder(101);
+      // GetPrivateProfileString starts with a size of 100; the size is doubled while the value fills the buffer.
+      var size = 100;
+      var buffer = new StringBuilder(size + 1);
+      bool ok;
 
-      if (!GetPrivateProfileString(section, keyName, defaultValue, buffer, 100, fileName))
+      while ((ok = GetPrivateProfileString(section, keyName, defaultValue, buffer, size, fileName)) && buffer.Length >= size - 1)
+      {
+        size *= 2;
+        buffer = new StringBuilder(size + 1);
+      }
+
+      if (!ok)
       {
         FormatMessage(FORMAT_MESSAGE_FROM_SYSTEM, IntPtr.Zero, GetLastError(), 0, buffer, 101, null);
 
