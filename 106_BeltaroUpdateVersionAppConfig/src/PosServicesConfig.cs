@@ -31,9 +31,9 @@ namespace Beltaro.UpdateVersion.AppConfig
             if (parametrosValor.Count() == 0)
                 return false;
 
-            // Find returns null when UX_POS_USAR_CRIPTOGRAFIA is absent, and reading
-            // ValorParametro then throws.
-            var PosUsaCripto = Convert.ToBoolean(parametrosValor.Find(qr => qr.NomeParametro == "UX_POS_USAR_CRIPTOGRAFIA").ValorParametro);
+            // Find returns null when UX_POS_USAR_CRIPTOGRAFIA is absent, and encryption then
+            // counts as off.
+            var PosUsaCripto = Convert.ToBoolean(parametrosValor.Find(qr => qr.NomeParametro == "UX_POS_USAR_CRIPTOGRAFIA")?.ValorParametro);
 
             // Comparando em loop parâmetros do App Settings e Web Config
             foreach (var itemValue in parametrosValor)
