@@ -115,11 +115,11 @@ namespace Beltaro.UpdateVersion.AppConfig
                     {
                         var keyValue = config.AppSettings.Settings[item];
                         var parametro = new TbParametros();
-                        // Listed keys are only removed from the file and never become parameters;
-                        // the empty TbParametros then has a null TITULO.
+                        // Listed keys are only removed from the file and never become parameters.
                         if (item.InList(exculudeKeys) && keyValue != null)
                         {
                             config.AppSettings.Settings.Remove(item);
+                            continue;
                         }
                         else if (item == "TIMEOUT" && keyValue != null)
                         {
