@@ -372,7 +372,7 @@ namespace Beltaro.UpdateVersion.AppConfig
                 if (!item.VALIDAR)
                     continue;
 
-                if (string.IsNullOrWhiteSpace(item.VALOR.ToString()) || string.IsNullOrEmpty(item.VALOR.ToString()))
+                if (string.IsNullOrWhiteSpace(item.VALOR) || string.IsNullOrEmpty(item.VALOR))
                 {
                     propertiesNotEqual.Add(item.TITULO);
                 }
