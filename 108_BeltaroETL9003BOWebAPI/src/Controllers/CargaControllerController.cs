@@ -116,6 +116,10 @@ namespace Beltaro.ETL9003.BO.WebAPI.Controllers
 			try
 			{
 				nomeCarga = submitDelete.NomeArquivo.Replace("\"", "");
+				if (nomeCarga.IndexOfAny(new[] { '*', '?' }) >= 0)
+				{
+					throw new ArgumentException("Nome de arquivo inválido.");
+				}
 				usuario = submitDelete.Usuario.Replace("\"", "");
 				
 				strRoot = HttpContext.Current.Server.MapPath("~/Carga");
