@@ -16,13 +16,18 @@ namespace Meldara.Core.BusinessRules
     public class BusinessRuleValidator
     {
         /// <summary>
-        /// These fields are shared by every caller. Each call to either Validate overload replaces
-        /// them before any rule runs.
+        /// These fields are shared by every caller on the same thread. Each call to either Validate
+        /// overload replaces them before any rule runs.
         /// </summary>
+        [ThreadStatic]
         private static IRegraValidacaoRepository _regraValidacaoRepository;
+        [ThreadStatic]
         private static IRegraValidacaoCampoRepository _regraValidacaoCampoRepository;
+        [ThreadStatic]
         private static IRegraValidacaoIntegridadeRepository _regraValidacaoIntegridadeRepository;
+        [ThreadStatic]
         private static IRegraValidacaoConteudoRepository _regraValidacaoConteudoRepository;
+        [ThreadStatic]
         private static IClassMapping _classMapping;
 
         /// <summary>
