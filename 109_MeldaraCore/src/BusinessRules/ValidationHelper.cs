@@ -256,8 +256,8 @@ namespace Meldara.Core.BusinessRules
                             // used as a weight, because reaching 1 resets it to 9.
                             peso = 4;
                             // This pass also weights the 12th and 13th positions, which are
-                            // padding zeros and add nothing. Its result x is not used in the
-                            // comparison below.
+                            // padding zeros and add nothing. Its result x is compared with the
+                            // twelfth character below.
                             for (int i = 1; i <= 11; i++)
                             {
                                 int z = int.Parse(base1.Substring(i - 1, 1));
@@ -291,7 +291,7 @@ namespace Meldara.Core.BusinessRules
                             string x1 = (resto < 2 ? "0" : Convert.ToString(11 - resto)).Substring((resto < 2 ? "0" : Convert.ToString(11 - resto)).Length - 1);
 
                             vIE = base1.Substring(0, 12) + x1.ToString();
-                            if (vIE == isc) retorno = true;
+                            if (vIE == isc && base1.Substring(11, 1) == x.ToString()) retorno = true;
                         }
                     }
                     break;
@@ -418,9 +418,9 @@ namespace Meldara.Core.BusinessRules
                             vIE = base1.Substring(0, 7) + key;
 
 
-                            // The second pass runs only when the last digit matched. retorno is
-                            // already true at that point, so a later mismatch does not turn it
-                            // back to false.
+                            // The second pass runs only when the last digit matched. Its final
+                            // comparison sets retorno, so a later mismatch turns it back to
+                            // false.
                             if (vIE == isc) retorno = true;
                             if (!retorno) break;
 
@@ -445,7 +445,7 @@ namespace Meldara.Core.BusinessRules
                             // The computed second digit is placed at position 7, ahead of the
                             // first digit, matching its position in the registration.
                             vIE = base1.Substring(0, 6) + i2 + key;
-                            if (vIE == isc) retorno = true;
+                            retorno = vIE == isc;
                         }
                         else if ("679".IndexOf(base1.Substring(0, 1), StringComparison.OrdinalIgnoreCase) + 1 > 0 && base1.Length == 8)
                         {
@@ -485,7 +485,7 @@ namespace Meldara.Core.BusinessRules
                             int lookup = ll.Length - 1;
                             string xxx = ll.Substring(lookup);
                             vIE = base1.Substring(0, 6) + xxx + l;
-                            if (vIE == isc) retorno = true;
+                            retorno = vIE == isc;
                         }
                         else if ("0123458".IndexOf(base1.Substring(1, 1), StringComparison.OrdinalIgnoreCase) + 1 > 0 && base1.Length == 9)
                         {
@@ -524,15 +524,13 @@ namespace Meldara.Core.BusinessRules
                             }
 
                             resto = soma % 10;
-                            // This second pass takes remainder mod 10 but subtracts from 11. For
-                            // example, remainder 3 gives "8".
-                            string kk3 = (resto == 0 ? "0" : Convert.ToString(11 - resto));
+                            string kk3 = (resto == 0 ? "0" : Convert.ToString(10 - resto));
                             int lkk3 = kk3.Length - 1;
                             string p = kk3.Substring(lkk3);
 
 
                             vIE = base1.Substring(0, 7) + p + e;
-                            if (vIE == isc) retorno = true;
+                            retorno = vIE == isc;
                         }
                     }
                     break;
@@ -788,14 +786,13 @@ namespace Meldara.Core.BusinessRules
                         {
                             soma += int.Parse(isc2.Substring(i, 1));
                         }
-                        // The first check digit is taken as base1 characters 9-10 minus the digit
-                        // sum, and the result is appended after eleven characters for a comparison
-                        // with the first twelve of isc. A negative value yields a string with a
-                        // minus sign, which cannot match.
-                        int dv = int.Parse(base1.Substring(8, 2));
+                        // The first check digit is taken as the next multiple of ten minus the
+                        // digit sum, and the result is appended after eleven characters for a
+                        // comparison with the first twelve of isc.
+                        int dv = (soma + 9) / 10 * 10;
                         x = (dv - soma);
                         dig = (base1.Substring(0, 11) + x);
-                        if (dig == isc.Substring(0, 12))
+                        if (isc.Length >= 12 && dig == isc.Substring(0, 12))
                             retorno = true;
                         if (!retorno) break;
 
@@ -914,11 +911,11 @@ namespace Meldara.Core.BusinessRules
                         resto = soma % 11;
                         int pe2 = 11 - resto;
                         if (pe2 > 9)
-                            pe2 -= 10;
+                            pe2 = 0;
                         string rt2 = Convert.ToString(pe2);
                         string rts2 = rt2.Substring(rt2.Length - 1);
                         vIE = base1.Substring(0, 8) + rts2;
-                        if (vIE == isc) retorno = true;
+                        retorno = vIE == isc;
                     }
                     break;
 
