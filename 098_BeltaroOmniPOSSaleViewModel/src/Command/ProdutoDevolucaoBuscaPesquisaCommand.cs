@@ -1545,7 +1545,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     // and 55.
                     if (atendimentoTroca.IdentificacaoDocumento.Length == 44)
                     {
-
+                        ljvAtendimentoDocFiscal = new LjvAtendimentoDocFiscal();
                         ljvAtendimentoDocFiscal.ChaveAcesso = atendimentoTroca.IdentificacaoDocumento;
                         ljvAtendimentoDocFiscal.IdAtendimentoDocFiscal = Guid.NewGuid();
                         ljvAtendimentoDocFiscal.IdAtendimento = idAtendimento;
