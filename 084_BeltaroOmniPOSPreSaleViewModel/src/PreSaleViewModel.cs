@@ -763,7 +763,6 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 							command.DialogCreated += (s, e) =>
 							{
 								((e.ViewModel as ProductStockViewModel)).Search(itemCode);
-								IsPopupProductPrice = false;
 							};
 							command.DialogClosing += (s, e) =>
 							{
@@ -783,6 +782,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 								{
 									this.DisplayProductStock.DialogCreated += DisplayProductStock_DialogCreated;
 									this.DisplayProductStock.DialogClosing += DisplayProductStock_DialogClosing;
+									IsPopupProductPrice = false;
 									return;
 								}
 
@@ -817,6 +817,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 										/* [10] *idSkuOms */ null
 									});
 								}
+								IsPopupProductPrice = false;
 							};
 							this.DisplayProductStock.DialogCreated += DisplayProductStock_DialogCreated;
 							this.DisplayProductStock.DialogClosing += DisplayProductStock_DialogClosing;
