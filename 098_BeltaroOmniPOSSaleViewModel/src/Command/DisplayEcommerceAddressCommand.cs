@@ -142,7 +142,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 // response, so the caller's wait still ends.
                 if (ecommerceBusiness.Result)
                 {
-                    GetAddressResponse = await ecommerceBusiness.GetEcommerceAddresses(cnpjCpf, customerEmail, storeCode);
+                    GetAddressResponse = await ecommerceBusiness.GetEcommerceAddresses(cnpjCpf, customerEmail, storeCode) ?? new GetAddressResponse() { Result = false };
                 }
                 else
                 {
