@@ -78,7 +78,7 @@ namespace Beltaro.OmniPOS.Queries.ViewModel.Command
                         return;
                     }
 
-                    if (customerResult.CrmPfjList.Count == 0 && customerResult.ClienteList.Count == 0)
+                    if (customerResult.CrmPfjList.Count == 0 && customerResult.ClienteList.Count <= 1)
                     {
                         _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs()
                         {
@@ -108,8 +108,7 @@ namespace Beltaro.OmniPOS.Queries.ViewModel.Command
                     }
                     else
                     {
-                        // With at most one Cliente, the first CrmPfj entry is used. First throws
-                        // on an empty list, which ends in the catch.
+                        // With at most one Cliente, the first CrmPfj entry is used.
                         _ViewModel.CurrentCustomer = customerResult.CrmPfjList.First();
                     }
 
