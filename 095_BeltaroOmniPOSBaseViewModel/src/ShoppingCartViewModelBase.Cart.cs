@@ -225,7 +225,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                         return false;
                     }
 
-                    if ((result.CrmPfjList == null || result.CrmPfjList.Count == 0) && (result.ClienteList == null || result.ClienteList.Count == 0))
+                    if ((result.CrmPfjList == null || result.CrmPfjList.Count == 0) && (result.ClienteList == null || result.ClienteList.Count <= 1))
                     {
                         DisplayStatus(this, new DisplayMessageWindowEventArgs());
                         DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Cliente não encontrado." });
