@@ -98,5 +98,25 @@ namespace Backend.Tests.BackOffice
             Assert.Equal("1", Scalar(folder, "ETL.db", "SELECT DIA12 FROM LJ_ETL_MONITOR WHERE CODIGO_FILIAL = '000002'"));
             Assert.Equal("0", Scalar(folder, "ETL.db", "SELECT COUNT(*) FROM LJ_ETL_MONITOR_DETALHES"));
         }
+
+        [Fact]
+        public void ListsAStoreThatHasNotPingedYet()
+        {
+            var folder = MonoProgram.NewFolder();
+            Execute(folder, "ETL.db", File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "120_SolsaDexEDM", "Model", "SolsaDex.EDM.sql")),
+                MonitorRow("000001", "LOJA CENTRO", 1, 1), MonitorRow("000003", "LOJA NOVA", 3, 0));
+            Execute(folder, "POS9502.db", File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "145_BeltaroPOS9502EDM", "Model", "Beltaro.POS9502.EDM.sql")),
+                Ping("000001", "2026-12-12 10:15"));
+
+            // The new store has no last-ping parameter yet: it is listed all the same, beside the one that has.
+            const string all = " \"\\\"\\\"\"";
+            foreach (var query in new[] { "query GetMonitor", "query GetMonitorNoAssociations", "query GetMonitorByEntitySearch" + all,
+                "query GetMonitorByEntitySearchNoAssociations" + all, "query GetPagedMonitor" + all + " 0 10" })
+            {
+                var monitor = Run(folder, query);
+                Assert.Contains("\"Filial\": \"LOJA NOVA\"", monitor);
+                Assert.Contains("\"DataHoraUltimoPing\": \"2026-12-12 10:15\"", monitor);
+            }
+        }
     }
 }
