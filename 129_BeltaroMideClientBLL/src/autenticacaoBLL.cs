@@ -193,7 +193,7 @@ namespace Beltaro.Mid_e.Client.BLL
 
             // Returns null when any credential is missing or no URL is given, so callers must
             // check for null before use.
-            if (String.IsNullOrEmpty(aut.UserName) || String.IsNullOrEmpty(aut.Password) || String.IsNullOrEmpty(aut.applicationId) || url.IsNullOrEmpty())
+            if (aut == null || String.IsNullOrEmpty(aut.UserName) || String.IsNullOrEmpty(aut.Password) || String.IsNullOrEmpty(aut.applicationId) || url.IsNullOrEmpty())
             {
                 return null;
             }
@@ -221,7 +221,7 @@ namespace Beltaro.Mid_e.Client.BLL
             autenticacao aut = GetAutenticacao();
 
             // Same credential rule as BuscaDadosAutorizacao, but no URL list is needed here.
-            if (String.IsNullOrEmpty(aut.UserName) || String.IsNullOrEmpty(aut.Password) || String.IsNullOrEmpty(aut.applicationId))
+            if (aut == null || String.IsNullOrEmpty(aut.UserName) || String.IsNullOrEmpty(aut.Password) || String.IsNullOrEmpty(aut.applicationId))
             {
                 return null;
             }
