@@ -102,7 +102,8 @@ namespace Beltaro.Mid_e.Client.BLL
             }
 
             bool saved = false;
-            while (ChecksIfHostShouldBeRemoved(listHostComunicacaoSatToSave)) ;
+            while (ChecksIfHostShouldBeRemoved(listHostComunicacaoSatToSave))
+                saved = true;
 
             foreach (hostComunicacaoSAT hostComunicacaoSat in listHostComunicacaoSatToSave)
             {
@@ -119,8 +120,7 @@ namespace Beltaro.Mid_e.Client.BLL
                 saved = true;
             }
 
-            // saved stays false only for an empty list, so removing all hosts does not touch
-            // ultimaAlteracaoHostSAT.
+            // saved stays false only when nothing was removed, updated or inserted.
             if (saved)
             {
                 configuracoesBLL configBLL = new configuracoesBLL();
