@@ -34,7 +34,9 @@ namespace Beltaro.Mid_e.Client.BLL
         public IList<autorizacoesPendentes> GetContingenciaNFSintetico(int IdProduto, string CNPJ, string Serie,
                 DateTime dataIni, DateTime dataFim, string nfNumeroInicial, string nfNumeroFinal)
         {
-            long Id_emit = new emitBLL().GetEmissores().Where(f => f.CNPJ == CNPJ).FirstOrDefault().Id_emit;
+            var emissor = new emitBLL().GetEmissores().Where(f => f.CNPJ == CNPJ).FirstOrDefault();
+            if (emissor == null) return new List<autorizacoesPendentes>();
+            long Id_emit = emissor.Id_emit;
 
             int iPendente = (int)StatusContingencia.Pendente;
             int iEnviando = (int)StatusContingencia.Enviando;
