@@ -66,8 +66,8 @@ namespace Beltaro.Mid_e.Client.BLL
         }
 
         /// <summary>
-        /// At most 100 held notes of the product (of the note number and series filtered, when
-        /// given): pending sends first, oldest first, the remaining places taken by pending
+        /// At most 100 held notes of the product (of the note number, series and issuer's CNPJ
+        /// filtered, when given): pending sends first, oldest first, the remaining places taken by pending
         /// cancellations and then pending voidings; only when none of these exist, the 100 newest of
         /// any status, newest first. Each with its issuer's CNPJ and its status's label (after 083's
         /// twin).
@@ -83,6 +83,11 @@ namespace Beltaro.Mid_e.Client.BLL
                     all = all.Where(w => w.numeroNota == filtros.nota).ToList();
                 if (!string.IsNullOrEmpty(filtros.serie))
                     all = all.Where(w => w.serie == filtros.serie).ToList();
+                if (!string.IsNullOrEmpty(filtros.cnpj))
+                {
+                    var idsEmitCnpj = new emitBLL().GetEmissores().Where(f => f.CNPJ == filtros.cnpj).Select(f => (int?)f.Id_emit).ToList();
+                    all = all.Where(w => idsEmitCnpj.Contains(w.Id_emit)).ToList();
+                }
             }
 
             var limitMaxStatus = new List<autorizacoesPendentes>();
