@@ -371,17 +371,12 @@ namespace Beltaro.MIDe.Client.Core.Model
                     infNFeElement.Add(item);
                 }
 
-                // This block takes a detached copy of emit and drops IM and CNAE from the copy
-                // when no item has ISSQN. The emit element already added to infNFe is left
-                // unchanged, and Element is queried without the namespace.
+                // When no item has ISSQN, IM and CNAE are dropped from the emit element already
+                // added to infNFe.
                 if (!utiltransfomadores.TagExists(det.ToString(), "ISSQN"))
                 {
-                    XDocument docEmitOuter = new XDocument(emitElement);
-                    if (docEmitOuter.Element("IM") != null)
-                        docEmitOuter.Element("IM").Remove();
-                    if (docEmitOuter.Element("CNAE") != null)
-                        docEmitOuter.Element("CNAE").Remove();
-                    emitElement = docEmitOuter.Elements().FirstOrDefault();
+                    emitElement.Elements().Where(e => e.Name.LocalName == "IM").Remove();
+                    emitElement.Elements().Where(e => e.Name.LocalName == "CNAE").Remove();
                 }
 
                 //total
