@@ -29,7 +29,7 @@ namespace Beltaro.POSConector.BM
                 var values = point.Value.ToString().Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries);
                 if (values.Length == 1 && !values[0].IsNullOrEmpty())
                 {
-                    var searchKey = paramKeyName.Left(paramKeyName.Length - 1) + "0";
+                    var searchKey = paramKeyName + "_0";
                     nParameters.Add(new ObjectParameter(searchKey, values[0]));
                     newPredicate = "it." + column + " == @" + searchKey;
                 }
