@@ -55,8 +55,8 @@ namespace Beltaro.POSConector.BM
           var keyPredicate_new = "";
 
           // Combined key values are joined with "||". Empty parts are dropped, and only a value
-          // with exactly one part produces a condition. Otherwise the clause is replaced with an
-          // empty string.
+          // with exactly one part produces a condition. Several parts (the fields of a composed
+          // key) filter nothing, the caller picking its rows, and none match no row.
           var lstKeys = parameter.Value.ToString().Split(new string[]{"||"}, StringSplitOptions.RemoveEmptyEntries);
 
           var newParamKeyName = "";
@@ -73,6 +73,8 @@ namespace Beltaro.POSConector.BM
               keyPredicate_new += (keyPredicate_new.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO_ITEM == @" + newParamKeyName;
               }
             } 
+          if (keyPredicate_new.IsNullOrEmpty())
+            keyPredicate_new = lstKeys.Length > 1 ? "true" : "false";
 
           // The original parameter is removed because the rewritten predicate no longer refers to
           // it.
@@ -114,6 +116,8 @@ namespace Beltaro.POSConector.BM
               keyPredicate_new += (keyPredicate_new.IsNullOrEmpty() ? "" : " && ") + "it.ID_PEDIDO_VENDEDOR == @" + newParamKeyName;
               }
             } 
+          if (keyPredicate_new.IsNullOrEmpty())
+            keyPredicate_new = lstKeys.Length > 1 ? "true" : "false";
 
           parametersL.Remove(parameter);
           parameters = parametersL.ToArray();
