@@ -10,7 +10,7 @@ namespace Beltaro.POSConector.BM
     /// A filter on a view's composed key ("STORE||NUMBER", as the POS and its kiosk name an order) rewritten as the
     /// views of the UX store database do it (POS_PEDIDO_VENDEDOR, POS_PEDIDO_ENTREGA, POS_PEDIDO_DESCONTO): a value of
     /// one part compares the column the key is built from; a value of several parts filters nothing, the caller
-    /// picking its rows from the answer.
+    /// picking its rows from the answer; an empty value matches no row.
     /// </summary>
     internal static class ComposedKey
     {
@@ -25,8 +25,8 @@ namespace Beltaro.POSConector.BM
                 if (point == null)
                     continue;
                 var nParameters = parameters.ToList();
-                var newPredicate = "true";
                 var values = point.Value.ToString().Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries);
+                var newPredicate = values.Length == 0 ? "false" : "true";
                 if (values.Length == 1 && !values[0].IsNullOrEmpty())
                 {
                     var searchKey = paramKeyName + "_0";
