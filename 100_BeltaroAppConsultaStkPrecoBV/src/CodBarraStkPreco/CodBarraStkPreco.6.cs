@@ -211,12 +211,12 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
 		}
 		
 		/// <summary>
-		/// CodClassifFiscal carries a string length rule of 2 alongside a declared precision of
-		/// 20:0; ValidateProperty in the setter is where such a length rule would apply.
+		/// CodClassifFiscal carries a string length rule of 20, its declared precision of 20:0;
+		/// ValidateProperty in the setter is where that length rule applies.
 		/// </summary>
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Código Classif Fiscal", Description="", Order = 0, AutoGenerateField=true, GroupName="", ResourceType=null)]
-		[Beltaro.Tools.BeltaroStringLength(2)]
+		[Beltaro.Tools.BeltaroStringLength(20)]
 		[DataMember(IsRequired=true,Name="CodClassifFiscal",EmitDefaultValue=true)]
 		[XmlAttribute()]
         [Beltaro.Tools.BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="")]
