@@ -82,7 +82,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
                     DescArtigoVarianteValor05 = "",
                     DescSku = entity0.DESC_PROD_NF,
                     DescVarianteResumido01 = entity0.COR_PRODUTO,
-                    DescVarianteResumido02 = entity1.tamanho.GetPropertyValue("TAMANHO_" + entity0.TAMANHO.ToString()).ToString().Trim(),
+                    DescVarianteResumido02 = (entity1.tamanho.GetPropertyValue("TAMANHO_" + entity0.TAMANHO.ToString())?.ToString() ?? "").Trim(),
                     DescVarianteResumido03 = "",
                     DescVarianteResumido04 = "",
                     DescVarianteResumido05 = "",

@@ -56,7 +56,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
 					 DescArtigoVarianteValor05 = "",
 					 DescSku = entity0.DESC_PROD_NF,
 					 DescVarianteResumido01 = entity0.COR_PRODUTO,
-					 DescVarianteResumido02 = produto.b.GetPropertyValue("TAMANHO_" + entity0.TAMANHO.ToString()).ToString().Trim(),
+					 DescVarianteResumido02 = (produto.b.GetPropertyValue("TAMANHO_" + entity0.TAMANHO.ToString())?.ToString() ?? "").Trim(),
 					 DescVarianteResumido03 = "",
 					 DescVarianteResumido04 = "",
 					 DescVarianteResumido05 = "",
