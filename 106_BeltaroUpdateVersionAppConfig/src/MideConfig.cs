@@ -74,7 +74,7 @@ namespace Beltaro.UpdateVersion.AppConfig
                 foreach (var item in ListAppSettings.Where(qr => qr.VALIDAR == true))
                 {
                     // UX_PRIMARY_BUS is reported under the name UX_MID_BUS.
-                    if (string.IsNullOrWhiteSpace(item.VALOR.ToString()) || string.IsNullOrEmpty(item.VALOR.ToString()))
+                    if (string.IsNullOrWhiteSpace(item.VALOR) || string.IsNullOrEmpty(item.VALOR))
                         if (item.TITULO == "UX_PRIMARY_BUS")
                             result.Add("UX_MID_BUS");
                         else

@@ -63,7 +63,7 @@ namespace Beltaro.UpdateVersion.AppConfig
                 {
                     // An empty BIN is reported as the two printer settings it is built from rather
                     // than as BIN itself.
-                    if (string.IsNullOrWhiteSpace(item.VALOR.ToString()) || string.IsNullOrEmpty(item.VALOR.ToString()))
+                    if (string.IsNullOrWhiteSpace(item.VALOR) || string.IsNullOrEmpty(item.VALOR))
                         if (item.TITULO == "BIN")
                         {
                             result.Add("IMPRESSORA_TIPO_FISCAL");

@@ -87,7 +87,7 @@ namespace Beltaro.UpdateVersion.AppConfig
 
                 foreach (var item in ListAppSettings.Where(qr => qr.VALIDAR == true))
                 {
-                    if (string.IsNullOrWhiteSpace(item.VALOR.ToString()) || string.IsNullOrEmpty(item.VALOR.ToString()))
+                    if (string.IsNullOrWhiteSpace(item.VALOR) || string.IsNullOrEmpty(item.VALOR))
                         if (item.TITULO == "UPLOAD_TIMEOUT" && !hMasterTerminal)
                             result.Add("UPLOAD_TIMEOUT_SLAVE");
                         else
