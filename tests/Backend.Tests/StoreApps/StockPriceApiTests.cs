@@ -25,6 +25,7 @@ namespace Backend.Tests.StoreApps
                 Assert.Contains("\"PrecoOriginal\":99.9,", answer);
                 Assert.Contains("\"StkSaldoQtde\":7.0,", answer);
                 Assert.Contains("\"ComEstoque\":true", answer);
+                Assert.Contains("\"CodClassifFiscal\":\"61051000\"", answer);
             }
         }
 
@@ -44,7 +45,7 @@ namespace Backend.Tests.StoreApps
             }
         }
 
-        /// <summary>The store's one product (barcode 7891234567895, 89.90 from 99.90, 7 in stock) and the store database's parts the UX price query reads.</summary>
+        /// <summary>The store's one product (barcode 7891234567895, fiscal code 61051000, 89.90 from 99.90, 7 in stock) and the store database's parts the UX price query reads.</summary>
         internal static void AddProduct(string database)
         {
             using (var connection = PosDatabase.Open(database))
@@ -62,7 +63,8 @@ namespace Backend.Tests.StoreApps
                     ALTER TABLE CAT_ARTIGO ADD COLUMN ID_GRADE int;
                     ALTER TABLE CAT_SKU_PRECO ADD COLUMN LX_TIPO_REMARCACAO tinyint;");
                 PosDatabase.Insert(connection, "CAT_ARTIGO", ("ID_ARTIGO", 10), ("COD_ARTIGO", "CAM001"), ("DESC_ARTIGO", "CAMISA POLO"), ("ID_UNIDADE_MEDIDA", 1));
-                PosDatabase.Insert(connection, "CAT_SKU", ("ID_SKU", 100), ("ID_ARTIGO", 10), ("COD_SKU", "CAM001-P"), ("DESC_SKU", "CAMISA POLO P"), ("STK_SALDO_QTDE", 7));
+                PosDatabase.Insert(connection, "CAT_SKU", ("ID_SKU", 100), ("ID_ARTIGO", 10), ("COD_SKU", "CAM001-P"), ("DESC_SKU", "CAMISA POLO P"), ("STK_SALDO_QTDE", 7),
+                    ("COD_CLASSIF_FISCAL", "61051000"));
                 PosDatabase.Insert(connection, "CAT_SKU_CODIGO_BARRA", ("ID_SKU_CODIGO_BARRA", 1000), ("ID_SKU", 100), ("CODIGO_BARRA", "7891234567895"));
                 PosDatabase.Insert(connection, "CAT_SKU_PRECO", ("ID_SKU_PRECO", 1), ("ID_SKU", 100), ("ID_SKU_MENOR", 100), ("ID_TAB_PRECO", 0),
                     ("PRECO", 89.9), ("PRECO_ORIGINAL", 99.9), ("LIMITE_DESCONTO", 10));
