@@ -9,7 +9,7 @@ namespace Backend.Tests.BackOffice
     /// <summary>
     /// A POS database (104's model, ConectorPOS.db) in a new folder, made from the model's SQL, with the store
     /// the services run for: store 1 with its terminal, manager and sales operation parameters, and the TEF
-    /// servers its first context reads.
+    /// servers its first context reads, and a card acquirer parameter left blank.
     /// </summary>
     internal static class PosDatabase
     {
@@ -22,7 +22,7 @@ namespace Backend.Tests.BackOffice
                 Insert(connection, "LJV_LOJA", ("ID_LOJA", 1), ("COD_LOJA", "000001"), ("DESC_LOJA", "LOJA TESTE"), ("ID_FILIAL_PFJ", 1), ("ID_BELTARO", 1));
                 Insert(connection, "LJV_TERMINAL", ("ID_TERMINAL", 1), ("ID_LOJA", 1), ("COD_TERMINAL", "001"));
                 var parameters = new[] { ("ID_TERMINAL", "1"), ("ID_GERENTE_LOJA", "1"), ("ID_OPERACAO_VENDA", "1"), ("TEF_SERVIDOR", "127.0.0.1"),
-                    ("TEF_SERVIDOR_01", "127.0.0.1"), ("TEF_SERVIDOR_02", "127.0.0.1"), ("TEF_SERVIDOR_03", "127.0.0.1"), ("TEF_SERVIDOR_04", "127.0.0.1") };
+                    ("TEF_SERVIDOR_01", "127.0.0.1"), ("TEF_SERVIDOR_02", "127.0.0.1"), ("TEF_SERVIDOR_03", "127.0.0.1"), ("TEF_SERVIDOR_04", "127.0.0.1"), ("QRLINX_ID_CREDENCIADORA_CARTAO", "") };
                 for (int i = 0; i < parameters.Length; i++)
                     Insert(connection, "LJV_PARAMETRO", ("ID_PARAMETRO", i + 1), ("TITULO_PARAMETRO", parameters[i].Item1), ("VALOR_PARAMETRO", parameters[i].Item2));
             }
