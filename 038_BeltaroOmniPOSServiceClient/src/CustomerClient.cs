@@ -351,9 +351,14 @@ namespace Beltaro.OmniPOS.ServiceClient
 
                         if (!Parameter.GetParameter<bool>("ENSEMBLE_FIDELIDADE"))
                         {
-                            this.ServiceBusAddress = Parameter.GetParameter<string>("UX_SERVICE_BUS");
+                            service.ServiceBusAddress = Parameter.GetParameter<string>("UX_SERVICE_BUS");
 
                             checkService = service.Ping(Parameter.GetParameter<int>("ID_LOJA"), true).Result != DateTime.MinValue;
+
+                            if (checkService)
+                            {
+                                this.ServiceBusAddress = service.ServiceBusAddress;
+                            }
 
                             if (!checkService)
                             {
