@@ -341,7 +341,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                         }
                     }
 
-                    if (url.Contains("Download"))
+                    if (url.Contains("Download") && !(method == HttpMethod.Get && parm != null))
                     {
                         resultByteString.Append(response.Content.ReadAsStringAsync().Result);
                     }
