@@ -349,7 +349,10 @@ namespace Beltaro.OmniPOS.ServiceClient
                     {
                         resultByteString = null;
 
-                        resultString = new StreamReader(getResponse.GetResponseStream(), Encoding.UTF8).ReadToEnd();
+                        using (var reader = new StreamReader(getResponse.GetResponseStream(), Encoding.UTF8))
+                        {
+                            resultString = reader.ReadToEnd();
+                        }
                     }
                     else
                     {
