@@ -248,7 +248,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                     {
                         result = this._HttpClient.GetAsync(url, cancellationTokenSource.Token).Result;
                     }
-                    if (url.Contains("Download"))
+                    if (url.Contains("Download") && !(method == HttpMethod.Get && parm != null))
                     {
                         stringBuilder.Append(result.Content.ReadAsStringAsync().Result);
                     }
