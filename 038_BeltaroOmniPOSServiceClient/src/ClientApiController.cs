@@ -255,7 +255,10 @@ namespace Beltaro.OmniPOS.ServiceClient
                     else if (method == HttpMethod.Get && parm != null)
                     {
                         stringBuilder = null;
-                        readToEnd = new StreamReader(result2.GetResponseStream(), Encoding.UTF8).ReadToEnd();
+                        using (StreamReader streamReader = new StreamReader(result2.GetResponseStream(), Encoding.UTF8))
+                        {
+                            readToEnd = streamReader.ReadToEnd();
+                        }
                     }
                     else
                     {
