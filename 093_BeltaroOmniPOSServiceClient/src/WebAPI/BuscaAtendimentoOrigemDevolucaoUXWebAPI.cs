@@ -84,6 +84,8 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
             }
             catch (System.Exception ex)
             {
+                if (result == null)
+                    result = new CancelamentoTrocaDevolucaoUXResult();
                 result.Resultado = false;
                 result.Mensagem = ex.GetExceptionMessages();
 
@@ -174,6 +176,8 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
             }
             catch (System.Exception ex)
             {
+                if (result == null)
+                    result = new CancelamentoTrocaDevolucaoUXResult();
                 result.Resultado = false;
                 result.Mensagem = ex.GetExceptionMessages();
 
