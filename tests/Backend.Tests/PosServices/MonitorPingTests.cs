@@ -51,6 +51,23 @@ namespace Backend.Tests.PosServices
             }
         }
 
+        /// <summary>A bus address longer than 100 characters is read whole and pinged.</summary>
+        [Fact]
+        public void PingsABusWhoseAddressIsLongerThanOneHundredCharacters()
+        {
+            using (var pos = new PosFolder("105_BeltaroOmniPOSServicesMonitorPin"))
+            using (var bus = new ServiceBus(Path.Combine(pos.Root, "bus"), FreePrefix() + "beltaro-omnipos-services/store-service-bus/primary-bus-of-the-master-terminal/api-version-one/"))
+            {
+                bus.Start();
+                var file = Monitor(pos, bus.Prefix);
+
+                var run = pos.Run("Beltaro.OmniPOS.Services.Monitor.Ping.exe", "Main", Native);
+
+                Assert.True(run.ExitCode == 0, run.Output);
+                Assert.Contains(File.ReadAllLines(file), it => it.StartsWith("PingMasterUx=True/[*]\\"));
+            }
+        }
+
         /// <summary>A bus that does not answer is written as a failed ping, not left as pinging.</summary>
         [Fact]
         public void WritesAFailedPingWhenTheBusDoesNotAnswer()
