@@ -816,7 +816,7 @@ namespace Meldara.Core.BusinessRules
 
                         dig = base1.Substring(0, 12) + rz;
 
-                        if (dig == isc) retorno = true;
+                        retorno = dig == isc;
                     }
                     break;
 
