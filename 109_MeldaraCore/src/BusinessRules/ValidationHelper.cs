@@ -893,7 +893,7 @@ namespace Meldara.Core.BusinessRules
                         // The first digit is checked against the first eight characters of isc
                         // before the second is computed. The second pass weights eight digits,
                         // including that checked first digit, and appends the ninth.
-                        if (vIE == isc.Substring(0, 8)) retorno = true;
+                        if (isc.Length >= 8 && vIE == isc.Substring(0, 8)) retorno = true;
                         if (!retorno) break;
 
                         soma = 0;
