@@ -162,9 +162,8 @@ namespace Beltaro.Mid_e.Client.DAL
 
         public static void Executa_Vacum()
         {
-            // This path is relative, so it resolves against the process working directory, not the
-            // assembly folder used by GerarDataBase and AtualizaDataBase.
-            using (SQLiteConnection connection = new SQLiteConnection("Data Source=Database/ClientDB.sqlite;Version=3;"))
+            var AppCurrentDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("\\", "/") + "/";
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + AppCurrentDirectory + "Database/ClientDB.sqlite;Version=3;"))
             {
                 connection.Open();
                 SQLiteCommand command = new SQLiteCommand();
