@@ -2291,8 +2291,8 @@ namespace Beltaro.Mid_e.Client.DAL.SettingsDomain
         protected void Scripts_1_0_32_04(IList<string> lScripts)
         {
             // For the configured fabricante, picks the lowest model id. If that fabricante has no
-            // model, modeloSAT becomes NULL.
-            lScripts.Add("update configuracoes set ModeloSAT = (SELECT MIN(Id_ModeloSAT) AS Id_ModeloSAT FROM ModeloSAT WHERE Id_Fabricante IN(SELECT Fabricante FROM configuracoes));");
+            // model, modeloSAT keeps its current value.
+            lScripts.Add("update configuracoes set ModeloSAT = COALESCE((SELECT MIN(Id_ModeloSAT) AS Id_ModeloSAT FROM ModeloSAT WHERE Id_Fabricante IN(SELECT Fabricante FROM configuracoes)), ModeloSAT);");
         }
 
         protected void Scripts_1_0_32_05(IList<string> lScripts)
