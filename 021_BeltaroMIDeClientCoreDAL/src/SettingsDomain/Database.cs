@@ -1340,8 +1340,8 @@ namespace Beltaro.MIDe.Client.Core.DAL.SettingsDomain
 
             // Each configuracoes row gets the lowest model id belonging to its stored fabricante.
             // With fabricante 1 (models 5 and 6), modeloSAT becomes 5. A maker with no models
-            // yields null.
-            lScripts.Add($@"update configuracoes set ModeloSAT = (SELECT MIN(Id_ModeloSAT) AS Id_ModeloSAT FROM ModeloSAT WHERE Id_Fabricante IN(SELECT Fabricante FROM configuracoes));");
+            // keeps its current value.
+            lScripts.Add($@"update configuracoes set ModeloSAT = COALESCE((SELECT MIN(Id_ModeloSAT) AS Id_ModeloSAT FROM ModeloSAT WHERE Id_Fabricante IN(SELECT Fabricante FROM configuracoes)), ModeloSAT);");
         }
 
         private void Scripts_1_0_32_05(IList<string> lScripts)
