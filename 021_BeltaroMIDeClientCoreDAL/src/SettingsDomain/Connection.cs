@@ -59,8 +59,10 @@ namespace Beltaro.MIDe.Client.Core.DAL.SettingsDomain
 			string fileBackup = PathExtensions.CombineOSPlatform(new[] { path, "ARQUIVO_BACKUP.txt" });
 			if (File.Exists(fileBackup)) {
 				// Only the first line of the backup note is used as the database file name. If the
-				// file is empty, indexing line 0 throws.
-				Arquivo = File.ReadAllLines(fileBackup)[0];
+				// file is empty, the default name is kept.
+				var linhas = File.ReadAllLines(fileBackup);
+				if (linhas.Length > 0)
+					Arquivo = linhas[0];
 			}
 			// When there is no backup note, the name falls back to ClientDB.sqlite under path.
 			var bancoDados = Arquivo == "" ? "ClientDB.sqlite" : Arquivo;

@@ -30,9 +30,11 @@ namespace Beltaro.MIDe.Client.Core.DAL.SettingsDomain
             // under the log folder for this machine.
             if (File.Exists(CombineOSPlatform(strBD, MsgCorrompido)))
             {
-                // When the marker is present, ARQUIVO_BACKUP.txt must exist and have a first line,
-                // or this throws; that name is only added to the log line.
-                sBanco = File.ReadAllLines(CombineOSPlatform(strBD, "ARQUIVO_BACKUP.txt"))[0];
+                // When the marker is present, ARQUIVO_BACKUP.txt must exist, or this throws; its
+                // first line, if any, is only added to the log line.
+                var linhas = File.ReadAllLines(CombineOSPlatform(strBD, "ARQUIVO_BACKUP.txt"));
+                if (linhas.Length > 0)
+                    sBanco = linhas[0];
             }
             if (sThread == "") { sThread = "XXXX"; }
             Log.GravaLog(sThread, _this + ".ExecGetQuery", " SQL=" + query + (sBanco == "" ? "" : " SQLite=" + sBanco), true);
