@@ -89,23 +89,28 @@ namespace Beltaro.MIDe.Client.Core.DAL.SettingsDomain
                         "status_sefaz", "RetornoConsulta" })
             {
                 OpenDbConnection();
-
-                // sTabela is set before the query runs, so if the count throws, the caller's ref
-                // holds the table or filter that failed.
-                sTabela = varTabela;
-                string query = "SELECT COUNT(*) FROM " + varTabela;
-                DbCommand dbCommand = _db.Database.GetDbConnection().CreateCommand();
-                dbCommand.CommandText = query;
-
-                DbDataReader dbDataReader = dbCommand.ExecuteReader();
-                if (dbDataReader.Read())
+                try
                 {
-                    string result = dbDataReader[0].ToString();
-                    if (sThread == "") { sThread = "XXXX"; }
-                    Log.GravaLog(sThread, _this + ".ExecGetQuery", " SQL=" + query + " Qtde=" + result, false);
+                    // sTabela is set before the query runs, so if the count throws, the caller's ref
+                    // holds the table or filter that failed.
+                    sTabela = varTabela;
+                    string query = "SELECT COUNT(*) FROM " + varTabela;
+                    DbCommand dbCommand = _db.Database.GetDbConnection().CreateCommand();
+                    dbCommand.CommandText = query;
+
+                    using (DbDataReader dbDataReader = dbCommand.ExecuteReader())
+                    if (dbDataReader.Read())
+                    {
+                        string result = dbDataReader[0].ToString();
+                        if (sThread == "") { sThread = "XXXX"; }
+                        Log.GravaLog(sThread, _this + ".ExecGetQuery", " SQL=" + query + " Qtde=" + result, false);
+                    }
                 }
-                // An exception skips this close and leaves the connection open.
-                CloseDbConnection();
+                finally
+                {
+                    // The reader and the connection are closed whether the count succeeds or throws.
+                    CloseDbConnection();
+                }
             }
         }
 
