@@ -49,8 +49,10 @@ namespace Beltaro.Mid_e.Client.DAL
         public Lote GetBydId(int id)
         {
 
-            // GetAll always throws NotSupportedException, so this method never reaches the filter.
-            return GetAll().Where(f => f.id_lote == id).FirstOrDefault();
+            using (var db = new ClientContext(SettingsDomain.Connection.GetConnectionString(), SettingsDomain.Connection.GetProvider()))
+            {
+                return db.Lote.Where(f => f.id_lote == id).FirstOrDefault();
+            }
         }
 
         public void Update(Lote dto)

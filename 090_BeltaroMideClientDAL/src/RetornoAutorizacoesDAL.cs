@@ -51,7 +51,10 @@ namespace Beltaro.Mid_e.Client.DAL
 
         public RetornoAutorizacoes GetBydId(int id)
         {
-            return GetAll().Where(f => f.id_nota == id).FirstOrDefault();
+            using (var db = new ClientContext(Connection.GetConnectionString(), Connection.GetProvider()))
+            {
+                return db.RetornoAutorizacoes.Where(f => f.id_nota == id).FirstOrDefault();
+            }
 
         }
         public void Update(RetornoAutorizacoes dto)

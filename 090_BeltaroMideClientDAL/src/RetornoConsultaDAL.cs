@@ -65,9 +65,10 @@ namespace Beltaro.Mid_e.Client.DAL
         /// <returns></returns>
         public RetornoConsulta GetBydId(int id)
         {
-            // GetAll throws NotImplementedException, so this lookup always fails before any
-            // filtering happens.
-            return GetAll().Where(f => f.id_nota == id).FirstOrDefault();
+            using (var db = new ClientContext(Connection.GetConnectionString(), Connection.GetProvider()))
+            {
+                return db.RetornoConsulta.Where(f => f.id_nota == id).FirstOrDefault();
+            }
         }
 
 

@@ -44,7 +44,10 @@ namespace Beltaro.Mid_e.Client.DAL
         public RetornoTempoMedio GetBydId(int id)
         {
             // Takes the first match, or null when no row has this id_nota.
-            return GetAll().Where(f => f.id_nota == id).FirstOrDefault();
+            using (var db = new ClientContext(SettingsDomain.Connection.GetConnectionString(), SettingsDomain.Connection.GetProvider()))
+            {
+                return db.RetornoTempoMedio.Where(f => f.id_nota == id).FirstOrDefault();
+            }
         }
 
         public void Update(RetornoTempoMedio dto)
