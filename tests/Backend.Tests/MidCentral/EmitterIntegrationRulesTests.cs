@@ -96,6 +96,38 @@ namespace Backend.Tests.MidCentral
             }
         }
 
+        /// <summary>
+        /// With the emitter's fields validated, a Minas Gerais state registration is checked by its two check digits
+        /// (109's ValidationHelper through 085): a valid one passes on to the next check (the unknown solution), one
+        /// whose last digit is wrong is refused.
+        /// </summary>
+        [Fact]
+        public void AValidMinasGeraisRegistrationPassesAndAWrongCheckDigitIsRefused()
+        {
+            Func<string, string> gerarEmissor = ie =>
+            {
+                string database;
+                var domain = RulesDomain("INSERT INTO GEO_UNIDADE_FEDERACAO (INATIVO, SIGLA_UF, DESC_UF, ID_PAIS, ID_UF, COD_UF_IBGE) VALUES (0, 'MG', 'Minas Gerais', 1, 31, '31');"
+                    + "INSERT INTO GEO_MUNICIPIO (INATIVO, DESC_MUNICIPIO, SIGLA_MUNICIPIO, ID_UF_FK, COD_MUNICIPIO_IBGE, ID_MUNICIPIO) VALUES (0, 'Belo Horizonte', 'BELO HORIZONTE', 31, '3106200', 3106200);", out database);
+                try
+                {
+                    var runner = (Runner)domain.CreateInstanceFromAndUnwrap(typeof(Runner).Assembly.Location, typeof(Runner).FullName);
+                    return runner.HandleEmissor(Part, "{ \"Source\": 6, \"validarCamposDoEmissor\": true, \"GrupoEconomico\": { \"Descricao\": \"Grupo Um\" }, "
+                        + "\"Pessoa\": { \"Tipo\": 2, \"CNPJCPF\": \"11222333000181\", \"RazaoSocialNome\": \"Loja Um Ltda\", \"NomeFantasia\": \"Loja Um\", \"IdSolucao\": 99, "
+                        + "\"CNAE\": \"4711302\", \"InscricaoEstadual\": \"" + ie + "\", \"Contato\": { \"Email\": \"loja1@example.com\", \"CodigoArea\": \"31\", \"Telefone\": \"30000000\" }, "
+                        + "\"Endereco\": { \"TipoLogradouro\": 23, \"Logradouro\": \"Rua Um\", \"Bairro\": \"Centro\", \"Numero\": \"10\", \"Cep\": \"30110000\", \"CodigoIBGEMunicipio\": 3106200 } }, "
+                        + "\"Cadastro\": { \"TipoFilial\": 2 }, \"Produtos\": [] }");
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+            };
+
+            Assert.Equal("DomainException: Valor inválido: Pessoa.IdSolucao.", gerarEmissor("062.123.456/0010"));
+            Assert.Equal("DomainException: Valor inválido: Pessoa.InscricaoEstadual. Estado MG", gerarEmissor("062.123.456/0011"));
+        }
+
         [Fact]
         public void AnEmitterWhoseCnpjIsNoCnpjIsRefusedAndNothingIsStored()
         {
