@@ -118,7 +118,7 @@ namespace Integrador
                             {
                                 break;
                             }
-                            if (linha.IndexOf(identificador, StringComparison.CurrentCultureIgnoreCase) >= 0)
+                            if (ContainsIdentificador(linha, identificador))
                             {
                                 var doc = XDocument.Load(file);
                                 DeleteFile(file);
@@ -136,6 +136,32 @@ namespace Integrador
         {
             // Formats with the current culture, and null becomes an empty string.
             return new ParametroIntegracao() { Nome = paramName, Valor = $"{param}" };
+        }
+
+        private static bool ContainsIdentificador(string linha, string identificador)
+        {
+            var index = linha.IndexOf(identificador, StringComparison.CurrentCultureIgnoreCase);
+            while (index >= 0)
+            {
+                var fim = index + identificador.Length;
+                var antesOk = index == 0 || !IsIdentificadorChar(linha[index - 1]);
+                var depoisOk = fim >= linha.Length || !IsIdentificadorChar(linha[fim]);
+                if (antesOk && depoisOk)
+                {
+                    return true;
+                }
+                if (index >= linha.Length)
+                {
+                    break;
+                }
+                index = linha.IndexOf(identificador, index + 1, StringComparison.CurrentCultureIgnoreCase);
+            }
+            return false;
+        }
+
+        private static bool IsIdentificadorChar(char c)
+        {
+            return char.IsLetterOrDigit(c) || c == '-' || c == '_';
         }
 
         private static void DeleteFile(string path)
