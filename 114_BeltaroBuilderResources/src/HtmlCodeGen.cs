@@ -118,7 +118,7 @@ namespace Beltaro.Builder.Resources
             // An empty binding path falls back to the dataView collection. A width of zero or less
             // stretches the grid to 100%, and otherwise the designed width is written as a bare
             // number.
-            codeBuilder.AddLine("<table id=\"" + container.Name + "\" data-bind=\"igHierarchicalGrid: {dataSource: " + (dataBind.IsNullOrEmpty() ? "dataView" : string.Empty) + dataBind + ", width: " + (container.Width <= 0 ? "100%" : container.Width.ToString()) + ",");
+            codeBuilder.AddLine("<table id=\"" + container.Name + "\" data-bind=\"igHierarchicalGrid: {dataSource: " + (dataBind.IsNullOrEmpty() ? "dataView" : string.Empty) + dataBind + ", width: " + (container.Width <= 0 ? "'100%'" : container.Width.ToString()) + ",");
             codeBuilder.AddLine("dataSourceType: 'json',");
             codeBuilder.AddLine("autoGenerateColumns: false,");
 
@@ -235,10 +235,10 @@ namespace Beltaro.Builder.Resources
                         codeBuilder.AddLine("            }");
                         codeBuilder.AddLine("        ]");
 
+                        layoutGrids(containerTree.Containers);
+
                         codeBuilder.AddLine("}");
                         addComma = true;
-
-                        layoutGrids(containerTree.Containers);
                     }
 
                     codeBuilder.DecreaseIndent();
@@ -265,7 +265,7 @@ namespace Beltaro.Builder.Resources
 
             foreach(var control in controls.Where(e => e.ClassName == "ComboBox"))
             {
-                result += (result.IsNullOrEmpty() ? string.Empty : ", ") + @"{ columnKey: """ + control.BindingPath.Right(".").ToCamelCase() + @""", editorType: 'combo', required: true, editorOptions: { mode: ""dropdown"", dataSource: " + GetDomainsJSON(control) + @", textKey: ""name"", valueKey: ""id"" } }";
+                result += (result.IsNullOrEmpty() ? string.Empty : ", ") + @"{ columnKey: '" + control.BindingPath.Right(".").ToCamelCase() + @"', editorType: 'combo', required: true, editorOptions: { mode: 'dropdown', dataSource: " + GetDomainsJSON(control) + @", textKey: 'name', valueKey: 'id' } }";
             }
 
             if (!result.IsNullOrEmpty())
@@ -497,9 +497,9 @@ namespace Beltaro.Builder.Resources
             var result = string.Empty;
             foreach(var dom in control.GetDomains())
             {
-                result += (result.IsNullOrEmpty() ? string.Empty : ", ") + @"{ ""id"": """ + dom.Key + @""", ""name"": """ + dom.Value + @""" }";
+                result += (result.IsNullOrEmpty() ? string.Empty : ", ") + @"{ 'id': '" + dom.Key + @"', 'name': '" + dom.Value + @"' }";
             }
-            return @"{ " + result + " }";
+            return @"[ " + result + " ]";
         }
 
         /// <summary>
