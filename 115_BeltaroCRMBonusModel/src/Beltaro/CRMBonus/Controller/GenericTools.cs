@@ -111,9 +111,8 @@ namespace Beltaro.CRMBonus.Controller
 
             try
             {
-                // A null Response makes this throw, and the catch then puts the exception text
-                // into message.
-                var resp = new StreamReader(webException.Response.GetResponseStream()).ReadToEnd();
+                // A null Response gives an empty body, so the exception text is used as message.
+                var resp = webException.Response == null ? "" : new StreamReader(webException.Response.GetResponseStream()).ReadToEnd();
 
                 if (webException.Message.Contains("O nome remoto não pôde ser resolvido") || webException.Message.Contains("remote name could not be resolved"))
                 {
@@ -135,10 +134,17 @@ namespace Beltaro.CRMBonus.Controller
                 {
                     ErrorReturnResponse erroAPI = JsonConvert.DeserializeObject<ErrorReturnResponse>(resp);
 
-                    // data items are joined with spaces after a colon. For example, message
-                    // "Invalid" with data ["a","b"] gives "Invalid: a b".
-                    wsError.message = erroAPI.message + (erroAPI.data == null ? "" : (": " + String.Join(" ", erroAPI.data)));
-                    wsError.status = erroAPI.status;
+                    if (erroAPI == null)
+                    {
+                        wsError.message = webException.Message;
+                    }
+                    else
+                    {
+                        // data items are joined with spaces after a colon. For example, message
+                        // "Invalid" with data ["a","b"] gives "Invalid: a b".
+                        wsError.message = erroAPI.message + (erroAPI.data == null ? "" : (": " + String.Join(" ", erroAPI.data)));
+                        wsError.status = erroAPI.status;
+                    }
                     
                 }
                 else
