@@ -68,6 +68,12 @@ namespace Beltaro.CRMBonus
         private int Timeout { get; set; }
 
         /// <summary>
+        /// Moment at which the current access token stops being valid, set on each successful login
+        /// or refresh.
+        /// </summary>
+        private DateTime AccessTokenExpiry;
+
+        /// <summary>
         /// Starts with an expiry of 0, so the first operation call always logs in before sending
         /// its request.
         /// </summary>
@@ -126,6 +132,7 @@ namespace Beltaro.CRMBonus
                 if (!string.IsNullOrEmpty(JsonReturn))
                 {
                     AccessToken = JsonConvert.DeserializeObject<authResp>(JsonReturn);
+                    AccessTokenExpiry = DateTime.UtcNow.AddSeconds(AccessToken.access_token_expires_in);
                     retorno = true;
                 }
 
@@ -191,6 +198,7 @@ namespace Beltaro.CRMBonus
                 if (!string.IsNullOrEmpty(JsonReturn))
                 {
                     AccessToken = JsonConvert.DeserializeObject<authResp>(JsonReturn);
+                    AccessTokenExpiry = DateTime.UtcNow.AddSeconds(AccessToken.access_token_expires_in);
                     retorno = true;
                 }
 
@@ -227,7 +235,7 @@ namespace Beltaro.CRMBonus
             try
             {
                 //Se o token estiver dentro do tempo, permite-se fazer o request, caso contrário faz login novamente
-                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0))
+                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0) || (DateTime.UtcNow >= AccessTokenExpiry))
                 {
                     // Its result is ignored. If login fails, access_token is null and the header
                     // below becomes just "Bearer ".
@@ -293,7 +301,7 @@ namespace Beltaro.CRMBonus
             try
             {
                 //Se o token estiver dentro do tempo, permite-se fazer o request, caso contrário faz login novamente
-                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0))
+                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0) || (DateTime.UtcNow >= AccessTokenExpiry))
                 {
                     Authentication(username, password);
                 }
@@ -350,7 +358,7 @@ namespace Beltaro.CRMBonus
             try
             {
                 //Se o token estiver dentro do tempo, permite-se fazer o request, caso contrário faz login novamente
-                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0))
+                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0) || (DateTime.UtcNow >= AccessTokenExpiry))
                 {
                     Authentication(username, password);
                 }
@@ -408,7 +416,7 @@ namespace Beltaro.CRMBonus
             try
             {
                 //Se o token estiver dentro do tempo, permite-se fazer o request, caso contrário faz login novamente
-                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0))
+                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0) || (DateTime.UtcNow >= AccessTokenExpiry))
                 {
                     Authentication(username, password);
                 }
@@ -468,7 +476,7 @@ namespace Beltaro.CRMBonus
             try
             {
                 //Se o token estiver dentro do tempo, permite-se fazer o request, caso contrário faz login novamente
-                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0))
+                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0) || (DateTime.UtcNow >= AccessTokenExpiry))
                 {
                     Authentication(username, password);
                 }
@@ -523,7 +531,7 @@ namespace Beltaro.CRMBonus
             try
             {
                 //Se o token estiver dentro do tempo, permite-se fazer o request, caso contrário faz login novamente
-                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0))
+                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0) || (DateTime.UtcNow >= AccessTokenExpiry))
                 {
                     Authentication(username, password);
                 }
@@ -592,7 +600,7 @@ namespace Beltaro.CRMBonus
             try
             {
                 //Se o token estiver dentro do tempo, permite-se fazer o request, caso contrário faz login novamente
-                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0))
+                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0) || (DateTime.UtcNow >= AccessTokenExpiry))
                 {
                     Authentication(username, password);
                 }
@@ -657,7 +665,7 @@ namespace Beltaro.CRMBonus
             try
             {
                 //Se o token estiver dentro do tempo, permite-se fazer o request, caso contrário faz login novamente
-                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0))
+                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0) || (DateTime.UtcNow >= AccessTokenExpiry))
                 {
                     Authentication(username, password);
                 }
@@ -720,7 +728,7 @@ namespace Beltaro.CRMBonus
             try
             {
                 //Se o token estiver dentro do tempo, permite-se fazer o request, caso contrário faz login novamente
-                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0))
+                if ((AccessToken.access_token_expires_in > 3600) || (AccessToken.access_token_expires_in == 0) || (DateTime.UtcNow >= AccessTokenExpiry))
                 {
                     Authentication(username, password);
                 }
