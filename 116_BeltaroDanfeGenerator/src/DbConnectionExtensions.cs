@@ -20,9 +20,9 @@ namespace Beltaro.Danfe.Generator
             var connStr = connection.ConnectionString;
 
             // Keeps the text after the first "connection", splits it on quotes and takes the
-            // second piece, lowercased. Example: connection string="Data Source=X" gives "data
-            // source=x".
-            return connStr.Substring(connStr.IndexOf("connection")).Split(new[] { '"' }, StringSplitOptions.RemoveEmptyEntries)[1].ToLower();
+            // second piece. Example: connection string="Data Source=X" gives "Data
+            // Source=X".
+            return connStr.Substring(connStr.IndexOf("connection")).Split(new[] { '"' }, StringSplitOptions.RemoveEmptyEntries)[1];
         }
     }
 
