@@ -169,7 +169,7 @@ namespace Beltaro.Danfe.Generator
                 {
                     // If the only child itself has several children, the whole element is
                     // returned. If the only child is text, its text is returned.
-                    if (node.FirstChild == node.LastChild && document.GetElementsByTagName(node.FirstChild.Name)[0] != null)
+                    if (node.FirstChild != null && node.FirstChild == node.LastChild && document.GetElementsByTagName(node.FirstChild.Name)[0] != null)
                     {
                         XmlNode childNode = document.GetElementsByTagName(node.FirstChild.Name)[0];
 
