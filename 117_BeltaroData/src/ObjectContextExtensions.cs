@@ -320,9 +320,9 @@ namespace Beltaro.Data
         /// </summary>
         public static void CancelChanges(this ObjectContext context)
         {
-            foreach (ObjectStateEntry state in context.ObjectStateManager.GetObjectStateEntries(EntityState.Added))
+            foreach (ObjectStateEntry state in context.ObjectStateManager.GetObjectStateEntries(EntityState.Added).Where(e => !e.IsRelationship))
                 context.CancelChanges(state.Entity as EntityObject);
-            foreach (ObjectStateEntry state in context.ObjectStateManager.GetObjectStateEntries(EntityState.Deleted))
+            foreach (ObjectStateEntry state in context.ObjectStateManager.GetObjectStateEntries(EntityState.Deleted).Where(e => !e.IsRelationship))
                 context.CancelChanges(state.Entity as EntityObject);
             foreach (ObjectStateEntry state in context.ObjectStateManager.GetObjectStateEntries(EntityState.Modified))
                 context.CancelChanges(state.Entity as EntityObject);
