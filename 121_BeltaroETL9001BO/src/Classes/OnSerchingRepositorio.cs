@@ -19,8 +19,8 @@ namespace Beltaro.ETL9001.BO.Classes
             var db = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             var search = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
-            var carga = (bool)search.GetExpressionValue("CARGA", 1);
-            var rowsCount = (int)search.GetExpressionValue("PAGINACAO_TAKE", 1);
+            var carga = !search.IsNullOrEmpty() && (bool)search.GetExpressionValue("CARGA", 1);
+            var rowsCount = search.IsNullOrEmpty() ? default(int) : (int)search.GetExpressionValue("PAGINACAO_TAKE", 1);
 
             // When CARGA is true, the definition is returned unfiltered.
             if (!search.IsNullOrEmpty() && !carga)
