@@ -21,6 +21,8 @@ namespace Beltaro.ETL9001.BO.Classes
 				foreach (var propSource in properties)
 				{
 					var propDest = objDestinyType.GetProperty(propSource.Name);
+					if (propDest == null)
+						continue;
 					propDest.SetValue(newObj, propSource.GetValue(item, null), null);
 				}
 				list.Add(newObj);
