@@ -56,8 +56,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 		public IQueryable<CadastroCliFor> GetCadastroCliForByEntitySearchId(Guid entitySearchId)
 		{
 			// The 'as' cast yields null when the entry is missing or is not a string, and that
-			// null is passed on unchanged to GetCadastroCliForByEntitySearch.
+			// case returns no rows.
 			String searchDefinition = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as String;
+			if (searchDefinition == null)
+				return Enumerable.Empty<CadastroCliFor>().AsQueryable();
 			// Reading does not remove the cache entry, so one id can serve repeated queries until
 			// RemoveEntitySearchId is called.
 			return this.GetCadastroCliForByEntitySearch(searchDefinition);
