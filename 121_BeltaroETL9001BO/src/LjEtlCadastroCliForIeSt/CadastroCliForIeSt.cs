@@ -220,16 +220,16 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
         }
 
         /// <summary>
-        /// Derived as "ID=" plus the ID formatted to width 4 and trimmed, for example Id 37 gives
+        /// Derived as "ID=" plus the ID formatted to width 12 and trimmed, for example Id 37 gives
         /// "ID=37". It must match the FILTRO text the change repository writes for this table, or
         /// the incremental join finds nothing. The value is excluded as a filter and is not
         /// editable.
         /// </summary>
         [DataMember(IsRequired = true, Name = "FiltroRep", EmitDefaultValue = true)]
-        [FunctionalPoint("Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey['ID=' + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)CADASTRO_CLI_FOR_IE_ST.ID,4,0)).Trim()]")]
+        [FunctionalPoint("Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey['ID=' + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)CADASTRO_CLI_FOR_IE_ST.ID,12,0)).Trim()]")]
         [XmlAttribute]
         [Editable(true)]
-        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "\"ID=\" + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)CADASTRO_CLI_FOR_IE_ST.ID,4,0)).Trim()")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "\"ID=\" + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)CADASTRO_CLI_FOR_IE_ST.ID,12,0)).Trim()")]
         [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [RoundtripOriginal]
         [BeltaroRequired(ErrorMessage = "RequiredMessage", ForceAlways = false)]

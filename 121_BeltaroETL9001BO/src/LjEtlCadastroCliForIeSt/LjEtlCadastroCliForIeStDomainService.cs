@@ -297,7 +297,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt {
             }
             ObjectSet<CADASTRO_CLI_FOR_IE_ST> CADASTRO_CLI_FOR_IE_STEntityset = this.ObjectContext.CADASTRO_CLI_FOR_IE_ST;
             IQueryable<CadastroCliForIeSt> cadastroCliForIeStQuery = (from entity0 in CADASTRO_CLI_FOR_IE_STEntityset
-                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 4, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"});
+                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 12, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"});
             CadastroCliForIeSt.OnSearching(ref cadastroCliForIeStQuery, false, null);
             return cadastroCliForIeStQuery;
         }
@@ -328,7 +328,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt {
             }
             ObjectSet<CADASTRO_CLI_FOR_IE_ST> CADASTRO_CLI_FOR_IE_STEntityset = this.ObjectContext.CADASTRO_CLI_FOR_IE_ST;
             IQueryable<CadastroCliForIeSt> cadastroCliForIeStQuery = (from entity0 in CADASTRO_CLI_FOR_IE_STEntityset
-                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 4, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"});
+                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 12, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"});
             CadastroCliForIeSt.OnSearching(ref cadastroCliForIeStQuery, true, null);
             return cadastroCliForIeStQuery;
         }
@@ -417,7 +417,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt {
             
             ObjectQuery<CADASTRO_CLI_FOR_IE_ST> CADASTRO_CLI_FOR_IE_STEntityset = this.ObjectContext.CADASTRO_CLI_FOR_IE_ST.Where(entitySearchQuery, entitySearchParameters.ToArray());
             IQueryable<CadastroCliForIeSt> cadastroCliForIeStQuery = from entity0 in CADASTRO_CLI_FOR_IE_STEntityset
-                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 4, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"};
+                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 12, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"};
             // FiltroRep and TabelaRep are computed columns with no store field, so any search on
             // them is applied here on the projected query instead.
             SetCadastroCliForIeStBusinessFilter(ref cadastroCliForIeStQuery, entitySearchList);
@@ -461,7 +461,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt {
             
             ObjectQuery<CADASTRO_CLI_FOR_IE_ST> CADASTRO_CLI_FOR_IE_STEntityset = this.ObjectContext.CADASTRO_CLI_FOR_IE_ST.Where(entitySearchQuery, entitySearchParameters.ToArray());
             IQueryable<CadastroCliForIeSt> cadastroCliForIeStQuery = from entity0 in CADASTRO_CLI_FOR_IE_STEntityset
-                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 4, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"};
+                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 12, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"};
             SetCadastroCliForIeStBusinessFilter(ref cadastroCliForIeStQuery, entitySearchList);
             CadastroCliForIeSt.OnSearching(ref cadastroCliForIeStQuery, true, entitySearchList);
             return cadastroCliForIeStQuery;
@@ -474,7 +474,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt {
             if ((entitySearchList.Count > 0)) {
                 foreach (var entitySearch in entitySearchList.Where(e => (e.EntityName == "CadastroCliForIeSt"))) {
                     foreach (EntitySearchExpression entitySearchExpression in entitySearch.Expressions.Where(e => ((e.Name == "Field") 
-                                && ((e.Value.ToString() == "FiltroRep") || (e.Value.ToString() == "\'ID=\' + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)CADASTRO_CLI_FOR_IE_ST.ID,4,0)).Trim()"))))) {
+                                && ((e.Value.ToString() == "FiltroRep") || (e.Value.ToString() == "\'ID=\' + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)CADASTRO_CLI_FOR_IE_ST.ID,12,0)).Trim()"))))) {
                         var entitySearchExpressionIndex = entitySearch.Expressions.IndexOf(entitySearchExpression);
                         
                         // Index + 2 must be in range so the operator and value after the field can
@@ -639,7 +639,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt {
             // Skip on an unordered query.
             IOrderedQueryable<CADASTRO_CLI_FOR_IE_ST> CADASTRO_CLI_FOR_IE_STEntityset = this.ObjectContext.CADASTRO_CLI_FOR_IE_ST.Where(entitySearchQuery, entitySearchParameters.ToArray()).OrderBy(entity0 => entity0.ID);
             IQueryable<CadastroCliForIeSt> cadastroCliForIeStQuery = (from entity0 in CADASTRO_CLI_FOR_IE_STEntityset
-                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 4, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"});
+                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 12, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"});
             // The business filter is applied before Skip and Take, so it narrows the rows before
             // the page is taken; OnSearching is applied to the paged query.
             SetCadastroCliForIeStBusinessFilter(ref cadastroCliForIeStQuery, entitySearchList);
