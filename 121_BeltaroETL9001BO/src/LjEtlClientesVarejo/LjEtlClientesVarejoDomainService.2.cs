@@ -144,7 +144,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
                     // Parameters are wrapped as SqlParameter whatever store provider backs the
                     // connection.
                     cmd.Parameters.AddRange(sqlParams.Select(sl => new SqlParameter(sl.Name, sl.Value)).ToArray());
-                    cmd.CommandTimeout = ObjectContext.Connection.ConnectionTimeout;
+                    cmd.CommandTimeout = ObjectContext.CommandTimeout ?? ObjectContext.Connection.ConnectionTimeout;
                     cmd.CommandText = sql;
                     // CloseConnection closes the store connection when the reader is disposed,
                     // including one that was already open on entry.
