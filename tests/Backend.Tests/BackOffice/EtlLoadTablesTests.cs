@@ -113,6 +113,9 @@ namespace Backend.Tests.BackOffice
                 "{'Operation':'Delete','Type':'" + bankType + "','Entity':" + Bank("001", "Banco do Brasil") + "}]\"");
             Assert.Equal("104|Caixa;237|Bradesco SA;341|Itau;", Rows(folder, "POS9531", "SELECT BANCO, NOME_BANCO FROM BANCOS ORDER BY BANCO"));
             Assert.Contains("\"NomeBanco\": \"Caixa\"", Run(folder, banks, "query GetBancos"));
+            // A one-row page of a search on the replication key (FiltroRep) holds the bank it names, though others sort before it.
+            var bankPage = Run(folder, banks, "query GetPagedBancos " + StoreMovementsTests.Searches(StoreMovementsTests.Search("Bancos", true, "FiltroRep", "==", "BANCO=341")) + " 0 1");
+            Assert.Contains("\"NomeBanco\": \"Itau\"", bankPage);
 
             // Product barcodes (POS9531, the products service): a filtered page, then an insert, an update and a delete.
             const string products = "LjEtlProdutos.LjEtlProdutosDomainService", barcodeType = Bo + "LjEtlProdutos.Etl03ProdutosBarra";
