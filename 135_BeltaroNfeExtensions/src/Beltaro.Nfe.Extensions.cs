@@ -79,8 +79,7 @@ namespace Beltaro.Nfe.Extensions
       var firstPosition = cnn.IndexOf("connection");
 
       cnn = cnn.Substring(firstPosition)
-               .Split(new char[] { '"' }, StringSplitOptions.RemoveEmptyEntries)[1]
-               .ToLower();
+               .Split(new char[] { '"' }, StringSplitOptions.RemoveEmptyEntries)[1];
 
       return cnn;
     }
