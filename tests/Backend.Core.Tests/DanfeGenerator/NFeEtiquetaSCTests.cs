@@ -56,5 +56,15 @@ namespace Backend.Core.Tests.DanfeGenerator
             Assert.DoesNotContain("Desconto R$", pdf);
             Assert.DoesNotContain("Troco", pdf);
         }
+
+        [Fact]
+        public void PrintsANoteWhoseProtocolElementIsEmpty()
+        {
+            string xml = Nota("0.00", "0.00", "240.00");
+            string pdf = Gera(xml.Substring(0, xml.IndexOf("<protNFe")) + "<protNFe versao=\"4.00\"/></nfeProc>");
+
+            Assert.StartsWith("%PDF-", pdf);
+            Assert.Contains("Valor a pagar R$ 240,00", pdf);
+        }
     }
 }
