@@ -73,9 +73,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 		[Query(HasSideEffects = true)]
 		public IQueryable<CadastroCliFor> GetCadastroCliForByEntitySearchIdNoAssociations(Guid entitySearchId)
 		{
-			// Same cache lookup as the query with associations; a missing entry also yields null
-			// here.
+			// Same cache lookup as the query with associations; a missing entry also returns no
+			// rows here.
 			String searchDefinition = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as String;
+			if (searchDefinition == null)
+				return Enumerable.Empty<CadastroCliFor>().AsQueryable();
 			return this.GetCadastroCliForByEntitySearchNoAssociations(searchDefinition);
 		}
 
