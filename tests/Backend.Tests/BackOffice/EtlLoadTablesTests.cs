@@ -150,5 +150,17 @@ namespace Backend.Tests.BackOffice
             var rows = Run(folder, "LjEtlCestNcm.LjEtlCestNcmDomainService", "query GetTabelaLxCest");
             Assert.Contains("\"FiltroRep\": \"ID_TABELA_LX_CEST=         7\"", rows);
         }
+
+        [Fact]
+        public void StateRegistrationRowsOfLongIdsCarryTheirReplicationKey()
+        {
+            var folder = MonoProgram.NewFolder();
+            Database(folder, "POS9522", "036_BeltaroPOS9522EDM",
+                "INSERT INTO CADASTRO_CLI_FOR_IE_ST (ID, IE_ST, UF) VALUES (1234567, '123', 'SC')");
+
+            // Ids are random positive ints (OnAfterAdd); STR four characters wide gave "ID=****", which no repository entry matches.
+            var rows = Run(folder, "LjEtlCadastroCliForIeSt.LjEtlCadastroCliForIeStDomainService", "query GetCadastroCliForIeSt");
+            Assert.Contains("\"FiltroRep\": \"ID=1234567\"", rows);
+        }
     }
 }
