@@ -150,10 +150,6 @@ namespace Integrador
                 {
                     return true;
                 }
-                if (index >= linha.Length)
-                {
-                    break;
-                }
                 index = linha.IndexOf(identificador, index + 1, StringComparison.CurrentCultureIgnoreCase);
             }
             return false;
