@@ -10,6 +10,9 @@ using System.Xml.Serialization;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
+	using SolsaDex.EDM;
+	using Beltaro.POS9531.EDM;
+
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
 	{
 		/// <summary>
