@@ -131,11 +131,9 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
                     // path assumes a SQL Server store connection; type, size and precision of the
                     // original parameters are left to SqlClient inference.
                     cmd.Parameters.AddRange(parametros.Select(sl => new System.Data.SqlClient.SqlParameter(sl.Name, sl.Value)).ToArray());
-                    // The command timeout is copied from the connection timeout, not from the
-                    // context CommandTimeout set to int.MaxValue in CreateObjectContext, so a long
-                    // search can time out here even though the same query through the context
-                    // would not.
-                    cmd.CommandTimeout = ((ObjectContext)this.ObjectContext).Connection.ConnectionTimeout;
+                    // The command timeout is copied from the context CommandTimeout, so this
+                    // search gets the same timeout as the same query run through the context.
+                    cmd.CommandTimeout = ((ObjectContext)this.ObjectContext).CommandTimeout ?? cmd.CommandTimeout;
                     cmd.CommandText = query;
                     // CloseConnection closes the store connection when the reader is disposed,
                     // even if the caller had opened it; the finally block below only closes when
