@@ -120,10 +120,36 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 		private string _TabelaRep;
 
 		/// <summary>
-		/// Auto-property. Unlike CorProduto it has no normalisation, validation or change
-		/// notification, so assigning it raises no data-member events.
+		/// Key column. Like CorProduto it is normalised, validated and raises data-member events
+		/// when assigned.
 		/// </summary>
-		public string Produto {get;set;}
+		[BeltaroRequired(ErrorMessage="RequiredMessage", ForceAlways=false)]
+		[DataMember(IsRequired=true, Name="Produto", EmitDefaultValue=true)]
+		[Key()]
+		[XmlAttribute()]
+		[Editable(true)]
+		[BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="W_ETL_ESTOQUE_PRODUTO.PRODUTO")]
+		[RoundtripOriginal()]
+		public string Produto
+		{
+			get
+			{
+				if (_Produto.IsNullOrEmpty()) _Produto = String.Empty;
+				return _Produto;
+			}
+			set
+			{
+				if ((_Produto) != (value))
+				{
+					ValidateProperty("Produto", value);
+					this.RaiseDataMemberChanging("Produto");
+                    
+					_Produto = value;
+                    
+					this.RaiseDataMemberChanged("Produto");
+				}
+			}
+		}
 
 		[BeltaroRequired(ErrorMessage="RequiredMessage", ForceAlways=false)]
 		[Display(Name="Cor Produto", Description="", Order=1, AutoGenerateField=true, GroupName="", ResourceType=null)]
