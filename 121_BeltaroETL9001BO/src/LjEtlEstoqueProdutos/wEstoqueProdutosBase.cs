@@ -310,7 +310,28 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
     	/// <summary>
         /// Gets or sets the 'Produto' value.
         /// </summary>
-		public string Produto { get; set; }
+        [DataMember(Name = "Produto", IsRequired = true, EmitDefaultValue = true)]
+        [XmlAttribute]
+        [RoundtripOriginal()]
+        [Editable(true)]
+        [Key()]
+        public string Produto
+        {
+            get
+            {
+				return _Produto;
+            }
+            set
+            {
+				if ((_Produto != value))
+				{
+                    this.ValidateProperty("Produto", value);
+					this.RaiseDataMemberChanging("Produto");
+					_Produto = value;
+					this.RaiseDataMemberChanged("Produto");
+				}
+            }
+        }
         
     	/// <summary>
         /// Gets or sets the 'CorProduto' value.
