@@ -107,7 +107,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 
 			// Headers are matched by code, ignoring trailing spaces and letter case, so codes that
 			// differ only in this way count as the same header.
-			var sugestoesBuscadas = context.ESTOQUE_SUGESTAO_TRANSFERENCIA.Where(e => e.SUGESTAO_TRANSFERENCIA.TrimEnd().Equals(estoqueSugestaoProduto.SugestaoTransferencia.TrimEnd(), StringComparison.CurrentCultureIgnoreCase)).FirstOrDefault();
+			var codigoSugestao = estoqueSugestaoProduto.SugestaoTransferencia.TrimEnd().ToUpper();
+			var sugestoesBuscadas = context.ESTOQUE_SUGESTAO_TRANSFERENCIA.Where(e => e.SUGESTAO_TRANSFERENCIA.TrimEnd().ToUpper() == codigoSugestao).FirstOrDefault();
 			if(sugestoesBuscadas.IsNullOrEmpty()){
 				try{
 				// The new header copies every field from the first item of
