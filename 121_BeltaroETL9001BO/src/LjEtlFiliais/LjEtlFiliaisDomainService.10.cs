@@ -164,6 +164,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 			                   	};
 
 			var result = query.Skip(skip).Take(take);
+			LojasVarejo.OnSearching(ref result, true, entitySearch);
 			return result;
 		}
 
