@@ -16,7 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         
         /// <summary>
         /// This only delegates to GetLojasVarejo. Because its own name is in that method's
-        /// operation list, the authorization check still runs when it is called directly.
+        /// operation list, the check there is skipped and the framework checks the attributes here.
         /// </summary>
         [LojasVarejoQueryCustomAuthorizationAuto()]
         [LojasVarejoQueryCustomAuthorization()]
@@ -86,8 +86,8 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         }
         
         /// <summary>
-        /// This only delegates to GetLojaTerminais, which performs the authorization check for this
-        /// operation name as well.
+        /// This only delegates to GetLojaTerminais; for this operation name the framework checks
+        /// the attributes above, so the check there is skipped.
         /// </summary>
         [LojaTerminaisQueryCustomAuthorizationAuto()]
         [QueryAttribute(HasSideEffects = false)]
