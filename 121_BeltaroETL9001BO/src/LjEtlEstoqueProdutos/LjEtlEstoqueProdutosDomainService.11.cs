@@ -11,6 +11,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
+    using POS9531 = global::Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

@@ -17,6 +17,7 @@ using System.Data.OleDb;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
+    using POS9531 = global::Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         /// <summary>

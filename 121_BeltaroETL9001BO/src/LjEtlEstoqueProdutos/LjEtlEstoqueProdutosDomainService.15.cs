@@ -15,6 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
+	using POS9531 = global::Beltaro.POS9531.EDM.POS9531;
 	
 	// EntitySet DomainService class.
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext

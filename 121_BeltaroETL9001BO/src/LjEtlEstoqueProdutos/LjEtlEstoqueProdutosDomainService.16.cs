@@ -11,6 +11,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
+    using POS9531 = global::Beltaro.POS9531.EDM.POS9531;
     #region <<< LjEtlEstoqueProdutosDomainService >>>
 
     /// <summary>

@@ -19,6 +19,7 @@ using Beltaro.POS9531.EDM;
 
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
+    using POS9531 = global::Beltaro.POS9531.EDM.POS9531;
                     // Implements application logic using the POS9531 context.
     [EnableClientAccess()]
     [LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]	/* Serviço de OO */
