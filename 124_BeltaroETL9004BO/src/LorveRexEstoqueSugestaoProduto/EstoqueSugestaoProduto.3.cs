@@ -479,7 +479,8 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
             // may come padded. An empty char array passed to TrimEnd removes whitespace. This
             // dereferences the entity, so a non-EstoqueSugestaoProduto or a null key throws here,
             // outside the try.
-            var existe = context.ESTOQUE_SUGESTAO_TRANSFERENCIA.Where(it => it.SUGESTAO_TRANSFERENCIA.TrimEnd(new char[] { }).Equals(estoqueSugestaoProduto.SugestaoTransferencia.TrimEnd(new char[] { }), StringComparison.CurrentCultureIgnoreCase)).FirstOrDefault();
+            var codigoSugestao = estoqueSugestaoProduto.SugestaoTransferencia.TrimEnd(new char[] { }).ToUpper();
+            var existe = context.ESTOQUE_SUGESTAO_TRANSFERENCIA.Where(it => it.SUGESTAO_TRANSFERENCIA.TrimEnd(new char[] { }).ToUpper() == codigoSugestao).FirstOrDefault();
 
             // The parent suggestion is inserted only when no row matches. An existing parent is
             // never updated from the incoming list.
