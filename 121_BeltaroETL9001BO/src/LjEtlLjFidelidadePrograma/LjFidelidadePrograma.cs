@@ -109,13 +109,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma {
             // Only points whose CodFidelidadePrograma equals this programme's key take part.
             var ixrano = context.GetLjFidelidadePontoNoAssociations().Where(entity2 => entity2.CodFidelidadePrograma == CodFidelidadePrograma).AsQueryable();
 
-            // Each point is paired with each matching change-log entry. A point is kept when its
-            // DataParaTransferencia is at or after that entry's DataHoraCriacao. If no entry
-            // matches, the list ends up empty. There is no distinct step, so a point that passes
-            // against two entries appears twice.
+            // Each point is checked against the matching change-log entries. A point is kept when its
+            // DataParaTransferencia is at or after some entry's DataHoraCriacao. If no entry
+            // matches, the list ends up empty. A point that passes against several entries
+            // appears once.
             var result = (from entity3 in ixrano
-                          from entity4 in respositorio
-                          where entity3.DataParaTransferencia >= entity4.DataHoraCriacao
+                          where respositorio.Any(entity4 => entity3.DataParaTransferencia >= entity4.DataHoraCriacao)
                           select entity3).AsQueryable();
 
             // ToArray runs the query now, so the list does not depend on the context staying open.
