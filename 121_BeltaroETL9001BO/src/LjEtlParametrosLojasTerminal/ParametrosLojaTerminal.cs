@@ -432,7 +432,7 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
             // The comparison trims trailing whitespace on both sides, because TrimEnd with an
             // empty array trims whitespace, and it ignores case. For example, "Moeda  " matches a
             // definition stored as "MOEDA". This is looser than the exact match used on export.
-            var parametros = context.PARAMETROS.Where(it => it.PARAMETRO.TrimEnd(new char[] { }).Equals(parametro.TrimEnd(new char[] { }), StringComparison.CurrentCultureIgnoreCase)).FirstOrDefault();
+            var parametros = context.PARAMETROS.Where(it => it.PARAMETRO.TrimEnd(new char[] { }).ToUpper() == parametro.TrimEnd(new char[] { }).ToUpper()).FirstOrDefault();
             
             // A setting whose parameter is not defined in PARAMETROS is discarded instead of being
             // imported as an orphan row.
