@@ -195,10 +195,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                     cmd.Parameters.AddRange(listPar.Select(sl => new SqlParameter(sl.Name, sl.Value)).ToArray());
                     cmd.CommandTimeout = _context.Connection.ConnectionTimeout;
                     cmd.CommandText = commandText;
-                    // CloseConnection closes the connection when the reader is disposed, even if
-                    // it was already open on entry; the finally block below only closes it when
-                    // this method opened it.
-                    using (DbDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection))
+                    // Disposing the reader leaves the connection open; the finally block below
+                    // only closes it when this method opened it.
+                    using (DbDataReader reader = cmd.ExecuteReader())
                     {
                         this.Read<T>(reader, listItem);                        
                     }
