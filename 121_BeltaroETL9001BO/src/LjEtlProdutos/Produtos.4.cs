@@ -215,7 +215,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                                                                                 {
                                                                                     FILTRO = rg0.Key.FiltroRep,
                                                                                     TABELA = rg0.Key.TabelaRep
-                                                                                }).Take(resultIndex),
+                                                                                }).Take(skip + resultIndex),
                                                 entityProduto => new
                                                 {
                                                     FiltroRep = "PRODUTO=" + entityProduto.PRODUTO,
@@ -329,7 +329,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                 // Skip, because LINQ to Entities requires an ordered sequence before Skip. The
                 // queue rows are grouped by filter and table, so a product queued several
                 // times appears once, even under two different ID_ETL_TIPO values. The inner
-                // Take(resultIndex) limits the number of queue groups joined before this outer
+                // Take(skip + resultIndex) limits the number of queue groups joined before this outer
                 // paging runs. The join matches a queue row only when FILTRO equals "PRODUTO="
                 // plus the product code and TABELA is "PRODUTOS". For example, product "12"
                 // matches the filter "PRODUTO=12" and no other.
@@ -449,6 +449,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                               VariaCustoTam = entityProduto.VARIA_CUSTO_TAM,
                               VariaPrecoCor = entityProduto.VARIA_PRECO_COR,
                               VariaPrecoTam = entityProduto.VARIA_PRECO_TAM,
+                              FiltroRep = "PRODUTO=" + entityProduto.PRODUTO,
+                              TabelaRep = "PRODUTOS"
                           });
                 }
             }
