@@ -1083,7 +1083,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
             // TrimEnd with an empty char array trims trailing white space, and the match is
             // case-insensitive, so padded or differently cased codes still find the product.
             var _produtos = context.PRODUTOS
-                .Where(it => it.PRODUTO.TrimEnd(new char[] { }).Equals(product.TrimEnd(new char[] { }), StringComparison.CurrentCultureIgnoreCase))
+                .Where(it => it.PRODUTO.TrimEnd(new char[] { }).ToUpper() == product.TrimEnd(new char[] { }).ToUpper())
                 .FirstOrDefault();
             
             // A missing product means a price for it would be orphaned, so the import is refused
