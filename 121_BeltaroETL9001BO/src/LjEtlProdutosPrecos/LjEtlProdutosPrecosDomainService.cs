@@ -141,7 +141,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
                 domainService.IsSecure = this.IsSecure;
                 foreach (var entityChange in entityChanges.Where(e => e.Mark == "serviceContext0").ToList())
                 {
-                    domainService.AddCustomChanges(entityChange.Entity, entityChange.Original, operation);
+                    domainService.AddCustomChanges(entityChange.Entity, entityChange.Original, entityChange.Operation);
                     domainService.SaveCustomChanges();
                     if (operation == ChangeOperation.Insert)
                         entityChange.RefreshKeys();
