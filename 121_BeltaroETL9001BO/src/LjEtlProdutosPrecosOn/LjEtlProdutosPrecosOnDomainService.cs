@@ -71,8 +71,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
                 {
                     // Parameters are rebuilt as SqlParameter, which ties this path to SQL Server.
                     cmd.Parameters.AddRange(parameters.Select(sl => new SqlParameter(sl.Name, sl.Value)).ToArray());
-                    // The connection timeout in seconds is reused as the command timeout.
-                    cmd.CommandTimeout = ObjectContext.Connection.ConnectionTimeout;
+                    // The context's command timeout is used when set; otherwise the command default stays.
+                    cmd.CommandTimeout = ObjectContext.CommandTimeout ?? cmd.CommandTimeout;
                     cmd.CommandText = sql;
 
                     // CloseConnection closes the store connection when the reader is disposed,
