@@ -817,7 +817,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
                 // combinations, so one record changed many times is exported once.
                 var qRepositorioFiltrado =
                     from entityA0 in context.LJ_ETL_REPOSITORIO
-                    where entityA0.TABELA == "PRODUTOS_PREÇO" &&
+                    where entityA0.TABELA == "PRODUTOS_PRECOS" &&
                     entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                     entityA0.VERSAO == versao
                     orderby entityA0.ID
@@ -857,9 +857,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
                 // Produto is read by reflection as a string, and TrimEnd is called on it below, so
                 // a null value throws there.
                 var codigoProduto = (string)entity.GetPropertyValue("Produto");
-                // The match ignores trailing spaces on both sides and ignores case under the
-                // current culture, so padded and unpadded codes are treated as the same product.
-                var produto = ctx.PRODUTOS.Where(it => it.PRODUTO.TrimEnd().Equals(codigoProduto.TrimEnd(), StringComparison.CurrentCultureIgnoreCase)).FirstOrDefault();
+                // The match ignores trailing spaces on both sides and ignores case in the
+                // comparison, so padded and unpadded codes are treated as the same product.
+                var produto = ctx.PRODUTOS.Where(it => it.PRODUTO.TrimEnd().ToUpper() == codigoProduto.TrimEnd().ToUpper()).FirstOrDefault();
 
                 // Throws DomainException when no product is found. The message says
                 // PRODUTOS_PRECOS cannot be updated because PRODUTOS does not exist.
