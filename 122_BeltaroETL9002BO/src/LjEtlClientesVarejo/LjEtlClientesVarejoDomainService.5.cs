@@ -114,6 +114,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
         /// whether associations are loaded.
         /// </summary>
         [Query(HasSideEffects = true)]
+        [ClientesVarejoQueryCustomAuthorization]
         public IQueryable<ClientesVarejo> GetClientesVarejoByEntitySearchId(Guid entitySearchId)
         {
 
