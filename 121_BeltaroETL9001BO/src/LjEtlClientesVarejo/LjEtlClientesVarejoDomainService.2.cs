@@ -146,9 +146,9 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
                     cmd.Parameters.AddRange(sqlParams.Select(sl => new SqlParameter(sl.Name, sl.Value)).ToArray());
                     cmd.CommandTimeout = ObjectContext.CommandTimeout ?? ObjectContext.Connection.ConnectionTimeout;
                     cmd.CommandText = sql;
-                    // CloseConnection closes the store connection when the reader is disposed,
-                    // including one that was already open on entry.
-                    using (DbDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection))
+                    // Disposing the reader leaves the connection open; the finally block below
+                    // only closes it when this method opened it.
+                    using (DbDataReader reader = cmd.ExecuteReader())
                     {
                         listItem = new List<ClientesVarejo>();
                         this.Read(reader, listItem);

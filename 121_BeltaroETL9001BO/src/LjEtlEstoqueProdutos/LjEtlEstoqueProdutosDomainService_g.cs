@@ -136,10 +136,9 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
                     // search gets the same timeout as the same query run through the context.
                     cmd.CommandTimeout = ((ObjectContext)this.ObjectContext).CommandTimeout ?? cmd.CommandTimeout;
                     cmd.CommandText = query;
-                    // CloseConnection closes the store connection when the reader is disposed,
-                    // even if the caller had opened it; the finally block below only closes when
-                    // this method opened it.
-                    using (System.Data.Common.DbDataReader reader = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection))
+                    // Disposing the reader leaves the connection open; the finally block below
+                    // only closes it when this method opened it.
+                    using (System.Data.Common.DbDataReader reader = cmd.ExecuteReader())
                     {
                         Read(reader, lista);
                     }

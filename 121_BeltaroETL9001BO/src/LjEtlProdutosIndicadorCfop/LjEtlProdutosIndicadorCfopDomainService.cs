@@ -559,7 +559,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
                     cmd.CommandText = commandText;
                
                     // Iterates the itens returned
-                    using (DbDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection))
+                    using (DbDataReader reader = cmd.ExecuteReader())
                     {
                         Read(reader, listItem);                        
                     }

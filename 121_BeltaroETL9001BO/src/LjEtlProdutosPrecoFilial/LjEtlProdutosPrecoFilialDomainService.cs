@@ -127,7 +127,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
                     dCommand.CommandText = esqlQuery;
 
                     //Lê o comando, e joga o resultado em uma lista personalizada de entidade.
-                    using (DbDataReader reader = dCommand.ExecuteReader(CommandBehavior.CloseConnection))
+                    using (DbDataReader reader = dCommand.ExecuteReader())
                         Read(reader, listItem);
                 }
             }

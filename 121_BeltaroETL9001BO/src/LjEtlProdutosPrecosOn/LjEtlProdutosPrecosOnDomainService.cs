@@ -75,9 +75,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
                     cmd.CommandTimeout = ObjectContext.CommandTimeout ?? cmd.CommandTimeout;
                     cmd.CommandText = sql;
 
-                    // CloseConnection closes the store connection when the reader is disposed,
-                    // even if it was open before this call.
-                    using (var reader = cmd.ExecuteReader(CommandBehavior.CloseConnection))
+                    // Disposing the reader leaves the connection open; the finally block below
+                    // only closes it when this method opened it.
+                    using (var reader = cmd.ExecuteReader())
                         Read(reader, list);
                 }
             }
