@@ -193,7 +193,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                     // always built as SqlParameter, so the store connection is expected to be SQL
                     // Server.
                     cmd.Parameters.AddRange(listPar.Select(sl => new SqlParameter(sl.Name, sl.Value)).ToArray());
-                    cmd.CommandTimeout = _context.Connection.ConnectionTimeout;
+                    cmd.CommandTimeout = _context.CommandTimeout ?? cmd.CommandTimeout;
                     cmd.CommandText = commandText;
                     // Disposing the reader leaves the connection open; the finally block below
                     // only closes it when this method opened it.

@@ -555,7 +555,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
                 using (var cmd = dbconn.CreateCommand())
                 {
                     cmd.Parameters.AddRange(parameters.Select(sl => new SqlParameter(sl.Name, sl.Value)).ToArray());
-                    cmd.CommandTimeout = ObjectContext.Connection.ConnectionTimeout;
+                    cmd.CommandTimeout = ObjectContext.CommandTimeout ?? cmd.CommandTimeout;
                     cmd.CommandText = commandText;
                
                     // Iterates the itens returned

@@ -123,7 +123,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
                     // Adiciona o parâmetro
                     dCommand.Parameters.AddRange(parameters.Select(sl => new SqlParameter(sl.Name, sl.Value)).ToArray());
 
-                    dCommand.CommandTimeout = this.ObjectContext.Connection.ConnectionTimeout; // Utilizado para não ser estourado o tempo máximo de execução.
+                    dCommand.CommandTimeout = this.ObjectContext.CommandTimeout ?? dCommand.CommandTimeout; // Utilizado para não ser estourado o tempo máximo de execução.
                     dCommand.CommandText = esqlQuery;
 
                     //Lê o comando, e joga o resultado em uma lista personalizada de entidade.
