@@ -1247,9 +1247,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
 
 			String product = (String)entity.GetPropertyValue("Produto");
 			// TrimEnd with an empty char array removes trailing whitespace. Codes are compared
-			// without trailing spaces and ignoring case under the current culture, so "ABC  "
-			// matches "abc".
-			PRODUTOS RepMapParent = context.PRODUTOS.Where(it =>  (it.PRODUTO.TrimEnd(new char[] { }).Equals(product.TrimEnd(new char[] { }), StringComparison.CurrentCultureIgnoreCase))).FirstOrDefault();
+			// without trailing spaces and ignoring case, so "ABC  " matches "abc".
+			PRODUTOS RepMapParent = context.PRODUTOS.Where(it =>  (it.PRODUTO.TrimEnd(new char[] { }).ToUpper() == product.TrimEnd(new char[] { }).ToUpper())).FirstOrDefault();
 
 			// Only existence is checked. The PRODUTOS row found is not used afterwards.
 			if (RepMapParent.IsNullOrEmpty())

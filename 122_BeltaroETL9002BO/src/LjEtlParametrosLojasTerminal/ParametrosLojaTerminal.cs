@@ -428,10 +428,10 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojasTerminal
             bool result = true;
 
             ExtendedPOS9502 contextPOS9502 = new ExtendedPOS9502();
-            // Trailing spaces are trimmed on both sides and case is ignored under the current
-            // culture. A padded stored value such as "ABC   " therefore matches "abc". Only
-            // existence is checked; the row itself is not used.
-            var parametro = contextPOS9502.PARAMETROS.Where(it => it.PARAMETRO.TrimEnd().Equals(this.Parametro.TrimEnd(), StringComparison.CurrentCultureIgnoreCase)).FirstOrDefault();
+            // Trailing spaces are trimmed on both sides and case is ignored. A padded stored
+            // value such as "ABC   " therefore matches "abc". Only existence is checked; the row
+            // itself is not used.
+            var parametro = contextPOS9502.PARAMETROS.Where(it => it.PARAMETRO.TrimEnd().ToUpper() == this.Parametro.TrimEnd().ToUpper()).FirstOrDefault();
             if (parametro.IsNullOrEmpty())
             {
                 result = false;
@@ -459,7 +459,7 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojasTerminal
 
             // Uses the same trailing-space and case-insensitive match as OnValidatingChanges, so
             // both paths accept and reject the same parameter names.
-            parametro = context.PARAMETROS.Where(it => it.PARAMETRO.TrimEnd().Equals(parametrosLojaTerminal.Parametro.TrimEnd(), StringComparison.CurrentCultureIgnoreCase)).FirstOrDefault();
+            parametro = context.PARAMETROS.Where(it => it.PARAMETRO.TrimEnd().ToUpper() == parametrosLojaTerminal.Parametro.TrimEnd().ToUpper()).FirstOrDefault();
             if (parametro.IsNullOrEmpty())
             {
                 entity = null;
