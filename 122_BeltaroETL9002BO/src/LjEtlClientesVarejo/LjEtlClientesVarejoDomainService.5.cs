@@ -145,6 +145,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
         }
 
         [Query(HasSideEffects = true)]
+        [ClientesVarejoQueryCustomAuthorization]
         public IQueryable<ClientesVarejo> GetClientesVarejoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
 
