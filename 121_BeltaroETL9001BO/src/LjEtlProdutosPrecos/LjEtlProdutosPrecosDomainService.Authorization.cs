@@ -55,9 +55,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 		[Delete]
 		public void DeletewProdutosPrecoLog(wProdutosPrecoLog entity)
 		{
-			// Same rule as the insert. A check that passed earlier on this instance lets the
-			// delete through without checking again.
-			if (!this.IsSecure) 
+			// Unlike the insert, the delete is checked on every direct call, whatever checks
+			// passed earlier on this instance.
 			{
 				// A dispatched call has already had its attributes evaluated by the framework.
 				// Only direct calls from other code fall through to the manual check.
