@@ -152,6 +152,23 @@ namespace Backend.Tests.BackOffice
         }
 
         [Fact]
+        public void PriceExportHandsOnThePriceTheRepositoryQueued()
+        {
+            var folder = MonoProgram.NewFolder();
+            Database(folder, "POS9531", "148_BeltaroPOS9531EDM",
+                "INSERT INTO PRODUTOS_PRECOS (CODIGO_TAB_PRECO, PRODUTO, PRECO1) VALUES ('01', 'P1', 10), ('01', 'P2', 20)",
+                "INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, DATA_HORA_CRIACAO, VERSAO) VALUES " +
+                "(1, 'PRODUTOS_PRECOS', 'CODIGO_TAB_PRECO=01{#}PRODUTO=P2', 1, 0, '2026-02-01 10:00:00', '7')");
+
+            // The export's search: not a load, the repository's read time and version, and a page size.
+            var exporting = StoreMovementsTests.Searches(StoreMovementsTests.Search("Exporting", false, "CARGA", "==", false,
+                "DATA_HORA_CRIACAO", "==", new DateTime(2026, 2, 2), "VERSAO", "==", "7", "PAGINACAO_TAKE", "==", 100));
+            var export = Run(folder, "LjEtlProdutosPrecosOn.LjEtlProdutosPrecosOnDomainService", "query GetProdutosPrecosByEntitySearchNoAssociations " + exporting);
+            Assert.Contains("\"Produto\": \"P2\"", export);
+            Assert.DoesNotContain("P1", export);
+        }
+
+        [Fact]
         public void StateRegistrationRowsOfLongIdsCarryTheirReplicationKey()
         {
             var folder = MonoProgram.NewFolder();
