@@ -43,12 +43,12 @@ namespace Beltaro.OmniPOS
         /// </summary>
         public static string Right(this string value, string search)
         {
-            int num = -1;
+            int lastIndex = -1;
             
-            while (value.IndexOf(search, num + 1) >= 0)
-                num = value.IndexOf(search, num + 1);
+            while (value.IndexOf(search, lastIndex + 1) >= 0)
+                lastIndex = value.IndexOf(search, lastIndex + 1);
             
-            return num < 0 || num + search.Length >= value.Length ? "" : value.Substring(num + search.Length);
+            return lastIndex < 0 || lastIndex + search.Length >= value.Length ? "" : value.Substring(lastIndex + search.Length);
         }
         
         /// <summary>The path ending in one backslash (C:\Pos gives C:\Pos\); null gives "".</summary>
@@ -94,12 +94,12 @@ namespace Beltaro.OmniPOS
             int startIndex = value.IndexOf(searchBegin, StringComparison.CurrentCultureIgnoreCase);
             if (startIndex < 0)
                 return "";
-            int num = value.IndexOf(searchEnd, startIndex + searchBegin.Length, StringComparison.CurrentCultureIgnoreCase);
-            if (num < 0)
+            int endIndex = value.IndexOf(searchEnd, startIndex + searchBegin.Length, StringComparison.CurrentCultureIgnoreCase);
+            if (endIndex < 0)
                 return "";
-            return startIndex < 0 || num < 0 || num <= startIndex
+            return startIndex < 0 || endIndex < 0 || endIndex <= startIndex
                 ? ""
-                : value.Substring(startIndex + searchBegin.Length, num - startIndex - searchBegin.Length);
+                : value.Substring(startIndex + searchBegin.Length, endIndex - startIndex - searchBegin.Length);
         }
         
         /// <summary>
@@ -109,27 +109,27 @@ namespace Beltaro.OmniPOS
         public static string Extract(this string value, string searchBegin, string searchEnd, int occurrence)
         {
             int count = 0;
-            string str = "";
-            int num2;
+            string result = "";
+            int endIndex;
             var startIndex = value.IndexOf(searchBegin, StringComparison.CurrentCultureIgnoreCase);
             if (startIndex < 0)
                 return "";
-            if ((num2 = value.IndexOf(searchEnd, startIndex + searchBegin.Length, StringComparison.CurrentCultureIgnoreCase)) < 0)
+            if ((endIndex = value.IndexOf(searchEnd, startIndex + searchBegin.Length, StringComparison.CurrentCultureIgnoreCase)) < 0)
                 return "";
-            while (startIndex >= 0 && num2 >= 0 && num2 > startIndex)
+            while (startIndex >= 0 && endIndex >= 0 && endIndex > startIndex)
             {
                 ++count;
                 if (occurrence == count)
                 {
-                    str = value.Substring(startIndex + searchBegin.Length, num2 - startIndex - searchBegin.Length);
+                    result = value.Substring(startIndex + searchBegin.Length, endIndex - startIndex - searchBegin.Length);
                     break;
                 }
-                if ((startIndex = value.IndexOf(searchBegin, num2 + searchEnd.Length, StringComparison.CurrentCultureIgnoreCase)) >= 0 &&
-                    (num2 = value.IndexOf(searchEnd, startIndex + searchBegin.Length, StringComparison.CurrentCultureIgnoreCase)) >= 0)
+                if ((startIndex = value.IndexOf(searchBegin, endIndex + searchEnd.Length, StringComparison.CurrentCultureIgnoreCase)) >= 0 &&
+                    (endIndex = value.IndexOf(searchEnd, startIndex + searchBegin.Length, StringComparison.CurrentCultureIgnoreCase)) >= 0)
                     continue;
                 break;
             }
-            return str;
+            return result;
         }
         
         /// <summary>
@@ -141,8 +141,8 @@ namespace Beltaro.OmniPOS
             if (s == null || width <= s.Length)
                 return s;
             
-            var num = width - s.Length;
-            return s.PadLeft(s.Length + num / 2, c).PadRight(width, c);
+            var padding = width - s.Length;
+            return s.PadLeft(s.Length + padding / 2, c).PadRight(width, c);
         }
         
         /// <summary>
@@ -251,28 +251,28 @@ namespace Beltaro.OmniPOS
             if (cnpj.Length < 14 || numCNPJ == 0)
                 return false;
             
-            var num1 = 0;
-            var num2 = 0;
-            var num3 = 1;
+            var firstSum = 0;
+            var secondSum = 0;
+            var position = 1;
             
-            foreach (var ch in cnpj.ToString().Left(12).ToCharArray())
+            foreach (var ch in cnpj.Left(12).ToCharArray())
             {
                 if (int.Parse(ch.ToString()) == 0 && ch.ToString() != "0")
                     return false;
                 
-                // For positions 1..12 these give weights 5,4,3,2,9,8,7,6,5,4,3,2 for num1 and
-                // 6,5,4,3,2,9,8,7,6,5,4,3 for num2.
-                num1 += ((num3 < 5 ? 6 : 14) - num3) * int.Parse(ch.ToString());
-                num2 += ((num3 < 6 ? 7 : 15) - num3) * int.Parse(ch.ToString());
-                ++num3;
+                // For positions 1..12 these give weights 5,4,3,2,9,8,7,6,5,4,3,2 for firstSum and
+                // 6,5,4,3,2,9,8,7,6,5,4,3 for secondSum.
+                firstSum += ((position < 5 ? 6 : 14) - position) * int.Parse(ch.ToString());
+                secondSum += ((position < 6 ? 7 : 15) - position) * int.Parse(ch.ToString());
+                ++position;
             }
             
-            var num4 = num1 % 11;
+            var firstRemainder = firstSum % 11;
             // The first check digit enters the second sum with weight 2.
-            var num5 = (num2 + 2 * (num4 < 2 ? 0 : 11 - num4)) % 11;
+            var secondRemainder = (secondSum + 2 * (firstRemainder < 2 ? 0 : 11 - firstRemainder)) % 11;
             
-            return string.Concat((num4 < 2 ? 0 : 11 - num4).ToString()) +
-                   (num5 < 2 ? 0 : 11 - num5).ToString() == cnpj.ToString().Right(2);
+            return (firstRemainder < 2 ? 0 : 11 - firstRemainder).ToString() +
+                   (secondRemainder < 2 ? 0 : 11 - secondRemainder).ToString() == cnpj.Right(2);
         }
         
         public static bool IsValidCEP(this string CEP)
@@ -484,21 +484,21 @@ namespace Beltaro.OmniPOS
         /// </summary>
         public static int At(this string value, string findString, int occurs)
         {
-            int num1 = -1;
-            int num2 = 0;
+            int position = -1;
+            int matches = 0;
             for (int index = 0; index < value.Length; ++index)
             {
                 if (index + findString.Length <= value.Length && value.Substring(index, findString.Length) == findString)
                 {
-                    ++num2;
-                    if (num2 == occurs)
+                    ++matches;
+                    if (matches == occurs)
                     {
-                        num1 = index;
+                        position = index;
                         break;
                     }
                 }
             }
-            return num1;
+            return position;
         }
         public static int Rat(this string value, string findString)
         {
@@ -510,21 +510,21 @@ namespace Beltaro.OmniPOS
         /// </summary>
         public static int Rat(this string value, string findString, int occurs)
         {
-            int num1 = -1;
-            int num2 = 0;
+            int position = -1;
+            int matches = 0;
             for (int index = value.Length; index >= 0; --index)
             {
                 if (index - findString.Length >= 0 && value.Substring(index - findString.Length, findString.Length) == findString)
                 {
-                    ++num2;
-                    if (num2 == occurs)
+                    ++matches;
+                    if (matches == occurs)
                     {
-                        num1 = index - findString.Length;
+                        position = index - findString.Length;
                         break;
                     }
                 }
             }
-            return num1;
+            return position;
         }
         
         public static string RemoveSpaces(this string text)
