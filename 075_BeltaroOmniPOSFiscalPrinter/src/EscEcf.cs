@@ -1437,9 +1437,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         // zero-based, and only "sangria" gets "-". Example: "1|Sangria|2|Suprimento|" gives
         // "00,-,Sangria" and "01,+,Suprimento".
         string title = str.Substring(str.At("|", 1) + 1, str.At("|", 2) - (str.At("|", 1) + 1));
-        int num = 0;
-        int.TryParse(str.Left(str.At("|", 1)), out num);
-        NonFiscalTitles.Add(string.Format("{0:00},{1},{2}", num - 1, (title.ToLower() == "sangria" ? "-" : "+"), title));
+        int number = 0;
+        int.TryParse(str.Left(str.At("|", 1)), out number);
+        NonFiscalTitles.Add(string.Format("{0:00},{1},{2}", number - 1, (title.ToLower() == "sangria" ? "-" : "+"), title));
         str = str.Right(str.Length - (str.At("|", 2) + 1));
       }
 
@@ -1460,15 +1460,15 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         {
           if (!(valueRet.Length > 1))
             break;
-          int num1 = 0;
-          int num2 = 0;
+          int counter = 0;
+          int valueInCents = 0;
           // Records are "id|counter|cents". Example: "|01|5|1250|..." gives counter 5 and value
           // 12.50. The remainder is cut at the record's last "|" so the next record also starts
           // with "|".
-          int.TryParse(valueRet.Substring(valueRet.At("|", 2) + 1, valueRet.At("|", 3) - (valueRet.At("|", 2) + 1)), out num1);
-          int.TryParse(valueRet.Substring(valueRet.At("|", 3) + 1, valueRet.At("|", 4) - (valueRet.At("|", 3) + 1)), out num2);
-          NonFiscalCounters.Add(num1);
-          NonFiscalValues.Add((decimal)num2 / 100);
+          int.TryParse(valueRet.Substring(valueRet.At("|", 2) + 1, valueRet.At("|", 3) - (valueRet.At("|", 2) + 1)), out counter);
+          int.TryParse(valueRet.Substring(valueRet.At("|", 3) + 1, valueRet.At("|", 4) - (valueRet.At("|", 3) + 1)), out valueInCents);
+          NonFiscalCounters.Add(counter);
+          NonFiscalValues.Add((decimal)valueInCents / 100);
           valueRet = valueRet.Right(valueRet.Length - valueRet.At("|", 4));
         }
       }
@@ -1504,11 +1504,11 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         // Records are "index|name|flag|", and the name is the second field. The cut one char past
         // the third "|" drops a one-char flag and leaves the next record starting with "|".
         // Example: "|1|Dinheiro|0|2|Cartao|1|" yields "Dinheiro", then "Cartao".
-        string str1 = str.Substring(str.At("|", 2) + 1, str.At("|", 3) - (str.At("|", 2) + 1));
+        string paymentName = str.Substring(str.At("|", 2) + 1, str.At("|", 3) - (str.At("|", 2) + 1));
         str = str.Right(str.Length - (str.At("|", 3) + 2));
         // The text decoded as code page 850 is turned back into those bytes and reread as
         // ISO-8859-1.
-        PaymentTypes.Add(Encoding.GetEncoding("iso-8859-1").GetString(Encoding.GetEncoding(850).GetBytes(str1)));
+        PaymentTypes.Add(Encoding.GetEncoding("iso-8859-1").GetString(Encoding.GetEncoding(850).GetBytes(paymentName)));
         // Stops when less than one full record remains.
         if (!(str.Length > 1 && str.At("|", 3) > 0) || str.At("|", 3) + 2 > str.Length)
           break;
@@ -1530,11 +1530,11 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         {
           if (!(valueRet.Length > 1))
             break;
-          int num = 0;
-          int.TryParse(valueRet.Substring(valueRet.At("|", 2) + 1, valueRet.At("|", 3) - (valueRet.At("|", 2) + 1)), out num);
+          int valueInCents = 0;
+          int.TryParse(valueRet.Substring(valueRet.At("|", 2) + 1, valueRet.At("|", 3) - (valueRet.At("|", 2) + 1)), out valueInCents);
           // Records are "id|cents|" read with a leading "|". Example: "|1|1500|2|300|" gives
           // 15.00, then 3.00.
-          PaymentValues.Add((decimal)num / 100);
+          PaymentValues.Add((decimal)valueInCents / 100);
           valueRet = valueRet.Right(valueRet.Length - valueRet.At("|", 3));
         }
       }
@@ -1587,11 +1587,11 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         {
           if (!(valueRet.Length > 1))
             break;
-          int num = 0;
+          int counter = 0;
           // Counters are "index|counter|" records read with a leading "|", as for the payment
           // values.
-          int.TryParse(valueRet.Substring(valueRet.At("|", 2) + 1, valueRet.At("|", 3) - (valueRet.At("|", 2) + 1)), out num);
-          ReportsCounters.Add(num);
+          int.TryParse(valueRet.Substring(valueRet.At("|", 2) + 1, valueRet.At("|", 3) - (valueRet.At("|", 2) + 1)), out counter);
+          ReportsCounters.Add(counter);
           valueRet = valueRet.Right(valueRet.Length - valueRet.At("|", 3));
         }
       }
@@ -1623,11 +1623,11 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       {
         if (!(valueRet.Length > 1))
           break;
-        string str1 = valueRet.Substring(valueRet.At("|", 2) + 1, valueRet.At("|", 3) - (valueRet.At("|", 2) + 1));
+        string rate = valueRet.Substring(valueRet.At("|", 2) + 1, valueRet.At("|", 3) - (valueRet.At("|", 2) + 1));
         // Records are "index|type|value|" with the value in hundredths, stored as the type plus
         // "NN.NN%". "1|T|1800|" gives "T18.00%", the exact text RegisterProduct builds for 18. A
         // three-digit value such as 700 gives "T7.00%".
-        Taxes.Add(string.Format("{0}{1:00}.{2:00}%", valueRet.Substring(valueRet.At("|", 1) + 1, valueRet.At("|", 2) - (valueRet.At("|", 1) + 1)), str1.Left(str1.Length - 2), str1.Right(2)));
+        Taxes.Add(string.Format("{0}{1:00}.{2:00}%", valueRet.Substring(valueRet.At("|", 1) + 1, valueRet.At("|", 2) - (valueRet.At("|", 1) + 1)), rate.Left(rate.Length - 2), rate.Right(2)));
         valueRet = valueRet.Right(valueRet.Length - (valueRet.At("|", 3) + 1));
       }
       return true;
@@ -3513,13 +3513,13 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       get
       {
-        int num = ZReportCounter;
+        int zReportCounter = ZReportCounter;
 
         DateTime dateTime = DateTime.MinValue;
 
         ClearBuffers();
         AddCommand((byte)0x1A);
-        AddParameter(string.Format("17|{0}|", num.ToString()));
+        AddParameter(string.Format("17|{0}|", zReportCounter.ToString()));
 
         if (!ExecuteCommand())
           return dateTime;
