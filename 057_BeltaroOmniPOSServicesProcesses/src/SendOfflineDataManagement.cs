@@ -141,22 +141,22 @@ namespace Beltaro.OmniPOS.Services.Processes
 					WriteMonitor("DadosEnviar", true);
 					OnLog(this, $"{DateTime.Now:dd/MM/yyyy HH:mm:ss} - Enviando dados salvos offline. Total de registros: {dadosOffline.Count()}");
 					WriteMonitor("DadosEnviarQtdeTotal", dadosOffline.Count);
-					int num = dadosOffline.Count((LjvDadosOffline it) => it.LxTipoDadoOffline == LxTipoDadoOfflineEnum.CadastroCliente);
-					if (num > 0)
+					int clientRecords = dadosOffline.Count((LjvDadosOffline it) => it.LxTipoDadoOffline == LxTipoDadoOfflineEnum.CadastroCliente);
+					if (clientRecords > 0)
 					{
-						WriteMonitor("DadosEnviarQtdeCadCliente", num);
+						WriteMonitor("DadosEnviarQtdeCadCliente", clientRecords);
 					}
-					int num2 = dadosOffline.Count((LjvDadosOffline it) => it.LxTipoDadoOffline == LxTipoDadoOfflineEnum.NFe);
-					if (num2 > 0)
+					int nfeRecords = dadosOffline.Count((LjvDadosOffline it) => it.LxTipoDadoOffline == LxTipoDadoOfflineEnum.NFe);
+					if (nfeRecords > 0)
 					{
-						WriteMonitor("DadosEnviarQtdeNFe", num2);
+						WriteMonitor("DadosEnviarQtdeNFe", nfeRecords);
 					}
 					// Anything that is neither a customer record nor an NF-e is shown as "others",
 					// which includes cancellations, consents, EPC readings and OMS orders.
-					int num3 = dadosOffline.Count((LjvDadosOffline it) => it.LxTipoDadoOffline != LxTipoDadoOfflineEnum.CadastroCliente && it.LxTipoDadoOffline != LxTipoDadoOfflineEnum.NFe);
-					if (num3 > 0)
+					int otherRecords = dadosOffline.Count((LjvDadosOffline it) => it.LxTipoDadoOffline != LxTipoDadoOfflineEnum.CadastroCliente && it.LxTipoDadoOffline != LxTipoDadoOfflineEnum.NFe);
+					if (otherRecords > 0)
 					{
-						WriteMonitor("DadosEnviarQtdeOutros", num3);
+						WriteMonitor("DadosEnviarQtdeOutros", otherRecords);
 					}
 					// Items are processed in enum order of LxTipoDadoOffline, so whichever kind
 					// has the lower enum value goes first; changing the enum values changes the
@@ -319,8 +319,8 @@ namespace Beltaro.OmniPOS.Services.Processes
 			WriteMonitor("Start", true);
 			// The countdown runs _TimeProcess + 1 times, from the value down to 0, with one second
 			// per step. The default 20 gives about 21 seconds, not minutes.
-			int num = _TimeProcess;
-			while (num >= 0)
+			int secondsLeft = _TimeProcess;
+			while (secondsLeft >= 0)
 			{
 				// "Execute" on the monitor cuts the wait short and starts the next cycle at once.
 				// The flag is cleared so it fires only once.
@@ -337,7 +337,7 @@ namespace Beltaro.OmniPOS.Services.Processes
 					Thread.Sleep(100);
 					continue;
 				}
-				WriteMonitor("ElapsedTime", num--);
+				WriteMonitor("ElapsedTime", secondsLeft--);
 				Thread.Sleep(1000);
 			}
 		}
