@@ -596,24 +596,22 @@ namespace Atualizar_Registro_Windows
 
         public static bool ValidaVersaoDLL(string versao, string versaoAtual)
         {
-            string[] array = null;
-            string[] array2 = null;
             var retorno = false;
-            array = versao.Split('.');
-            array2 = versaoAtual.Split('.');
-            if (Int32.Parse(array2[0]) > Int32.Parse(array[0]))
+            string[] partesVersao = versao.Split('.');
+            string[] partesVersaoAtual = versaoAtual.Split('.');
+            if (Int32.Parse(partesVersaoAtual[0]) > Int32.Parse(partesVersao[0]))
             {
                 retorno = false;
             }
-            else if (Int32.Parse(array2[1]) > Int32.Parse(array[1]))
+            else if (Int32.Parse(partesVersaoAtual[1]) > Int32.Parse(partesVersao[1]))
             {
                 retorno = false;
             }
-            else if (Int32.Parse(array2[2]) > Int32.Parse(array[2]))
+            else if (Int32.Parse(partesVersaoAtual[2]) > Int32.Parse(partesVersao[2]))
             {
                 retorno = false;
             }
-            else if (Int32.Parse(array2[3]) > Int32.Parse(array[3]))
+            else if (Int32.Parse(partesVersaoAtual[3]) > Int32.Parse(partesVersao[3]))
             {
                 retorno = false;
             }
@@ -653,11 +651,8 @@ namespace Atualizar_Registro_Windows
         /// </summary>
         public static String versaoPriviNia(string versaoPos)
         {
-            string[] array = null;
-            array = versaoPos.Split('.');
-            var retorno = array[0].ToString() + array[1].ToString();
-
-            return retorno;
+            string[] partes = versaoPos.Split('.');
+            return partes[0] + partes[1];
         }
     }
 }
