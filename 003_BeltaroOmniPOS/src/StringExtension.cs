@@ -368,7 +368,7 @@ namespace Beltaro.OmniPOS
             if (string.IsNullOrWhiteSpace(s))
                 return s;
             
-            string[] strArray1 = new string[]
+            string[] digits = new string[]
             {
                 "0",
                 "1",
@@ -381,7 +381,7 @@ namespace Beltaro.OmniPOS
                 "8",
                 "9"
             };
-            string[] strArray2 = new string[]
+            string[] replacements = new string[]
             {
                 "",
                 "",
@@ -394,8 +394,8 @@ namespace Beltaro.OmniPOS
                 "",
                 ""
             };
-            for (int index = 0; index < strArray1.Length; ++index)
-                s = s.Replace(strArray1[index], strArray2[index]);
+            for (int index = 0; index < digits.Length; ++index)
+                s = s.Replace(digits[index], replacements[index]);
             
             return s;
         }
