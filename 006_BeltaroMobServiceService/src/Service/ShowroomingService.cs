@@ -239,7 +239,7 @@ namespace Beltaro.MobService.Service.Service
 
             
             byte numBase = 26;
-            long num;
+            long orderNumber;
             string AZencoded = string.Empty;
             string startingValue = "A";
 
@@ -247,14 +247,14 @@ namespace Beltaro.MobService.Service.Service
             // The order number is cut to its last nine digits, and seq becomes the units digit.
             // Example: localOrderId "123" with seq 4 gives 1234. Int64.Parse throws on null or
             // non-numeric input.
-            num = Int64.Parse(localOrderId) % 1000000000;
-            num = num * 10 + seq;
-            // This writes num in base 26 with the letters A to Z, least significant letter first.
+            orderNumber = Int64.Parse(localOrderId) % 1000000000;
+            orderNumber = orderNumber * 10 + seq;
+            // This writes orderNumber in base 26 with the letters A to Z, least significant letter first.
             // Example: 1234 % 26 = 12 gives 'M', then 47 % 26 = 21 gives 'V', then 1 gives 'B', so
             // the result is "BVM".
-            long rem = num % numBase;
-            long div = num / numBase;
-            // The first letter is always written, so num = 0 still yields "A".
+            long rem = orderNumber % numBase;
+            long div = orderNumber / numBase;
+            // The first letter is always written, so orderNumber = 0 still yields "A".
             AZencoded = Convert.ToChar(Encoding.ASCII.GetBytes(startingValue).First() + rem).ToString();
             while (div > 0)
             {
