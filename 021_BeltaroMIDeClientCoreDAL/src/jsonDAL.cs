@@ -120,25 +120,25 @@ namespace Beltaro.MIDe.Client.Core.DAL
         /// </summary>
         public int GetSession()
         {
-            int num = 0;
+            int session = 0;
             var list = _db.json.OrderByDescending(a => a.Id_json).Take(150).ToList();
             while (true)
             {
-                num = Util.GetSession();
-                if (num.ToString().Contains("6000") || num.ToString().Contains("7000"))
+                session = Util.GetSession();
+                if (session.ToString().Contains("6000") || session.ToString().Contains("7000"))
                 {
                     System.Threading.Thread.Sleep(20);
                 }
                 else
                 {
-                    if (!list.Any(current => current.Session.HasValue && current.Session.Value == num))
+                    if (!list.Any(current => current.Session.HasValue && current.Session.Value == session))
                     {
                         break;
                     }
                     System.Threading.Thread.Sleep(20);
                 }
             }
-            return num;
+            return session;
         }
 
         public void Save(json json)
