@@ -122,14 +122,14 @@ namespace Beltaro.OmniPOS.ServiceClient
                 ClientApiController._AuthInfo.AuthorizationToken = "";
                 return;
             }
-            string str = httpResponseMessage.Content.ReadAsStringAsync().Result;
-            bool flag = false;
+            string response = httpResponseMessage.Content.ReadAsStringAsync().Result;
+            bool failed = false;
             if (!httpResponseMessage.IsSuccessStatusCode)
             {
                 string errorMessage = "";
                 try
                 {
-                    errorMessage = JsonConvert.DeserializeAnonymousType(str, new { ErrorMessage = "" }).ErrorMessage;
+                    errorMessage = JsonConvert.DeserializeAnonymousType(response, new { ErrorMessage = "" }).ErrorMessage;
                     if (errorMessage.Contains("ERRAUT001"))
                     {
                         errorMessage = "";
@@ -140,24 +140,24 @@ namespace Beltaro.OmniPOS.ServiceClient
                             ClientApiController._AuthInfo.AuthorizationToken = "";
                             return;
                         }
-                        str = httpResponseMessage.Content.ReadAsStringAsync().Result;
+                        response = httpResponseMessage.Content.ReadAsStringAsync().Result;
                         if (!httpResponseMessage.IsSuccessStatusCode)
                         {
-                            flag = true;
-                            errorMessage = JsonConvert.DeserializeAnonymousType(str, new { ErrorMessage = "" }).ErrorMessage;
+                            failed = true;
+                            errorMessage = JsonConvert.DeserializeAnonymousType(response, new { ErrorMessage = "" }).ErrorMessage;
                         }
                     }
                     else
                     {
-                        flag = true;
+                        failed = true;
                     }
                 }
                 catch
                 {
-                    flag = true;
-                    errorMessage = string.Format("{0} ({1}): {2}", httpResponseMessage.ReasonPhrase, httpResponseMessage.StatusCode, str);
+                    failed = true;
+                    errorMessage = string.Format("{0} ({1}): {2}", httpResponseMessage.ReasonPhrase, httpResponseMessage.StatusCode, response);
                 }
-                if (flag)
+                if (failed)
                 {
                     throw new Exception(errorMessage);
                 }
@@ -184,13 +184,13 @@ namespace Beltaro.OmniPOS.ServiceClient
                 configuration.Save(ConfigurationSaveMode.Modified);
                 ConfigurationManager.RefreshSection("appSettings");
             }
-            ClientApiController._AuthInfo.CurrentUser = str.Extract("\"Key\":3,\"Value\":", "}").Replace("\"", "");
-            ClientApiController._AuthInfo.CurrentCompany = str.Extract("\"Key\":1,\"Value\":", "}").Replace("\"", "");
-            ClientApiController._AuthInfo.AuthorizationToken = str.Extract("\"Key\":2,\"Value\":", "}").Replace("\"", "");
-            ClientApiController._AuthInfo.AccessGroup = str.Extract("\"Key\":4,\"Value\":", "}").Replace("\"", "");
+            ClientApiController._AuthInfo.CurrentUser = response.Extract("\"Key\":3,\"Value\":", "}").Replace("\"", "");
+            ClientApiController._AuthInfo.CurrentCompany = response.Extract("\"Key\":1,\"Value\":", "}").Replace("\"", "");
+            ClientApiController._AuthInfo.AuthorizationToken = response.Extract("\"Key\":2,\"Value\":", "}").Replace("\"", "");
+            ClientApiController._AuthInfo.AccessGroup = response.Extract("\"Key\":4,\"Value\":", "}").Replace("\"", "");
             ClientApiController._AuthInfo.Application = this._AppId.ToString();
-            ClientApiController._AuthInfo.EconomicGroup = str.Extract("\"Key\":5,\"Value\":", "}").Replace("\"", "");
-            ClientApiController._AuthInfo.Environment = str.Extract("\"Key\":6,\"Value\":", "}").Replace("\"", "");
+            ClientApiController._AuthInfo.EconomicGroup = response.Extract("\"Key\":5,\"Value\":", "}").Replace("\"", "");
+            ClientApiController._AuthInfo.Environment = response.Extract("\"Key\":6,\"Value\":", "}").Replace("\"", "");
         }
         private HttpResponseMessage ExecuteAuthenticate()
         {

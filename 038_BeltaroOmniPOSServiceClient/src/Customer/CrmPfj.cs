@@ -411,10 +411,7 @@ namespace Beltaro.OmniPOS.ServiceClient.Customer
             {
                 if (Parameter.GetParameter<bool>("ENSEMBLE_FIDELIDADE"))
                 {
-                    int? idCrmPfj = IdCrmPfj;
-                    int num = 0;
-
-                    if (idCrmPfj.GetValueOrDefault() > num & idCrmPfj != null)
+                    if (IdCrmPfj > 0)
                     {
                         if (FidIntencaoAderir.GetValueOrDefault())
                         {
