@@ -63,34 +63,29 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             IList<Comunicacoes> all = comunicacoesBll.GetAll();
             foreach (Comunicacoes comunicacoes in (IEnumerable<Comunicacoes>)all)
             {
-                bool flag = false;
-                DateTime? nullable1 = comunicacoes.DataSaidaBloqueio;
-                if (nullable1.HasValue)
+                bool clearBlock = false;
+                if (comunicacoes.DataSaidaBloqueio.HasValue)
                 {
-                    nullable1 = comunicacoes.DataSaidaBloqueio;
                     // A block whose exit time is already in the past is cleared.
-                    if ((nullable1.HasValue ? new DateTime?(nullable1.GetValueOrDefault()) : new DateTime?()) < DateTime.Now)
-                        flag = true;
+                    if (comunicacoes.DataSaidaBloqueio < DateTime.Now)
+                        clearBlock = true;
                 }
-                nullable1 = comunicacoes.dataoffline;
-                if (nullable1.HasValue)
+                if (comunicacoes.dataoffline.HasValue)
                 {
                     // A channel offline for more than twelve hours is cleared; e.g. at 14:00
                     // anything offline before 02:00 qualifies.
                     DateTime now = DateTime.Now.AddHours(-12.0);
-                    nullable1 = comunicacoes.dataoffline;
-                    DateTime? nullable2 = nullable1.HasValue ? new DateTime?(nullable1.GetValueOrDefault()) : new DateTime?();
-                    if ((!nullable2.HasValue ? 0 : (now > nullable2.GetValueOrDefault() ? 1 : 0)) != 0)
-                        flag = true;
+                    if (now > comunicacoes.dataoffline)
+                        clearBlock = true;
                 }
-                if (flag)
+                if (clearBlock)
                 {
-                    this._logger.LogAsInformation(string.Format("Removendo Bloqueio de Consumo Indevido. DataSaidaBloqueio {0} dataoffline {1}", (object)comunicacoes.DataSaidaBloqueio, (object)comunicacoes.dataoffline), nameof(RemoveCommunicationsBlock));
+                    this._logger.LogAsInformation(string.Format("Removendo Bloqueio de Consumo Indevido. DataSaidaBloqueio {0} dataoffline {1}", comunicacoes.DataSaidaBloqueio, comunicacoes.dataoffline), nameof(RemoveCommunicationsBlock));
                     // Clears both dates and the inactive flag together so the channel returns
                     // fully active.
-                    comunicacoes.dataoffline = new DateTime?();
-                    comunicacoes.DataSaidaBloqueio = new DateTime?();
-                    comunicacoes.inativo = (byte)0;
+                    comunicacoes.dataoffline = null;
+                    comunicacoes.DataSaidaBloqueio = null;
+                    comunicacoes.inativo = 0;
                     comunicacoesBll.AtualizarComunicacao(comunicacoes);
                 }
             }
