@@ -151,7 +151,7 @@ namespace Beltaro.Mid_e.Client.DAL
 
     public int GetSession()
     {
-      int num = 0;
+      int candidate = 0;
       System.Collections.Generic.IList<Beltaro.Mid_e.Client.VALNENEX.json> list = null;
       // Only the newest 150 rows, by descending Id_json, are checked; a session number used
       // further back counts as free again.
@@ -165,36 +165,36 @@ namespace Beltaro.Mid_e.Client.DAL
       // never returns if every value Util.GetSession can yield is rejected.
       while (true)
       {
-        num = Beltaro.Mid_e.Client.DAL.Util.GetSession();
+        candidate = Beltaro.Mid_e.Client.DAL.Util.GetSession();
         // Any candidate whose decimal text contains "6000" or "7000" is rejected, e.g. 160001 or
         // 270005, not only the exact values 6000 and 7000.
-        if (num.ToString().Contains("6000") || num.ToString().Contains("7000"))
+        if (candidate.ToString().Contains("6000") || candidate.ToString().Contains("7000"))
         {
           // A short pause before the next Util.GetSession draw.
           System.Threading.Thread.Sleep(20);
         }
         else
         {
-          bool flag = false;
+          bool inUse = false;
           foreach (Beltaro.Mid_e.Client.VALNENEX.json current in list)
           {
             int? session;
             // A null Session never matches, so rows saved without a session do not block any
             // number.
-            if (num == (session = current.Session).GetValueOrDefault() && session.HasValue)
+            if (candidate == (session = current.Session).GetValueOrDefault() && session.HasValue)
             {
-              flag = true;
+              inUse = true;
               break;
             }
           }
-          if (!flag)
+          if (!inUse)
           {
             break;
           }
           System.Threading.Thread.Sleep(20);
         }
       }
-      return num;
+      return candidate;
     }
 
     public void Save(Beltaro.Mid_e.Client.VALNENEX.json json)
