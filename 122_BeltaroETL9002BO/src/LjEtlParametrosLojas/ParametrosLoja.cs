@@ -616,7 +616,7 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojas
     /// </summary>
     public bool OnValidatingChanges(LjEtlParametrosLojasDomainService context, ChangeOperation changeOperation)
     {
-        bool flag = true;
+        bool valid = true;
 
         var edm = new Beltaro.POS9502.EDM.ExtendedPOS9502();
         var conta = edm.PARAMETROS.Where(it => it.PARAMETRO.TrimEnd().Equals(this.Parametro.TrimEnd(),
@@ -624,10 +624,10 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojas
 
         if (conta.IsNullOrEmpty())
         {
-            flag = false;
+            valid = false;
         }
 
-        return flag;
+        return valid;
     }
 
     /// <summary>
