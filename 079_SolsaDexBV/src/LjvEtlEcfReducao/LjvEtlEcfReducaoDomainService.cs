@@ -516,9 +516,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao {
             this.OnTransactingChanges(this.ChangeSet);
 
 
-            Boolean flag = this.InvokeSaveChanges();
-
-            return flag;
+            return this.InvokeSaveChanges();
         }
 
         [global::System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
