@@ -61,7 +61,7 @@ namespace Beltaro.MID6601.BO.Classes
         public int? ID_REFERENCIA { get; set; }
 
         // The emitter's data a note selection carries when its query reads them (048's processo-incompleto selection,
-        // MID.11, hands them on to DadosProcessar's EMISSOR_* fields); null when the query does not read them.
+        // MID.GetNotasAguardandoProcessoIncompleto_5hParaProdutoNFe, hands them on to DadosProcessar's EMISSOR_* fields); null when the query does not read them.
         public string CPF_CNPJ_EMITENTE { get; set; }
 
         public string CHAVE_ACESSO { get; set; }

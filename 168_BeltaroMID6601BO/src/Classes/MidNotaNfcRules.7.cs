@@ -9,8 +9,8 @@ namespace Beltaro.MID6601.BO.Classes
 {
     /// <summary>
     /// The NFC-e selections 048's MID calls and no part held: the reprocessing, voiding and incomplete-process scans
-    /// (MID.26), written as MidNotaNfeRules' NF-e ones over MID_NOTA_NFC, in LINQ; the check of a note's pending
-    /// contingency batches (NFCe.cs); and the closing count of the CF-e (model 59) notes of an emitter (MID.40).
+    /// (MID.CorrecaoNotasProduto), written as MidNotaNfeRules' NF-e ones over MID_NOTA_NFC, in LINQ; the check of a note's pending
+    /// contingency batches (NFCe.cs); and the closing count of the CF-e (model 59) notes of an emitter (MID.ConsultaAtivacoesStatusSefazFechamento).
     /// </summary>
     public partial class MidNotaNfcRules
     {

@@ -17,7 +17,7 @@ namespace Beltaro.MID6601.BO.Classes
         Automatico = 3,
 
         /// <summary>
-        /// Contingency motive when the SEFAZ is out of service (048's MID.10); value chosen (no file gives it).
+        /// Contingency motive when the SEFAZ is out of service (048's MID.LoteContingenciaAndProcessoIncompleto); value chosen (no file gives it).
         /// </summary>
         SEFAZ_FORA_DO_AR = 4,
     }

@@ -15,7 +15,7 @@ namespace Beltaro.MID6601.BO.Classes
     /// (dmvLxStatusLimpeza) until the cleaning settles it; while it stands there, no other process works on it
     /// (Permite_Processamento_Nota). Cleaning a note turns the lots kept for it into its log (MID_NOTA_NFC_LOG /
     /// MID_NOTA_NFE_LOG) and deletes its lots, their movements and e-mails, so that new lots can be made.
-    /// Written from 048's callers (the cleaning processes MID.12-17, 46-48, MID-6.0 and ProcessosCorrecao).
+    /// Written from 048's callers (the cleaning processes MID.TransformaLotesemLog, MID.Executa_Processamento, MID.Processamento_Nota_Autorizada, MID.ConsultaSefazAndFinalizacao, MID.ExclusoesAndComparaXml, MID.LimpezaLotesDuplicadosFalhaSchema, MID.ExecutaLimpezaPDE, MID.LimpezaConsultaExportaNota, MID.Consulta_Limpeza_PDE, MID.Limpeza_Lotes and ProcessosCorrecao).
     /// The NF-e notes (model 55) stand in MID_NOTA_NFE; NFC-e and CF-e SAT notes in MID_NOTA_NFC.
     /// One instance holds one context, released by Dispose.
     /// </summary>

@@ -22,7 +22,7 @@ namespace Beltaro.MID6601.BO.Classes
 
         /// <summary>
         /// Authorization kinds (LX_TIPO_AUTORIZACAO) that 048's synthetic queries leave out of the
-        /// online totals: 3 and 4, as MID.36 leaves them out. Which of the two is which is chosen:
+        /// online totals: 3 and 4, as MID.ConsultaGenericaOnline100 leaves them out. Which of the two is which is chosen:
         /// Off (off-line) takes 3, dmvLxTipoAutorizacao's CONTINGENCIA, and Impressora 4.
         /// </summary>
         public enum TipoAutorizacaoEnum : byte

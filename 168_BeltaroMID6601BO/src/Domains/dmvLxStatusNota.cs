@@ -6,7 +6,7 @@ namespace Beltaro.MID6601.BO.Domains
 	/// <summary>
 	/// Statuses of a note (LX_STATUS_NOTA of MID_NOTA_NFE and MID_NOTA_NFC). The codes are the ones the
 	/// code beside it counts and writes: 2 authorized (COD_STATUS 100), 3 rejected, 4 cancelled,
-	/// 5 voided, 6 denied, 8 to 10 contingency (MID.39's status totals, which leave out the pending 1
+	/// 5 voided, 6 denied, 8 to 10 contingency (MID.ConsultaNfSintetico's status totals, which leave out the pending 1
 	/// and 7), 7 awaiting authorization (MidNotaNfeRules seeks it beside 1 or 3), 1 received, 8 sent to
 	/// contingency and 10 incomplete process (as the Argentine note statuses number them), 11 and 12
 	/// as in dmvLxStatusNotaInutilizacao, 9 and 14 to 24 the contingency return, consultation and SAT/SEFAZ
@@ -100,7 +100,7 @@ namespace Beltaro.MID6601.BO.Domains
 		[FunctionalPoint("Value[12];DisplayName[Aguardando Inutilização]")]
 		public static DomainKeyPair AGUARDANDO_INUTILIZACAO { get { return _AGUARDANDO_INUTILIZACAO; } }
 		
-		// 9: MID.39 adds statuses 8, 9 and 10 into one contingency total; 8 and 10 stand above.
+		// 9: MID.ConsultaNfSintetico adds statuses 8, 9 and 10 into one contingency total; 8 and 10 stand above.
 		private static DomainKeyPair _AGUARDANDO_RETORNO_CONTINGENCIA = new DomainKeyPair() { Value = "9", DisplayName = "Aguardando Retorno Contingência" };
 		
 		[FunctionalPoint("Value[9];DisplayName[Aguardando Retorno Contingência]")]

@@ -5,7 +5,7 @@ namespace Beltaro.MID6601.BO.MidLogDS {
     using Beltaro.Data;
 
     /// <summary>
-    /// The log's query and delete, which 048's log cleanup (MID.25: the logs older than the kept days, 100 at a
+    /// The log's query and delete, which 048's log cleanup (MID.DeleteLogAndCorrecaoNotas: the logs older than the kept days, 100 at a
     /// time, deleted by key and saved with SaveCustomChanges) calls and the service lacked; written in the shape of
     /// the part's other services (MidNotaLoteMovEmailDS): the automatic authorization check, then the rows of
     /// MID_LOG read into MidLog by its own columns (the keys of its relations taken from their FK columns).

@@ -18,7 +18,7 @@ namespace Backend.Tests.MidCentral
     {
         /// <summary>The environment the README starts the MIDe programs in (these sites, the store client, the Client Core): the pt-BR
         /// culture of the hosts they were written for (the central writes dates with DateTime.Now.ToString() in its host's culture,
-        /// 048 MID.40.cs, which the clients parse in theirs).</summary>
+        /// 048 MID.ConsultaAtivacoesStatusSefazFechamento.cs, which the clients parse in theirs).</summary>
         public static readonly System.Collections.Generic.IDictionary<string, string> Locale = new System.Collections.Generic.Dictionary<string, string> { ["LANG"] = "pt_BR.UTF-8" };
 
         readonly WebSite site;
