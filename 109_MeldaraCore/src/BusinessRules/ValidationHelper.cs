@@ -19,7 +19,7 @@ namespace Meldara.Core.BusinessRules
         {
 
             string Dig10, Dig11;
-            int num, i, resultado, digito1, digito2;
+            int soma, i, resultado, digito1, digito2;
             bool igual = true;
             if (cpf == null)
             {
@@ -54,19 +54,19 @@ namespace Meldara.Core.BusinessRules
             {
                 Dig10 = cpf.Substring(0, 9);
                 Dig11 = cpf.Substring(9);
-                num = 0;
+                soma = 0;
 
                 // Weights run from 10 down to 2 across the first nine digits. Dig10[10 - i] maps
                 // weight 10 to index 0 and weight 2 to index 8.
                 for (i = 10; i > 1; i--)
                 {
-                    num = num + int.Parse(Dig10[10 - i].ToString()) * i;
+                    soma = soma + int.Parse(Dig10[10 - i].ToString()) * i;
                 }
 
                 // A remainder of 0 or 1 gives check digit 0, and any other remainder r gives 11 -
                 // r. For example, remainder 3 gives digit 8, and the result always stays within 0
                 // to 9.
-                Math.DivRem(num, 11, out resultado);
+                Math.DivRem(soma, 11, out resultado);
 
                 if (resultado < 2)
                 {
@@ -86,16 +86,16 @@ namespace Meldara.Core.BusinessRules
                 // the first check digit as supplied rather than the one just computed. That is
                 // harmless here, because a mismatch has already returned false.
                 Dig10 = cpf.Substring(0, 10);
-                num = 0;
+                soma = 0;
 
                 // Weights run from 11 down to 2 across ten digits, with the same 0/1 to 0 rule
                 // applied afterwards.
                 for (i = 11; i > 1; i--)
                 {
-                    num = num + int.Parse(Dig10[11 - i].ToString()) * i;
+                    soma = soma + int.Parse(Dig10[11 - i].ToString()) * i;
                 }
 
-                Math.DivRem(num, 11, out resultado);
+                Math.DivRem(soma, 11, out resultado);
                 if (resultado < 2)
                 {
                     digito2 = 0;
