@@ -199,7 +199,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
 
         private readonly object syncObject = new object();
         /// <summary>Set when the night check for an open sale is due (a new day began).</summary>
-        private bool flag;
+        private bool nightCheckDue;
 
         private decimal? _ItemSourcePrice;
         /// <summary>The price the returned item was sold at (suggested on the return).</summary>

@@ -492,25 +492,25 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             {
                 // Elapsed runs on thread-pool threads and a tick can outlast the one-minute
                 // interval. The lock keeps a slow CheckingPendingSale from overlapping the next
-                // tick and racing on flag and auxDate.
+                // tick and racing on nightCheckDue and auxDate.
                 lock (syncObject)
                 {
-                    // Ticks run every minute, and flag only turns true once the calendar date
+                    // Ticks run every minute, and nightCheckDue only turns true once the calendar date
                     // moves past auxDate. auxDate starts at construction time, so the first night
                     // check can happen only after the first midnight the screen stays open.
                     if (DateTime.Now.Date > auxDate.Date)
                     {
                         auxDate = DateTime.Now;
 
-                        flag = true;
+                        nightCheckDue = true;
                     }
 
                     // Only ticks that land on minute 0 or 30 of hours 1 or 2 pass. A one-minute
                     // timer can drift past a given minute, so a slot may be skipped or hit twice;
-                    // flag keeps a finished check from repeating.
+                    // nightCheckDue keeps a finished check from repeating.
                     if (DateTime.Now.Hour.InList(1, 2) && (DateTime.Now.Minute == 0 || DateTime.Now.Minute == 30))
                     {
-                        if (flag)
+                        if (nightCheckDue)
                         {
                             // CompareTo(...) < 1 means the time of day is at most 02:00:00, so of
                             // the slots let through above, the 2:00 slot passes only at exactly
@@ -518,14 +518,14 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                             if (DateTime.Now.TimeOfDay.CompareTo(new TimeSpan(2, 0, 0)) < 1)
                             {
                                 StatusWindowViewModel.Display("Verificando possível atendimento em aberto pendente.", "", true);
-                                // If CheckingPendingSale returns true, flag becomes false, the
+                                // If CheckingPendingSale returns true, nightCheckDue becomes false, the
                                 // screen navigates back and the check stops until the next date
-                                // change. If it returns false, flag stays true and the check
+                                // change. If it returns false, nightCheckDue stays true and the check
                                 // repeats at the next allowed slot.
-                                flag = !CheckingPendingSale(CurrentSale);
+                                nightCheckDue = !CheckingPendingSale(CurrentSale);
                                 StatusWindowViewModel.Display("", "", true);
 
-                                if (!flag)
+                                if (!nightCheckDue)
                                 {
                                     // Navigation must run on the UI thread. Send blocks this timer
                                     // thread, while it still holds the lock, until Back.Execute
