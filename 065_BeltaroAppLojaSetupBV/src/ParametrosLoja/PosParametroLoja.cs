@@ -114,15 +114,9 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             get => this._DescontoOperacaoVenda;
             set
             {
-                var num = this._DescontoOperacaoVenda;
-                var valueOrDefault1 = num.GetValueOrDefault();
-                var valueOrDefault2 = value.GetValueOrDefault();
-                // Nullable equality done by hand: the values match only if the unwrapped values
-                // are equal and both sides agree on having a value. The HasValue check is needed
-                // because GetValueOrDefault maps null to 0, so null and 0 would otherwise look
-                // equal and a change from 0 to null would be dropped. Example: stored 0, incoming
-                // null gives 0 == 0 but HasValue differs, so the change goes through.
-                if ((valueOrDefault1 == valueOrDefault2 ? (num.HasValue != value.HasValue ? 1 : 0) : 1) == 0)
+                // Nullable ==: the values match only if both are null or both hold equal values,
+                // so a change from 0 to null goes through.
+                if (this._DescontoOperacaoVenda == value)
                     return;
                 // The order is always validate, raise changing, store, raise changed. Every setter
                 // in this class follows it, and reordering would let listeners see a value that
@@ -260,12 +254,9 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             get => this._HabilitaValeCreditoReshop;
             set
             {
-                bool? nullable = this._HabilitaValeCreditoReshop;
-                bool? nullable1 = value;
-                // For bool? the default is false, so without the HasValue test null and false
-                // would compare equal. Going from unset to an explicit false must still count as a
-                // change and raise notifications.
-                if ((nullable.GetValueOrDefault() == nullable1.GetValueOrDefault() ? (nullable.HasValue != nullable1.HasValue ? 1 : 0) : 1) == 0)
+                // For bool?, == tells null from false, so going from unset to an explicit false
+                // counts as a change and raises notifications.
+                if (this._HabilitaValeCreditoReshop == value)
                     return;
                 this.ValidateProperty(nameof(HabilitaValeCreditoReshop), value);
                 this.RaiseDataMemberChanging(nameof(HabilitaValeCreditoReshop));
@@ -286,12 +277,9 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             get => this._IdFilialPfj;
             set
             {
-                var num = this._IdFilialPfj;
-                var valueOrDefault1 = num.GetValueOrDefault();
-                var valueOrDefault2 = value.GetValueOrDefault();
-                // Same null-aware comparison as the discount setter. Without the HasValue test,
-                // clearing an id of 0 to null would be silently ignored and never reported.
-                if ((valueOrDefault1 == valueOrDefault2 ? (num.HasValue != value.HasValue ? 1 : 0) : 1) == 0)
+                // Same null-aware comparison as the discount setter: clearing an id of 0 to null
+                // is reported.
+                if (this._IdFilialPfj == value)
                     return;
                 this.ValidateProperty(nameof(IdFilialPfj), value);
                 this.RaiseDataMemberChanging(nameof(IdFilialPfj));
@@ -314,10 +302,7 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             {
                 // Same null-aware comparison as IdFilialPfj, so a move between 0 and null is
                 // reported as a change.
-                var num = this._IdGerenteLoja;
-                var valueOrDefault1 = num.GetValueOrDefault();
-                var valueOrDefault2 = value.GetValueOrDefault();
-                if ((valueOrDefault1 == valueOrDefault2 ? (num.HasValue != value.HasValue ? 1 : 0) : 1) == 0)
+                if (this._IdGerenteLoja == value)
                     return;
                 this.ValidateProperty(nameof(IdGerenteLoja), value);
                 this.RaiseDataMemberChanging(nameof(IdGerenteLoja));
@@ -362,12 +347,9 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             get => this._IdOperacaoVenda;
             set
             {
-                var num = this._IdOperacaoVenda;
-                var valueOrDefault1 = num.GetValueOrDefault();
-                var valueOrDefault2 = value.GetValueOrDefault();
                 // Same null-aware comparison, so a move between 0 and null is reported as a
                 // change.
-                if ((valueOrDefault1 == valueOrDefault2 ? (num.HasValue != value.HasValue ? 1 : 0) : 1) == 0)
+                if (this._IdOperacaoVenda == value)
                     return;
                 this.ValidateProperty(nameof(IdOperacaoVenda), value);
                 this.RaiseDataMemberChanging(nameof(IdOperacaoVenda));
@@ -388,12 +370,9 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             get => this._IdTabPreco;
             set
             {
-                var num = this._IdTabPreco;
-                var valueOrDefault1 = num.GetValueOrDefault();
-                var valueOrDefault2 = value.GetValueOrDefault();
                 // Same null-aware comparison, so a move between 0 and null is reported as a
                 // change.
-                if ((valueOrDefault1 == valueOrDefault2 ? (num.HasValue != value.HasValue ? 1 : 0) : 1) == 0)
+                if (this._IdTabPreco == value)
                     return;
                 this.ValidateProperty(nameof(IdTabPreco), value);
                 this.RaiseDataMemberChanging(nameof(IdTabPreco));
@@ -414,12 +393,9 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             get => this._IdTerminal;
             set
             {
-                var num = this._IdTerminal;
-                var valueOrDefault1 = num.GetValueOrDefault();
-                var valueOrDefault2 = value.GetValueOrDefault();
                 // Same null-aware comparison, so a move between 0 and null is reported as a
                 // change.
-                if ((valueOrDefault1 == valueOrDefault2 ? (num.HasValue != value.HasValue ? 1 : 0) : 1) == 0)
+                if (this._IdTerminal == value)
                     return;
                 this.ValidateProperty(nameof(IdTerminal), value);
                 this.RaiseDataMemberChanging(nameof(IdTerminal));
@@ -444,12 +420,9 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             get => this._MobIdMoedaPadrao;
             set
             {
-                var num = this._MobIdMoedaPadrao;
-                var valueOrDefault1 = num.GetValueOrDefault();
-                var valueOrDefault2 = value.GetValueOrDefault();
                 // Same null-aware comparison, so a move between 0 and null is reported as a
                 // change.
-                if ((valueOrDefault1 == valueOrDefault2 ? (num.HasValue != value.HasValue ? 1 : 0) : 1) == 0)
+                if (this._MobIdMoedaPadrao == value)
                     return;
                 this.ValidateProperty(nameof(MobIdMoedaPadrao), value);
                 this.RaiseDataMemberChanging(nameof(MobIdMoedaPadrao));
