@@ -239,8 +239,7 @@ namespace Beltaro.Framework.Autorizacao.BM
 		/// </summary>
 		public string[] GetFilteringDisabledList(string entityName)
 		{
-			string[] array = new string[0];
-			return array;
+			return new string[0];
 		}
 
 		/// <summary>
