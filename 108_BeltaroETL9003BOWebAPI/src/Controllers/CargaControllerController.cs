@@ -40,8 +40,7 @@ namespace Beltaro.ETL9003.BO.WebAPI.Controllers
 				{
 					dirInfo.Create();
 				}
-				byte[] array = parameters.Conteudo;
-				Stream stream = new MemoryStream(array);
+				Stream stream = new MemoryStream(parameters.Conteudo);
 				using (FileStream fileStream = new FileStream(fileNamePath, FileMode.Create)) 
 				{
 					byte[] buffer = new byte[8 * 1024];
