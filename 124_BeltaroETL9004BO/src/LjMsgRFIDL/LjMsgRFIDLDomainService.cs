@@ -372,11 +372,11 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
         [Invoke(HasSideEffects = true)]
         public string GetMetaData(string entityName)
         {
-            var array = new List<BeltaroEntityReferenceInfo>();
+            var references = new List<BeltaroEntityReferenceInfo>();
 
             if (entityName.InList("Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcDetalhe"))
             {
-                array.Add(new BeltaroEntityReferenceInfo()
+                references.Add(new BeltaroEntityReferenceInfo()
                 {
                     ClassName = "MegaEpcDetalhe",
                     NameSpace = "Beltaro.ETL9004.BO.LjMsgRFIDL",
@@ -391,7 +391,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 
             if (entityName.InList("Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog"))
             {
-                array.Add(new BeltaroEntityReferenceInfo()
+                references.Add(new BeltaroEntityReferenceInfo()
                 {
                     ClassName = "MegaEpcMovLog",
                     NameSpace = "Beltaro.ETL9004.BO.LjMsgRFIDL",
@@ -406,7 +406,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 
             if (entityName.InList("Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov"))
             {
-                array.Add(new BeltaroEntityReferenceInfo()
+                references.Add(new BeltaroEntityReferenceInfo()
                 {
                     ClassName = "MegaEpcMov",
                     NameSpace = "Beltaro.ETL9004.BO.LjMsgRFIDL",
@@ -424,7 +424,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
             // order of these blocks.
             if (entityName.InList("Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov"))
             {
-                array.Add(new BeltaroEntityReferenceInfo()
+                references.Add(new BeltaroEntityReferenceInfo()
                 {
                     ClassName = "MegaEpcMovWs",
                     NameSpace = "Beltaro.ETL9004.BO.LjMsgRFIDL",
@@ -439,7 +439,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 
             if (entityName.InList("Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov"))
             {
-                array.Add(new BeltaroEntityReferenceInfo()
+                references.Add(new BeltaroEntityReferenceInfo()
                 {
                     ClassName = "MegaEpcMovItem",
                     NameSpace = "Beltaro.ETL9004.BO.LjMsgRFIDL",
@@ -452,7 +452,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
                 });
             }
 
-            return SerializationManager<List<BeltaroEntityReferenceInfo>>.ObjectToString(array);
+            return SerializationManager<List<BeltaroEntityReferenceInfo>>.ObjectToString(references);
         }
 
         [Query(HasSideEffects = false)]
