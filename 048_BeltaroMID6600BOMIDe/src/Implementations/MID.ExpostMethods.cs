@@ -301,9 +301,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                     // event XML alone.
                                     if (rowEmail.PROTOCOLO_CANCELAMENTO.IsNullOrEmpty() && !rowEmail.PROTOCOLO_AUTORIZACAO.IsNullOrEmpty())
                                     {
-                                        byte[] array = new NFeDanfe().GerarDanfeNF(rowEmail.XML_DISTRIBUICAO, "");
+                                        byte[] danfe = new NFeDanfe().GerarDanfeNF(rowEmail.XML_DISTRIBUICAO, "");
                                         MemoryStream content = new MemoryStream();
-                                        content.Write(array, 0, array.Length);
+                                        content.Write(danfe, 0, danfe.Length);
                                         content.Seek(0, SeekOrigin.Begin);
                                         ContentType contentType = new ContentType { MediaType = MediaTypeNames.Application.Pdf, Name = GetEmailFileName(rowEmail).Replace(".xml", ".pdf") };
                                         
