@@ -87,7 +87,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
                                                                                                                 .ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
                         var atendimentoPgtoQuery = new ObservableCollection<LjvAtendimentoPgto>(LjvAtendimentoPgto.Query<LjvAtendimentoPgto>(it => it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl && !it.LjvAtendimentoRef.AtendimentoCancelado
                                                                                                                 && it.LjvAtendimentoRef.LxTipoAtendimento == LxTipoAtendimentoEnum.Venda).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
-                        var atendimentoItemQuery = new ObservableCollection<LjvAtendimentoItem>(LjvAtendimentoItem.Query<LjvAtendimentoItem>(it => it.LjvAtendimentoRef.LxStatusAtendimento == (LxStatusAtendimentoEnum)3
+                        var atendimentoItemQuery = new ObservableCollection<LjvAtendimentoItem>(LjvAtendimentoItem.Query<LjvAtendimentoItem>(it => it.LjvAtendimentoRef.LxStatusAtendimento == LxStatusAtendimentoEnum.Cancelado
                                                                                                             && !it.LjvAtendimentoRef.AtendimentoCancelado && it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl && !it.ItemCancelado).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
 
                         var atendimentoSaleQuery = atendimentoQuery.Where(it => it.LxTipoAtendimento == LxTipoAtendimentoEnum.Venda);
@@ -270,7 +270,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
                                                                                                                 .ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
                         var atendimentoPgtoQuery = new ObservableCollection<LjvAtendimentoPgto>(LjvAtendimentoPgto.Query<LjvAtendimentoPgto>(it => it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl && !it.LjvAtendimentoRef.AtendimentoCancelado
                                                                                                                 && it.LjvAtendimentoRef.LxTipoAtendimento == LxTipoAtendimentoEnum.Venda).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
-                        var atendimentoItemQuery = new ObservableCollection<LjvAtendimentoItem>(LjvAtendimentoItem.Query<LjvAtendimentoItem>(it => it.LjvAtendimentoRef.LxStatusAtendimento == (LxStatusAtendimentoEnum)3
+                        var atendimentoItemQuery = new ObservableCollection<LjvAtendimentoItem>(LjvAtendimentoItem.Query<LjvAtendimentoItem>(it => it.LjvAtendimentoRef.LxStatusAtendimento == LxStatusAtendimentoEnum.Cancelado
                                                                                                             && !it.LjvAtendimentoRef.AtendimentoCancelado && it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl && !it.ItemCancelado).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
 
                         var atendimentoSaleQuery = atendimentoQuery.Where(it => it.LxTipoAtendimento == LxTipoAtendimentoEnum.Venda);
