@@ -1,7 +1,7 @@
 namespace Beltaro.AppConsultaStkPreco.BV
 {
     /// <summary>
-    /// The project's localized texts that its services name (ArtigoStkPrecoDomainService.10.cs).
+    /// The project's localized texts that its services name (ArtigoStkPrecoDomainService.CountingAndChangeOperations.cs).
     /// </summary>
     internal static class PrjLocalization
     {

@@ -1,4 +1,4 @@
-// The searches CodBarraItensKit, CodBarraStkPreco.4.cs and CodBarraStkPrecoDomainService.2.cs call
+// The searches CodBarraItensKit, CodBarraStkPreco.BusinessFilterAndKeyProperties.cs and CodBarraStkPrecoDomainService.SearchIdAndExampleQueries.cs call
 // that are in none of the service's files, written as ArtigoStkPrecoDomainService's counterparts:
 // the record without associations runs the same search as GetCodBarraStkPrecoByEntitySearch, and
 // the kit items, which no search here reads from the database, come back as an empty list.
