@@ -6,7 +6,7 @@ using Beltaro.OmniPOS.ServiceClient.Model;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {
-    /// <summary>The fields behind the return screen's properties (SaleViewModel.4), as their getters and setters name them.</summary>
+    /// <summary>The fields behind the return screen's properties (SaleViewModel.BuscaProdutoDevolucao), as their getters and setters name them.</summary>
     public partial class SaleViewModel
     {
         private LjvAtendimento _ProdutoDevolucaoAtendimentoOriginal;
