@@ -1,4 +1,4 @@
-// Ported from 169's XmlSefazElementFactory.2.cs (another version of this factory, left out of 169's build): the groups the
+// Ported from 169's XmlSefazElementFactory.Dest.cs (another version of this factory, left out of 169's build): the groups the
 // client's XmlSefaz (TransformarAutorizacao) asks for, under the names and signatures it calls.
 using Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz;
 using System;
