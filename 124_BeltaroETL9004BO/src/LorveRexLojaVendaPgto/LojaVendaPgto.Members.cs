@@ -9,7 +9,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 
     /// <summary>
     /// The members of the sale payment that its other slices use (their backing fields are in
-    /// LojaVendaPgto.cs, their column maps in LojaVendaPgto.3.cs) and no file declares: the closing
+    /// LojaVendaPgto.cs, their column maps in LojaVendaPgto.CreateMetaDataMaps.cs) and no file declares: the closing
     /// period, the replication tags and the compositions of instalments and sales.
     /// </summary>
     public partial class LojaVendaPgto
