@@ -10,7 +10,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {
 	/// <summary>
 	/// The LOJA_ENTRADAS_DIF columns between EntradaConferida (LojaEntradasDif.cs) and StatusTransito
-	/// (LojaEntradasDif.2.cs) that the entity's metadata maps, queries and rules use, in the shape of the
+	/// (LojaEntradasDif.ColumnsAndMetaData.cs) that the entity's metadata maps, queries and rules use, in the shape of the
 	/// other slices; and LxStatusEntrada, the replication status the queries set (no column).
 	/// </summary>
 	public partial class LojaEntradasDif : Beltaro.Data.Entity
