@@ -12,7 +12,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 {
     /// <summary>
     /// The searches of the groups, subgroups, types and size grids, which the service's ...ByExample queries and
-    /// ProdutosGrupo.FillDetails call and no slice holds, in the shape of its photo search (BeltaroOmniProdutosDomainService.6.cs),
+    /// ProdutosGrupo.FillDetails call and no slice holds, in the shape of its photo search (BeltaroOmniProdutosDomainService.ProdutosFotoEntitySearch.cs),
     /// and the blank product its ClearJsonProdutos hands on, as the other services' Clear queries do.
     /// </summary>
     public partial class BeltaroOmniProdutosDomainService

@@ -9,7 +9,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     /// <summary>
     /// The PRODUTOS column properties over the backing fields Produtos.cs declares (the declarations no other slice
     /// holds), in the shape of the other slices' properties; the columns and their nullability from the
-    /// Omni_Stage_ERP model, the names as the service's query (Produtos.10.cs) fills them.
+    /// Omni_Stage_ERP model, the names as the service's query (Produtos.OnSearchingReplacement.cs) fills them.
     /// </summary>
     public partial class Produtos
     {
