@@ -32,7 +32,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 	using Beltaro.MID6601.BO.Classes;
 
     // Another version's billing by pages (GravaProcessoFaturamento), moved here alone from
-    // MidFatGrupoMovDSDomainService.3.cs, whose constructors and state the service is built with.
+    // MidFatGrupoMovDSDomainService.Constructors.cs, whose constructors and state the service is built with.
     public partial class MidFatGrupoMovDSDomainService
     {
 		#region Gravar faturamento N2 (outra versão)
