@@ -4,7 +4,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
     using System.Linq;
     using Beltaro.Tools;
 
-    // The declarations of the business filters that MidProcessoServidorDSDomainService.7.cs implements
+    // The declarations of the business filters that MidProcessoServidorDSDomainService.SetBusinessFilterAndPaged.cs implements
     // and the Estado and Gpcon queries call.
     public partial class MidProcessoServidorDSDomainService
     {
