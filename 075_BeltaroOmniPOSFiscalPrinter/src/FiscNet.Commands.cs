@@ -23,37 +23,36 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       // An empty command yields null, which SendCommand treats as success without touching the
       // port.
       if (this.Commands == string.Empty)
-        return (List<byte>) null;
-      List<byte> byteList1 = new List<byte>();
-      byteList1.Add((byte) 123);
+        return null;
+      List<byte> frame = new List<byte>();
+      frame.Add((byte) 123);
       // The frame carries the value from before the increment. The counter runs from 0 to 254 and
       // wraps to 0 on reaching 255.
-      string str = this._Sequence.ToString();
+      string sequenceText = this._Sequence.ToString();
       ++this._Sequence;
-      if (this._Sequence == (int) byte.MaxValue)
+      if (this._Sequence == byte.MaxValue)
         this._Sequence = 0;
-      foreach (byte num in str)
-        byteList1.Add(num);
-      byteList1.Add((byte) 59);
+      foreach (byte sequenceByte in sequenceText)
+        frame.Add(sequenceByte);
+      frame.Add((byte) 59);
       // Each char is cast to a byte, so only its low 8 bits are sent.
-      foreach (byte num in this.Commands)
-        byteList1.Add(num);
+      foreach (byte commandByte in this.Commands)
+        frame.Add(commandByte);
       if (this.Parameters.Length > 0)
       {
-        foreach (byte num in this.Parameters)
-          byteList1.Add(num);
+        foreach (byte parameterByte in this.Parameters)
+          frame.Add(parameterByte);
       }
       else
-        byteList1.Add((byte) 59);
-      byteList1.Add((byte) 59);
-      List<byte> byteList2 = byteList1;
+        frame.Add((byte) 59);
+      frame.Add((byte) 59);
       // Counted before the length digits themselves and the closing '}' are added.
-      string s = (byteList2.Count - 1).ToString();
-      byte[] bytes = Encoding.Default.GetBytes(s);
-      foreach (byte num in bytes)
-        byteList1.Add(num);
-      byteList1.Add((byte) 125);
-      return byteList1;
+      string lengthText = (frame.Count - 1).ToString();
+      byte[] lengthBytes = Encoding.Default.GetBytes(lengthText);
+      foreach (byte lengthByte in lengthBytes)
+        frame.Add(lengthByte);
+      frame.Add((byte) 125);
+      return frame;
     }
 
     protected override bool SendCommand(List<byte> command)
@@ -79,9 +78,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!this.WaitCommEvent(120))
         return false;
       int length = 0;
-      this.ReturnBytes = (byte[]) null;
-      List<byte> byteList = new List<byte>();
-      bool flag;
+      this.ReturnBytes = null;
+      List<byte> reply = new List<byte>();
+      bool moreToRead;
       // Collects the reply in chunks. After an empty read it waits 100 ms. The loop ends once a
       // read returns nothing and no bytes arrived during that pause. Read exceptions are swallowed
       // and add nothing to the reply.
@@ -91,17 +90,17 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         {
           byte[] buffer = new byte[this._SerialPort.BytesToRead];
           length = this._SerialPort.Read(buffer, 0, buffer.Length);
-          byteList.AddRange((IEnumerable<byte>) buffer);
+          reply.AddRange(buffer);
         }
         catch
         {
         }
         if (length == 0)
           Thread.Sleep(100);
-        flag = this._SerialPort.BytesToRead > 0 || length > 0;
+        moreToRead = this._SerialPort.BytesToRead > 0 || length > 0;
       }
-      while (flag);
-      this.ReturnBytes = byteList.ToArray();
+      while (moreToRead);
+      this.ReturnBytes = reply.ToArray();
       return this.VerifyReturn(false);
     }
 
@@ -117,7 +116,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       // Expects at least two characters. The first is the sign: '+' sends TipoNaoFiscal=T and
       // anything else sends F. The second is skipped, and the name starts at the third, cut to 19
       // characters. Example: "+ SUPRIMENTO" gives the name "SUPRIMENTO" with type T.
-      this.AddParameter(string.Format("NomeNaoFiscal=\"{0}\"", (object) nonFiscalTitle.Substring(2, Math.Min(19, nonFiscalTitle.Length - 2))));
+      this.AddParameter(string.Format("NomeNaoFiscal=\"{0}\"", nonFiscalTitle.Substring(2, Math.Min(19, nonFiscalTitle.Length - 2))));
       this.AddParameter(nonFiscalTitle.Substring(0, 1) == "+" ? "TipoNaoFiscal=T" : "TipoNaoFiscal=F");
       return this.ExecuteCommand();
     }
@@ -127,7 +126,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       this.ClearBuffers();
       this.AddCommand("DefineMeioPagamento");
       // Names longer than 16 characters are cut.
-      this.AddParameter(string.Format("NomeMeioPagamento=\"{0}\"", (object) paymentType.Substring(0, Math.Min(16, paymentType.Length))));
+      this.AddParameter(string.Format("NomeMeioPagamento=\"{0}\"", paymentType.Substring(0, Math.Min(16, paymentType.Length))));
       this.AddParameter("PermiteVinculado=T");
       return this.ExecuteCommand();
     }
@@ -136,10 +135,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       this.ClearBuffers();
       this.AddCommand("DefineAliquota");
-      this.AddParameter(taxType == (short) 0 ? "AliquotaICMS=T" : "AliquotaICMS=F");
+      this.AddParameter(taxType == 0 ? "AliquotaICMS=T" : "AliquotaICMS=F");
       // The percent goes out with two decimals and no separator: 7.5 becomes 750 and 18 becomes
       // 1800. Every Valor parameter in this class uses the same digits-only form.
-      this.AddParameter(string.Format("PercentualAliquota={0}", (object) taxPercent.ToString("F2", CultureInfo.InvariantCulture), (object) CultureInfo.CurrentCulture).Replace(".", ""));
+      this.AddParameter(string.Format("PercentualAliquota={0}", taxPercent.ToString("F2", CultureInfo.InvariantCulture), CultureInfo.CurrentCulture).Replace(".", ""));
       return this.ExecuteCommand();
     }
 
@@ -147,7 +146,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       this.ClearBuffers();
       this.AddCommand("CancelaItemFiscal");
-      this.AddParameter(string.Format("NumeroItem={0}", (object) itemNumber.ToString()));
+      this.AddParameter(string.Format("NumeroItem={0}", itemNumber.ToString()));
       return this.ExecuteCommand();
     }
 
@@ -244,7 +243,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       this.NonFiscalTitles.Clear();
       this.NonFiscalValues.Clear();
       this.NonFiscalCounters.Clear();
-      string str = "";
+      string title = "";
       // Fifteen slots, codes 0 to 14. Any failed read aborts the whole load.
       for (int index = 0; index < 15; ++index)
       {
@@ -253,10 +252,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         this.AddParameter("CodNaoFiscal=" + index.ToString());
         if (!this.ExecuteCommand())
           return false;
-        str = string.Format("{0}{1}{2}", (object) index, (object) (this.GetBoolean("TipoNaoFiscal") ? "+" : "-"), (object) this.GetString("NomeNaoFiscal"));
-        str = str.Substring(index.ToString().Length + 1);
-        if (str != string.Empty)
-          this.NonFiscalTitles.Add(str);
+        title = string.Format("{0}{1}{2}", index, this.GetBoolean("TipoNaoFiscal") ? "+" : "-", this.GetString("NomeNaoFiscal"));
+        title = title.Substring(index.ToString().Length + 1);
+        if (title != string.Empty)
+          this.NonFiscalTitles.Add(title);
       }
       if (loadValues)
       {
@@ -274,17 +273,16 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       // Cash is always the first entry, so PaymentTypes and PaymentValues stay aligned by position
       // when loadValues is true. When it is false, PaymentValues holds only the cash zero.
-      string str = "-2, DINHEIRO";
+      string cashEntry = "-2, DINHEIRO";
       this.PaymentTypes.Clear();
-      this.PaymentTypes.Add(str);
-      Decimal num1;
-      num1 = new Decimal();
+      this.PaymentTypes.Add(cashEntry);
+      Decimal dayTotal = new Decimal();
       if (loadValues)
       {
-        if (!this.ReadDecimal("TotalDiaDinheiro", ref num1))
+        if (!this.ReadDecimal("TotalDiaDinheiro", ref dayTotal))
           return false;
         this.PaymentValues.Clear();
-        this.PaymentValues.Add(num1);
+        this.PaymentValues.Add(dayTotal);
       }
       else
       {
@@ -298,22 +296,22 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       {
         this.ClearBuffers();
         this.AddCommand("LeMeioPagamento");
-        this.AddParameter(string.Format("CodMeioPagamentoProgram={0}", (object) index.ToString()));
+        this.AddParameter(string.Format("CodMeioPagamentoProgram={0}", index.ToString()));
         if (!this.ExecuteCommand())
           continue;
         // Stored as "index,NAME" in upper case; for example, slot 3 named Cartao gives "3,CARTAO".
-        string upper = string.Format("{0},{1}", (object) index, (object) this.GetString("NomeMeioPagamento")).Trim().ToUpper();
+        string upper = string.Format("{0},{1}", index, this.GetString("NomeMeioPagamento")).Trim().ToUpper();
         if (upper.Substring(index.ToString().Length + 1) != string.Empty)
         {
           this.PaymentTypes.Add(upper);
           if (loadValues)
           {
-            if (!this.ReadDecimal(string.Format("TotalDiaMeioPagamento{0}", (object) index), ref num1))
+            if (!this.ReadDecimal(string.Format("TotalDiaMeioPagamento{0}", index), ref dayTotal))
             {
               this.IgnoreReturn = false;
               return false;
             }
-            this.PaymentValues.Add(num1);
+            this.PaymentValues.Add(dayTotal);
           }
         }
       }
@@ -331,7 +329,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       {
         this.ClearBuffers();
         this.AddCommand("LeGerencial");
-        this.AddParameter(string.Format("CodGerencial={0}", (object) index.ToString()));
+        this.AddParameter(string.Format("CodGerencial={0}", index.ToString()));
         if (!this.ExecuteCommand())
           return false;
         this.Reports.Add(this.RemoveDiacritics(this.GetString("NomeGerencial").Trim().ToUpper()));
@@ -358,8 +356,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
           this.GetPaymentTypeIndexString("Dinheiro");
         this.ClearBuffers();
         this.AddCommand("AbreCupomNaoFiscal");
-        this.AddParameter(string.Format("CodNaoFiscal={0}", (object) this.GetNonFiscalIndex(title).ToString()));
-        this.AddParameter(string.Format("Valor={0}", (object) value.ToString("F2", CultureInfo.InvariantCulture).Replace(".", ""), (object) CultureInfo.CurrentCulture));
+        this.AddParameter(string.Format("CodNaoFiscal={0}", this.GetNonFiscalIndex(title).ToString()));
+        this.AddParameter(string.Format("Valor={0}", value.ToString("F2", CultureInfo.InvariantCulture).Replace(".", ""), CultureInfo.CurrentCulture));
         if (!this.ExecuteCommand())
           return false;
         this.RegisterPayment(paymentType, value);
@@ -373,8 +371,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         return false;
       this.ClearBuffers();
       this.AddCommand("EmiteItemNaoFiscal");
-      this.AddParameter(string.Format("CodNaoFiscal={0}", (object) nonFiscalIndex));
-      this.AddParameter(string.Format("Valor={0}", (object) value.ToString("F2", CultureInfo.InvariantCulture), (object) CultureInfo.CurrentCulture).Replace(".", ""));
+      this.AddParameter(string.Format("CodNaoFiscal={0}", nonFiscalIndex));
+      this.AddParameter(string.Format("Valor={0}", value.ToString("F2", CultureInfo.InvariantCulture), CultureInfo.CurrentCulture).Replace(".", ""));
       if (!this.ExecuteCommand())
       {
         this.CancelFiscalReceipt(false, 0);
@@ -387,25 +385,25 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     public override bool LoadTaxes()
     {
       this.Taxes.Clear();
-      int num1 = 0;
-      if (!this.ReadInt("AliquotaDisponivel", ref num1))
+      int availableSlots = 0;
+      if (!this.ReadInt("AliquotaDisponivel", ref availableSlots))
         return false;
       // Reads only the first 15 minus AliquotaDisponivel slots. For example, 5 available means
       // codes 0 to 9 are queried. A negative count is treated as zero.
-      int num2 = 15 - (num1 > 0 ? num1 : 0);
+      int slotsToRead = 15 - (availableSlots > 0 ? availableSlots : 0);
       this.IgnoreReturn = true;
-      for (int index = 0; index < num2; ++index)
+      for (int index = 0; index < slotsToRead; ++index)
       {
         this.ClearBuffers();
         this.AddCommand("LeAliquota");
-        this.AddParameter(string.Format("CodAliquotaProgramavel={0}", (object) index));
+        this.AddParameter(string.Format("CodAliquotaProgramavel={0}", index));
         if (!this.ExecuteCommand())
           continue;
         // Each entry is "T" for ICMS or "S" otherwise, then the code, a comma and the percent as
         // "00.00" in the current culture. ReadFiscalInformation slices these strings by position
         // and parses the percent back in the current culture, so this layout and that parsing must
         // stay in step.
-        this.Taxes.Add(string.Format("{0}{1},{2}", (object) (this.GetBoolean("AliquotaICMS") ? "T" : "S"), (object) index.ToString("00"), (object) this.GetDecimal("PercentualAliquota").ToString("00.00")));
+        this.Taxes.Add(string.Format("{0}{1},{2}", this.GetBoolean("AliquotaICMS") ? "T" : "S", index.ToString("00"), this.GetDecimal("PercentualAliquota").ToString("00.00")));
       }
       this.IgnoreReturn = false;
       return true;
@@ -432,11 +430,11 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       // Empty customer fields are left out. The others are cut to 29, 30 and 80 characters and
       // have their diacritics removed.
       if (this._CustomerCode != string.Empty)
-        this.AddParameter(string.Format("IdConsumidor=\"{0}\"", (object) this.RemoveDiacritics(this._CustomerCode.Substring(0, Math.Min(29, this._CustomerCode.Length)))));
+        this.AddParameter(string.Format("IdConsumidor=\"{0}\"", this.RemoveDiacritics(this._CustomerCode.Substring(0, Math.Min(29, this._CustomerCode.Length)))));
       if (this._CustomerName != string.Empty)
-        this.AddParameter(string.Format("NomeConsumidor=\"{0}\"", (object) this.RemoveDiacritics(this._CustomerName.Substring(0, Math.Min(30, this._CustomerName.Length)))));
+        this.AddParameter(string.Format("NomeConsumidor=\"{0}\"", this.RemoveDiacritics(this._CustomerName.Substring(0, Math.Min(30, this._CustomerName.Length)))));
       if (this._CustomerAddress != string.Empty)
-        this.AddParameter(string.Format("EnderecoConsumidor=\"{0}\"", (object) this.RemoveDiacritics(this._CustomerAddress.Substring(0, Math.Min(80, this._CustomerAddress.Length)))));
+        this.AddParameter(string.Format("EnderecoConsumidor=\"{0}\"", this.RemoveDiacritics(this._CustomerAddress.Substring(0, Math.Min(80, this._CustomerAddress.Length)))));
       if (!this.ExecuteCommand())
         return false;
       return base.OpenFiscalReceipt();
@@ -457,7 +455,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         return false;
       this.ClearBuffers();
       this.AddCommand("AbreGerencial");
-      this.AddParameter(string.Format("CodGerencial={0}", (object) reportIndex));
+      this.AddParameter(string.Format("CodGerencial={0}", reportIndex));
       if (!this.ExecuteCommand())
         return false;
       return base.OpenManagementReport(reportName);
@@ -470,9 +468,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         return false;
       this.ClearBuffers();
       this.AddCommand("AbreCreditoDebito");
-      this.AddParameter(string.Format("CodMeioPagamento={0}", (object) this.GetPaymentIndex(paymentType)));
-      this.AddParameter(string.Format("COO={0}", (object) fiscalReceipt.ToString().Trim()));
-      this.AddParameter(string.Format("Valor={0}", (object) paymentValue.ToString("F2", CultureInfo.InvariantCulture).Replace(".", ""), (object) CultureInfo.CurrentCulture));
+      this.AddParameter(string.Format("CodMeioPagamento={0}", this.GetPaymentIndex(paymentType)));
+      this.AddParameter(string.Format("COO={0}", fiscalReceipt.ToString().Trim()));
+      this.AddParameter(string.Format("Valor={0}", paymentValue.ToString("F2", CultureInfo.InvariantCulture).Replace(".", ""), CultureInfo.CurrentCulture));
       if (!this.ExecuteCommand())
         return false;
       // The base class gets fixed installment and customer values, whatever was passed in.
@@ -488,12 +486,12 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         returnData = "03.03";
       this.ClearBuffers();
       this.AddCommand("ImprimeCheque");
-      this.AddParameter(string.Format("Cidade=\"{0}\"", (object) this.RemoveDiacritics(this.CheckLocal.Substring(0, Math.Min(27, this.CheckLocal.Length)))));
+      this.AddParameter(string.Format("Cidade=\"{0}\"", this.RemoveDiacritics(this.CheckLocal.Substring(0, Math.Min(27, this.CheckLocal.Length)))));
       // "/" in a custom format is the current culture's date separator, so the sent date follows
       // the machine culture.
-      this.AddParameter(string.Format("Data=#{0}#", (object) this.CheckDate.ToString("dd/MM/yyyy")));
-      this.AddParameter(string.Format("Favorecido=\"{0}\"", (object) this.RemoveDiacritics(this.CheckCarrier.Substring(0, Math.Min(45, this.CheckCarrier.Length)))));
-      this.AddParameter(string.Format("Valor={0}", (object) value.ToString("F2", CultureInfo.InvariantCulture).Replace(".", ""), (object) CultureInfo.CurrentCulture));
+      this.AddParameter(string.Format("Data=#{0}#", this.CheckDate.ToString("dd/MM/yyyy")));
+      this.AddParameter(string.Format("Favorecido=\"{0}\"", this.RemoveDiacritics(this.CheckCarrier.Substring(0, Math.Min(45, this.CheckCarrier.Length)))));
+      this.AddParameter(string.Format("Valor={0}", value.ToString("F2", CultureInfo.InvariantCulture).Replace(".", ""), CultureInfo.CurrentCulture));
       // The bank list is loaded only once. Firmware 03.00 and 03.01 pass false; every other
       // version passes true.
       if (this._BankList == null)
@@ -503,24 +501,24 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!this._BankList.ContainsKey(bankNumber) || this._BankList[bankNumber] == null)
         bankNumber = "###";
       BankInfo bank = this._BankList[bankNumber];
-      this.AddParameter(string.Format("HPosAno={0}", (object) bank.hPosAno.ToString()));
-      this.AddParameter(string.Format("HPosCidade={0}", (object) bank.hPosCidade.ToString()));
-      this.AddParameter(string.Format("HPosDia={0}", (object) bank.hPosDia.ToString()));
-      this.AddParameter(string.Format("HPosExtensoLinha1={0}", (object) bank.hPosExtensoLinha1.ToString()));
-      this.AddParameter(string.Format("HPosExtensoLinha2={0}", (object) bank.hPosExtensoLinha2.ToString()));
-      this.AddParameter(string.Format("HPosFavorecido={0}", (object) bank.hPosFavorecido.ToString()));
-      this.AddParameter(string.Format("HPosMes={0}", (object) bank.hPosMes.ToString()));
-      this.AddParameter(string.Format("HPosMsgLinha1={0}", (object) bank.hPosMsgLinha1.ToString()));
-      this.AddParameter(string.Format("HPosValor={0}", (object) bank.hPosValor.ToString()));
-      this.AddParameter(string.Format("vPosValor={0}", (object) bank.vPosValor.ToString()));
-      this.AddParameter(string.Format("vPosCidade={0}", (object) bank.vPosCidade.ToString()));
-      this.AddParameter(string.Format("VPosExtensoLinha1={0}", (object) bank.vPosExtensoLinha1.ToString()));
-      this.AddParameter(string.Format("VPosExtensoLinha2={0}", (object) bank.vPosExtensoLinha2.ToString()));
-      this.AddParameter(string.Format("VPosExtensoLinha1={0}", (object) bank.vPosExtensoLinha1.ToString()));
-      this.AddParameter(string.Format("VPosExtensoLinha2={0}", (object) bank.vPosExtensoLinha2.ToString()));
-      this.AddParameter(string.Format("VPosValor={0}", (object) bank.vPosValor.ToString()));
+      this.AddParameter(string.Format("HPosAno={0}", bank.hPosAno.ToString()));
+      this.AddParameter(string.Format("HPosCidade={0}", bank.hPosCidade.ToString()));
+      this.AddParameter(string.Format("HPosDia={0}", bank.hPosDia.ToString()));
+      this.AddParameter(string.Format("HPosExtensoLinha1={0}", bank.hPosExtensoLinha1.ToString()));
+      this.AddParameter(string.Format("HPosExtensoLinha2={0}", bank.hPosExtensoLinha2.ToString()));
+      this.AddParameter(string.Format("HPosFavorecido={0}", bank.hPosFavorecido.ToString()));
+      this.AddParameter(string.Format("HPosMes={0}", bank.hPosMes.ToString()));
+      this.AddParameter(string.Format("HPosMsgLinha1={0}", bank.hPosMsgLinha1.ToString()));
+      this.AddParameter(string.Format("HPosValor={0}", bank.hPosValor.ToString()));
+      this.AddParameter(string.Format("vPosValor={0}", bank.vPosValor.ToString()));
+      this.AddParameter(string.Format("vPosCidade={0}", bank.vPosCidade.ToString()));
+      this.AddParameter(string.Format("VPosExtensoLinha1={0}", bank.vPosExtensoLinha1.ToString()));
+      this.AddParameter(string.Format("VPosExtensoLinha2={0}", bank.vPosExtensoLinha2.ToString()));
+      this.AddParameter(string.Format("VPosExtensoLinha1={0}", bank.vPosExtensoLinha1.ToString()));
+      this.AddParameter(string.Format("VPosExtensoLinha2={0}", bank.vPosExtensoLinha2.ToString()));
+      this.AddParameter(string.Format("VPosValor={0}", bank.vPosValor.ToString()));
       if (bank.larguraCheque > 0)
-        this.AddParameter(string.Format("LarguraCheque={0}", (object) bank.larguraCheque.ToString()));
+        this.AddParameter(string.Format("LarguraCheque={0}", bank.larguraCheque.ToString()));
       // The check is released whether printing succeeded or not.
       if (!this.ExecuteCommand())
       {
@@ -551,22 +549,22 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       {
         // The trailing "\r" makes the last line count as complete, so an empty report still prints
         // one blank line.
-        string str1 = (reportText + "\r").Replace("\r\n", "\r").Replace("\n", "\r");
-        string str2 = "";
-        while (str1.Contains("\r"))
+        string remainingText = (reportText + "\r").Replace("\r\n", "\r").Replace("\n", "\r");
+        string block = "";
+        while (remainingText.Contains("\r"))
         {
-          string str3 = str1.Substring(0, str1.IndexOf("\r")).PadRight(100);
-          str2 = str2 + str3.Substring(0, (int) this.Columns);
-          str2 += "\n";
-          str1 = str1.Substring(str1.IndexOf("\r") + 1);
-          if (str2.Length >= 440 || str1 == string.Empty)
+          string paddedLine = remainingText.Substring(0, remainingText.IndexOf("\r")).PadRight(100);
+          block = block + paddedLine.Substring(0, this.Columns);
+          block += "\n";
+          remainingText = remainingText.Substring(remainingText.IndexOf("\r") + 1);
+          if (block.Length >= 440 || remainingText == string.Empty)
           {
             this.ClearBuffers();
             this.AddCommand("ImprimeTexto");
-            this.AddParameter(string.Format("TextoLivre=\"{0}\"", (object) this.RemoveDiacritics(str2)));
+            this.AddParameter(string.Format("TextoLivre=\"{0}\"", this.RemoveDiacritics(block)));
             if (!this.ExecuteCommand())
               return false;
-            str2 = "";
+            block = "";
           }
         }
       }
@@ -574,7 +572,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       {
         this.ClearBuffers();
         this.AddCommand("ImprimeTexto");
-        this.AddParameter(string.Format("TextoLivre=\"{0}\"", (object) this.RemoveDiacritics(reportText)));
+        this.AddParameter(string.Format("TextoLivre=\"{0}\"", this.RemoveDiacritics(reportText)));
         if (!this.ExecuteCommand())
           return false;
       }
@@ -645,63 +643,62 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         return false;
       if (!this.ReadDecimal("TotalCancelamentosICMS", ref this._CancelTotal))
         return false;
-      Decimal num1;
-      num1 = new Decimal();
+      Decimal totalValue = new Decimal();
       this.SalesTaxes.Clear();
       for (int index = 0; index < this.Taxes.Count; ++index)
       {
-        if (!this.ReadDecimal(string.Format("TotalDiaValorAliquota[{0}]", (object) this.Taxes[index].Substring(1, 2)), ref num1))
+        if (!this.ReadDecimal(string.Format("TotalDiaValorAliquota[{0}]", this.Taxes[index].Substring(1, 2)), ref totalValue))
           return false;
         // Rates with no sales are left out.
-        if (!(num1 == Decimal.Zero))
+        if (!(totalValue == Decimal.Zero))
         {
           this.SalesTaxes.Add(new TaxInfo()
           {
             Percent = Decimal.Parse(this.Taxes[index].Substring(4)),
-            Title = string.Format("{0}{1}{2}", (object) (index + 1).ToString(), (object) this.Taxes[index].Substring(0, 1), (object) (Decimal.Parse(this.Taxes[index].Substring(4)) * 100M).ToString()),
-            BaseValue = num1
+            Title = string.Format("{0}{1}{2}", (index + 1).ToString(), this.Taxes[index].Substring(0, 1), (Decimal.Parse(this.Taxes[index].Substring(4)) * 100M).ToString()),
+            BaseValue = totalValue
           });
         }
       }
       for (int index = 0; index <= 2; ++index)
       {
-        num1 = 0M;
-        string str;
+        totalValue = 0M;
+        string totalName;
         switch (index)
         {
           case 1:
-            str = "TotalDiaSubstituicaoTributariaISSQN";
+            totalName = "TotalDiaSubstituicaoTributariaISSQN";
             break;
           case 2:
-            str = "TotalDiaIsencaoISSQN";
+            totalName = "TotalDiaIsencaoISSQN";
             break;
           default:
-            str = "TotalDiaNaoTributadoISSQN";
+            totalName = "TotalDiaNaoTributadoISSQN";
             break;
         }
-        if (!this.ReadDecimal(str, ref num1))
+        if (!this.ReadDecimal(totalName, ref totalValue))
           return false;
         // ISSQN totals are added only when positive, unlike the ICMS totals below, which are
         // always added.
-        if (num1 > Decimal.Zero)
+        if (totalValue > Decimal.Zero)
         {
           TaxInfo taxInfo = new TaxInfo();
           taxInfo.Title = index != 1 ? (index != 2 ? "SN" : "SI") : "SF";
           taxInfo.Percent = Decimal.Zero;
-          taxInfo.BaseValue = num1;
+          taxInfo.BaseValue = totalValue;
           this.SalesTaxes.Add(taxInfo);
         }
       }
       for (int index = 0; index <= 2; ++index)
       {
-        num1 = 0M;
+        totalValue = 0M;
         TaxInfo taxInfo = new TaxInfo();
         taxInfo.Title = index != 1 ? (index != 2 ? "N1" : "I1") : "F1";
         taxInfo.Percent = Decimal.Zero;
-        string str = index != 1 ? (index != 2 ? "TotalDiaNaoTributadoICMS" : "TotalDiaIsencaoICMS") : "TotalDiaSubstituicaoTributariaICMS";
-        if (!this.ReadDecimal(str, ref num1))
+        string totalName = index != 1 ? (index != 2 ? "TotalDiaNaoTributadoICMS" : "TotalDiaIsencaoICMS") : "TotalDiaSubstituicaoTributariaICMS";
+        if (!this.ReadDecimal(totalName, ref totalValue))
           return false;
-        taxInfo.BaseValue = num1;
+        taxInfo.BaseValue = totalValue;
         this.SalesTaxes.Add(taxInfo);
       }
       // Stops at the first loader that fails. Each loader clears its own lists before reading.
@@ -716,8 +713,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       this.AddParameter("Destino=\"S\"");
       if (!this.ExecuteCommand())
         return false;
-      string str;
-      string str1 = "";
+      string chunk;
+      string printedText = "";
       // Polls until the printer returns some text, then appends chunks until an empty one arrives,
       // rewriting the file with all text so far on each pass. There is no retry limit: only an
       // empty chunk after text or a failed command ends the loop.
@@ -727,11 +724,11 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         this.AddCommand("LeImpressao");
         if (!this.ExecuteCommand())
           return false;
-        str = this.GetString("TextoImpressao");
-        str1 += str;
-        File.WriteAllText(fileName, str1);
+        chunk = this.GetString("TextoImpressao");
+        printedText += chunk;
+        File.WriteAllText(fileName, printedText);
       }
-      while (str != string.Empty || str1 == string.Empty);
+      while (chunk != string.Empty || printedText == string.Empty);
       return true;
     }
 
@@ -739,8 +736,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       this.ClearBuffers();
       this.AddCommand("EmiteLeituraMF");
-      this.AddParameter(string.Format("DataInicial=#{0}#", (object) startDate.ToString("dd/MM/yyyy")));
-      this.AddParameter(string.Format("DataFinal=#{0}#", (object) finishDate.ToString("dd/MM/yyyy")));
+      this.AddParameter(string.Format("DataInicial=#{0}#", startDate.ToString("dd/MM/yyyy")));
+      this.AddParameter(string.Format("DataFinal=#{0}#", finishDate.ToString("dd/MM/yyyy")));
       this.AddParameter(summary ? "LeituraSimplificada=T" : "LeituraSimplificada=F");
       if (!this.ExecuteCommand())
         return false;
@@ -752,14 +749,14 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       this.ClearBuffers();
       this.AddCommand("EmiteLeituraMF");
-      this.AddParameter(string.Format("DataInicial=#{0}#", (object) startDate.ToString("dd/MM/yyyy")));
-      this.AddParameter(string.Format("DataFinal=#{0}#", (object) finishDate.ToString("dd/MM/yyyy")));
+      this.AddParameter(string.Format("DataInicial=#{0}#", startDate.ToString("dd/MM/yyyy")));
+      this.AddParameter(string.Format("DataFinal=#{0}#", finishDate.ToString("dd/MM/yyyy")));
       this.AddParameter(summary ? "LeituraSimplificada=T" : "LeituraSimplificada=F");
       this.AddParameter("Destino=\"S\"");
       if (!this.ExecuteCommand())
         return false;
-      string str;
-      string str1 = "";
+      string chunk;
+      string printedText = "";
       // Same polling as ReadFiscalMemory(bool, string).
       do
       {
@@ -767,11 +764,11 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         this.AddCommand("LeImpressao");
         if (!this.ExecuteCommand())
           return false;
-        str = this.GetString("TextoImpressao");
-        str1 += str;
-        File.WriteAllText(fileName, str1);
+        chunk = this.GetString("TextoImpressao");
+        printedText += chunk;
+        File.WriteAllText(fileName, printedText);
       }
-      while (str != string.Empty || str1 == string.Empty);
+      while (chunk != string.Empty || printedText == string.Empty);
       return base.ReadFiscalMemory(startDate, finishDate, summary, fileName);
     }
 
@@ -779,8 +776,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       this.ClearBuffers();
       this.AddCommand("EmiteLeituraMF");
-      this.AddParameter(string.Format("ReducaoInicial={0}", (object) startZReport.ToString()));
-      this.AddParameter(string.Format("ReducaoFinal={0}", (object) finishZReport.ToString()));
+      this.AddParameter(string.Format("ReducaoInicial={0}", startZReport.ToString()));
+      this.AddParameter(string.Format("ReducaoFinal={0}", finishZReport.ToString()));
       this.AddParameter(summary ? "LeituraSimplificada=T" : "LeituraSimplificada=F");
       if (!this.ExecuteCommand())
         return false;
@@ -792,14 +789,14 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       this.ClearBuffers();
       this.AddCommand("EmiteLeituraMF");
-      this.AddParameter(string.Format("ReducaoInicial={0}", (object) startZReport.ToString()));
-      this.AddParameter(string.Format("ReducaoFinal={0}", (object) finishZReport.ToString()));
+      this.AddParameter(string.Format("ReducaoInicial={0}", startZReport.ToString()));
+      this.AddParameter(string.Format("ReducaoFinal={0}", finishZReport.ToString()));
       this.AddParameter(summary ? "LeituraSimplificada=T" : "LeituraSimplificada=F");
       this.AddParameter("Destino=\"S\"");
       if (!this.ExecuteCommand())
         return false;
-      string str;
-      string str1 = "";
+      string chunk;
+      string printedText = "";
       // Same polling as ReadFiscalMemory(bool, string).
       do
       {
@@ -807,11 +804,11 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         this.AddCommand("LeImpressao");
         if (!this.ExecuteCommand())
           return false;
-        str = this.GetString("TextoImpressao");
-        str1 += str;
-        File.WriteAllText(fileName, str1);
+        chunk = this.GetString("TextoImpressao");
+        printedText += chunk;
+        File.WriteAllText(fileName, printedText);
       }
-      while (str != string.Empty || str1 == string.Empty);
+      while (chunk != string.Empty || printedText == string.Empty);
       return base.ReadFiscalMemory(startZReport, finishZReport, summary, fileName);
     }
 
@@ -819,13 +816,13 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       this.ClearBuffers();
       this.AddCommand("EmiteLeituraFitaDetalhe");
-      this.AddParameter(string.Format("DataInicial=#{0}#", (object) startDate.ToString("dd/MM/yyyy")));
-      this.AddParameter(string.Format("DataFinal=#{0}#", (object) finishDate.ToString("dd/MM/yyyy")));
+      this.AddParameter(string.Format("DataInicial=#{0}#", startDate.ToString("dd/MM/yyyy")));
+      this.AddParameter(string.Format("DataFinal=#{0}#", finishDate.ToString("dd/MM/yyyy")));
       this.AddParameter("Destino=\"S\"");
       if (!this.ExecuteCommand())
         return false;
-      string str1 = "";
-      string str2;
+      string printedText = "";
+      string chunk;
       // Chunks are appended until the printer returns an empty one, and the file is written once at
       // the end.
       do
@@ -834,20 +831,20 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         this.AddCommand("LeImpressao");
         if (!this.ExecuteCommand())
           return false;
-        str2 = this.GetString("TextoImpressao");
-        str1 += str2;
+        chunk = this.GetString("TextoImpressao");
+        printedText += chunk;
       }
-      while (str2 != string.Empty);
+      while (chunk != string.Empty);
       try
       {
-        File.WriteAllText(fileName, str1);
+        File.WriteAllText(fileName, printedText);
       }
       catch (Exception ex)
       {
         // File errors are shown to the user and reported as a failure instead of being thrown.
         this.OnDisplayMessageWindow(new DisplayMessageWindowEventArgs()
         {
-          Message = string.Format("Erro gravando arquivo:\n\n{0}.\n\n{1}", (object) fileName, (object) ex.GetCompleteExceptionMessage())
+          Message = string.Format("Erro gravando arquivo:\n\n{0}.\n\n{1}", fileName, ex.GetCompleteExceptionMessage())
         });
         return false;
       }
@@ -858,24 +855,24 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
       this.ClearBuffers();
       this.AddCommand("EmiteLeituraFitaDetalhe");
-      this.AddParameter(string.Format("COOInicial={0}", (object) startCounter.ToString()));
-      this.AddParameter(string.Format("COOFinal={0}", (object) finishCounter.ToString()));
+      this.AddParameter(string.Format("COOInicial={0}", startCounter.ToString()));
+      this.AddParameter(string.Format("COOFinal={0}", finishCounter.ToString()));
       this.AddParameter("Destino=\"S\"");
       if (!this.ExecuteCommand())
         return false;
-      string str;
-      string str1 = "";
+      string chunk;
+      string printedText = "";
       do
       {
         this.ClearBuffers();
         this.AddCommand("LeImpressao");
         if (!this.ExecuteCommand())
           return false;
-        str = this.GetString("TextoImpressao");
-        str1 += str;
-        File.WriteAllText(fileName, str1);
+        chunk = this.GetString("TextoImpressao");
+        printedText += chunk;
+        File.WriteAllText(fileName, printedText);
       }
-      while (str != string.Empty || str1 == string.Empty);
+      while (chunk != string.Empty || printedText == string.Empty);
       return true;
     }
 
