@@ -1425,22 +1425,22 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!ExecuteCommand())
         return false;
 
-      string str = Return;
+      string records = Return;
       // A reply ending in "||" loses one "|", so the last record ends in exactly one.
-      str = str.Right(2) == "||" ? str.Left(str.Length - 1) : str;
+      records = records.Right(2) == "||" ? records.Left(records.Length - 1) : records;
 
-      while (str.Length > 1)
+      while (records.Length > 1)
       {
-        if (!(str.Length > 1))
+        if (!(records.Length > 1))
           break;
         // Records are "number|title|". Each is stored as "NN,sign,title" with the number made
         // zero-based, and only "sangria" gets "-". Example: "1|Sangria|2|Suprimento|" gives
         // "00,-,Sangria" and "01,+,Suprimento".
-        string title = str.Substring(str.At("|", 1) + 1, str.At("|", 2) - (str.At("|", 1) + 1));
+        string title = records.Substring(records.At("|", 1) + 1, records.At("|", 2) - (records.At("|", 1) + 1));
         int number = 0;
-        int.TryParse(str.Left(str.At("|", 1)), out number);
+        int.TryParse(records.Left(records.At("|", 1)), out number);
         NonFiscalTitles.Add(string.Format("{0:00},{1},{2}", number - 1, (title.ToLower() == "sangria" ? "-" : "+"), title));
-        str = str.Right(str.Length - (str.At("|", 2) + 1));
+        records = records.Right(records.Length - (records.At("|", 2) + 1));
       }
 
       if (loadValues)
@@ -1496,21 +1496,21 @@ namespace Beltaro.OmniPOS.FiscalPrinter
       if (!ExecuteCommand())
         return false;
 
-      string str = "|" + Return;
-      str = str.Right(2) == "||" ? str.Left(str.Length - 1) : str;
+      string records = "|" + Return;
+      records = records.Right(2) == "||" ? records.Left(records.Length - 1) : records;
 
-      while (str.Length > 1)
+      while (records.Length > 1)
       {
         // Records are "index|name|flag|", and the name is the second field. The cut one char past
         // the third "|" drops a one-char flag and leaves the next record starting with "|".
         // Example: "|1|Dinheiro|0|2|Cartao|1|" yields "Dinheiro", then "Cartao".
-        string paymentName = str.Substring(str.At("|", 2) + 1, str.At("|", 3) - (str.At("|", 2) + 1));
-        str = str.Right(str.Length - (str.At("|", 3) + 2));
+        string paymentName = records.Substring(records.At("|", 2) + 1, records.At("|", 3) - (records.At("|", 2) + 1));
+        records = records.Right(records.Length - (records.At("|", 3) + 2));
         // The text decoded as code page 850 is turned back into those bytes and reread as
         // ISO-8859-1.
         PaymentTypes.Add(Encoding.GetEncoding("iso-8859-1").GetString(Encoding.GetEncoding(850).GetBytes(paymentName)));
         // Stops when less than one full record remains.
-        if (!(str.Length > 1 && str.At("|", 3) > 0) || str.At("|", 3) + 2 > str.Length)
+        if (!(records.Length > 1 && records.At("|", 3) > 0) || records.At("|", 3) + 2 > records.Length)
           break;
       }
 
@@ -3464,13 +3464,13 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
         // Takes the line after the one containing "SOFTWARE B" and parses the text after its first
         // space as the date.
-        string str = Return.Right(Return.Length - Return.At("SOFTWARE B"));
-        str = str.Substring(str.At("\n", 1) + 1, str.At("\n", 2) - (str.At("\n", 1) + 1)).TrimStart().TrimEnd();
+        string dateText = Return.Right(Return.Length - Return.At("SOFTWARE B"));
+        dateText = dateText.Substring(dateText.At("\n", 1) + 1, dateText.At("\n", 2) - (dateText.At("\n", 1) + 1)).TrimStart().TrimEnd();
 
-        str = str.Right(str.Length - str.At(" ")).TrimStart().TrimEnd();
+        dateText = dateText.Right(dateText.Length - dateText.At(" ")).TrimStart().TrimEnd();
 
         DateTime retorno = DateTime.MinValue;
-        DateTime.TryParse(str, Culture, DateTimeStyles.None, out retorno);
+        DateTime.TryParse(dateText, Culture, DateTimeStyles.None, out retorno);
         _FirmwareDateTimeCompare = retorno;
 
         return _FirmwareDateTimeCompare ?? DateTime.MinValue;
@@ -3526,10 +3526,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
 
         // The third field, ddMMyyyyHHmmss, is reshaped to "yyyy-MM-dd HH:mm:ss" so the current
         // culture cannot change the field order.
-        string str = Return.Substring(Return.At("|", 2) + 1, Return.At("|", 3) - (Return.At("|", 2) + 1)).Trim();
-        str = str.Substring(4, 4) + "-" + str.Substring(2, 2) + "-" + str.Left(2) + " " + str.Right(6).Insert(2, ":").Insert(5, ":");
+        string dateText = Return.Substring(Return.At("|", 2) + 1, Return.At("|", 3) - (Return.At("|", 2) + 1)).Trim();
+        dateText = dateText.Substring(4, 4) + "-" + dateText.Substring(2, 2) + "-" + dateText.Left(2) + " " + dateText.Right(6).Insert(2, ":").Insert(5, ":");
 
-        DateTime.TryParse(str, out dateTime);
+        DateTime.TryParse(dateText, out dateTime);
         return dateTime;
       }
     }
@@ -4143,10 +4143,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         return date;
 
       // The first eight chars, ddMMyyyy, are reshaped to yyyy-MM-dd. Failures return 1900-01-01.
-      string str = Return.Left(8);
-      str = str.Substring(4, 4) + "-" + str.Substring(2, 2) + "-" + str.Substring(0, 2);
+      string dateText = Return.Left(8);
+      dateText = dateText.Substring(4, 4) + "-" + dateText.Substring(2, 2) + "-" + dateText.Substring(0, 2);
 
-      DateTime.TryParse(str, out date);
+      DateTime.TryParse(dateText, out date);
       return date;
     }
     /// <summary>
@@ -4165,10 +4165,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         return date;
 
       // Second field of the "17|n|" record, reshaped the same way.
-      string str = Return.Substring(Return.At("|", 1) + 1, Return.At("|", 2) - (Return.At("|", 1) + 1));
-      str = str.Substring(4, 4) + "-" + str.Substring(2, 2) + "-" + str.Substring(0, 2);
+      string dateText = Return.Substring(Return.At("|", 1) + 1, Return.At("|", 2) - (Return.At("|", 1) + 1));
+      dateText = dateText.Substring(4, 4) + "-" + dateText.Substring(2, 2) + "-" + dateText.Substring(0, 2);
 
-      DateTime.TryParse(str, out date);
+      DateTime.TryParse(dateText, out date);
       return date;
     }
 
