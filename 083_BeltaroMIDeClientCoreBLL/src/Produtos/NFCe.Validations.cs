@@ -201,13 +201,13 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 // When an incomplete process is generated, the reply becomes M0020 and the
                 // compressed XML is dropped. If generation fails, an M0020 reply is simulated from
                 // the error message instead of throwing.
-                bool num = GenerateIncompleteProcess(dadosVenda, Produto.NFCe);
-                if (num)
+                bool processoIncompletoGerado = GenerateIncompleteProcess(dadosVenda, Produto.NFCe);
+                if (processoIncompletoGerado)
                 {
                     retorno.cStat = "M0020";
                     retorno.XmlCompactado = null;
                 }
-                UpdateSettingsContingencia(num);
+                UpdateSettingsContingencia(processoIncompletoGerado);
             }
             catch (Exception ex)
             {
