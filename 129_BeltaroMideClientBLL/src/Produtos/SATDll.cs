@@ -93,7 +93,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
 		/// Module handle from LoadLibrary; every Load_ method resolves exports through it, so it
 		/// must be set before any of them runs. While it is zero, GetProcAddress finds nothing.
 		/// </summary>
-		public static IntPtr gDllHandle = (IntPtr)0;
+		public static IntPtr gDllHandle = IntPtr.Zero;
 
         /// <summary>
         /// Releasing the module while any of these delegates is still bound leaves them pointing
