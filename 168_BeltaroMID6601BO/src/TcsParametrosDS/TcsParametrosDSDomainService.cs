@@ -373,16 +373,16 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         [Query(HasSideEffects = true)]
 		public IEnumerable<TcsParametro> ClearTcsParametro()
 		{					
-			TcsParametro obj1 = new TcsParametro();
-			obj1.TcsParametroValorList = new List<TcsParametroValor>();
+			TcsParametro parametro = new TcsParametro();
+			parametro.TcsParametroValorList = new List<TcsParametroValor>();
 			
-			TcsParametroValor obj2 = new TcsParametroValor();							
+			TcsParametroValor valor = new TcsParametroValor();							
 			
-			(obj1.TcsParametroValorList as List<TcsParametroValor>).Add(obj2);
+			(parametro.TcsParametroValorList as List<TcsParametroValor>).Add(valor);
 			
 			List<TcsParametro> objs = new List<TcsParametro>();
 			
-			objs.Add(obj1);
+			objs.Add(parametro);
 			return objs;
 		}
 
@@ -396,11 +396,11 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         [Query(HasSideEffects = true)]
 		public IEnumerable<TcsParametroValor> ClearTcsParametroValor()
 		{			
-			TcsParametroValor obj1 = new TcsParametroValor();							
+			TcsParametroValor valor = new TcsParametroValor();							
 			
 			List<TcsParametroValor> objs = new List<TcsParametroValor>();
 			
-			objs.Add(obj1);
+			objs.Add(valor);
 			return objs;
 		}
 
@@ -414,11 +414,11 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
         [Query(HasSideEffects = true)]
 		public IEnumerable<TcsParametroGrupo> ClearTcsParametroGrupo()
 		{			
-			TcsParametroGrupo obj1 = new TcsParametroGrupo();							
+			TcsParametroGrupo grupo = new TcsParametroGrupo();							
 			
 			List<TcsParametroGrupo> objs = new List<TcsParametroGrupo>();
 			
-			objs.Add(obj1);
+			objs.Add(grupo);
 			return objs;
 		}
 		#endregion
