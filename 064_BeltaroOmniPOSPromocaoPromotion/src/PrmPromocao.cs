@@ -63,51 +63,51 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 			// null test never fails.
 			if (PrmPromocaoTipoOfertaList != null && PrmPromocaoTipoOfertaList.Count() > 0)
 			{
-				foreach (PrmPromocaoTipoOferta obj1 in PrmPromocaoTipoOfertaList)
+				foreach (PrmPromocaoTipoOferta tipoOferta in PrmPromocaoTipoOfertaList)
 				{
-					list.AddRange(obj1.GetFlatEntities());
+					list.AddRange(tipoOferta.GetFlatEntities());
 				}
 			}
 			if (PrmPromocaoTagList != null && PrmPromocaoTagList.Count() > 0)
 			{
-				foreach (PrmPromocaoTag obj1 in PrmPromocaoTagList)
+				foreach (PrmPromocaoTag tag in PrmPromocaoTagList)
 				{
-					list.AddRange(obj1.GetFlatEntities());
+					list.AddRange(tag.GetFlatEntities());
 				}
 			}
 			if (PromotionFilterReachedList != null && PromotionFilterReachedList.Count() > 0)
 			{
-				foreach (PromotionFilterReached obj1 in PromotionFilterReachedList)
+				foreach (PromotionFilterReached filtroAtingido in PromotionFilterReachedList)
 				{
-					list.AddRange(obj1.GetFlatEntities());
+					list.AddRange(filtroAtingido.GetFlatEntities());
 				}
 			}
 			if (PrmPromocaoFiltroTipoPgtoList != null && PrmPromocaoFiltroTipoPgtoList.Count() > 0)
 			{
-				foreach (PrmPromocaoFiltroTipoPgto obj1 in PrmPromocaoFiltroTipoPgtoList)
+				foreach (PrmPromocaoFiltroTipoPgto filtroTipoPgto in PrmPromocaoFiltroTipoPgtoList)
 				{
-					list.AddRange(obj1.GetFlatEntities());
+					list.AddRange(filtroTipoPgto.GetFlatEntities());
 				}
 			}
 			if (PrmPromocaoHorarioList != null && PrmPromocaoHorarioList.Count() > 0)
 			{
-				foreach (PrmPromocaoHorario obj1 in PrmPromocaoHorarioList)
+				foreach (PrmPromocaoHorario horario in PrmPromocaoHorarioList)
 				{
-					list.AddRange(obj1.GetFlatEntities());
+					list.AddRange(horario.GetFlatEntities());
 				}
 			}
 			if (PrmPromocaoFiltroOperacaoVendaList != null && PrmPromocaoFiltroOperacaoVendaList.Count() > 0)
 			{
-				foreach (PrmPromocaoFiltroOperacaoVenda obj1 in PrmPromocaoFiltroOperacaoVendaList)
+				foreach (PrmPromocaoFiltroOperacaoVenda filtroOperacaoVenda in PrmPromocaoFiltroOperacaoVendaList)
 				{
-					list.AddRange(obj1.GetFlatEntities());
+					list.AddRange(filtroOperacaoVenda.GetFlatEntities());
 				}
 			}
 			if (PrmPromocaoFiltroProdutoList != null && PrmPromocaoFiltroProdutoList.Count() > 0)
 			{
-				foreach (PrmPromocaoFiltroProduto obj1 in PrmPromocaoFiltroProdutoList)
+				foreach (PrmPromocaoFiltroProduto filtroProduto in PrmPromocaoFiltroProdutoList)
 				{
-					list.AddRange(obj1.GetFlatEntities());
+					list.AddRange(filtroProduto.GetFlatEntities());
 				}
 			}
 
@@ -129,11 +129,11 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 			// that was never loaded.
 			if (PrmPromocaoTipoOfertaList != null)
 			{
-				foreach (PrmPromocaoTipoOferta obj1 in PrmPromocaoTipoOfertaList)
+				foreach (PrmPromocaoTipoOferta tipoOferta in PrmPromocaoTipoOfertaList)
 				{
 					// The children are reset before the list is dropped, so grandchildren are
 					// released too.
-					obj1.ResetDetails();
+					tipoOferta.ResetDetails();
 				}
 				// Setting null raises a property change. The next read of the property gives a new
 				// empty list, not null, which lets FillDetails load this kind again.
@@ -141,49 +141,49 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 			}
 			if (PrmPromocaoTagList != null)
 			{
-				foreach (PrmPromocaoTag obj1 in PrmPromocaoTagList)
+				foreach (PrmPromocaoTag tag in PrmPromocaoTagList)
 				{
-					obj1.ResetDetails();
+					tag.ResetDetails();
 				}
 				PrmPromocaoTagList = null;
 			}
 			if (PromotionFilterReachedList != null)
 			{
-				foreach (PromotionFilterReached obj1 in PromotionFilterReachedList)
+				foreach (PromotionFilterReached filtroAtingido in PromotionFilterReachedList)
 				{
-					obj1.ResetDetails();
+					filtroAtingido.ResetDetails();
 				}
 				PromotionFilterReachedList = null;
 			}
 			if (PrmPromocaoFiltroTipoPgtoList != null)
 			{
-				foreach (PrmPromocaoFiltroTipoPgto obj1 in PrmPromocaoFiltroTipoPgtoList)
+				foreach (PrmPromocaoFiltroTipoPgto filtroTipoPgto in PrmPromocaoFiltroTipoPgtoList)
 				{
-					obj1.ResetDetails();
+					filtroTipoPgto.ResetDetails();
 				}
 				PrmPromocaoFiltroTipoPgtoList = null;
 			}
 			if (PrmPromocaoHorarioList != null)
 			{
-				foreach (PrmPromocaoHorario obj1 in PrmPromocaoHorarioList)
+				foreach (PrmPromocaoHorario horario in PrmPromocaoHorarioList)
 				{
-					obj1.ResetDetails();
+					horario.ResetDetails();
 				}
 				PrmPromocaoHorarioList = null;
 			}
 			if (PrmPromocaoFiltroOperacaoVendaList != null)
 			{
-				foreach (PrmPromocaoFiltroOperacaoVenda obj1 in PrmPromocaoFiltroOperacaoVendaList)
+				foreach (PrmPromocaoFiltroOperacaoVenda filtroOperacaoVenda in PrmPromocaoFiltroOperacaoVendaList)
 				{
-					obj1.ResetDetails();
+					filtroOperacaoVenda.ResetDetails();
 				}
 				PrmPromocaoFiltroOperacaoVendaList = null;
 			}
 			if (PrmPromocaoFiltroProdutoList != null)
 			{
-				foreach (PrmPromocaoFiltroProduto obj1 in PrmPromocaoFiltroProdutoList)
+				foreach (PrmPromocaoFiltroProduto filtroProduto in PrmPromocaoFiltroProdutoList)
 				{
-					obj1.ResetDetails();
+					filtroProduto.ResetDetails();
 				}
 				PrmPromocaoFiltroProdutoList = null;
 			}
