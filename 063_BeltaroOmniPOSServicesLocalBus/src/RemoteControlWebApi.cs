@@ -798,8 +798,8 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                         {
                             // If the default is not a valid number, TryParse leaves it at 0, and 0
                             // is then passed as the default.
-                            int int32 = 0; int.TryParse(defaultValue, out int32);
-                            result.ValueInt = Parameter.GetParameter<int>(parameter, int32, true);
+                            int defaultInt = 0; int.TryParse(defaultValue, out defaultInt);
+                            result.ValueInt = Parameter.GetParameter<int>(parameter, defaultInt, true);
                         }
 
                         result.Type = "int";
@@ -830,8 +830,8 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                         }
                         else
                         {
-                            bool bol = false; bool.TryParse(defaultValue, out bol);
-                            result.ValueBool = Parameter.GetParameter<bool>(parameter, bol, true);
+                            bool defaultBool = false; bool.TryParse(defaultValue, out defaultBool);
+                            result.ValueBool = Parameter.GetParameter<bool>(parameter, defaultBool, true);
                         }
 
                         result.Type = "bool";
