@@ -448,7 +448,7 @@ namespace SQLiteApp
                 // untouched.
                 if (source.GetPropertyValue(sourceProperties[property.Name].First().Name) is IList)
                 {
-                    IList list2 = source.GetPropertyValue(sourceProperties[property.Name].First().Name) as IList;
+                    IList sourceList = source.GetPropertyValue(sourceProperties[property.Name].First().Name) as IList;
 
                     // A concrete list is assigned before the loop and filled in place. An
                     // interface-typed one is filled locally and assigned after the loop.
@@ -457,7 +457,7 @@ namespace SQLiteApp
                         instance.SetPropertyValue(property.Name, list);
                     }
 
-                    for (int i = 0; i < list2.Count; i++)
+                    for (int i = 0; i < sourceList.Count; i++)
                     {
                         object t = null;
 
@@ -466,7 +466,7 @@ namespace SQLiteApp
                         // are.
                         if (list.GetType().GenericTypeArguments[0].GetTypeInfo().IsValueType || list.GetType().GenericTypeArguments[0] == typeof(string))
                         {
-                            t = list2[i];
+                            t = sourceList[i];
                         }
                         else
                         {
@@ -484,7 +484,7 @@ namespace SQLiteApp
                             // Elements are copied with the two-argument overload, so
                             // copyReferences is false for them even when the outer call passed
                             // true.
-                            t.CopyPropertiesFrom(list2[i]);
+                            t.CopyPropertiesFrom(sourceList[i]);
 
                             if (!property.PropertyType.GetTypeInfo().IsInterface)
                             {
