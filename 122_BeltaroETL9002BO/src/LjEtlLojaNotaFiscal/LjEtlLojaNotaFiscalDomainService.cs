@@ -236,8 +236,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
             // Only entries whose runtime type is exactly LojaNotaFiscal (subclasses are excluded
             // by the name check) and that carry no association data are given to the invoice for
             // hierarchy adjustment.
-            List<ChangeSetEntry> list1 = changeSet.ChangeSetEntries.Where(e => e.Entity is LojaNotaFiscal && e.Entity.GetType().Name == typeof(LojaNotaFiscal).Name && e.Associations == null && e.OriginalAssociations == null).ToList();
-            foreach (ChangeSetEntry entry in list1)
+            List<ChangeSetEntry> invoiceEntries = changeSet.ChangeSetEntries.Where(e => e.Entity is LojaNotaFiscal && e.Entity.GetType().Name == typeof(LojaNotaFiscal).Name && e.Associations == null && e.OriginalAssociations == null).ToList();
+            foreach (ChangeSetEntry entry in invoiceEntries)
             {
                 if (((LojaNotaFiscal)entry.Entity).AdjustHierarchyForSaving(entry, changeSet))
                     foundAny = true;
