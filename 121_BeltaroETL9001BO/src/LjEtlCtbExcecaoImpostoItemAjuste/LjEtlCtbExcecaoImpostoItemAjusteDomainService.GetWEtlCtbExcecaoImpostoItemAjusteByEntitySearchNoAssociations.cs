@@ -61,8 +61,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 
             // Filter field names are mapped onto data keys of the export type before the Entity
             // SQL condition is built against the "it" alias.
-            var objArray = EntitySearch.ReplaceFieldToFilterDataKey(objSearchArray, typeof(WEtlCtbExcecaoImpostoItemAjuste), true);
-            ObjectContextExtensions.GetEntityQueryExpression(objArray, ref strWhere, prms, "", "it", 0);
+            var keyedSearchList = EntitySearch.ReplaceFieldToFilterDataKey(objSearchArray, typeof(WEtlCtbExcecaoImpostoItemAjuste), true);
+            ObjectContextExtensions.GetEntityQueryExpression(keyedSearchList, ref strWhere, prms, "", "it", 0);
 
 			// With no conditions the Where still needs a valid Entity SQL predicate, so "true"
 			// selects everything.
