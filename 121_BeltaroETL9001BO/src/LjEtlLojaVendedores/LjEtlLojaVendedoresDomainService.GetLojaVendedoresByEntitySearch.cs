@@ -91,7 +91,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores{
             // company never leave the server through this query. Setters and getters are looked up
             // by name and exact type, so renaming a property or changing a nullable type on either
             // side makes the lookup return null and the expression fails at run time.
-            IQueryable<Beltaro.ETL9001.BO.LjEtlLojaVendedores.LojaVendedores> list2 =
+            IQueryable<Beltaro.ETL9001.BO.LjEtlLojaVendedores.LojaVendedores> vendedoresQuery =
                 // S T A R T "{"
                 query.Select<Beltaro.POS9531.EDM.LOJA_VENDEDORES, Beltaro.ETL9001.BO.LjEtlLojaVendedores.LojaVendedores>(
                     Expression.Lambda<Func<Beltaro.POS9531.EDM.LOJA_VENDEDORES, Beltaro.ETL9001.BO.LjEtlLojaVendedores.LojaVendedores>>(
@@ -128,10 +128,10 @@ Expression.Bind(typeof(Beltaro.ETL9001.BO.LjEtlLojaVendedores.LojaVendedores).Ge
 Expression.Bind(typeof(Beltaro.ETL9001.BO.LjEtlLojaVendedores.LojaVendedores).GetMethod("set_VendedorApelido", new System.Type[] { typeof(System.String) }), Expression.Property(p_entity_, typeof(Beltaro.POS9531.EDM.LOJA_VENDEDORES).GetMethod("get_VENDEDOR_APELIDO", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null))), 
 Expression.Bind(typeof(Beltaro.ETL9001.BO.LjEtlLojaVendedores.LojaVendedores).GetMethod("set_Empresa", new System.Type[] { typeof(System.String) }), Expression.Field(null, typeof(System.String).GetField("Empty", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance)))}), new ParameterExpression[] { p_entity_ }));
             // F I N I S H "}"
-            SetLojaVendedoresBusinessFilter(ref list2, searches);
+            SetLojaVendedoresBusinessFilter(ref vendedoresQuery, searches);
             // The business filter may replace the query through the ref argument, so what is
             // returned is the filtered query, still deferred and executed only when enumerated.
-            return list2;
+            return vendedoresQuery;
 		}
 
 		/// <summary>
