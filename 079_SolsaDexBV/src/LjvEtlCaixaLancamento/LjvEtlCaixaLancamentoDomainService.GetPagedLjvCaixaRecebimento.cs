@@ -43,8 +43,8 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
             string filter = string.Empty;
             List<ObjectParameter> parameter = new List<ObjectParameter>(); 
             EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters()); 
-            List<EntitySearch> list2 = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LjvCaixaRecebimento), true); 
-            DbContextExtensions.GetEntityQueryExpression(list2, ref filter, parameter);
+            List<EntitySearch> keyedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LjvCaixaRecebimento), true); 
+            DbContextExtensions.GetEntityQueryExpression(keyedEntitySearch, ref filter, parameter);
 string sqlFilter;
             if (!jEntitySearch.IsNullOrEmpty()) {
                 // Appends its own parameters to the same list, so both filter parts must share one
