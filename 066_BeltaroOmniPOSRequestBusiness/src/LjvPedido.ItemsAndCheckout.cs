@@ -127,7 +127,7 @@ namespace Beltaro.OmniPOS.Request.Business {
                     ljvPedidoItem.QtdeEntregarItem = (int)itemQty;
                     ljvPedidoItem.QtdeLiquidaItem = itemQty;
                     ljvPedidoItem.IdSkuPreco = product.IdSkuPreco;
-                    ljvPedidoItem.LxTipoAtendimento = (LxTipoAtendimentoEnum)1;
+                    ljvPedidoItem.LxTipoAtendimento = LxTipoAtendimentoEnum.Venda;
                     ljvPedidoItem.LxTipoItem = itemType;
                     ljvPedidoItem.DavSituacaoTribAliquota = GetDavSituacaoTribAliquota(product);
 
