@@ -556,7 +556,7 @@ namespace Beltaro.Mid_e.Client.Service
                 Beltaro.Mid_e.Client.BLL.Produtos.SAT oSAT = new Beltaro.Mid_e.Client.BLL.Produtos.SAT("Processar ConsultarStatusOperacional", "", sThread);
                 // The manufacturer DLL handle must be loaded before the device is queried. A zero
                 // handle records an error on the host and stops.
-                if (oSAT.Utiliza_SAT && Beltaro.Mid_e.Client.BLL.Produtos.SATDll.gDllHandle == (IntPtr)0)
+                if (oSAT.Utiliza_SAT && Beltaro.Mid_e.Client.BLL.Produtos.SATDll.gDllHandle == IntPtr.Zero)
                 {
                     hSAT.RegistraErro();
 
