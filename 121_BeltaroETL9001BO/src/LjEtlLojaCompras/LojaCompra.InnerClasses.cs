@@ -7,7 +7,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
         #region Inner Classes
 
         /// <summary>
-        /// Product and colour key of the left join in LojaCompra.LojaCompraProdutoVisualStateRuleAndSelectors.cs; equal when both parts are equal,
+        /// Product and colour key of the left join in LojaCompra.ColumnStateRulesOfLojaCompraProdutoAndSelectors.cs; equal when both parts are equal,
         /// as the join's default equality comparer needs.
         /// </summary>
         private sealed class io<TProduto, TCorProduto> {
