@@ -9,7 +9,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 
     /// <summary>
     /// The fiscal note's data members whose fields stand in LojaNotaFiscal.cs and no slice holds, in the shape of the
-    /// members beside them, typed from their fields; their columns are the ones its metadata (LojaNotaFiscal.MetaDataAndPropertyChanged.cs) maps.
+    /// members beside them, typed from their fields; their columns are the ones its metadata (LojaNotaFiscal.ConfigurationMetaDataAndPropertyChanged.cs) maps.
     /// </summary>
     public partial class LojaNotaFiscal : Entity
     {
