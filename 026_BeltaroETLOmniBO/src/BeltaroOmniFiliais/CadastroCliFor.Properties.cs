@@ -10,7 +10,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
     /// <summary>
     /// The CADASTRO_CLI_FOR column properties that the service's slices read and fill and that only the other-version copy of the
     /// class (left out of the build) declares, in the shape of the other slices' properties; columns, types and keys
-    /// from the Omni_Stage_ERP model, names as the query (CadastroCliFor.OnSearchingReplacement.cs) fills them.
+    /// from the Omni_Stage_ERP model, names as the query (CadastroCliFor.BranchQuery.cs) fills them.
     /// </summary>
     public partial class CadastroCliFor
     {
