@@ -7,7 +7,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Fakes
     /// <summary>
     /// The reply NFCe's SendAuthorizationAsync gives, without calling the central MID, when the
     /// fake-code environment variable is set (tests): the variable's value as cStat, the sale's key,
-    /// the time now. Written from its caller (NFCe.SaveAndSetSteps.cs, first commit, with its using of this namespace); no file held it.
+    /// the time now. Written from its caller (NFCe.ApoioStoreAndSetSteps.cs, first commit, with its using of this namespace); no file held it.
     /// </summary>
     public static class RetornoPadraoFake
     {

@@ -54,7 +54,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
         /// <summary>
         /// Environment variable that, when set, makes SendAuthorizationAsync answer with
-        /// RetornoPadraoFake.Create's reply instead of calling the central API (as NFCe.SaveAndSetSteps.cs does).
+        /// RetornoPadraoFake.Create's reply instead of calling the central API (as NFCe.ApoioStoreAndSetSteps.cs does).
         /// No file names the variable: the name is chosen.
         /// </summary>
         private const string RetornoPadraoFakeCode = "MIDE_RETORNO_PADRAO_FAKE";
@@ -153,7 +153,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
         /// <summary>
         /// Outside production, the test code "CrashSimulation" (from the name) fails the issue after
-        /// the request was recorded, as the first commit's ExceptionBeforeAuthorization (NFCe.SendAndGenerateSteps.cs)
+        /// the request was recorded, as the first commit's ExceptionBeforeAuthorization (NFCe.ApoioSendAndGenerateSteps.cs)
         /// fails it for "BeforeException".
         /// </summary>
         private void CheckCrashSimulation(string codigoTesteFimAFim)
@@ -366,7 +366,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
         /// <summary>
         /// The codes that make an incomplete process: this class's sCodigos_Contingencia, as
-        /// ValidateCodigosContigencia (NFCe.Validations.cs) takes them for a cancellation and the central
+        /// ValidateCodigosContigencia (NFCe.ApoioValidations.cs) takes them for a cancellation and the central
         /// MID's ProcessoIncompleto (048) keeps a process pending on them.
         /// </summary>
         private bool CheckReturnMustGenerateProcessoIncompleto(string cStat)
@@ -628,7 +628,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// <summary>
         /// Called before (true) and after (false) each send to the central MID, with no test code:
         /// nothing in the tree says what marks such a test here, so it fails nothing. The sale's own
-        /// codes "BeforeException"/"AfterException" are checked by NFCe.SendAndGenerateSteps.cs's ExceptionBefore/AfterAuthorization.
+        /// codes "BeforeException"/"AfterException" are checked by NFCe.ApoioSendAndGenerateSteps.cs's ExceptionBefore/AfterAuthorization.
         /// </summary>
         private void CheckIfItIsAnExceptionTest(bool isConciliacao)
         {
