@@ -142,7 +142,7 @@ namespace Beltaro.MobHelper
             string pwd = AuthHelper.GetPwdService();
             string appId = AuthHelper.GetAppIdService();
 
-            string Url = String.Format("api/Beltaro-Framework-BV-Autorizacao-AutorizacaoDomainService.svc/json/AuthenticateJson?userName={0}&password={1}&applicationId={2}", usuario, pwd, appId);
+            string Url = String.Format("api/Beltaro-Framework-BV-Autorizacao-AutorizacaoDomainService.svc/json/AuthenticateJson?userName={0}&password={1}&applicationId={2}", Uri.EscapeDataString(usuario ?? ""), Uri.EscapeDataString(pwd ?? ""), Uri.EscapeDataString(appId ?? ""));
 
             using (HttpClient Client = new HttpClient())
             {

@@ -122,7 +122,7 @@ namespace Beltaro.AppCliente.BV.Util
             // An empty auth URL falls back to the base URL.
             string urlServico = string.IsNullOrWhiteSpace(urlAuth) ? urlBase : urlAuth;
 
-            urlParameters = string.Format("api/Beltaro-Framework-BV-Autorizacao-AutorizacaoDomainService.svc/json/AuthenticateJson?userName={0}&password={1}&applicationId={2}", usuario, pwd, appId);
+            urlParameters = string.Format("api/Beltaro-Framework-BV-Autorizacao-AutorizacaoDomainService.svc/json/AuthenticateJson?userName={0}&password={1}&applicationId={2}", Uri.EscapeDataString(usuario ?? ""), Uri.EscapeDataString(pwd ?? ""), Uri.EscapeDataString(appId ?? ""));
 
             using (var client = new HttpClient())
             {
