@@ -121,10 +121,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
             if (where.IsNullOrEmpty()) where = "true";
 
-			// Only records with LX_STATUS_ATENDIMENTO equal to 3 are counted, on top of whatever
-			// the caller's filter matches.
+			// Only records with LX_STATUS_ATENDIMENTO equal to 3 (and, under HasGpeconControl, of
+			// the user's company group) are counted, on top of whatever the caller's filter matches.
 			return DbContext.LJV_ATENDIMENTO
-					 .Where(where, parameters.ToArray()).Where(entity => entity.LX_STATUS_ATENDIMENTO == 3)
+					 .Where(where, parameters.ToArray()).Where(entity => entity.LX_STATUS_ATENDIMENTO == 3 && (!HasGpeconControl || entity.ID_GPECON == DbContext.IdGpecon))
 						.Select(entity => 1).Count();
         }
         #endregion

@@ -60,10 +60,11 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // Entity SQL needs a predicate, so an empty filter becomes "true" and matches every
             // row.
             if (whereExpression.IsNullOrEmpty()) whereExpression = "true";
-            // The status filter of 3 is applied after the caller's filters, so no serialized or
-            // JSON filter can widen the result beyond that status; ordering by ID_ATENDIMENTO
+            // The status filter of 3 and, under HasGpeconControl, the user's company group are
+            // applied after the caller's filters, so no serialized or JSON filter can widen the
+            // result beyond them; ordering by ID_ATENDIMENTO
             // gives Skip/Take a stable page order, e.g. skip 40, take 20 returns rows 41 to 60.
-            var query = DbContext.LJV_ATENDIMENTO.Where(whereExpression, parameters.ToArray()).OrderBy(entity0 => entity0.ID_ATENDIMENTO).Where(entity0 => entity0.LX_STATUS_ATENDIMENTO == (byte)3);
+            var query = DbContext.LJV_ATENDIMENTO.Where(whereExpression, parameters.ToArray()).OrderBy(entity0 => entity0.ID_ATENDIMENTO).Where(entity0 => entity0.LX_STATUS_ATENDIMENTO == (byte)3 && (!this.HasGpeconControl || entity0.ID_GPECON == this.DbContext.IdGpecon));
             var ret =
                 query.Select(entity0 => new LjvAtendimento
                  {
