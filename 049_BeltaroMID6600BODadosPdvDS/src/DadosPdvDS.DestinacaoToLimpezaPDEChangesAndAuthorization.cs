@@ -32,9 +32,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				// its ErrorMessage reaches the client through a DomainException.
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				// From here on, every Insert, Update or Delete method on this service instance
-				// skips its manual check, including those for other entity types.
-				this.IsSecure = true;
 			}
         }
 
@@ -59,9 +56,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorize = new ChavesDestinacaoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				// Setting this only after a successful check means a refused call leaves IsSecure
-				// false, so the next call is checked again.
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -84,7 +78,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorize = new ChavesDestinacaoInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -102,11 +95,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 						|| (this.ServiceContext.Operation == null) 
 						|| (this.ServiceContext.Operation.Name != "DeleteChavesDestinacao")))))
 			{
-                // A refusal throws before IsSecure is set, so the entity is not processed.
+                // A refusal throws, so the entity is not processed.
                 var authorize = new ChavesDestinacaoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
 
@@ -125,12 +117,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 						|| (this.ServiceContext.Operation.Name != "UpdateRetornoIntegrador")))))
 			{
                 // Same pattern as the other Update methods: the check is checked by hand only
-                // outside framework dispatch, and a success marks the whole service instance as
-                // secure.
+                // outside framework dispatch.
                 var authorize = new RetornoIntegradorUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -153,7 +143,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorize = new RetornoIntegradorInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -173,7 +162,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorize = new RetornoIntegradorDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
 
@@ -196,7 +184,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorize = new MidConcilicacaoIntegradorUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -218,7 +205,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorize = new MidConcilicacaoIntegradorInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -238,7 +224,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorize = new MidConcilicacaoIntegradorDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
 
@@ -260,7 +245,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorize = new ConsultaLimpezaPDEUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -281,7 +265,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorize = new ConsultaLimpezaPDEInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -302,7 +285,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorize = new ConsultaLimpezaPDEDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
 
@@ -324,7 +306,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorize = new RetornoLimpezaPDEUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -345,7 +326,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorize = new RetornoLimpezaPDEInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
         /// <summary>
@@ -366,7 +346,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorize = new RetornoLimpezaPDEDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorize != AuthorizationResult.Allowed)
 					throw new DomainException(authorize.ErrorMessage);
-				this.IsSecure = true;
 			}
         }
 

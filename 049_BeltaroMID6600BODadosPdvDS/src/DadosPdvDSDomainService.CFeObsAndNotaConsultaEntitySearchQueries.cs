@@ -42,10 +42,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // caller receives the attribute's error message as a DomainException.
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // IsSecure stays true for the rest of this service instance. Later nested query
-                // calls on the same instance skip their own manual checks, so this flag must be
-                // set only after an Allowed result.
-                this.IsSecure = true;
             }
             
             // A null or empty argument gives an empty criteria list and is not an error. Any other
@@ -98,9 +94,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // Once this is set, every later guard on this instance is skipped, whatever its
-                // entity type.
-                this.IsSecure = true;
             }
             
             // Empty or null input yields no criteria. Non-empty input must deserialize to
@@ -140,10 +133,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 authorizationResult = new DadosConsultaCFeQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((authorizationResult != AuthorizationResult.Allowed))
                 {
-                    // A denial aborts the call, and IsSecure remains false.
+                    // A denial aborts the call.
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
             
             List<EntitySearch> searchCollection = ObjectExtension.IsNullOrEmpty(serializedEntitySearch)
@@ -185,8 +177,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // This flag marks the whole instance as authorized, not just this entity type.
-                this.IsSecure = true;
             }
             
             // An empty string gives an empty criteria list. A non-empty string that cannot be read
@@ -228,7 +218,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
             
             List<EntitySearch> searchCollection = ObjectExtension.IsNullOrEmpty(serializedEntitySearch)
@@ -271,9 +260,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // Setting this after an Allowed result lets nested calls on the same instance skip
-                // authorization.
-                this.IsSecure = true;
             }
             
             // This step deserializes the criteria with the same empty and null rule as the other
@@ -314,7 +300,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
             
             List<EntitySearch> searchCollection = ObjectExtension.IsNullOrEmpty(serializedEntitySearch)
@@ -356,8 +341,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // After this, other queries called on this instance do not check again.
-                this.IsSecure = true;
             }
             
             // A null or empty string means no criteria.
@@ -396,7 +379,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
             
             List<EntitySearch> searchCollection = ObjectExtension.IsNullOrEmpty(serializedEntitySearch)
@@ -437,8 +419,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // The instance-wide flag is set only after an Allowed result.
-                this.IsSecure = true;
             }
             
             // Empty or null input gives no criteria, and anything else must deserialize.
@@ -478,7 +458,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
             
             List<EntitySearch> searchCollection = ObjectExtension.IsNullOrEmpty(serializedEntitySearch)
@@ -518,8 +497,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // Later guards on this instance are bypassed once this is true.
-                this.IsSecure = true;
             }
             
             // This step deserializes the criteria, with null or empty treated as an empty list.
@@ -558,7 +535,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
             
             List<EntitySearch> searchCollection = ObjectExtension.IsNullOrEmpty(serializedEntitySearch)
@@ -599,8 +575,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // The instance-wide authorization flag is set here.
-                this.IsSecure = true;
             }
             
             // A null or empty argument gives an empty criteria list.
@@ -640,9 +614,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // After an Allowed result, the rest of this instance's calls skip the manual
-                // checks.
-                this.IsSecure = true;
             }
             
             List<EntitySearch> searchCollection = ObjectExtension.IsNullOrEmpty(serializedEntitySearch)

@@ -40,13 +40,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [ChavesDestinacaoQueryCustomAuthorizationAuto]
         public IEnumerable<ChavesDestinacao> GetChavesDestinacao()
         {
-            // The explicit check runs only when no earlier call on this instance has passed it and
-            // the framework cannot be relied on to have already applied the attributes for this
-            // request. That happens when there is no authorization or service context, or when the
-            // current operation is neither this method nor its Json wrapper, for example when
-            // another operation calls this method directly. The names are wrapped in commas on
-            // both sides so that only a whole name matches. Without them, "GetChavesDestinacao"
-            // would also be found inside "GetChavesDestinacaoNoAssociations".
+            // The explicit check runs only when IsSecure is false and the framework cannot be
+            // relied on to have already applied the attributes for this request. That happens when
+            // there is no authorization or service context, or when the current operation is
+            // neither this method nor its Json wrapper, for example when another operation calls
+            // this method directly. The names are wrapped in commas on both sides so that only a
+            // whole name matches. Without them, "GetChavesDestinacao" would also be found inside
+            // "GetChavesDestinacaoNoAssociations".
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetChavesDestinacao,GetJsonChavesDestinacao,".Contains("," + ServiceContext.Operation.Name + ",")))
             {
                 // The attribute is built and asked directly, because its attribute form is applied
@@ -54,13 +54,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // inside the service.
                 var checkAuthorization = new ChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // Any result other than Allowed ends the request with the attribute's own message.
-                // No data is returned and IsSecure stays false.
+                // No data is returned.
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                // This is set only after a successful check, so further query methods on this same
-                // service instance skip the check. Reordering these lines would mark the instance
-                // before it had been authorized.
-                IsSecure = true;
             }
             // Returns an empty list, never null, so callers can enumerate the result without a
             // null check.
@@ -100,7 +96,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var checkAuthorization = new ChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<ChavesDestinacao> result = new List<ChavesDestinacao>();
             return result;
@@ -131,8 +126,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var checkAuthorization = new RetornoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                // Authorization is remembered for the life of this service instance.
-                IsSecure = true;
             }
             IEnumerable<RetornoIntegrador> result = new List<RetornoIntegrador>();
             return result;
@@ -160,7 +153,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var checkAuthorization = new RetornoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<RetornoIntegrador> result = new List<RetornoIntegrador>();
             return result;
@@ -191,7 +183,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var checkAuthorization = new MidConcilicacaoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<MidConcilicacaoIntegrador> result = new List<MidConcilicacaoIntegrador>();
             return result;
@@ -219,7 +210,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var checkAuthorization = new MidConcilicacaoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<MidConcilicacaoIntegrador> result = new List<MidConcilicacaoIntegrador>();
             return result;
@@ -251,7 +241,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var checkAuthorization = new ConsultaLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<ConsultaLimpezaPDE> result = new List<ConsultaLimpezaPDE>();
             return result;
@@ -279,7 +268,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var checkAuthorization = new ConsultaLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<ConsultaLimpezaPDE> result = new List<ConsultaLimpezaPDE>();
             return result;
@@ -303,14 +291,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [RetornoLimpezaPDEQueryCustomAuthorization]
         public IEnumerable<RetornoLimpezaPDE> GetRetornoLimpezaPDE()
         {
-            // When the framework already authorized this exact operation and nothing earlier
-            // marked the instance, the explicit check is skipped and the empty result is returned.
+            // When the framework already authorized this exact operation, the explicit check is
+            // skipped and the empty result is returned.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetRetornoLimpezaPDE,GetJsonRetornoLimpezaPDE,".Contains("," + ServiceContext.Operation.Name + ",")))
             {
                 var checkAuthorization = new RetornoLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<RetornoLimpezaPDE> result = new List<RetornoLimpezaPDE>();
             return result;
@@ -340,7 +327,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var checkAuthorization = new RetornoLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (checkAuthorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(checkAuthorization.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<RetornoLimpezaPDE> result = new List<RetornoLimpezaPDE>();
             return result;

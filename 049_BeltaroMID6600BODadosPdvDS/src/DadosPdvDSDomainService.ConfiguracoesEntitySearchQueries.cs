@@ -56,11 +56,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    // IsSecure is set only after the Auto attribute returns Allowed. Once it is true,
-			    // every later guard in this service skips its check, even for a different entity.
-			    // So any query reached in the same request after this point runs without its own
-			    // check.
-			    IsSecure = true;
 			}
             
             // A null or empty search string becomes an empty filter list instead of going to the
@@ -103,9 +98,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    // This sets the same shared IsSecure flag used by every query in the service.
-			    // Later guards in the same request will be skipped.
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -144,7 +136,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -181,7 +172,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -217,7 +207,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -244,8 +233,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         public IEnumerable<DadosRetornoAtivacao> 
 			GetDadosRetornoAtivacaoByEntitySearch(string serializedEntitySearch)
 		{
-		    // The guard checks the DadosRetornoAtivacao pair of names. On a denial it throws, and
-		    // IsSecure stays false.
+		    // The guard checks the DadosRetornoAtivacao pair of names. On a denial it throws.
 		    if (!(IsSecure) && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosRetornoAtivacaoByEntitySearch,GetJsonDadosRetornoAtivacaoByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 AuthorizationResult authorization = new DadosRetornoAtivacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
@@ -254,7 +242,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -290,7 +277,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -317,8 +303,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         public IEnumerable<StatusSefaz> 
 			GetStatusSefazByEntitySearch(string serializedEntitySearch)
 		{
-		    // The guard checks the StatusSefaz pair of names. It is also skipped once any earlier
-		    // query in the request has set IsSecure.
+		    // The guard checks the StatusSefaz pair of names. It is also skipped when a caller has
+		    // set IsSecure.
 		    if (!(IsSecure) && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetStatusSefazByEntitySearch,GetJsonStatusSefazByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 AuthorizationResult authorization = new StatusSefazQueryCustomAuthorizationAutoAttribute().Authorize(this);
@@ -327,7 +313,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -363,7 +348,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -399,7 +383,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -435,7 +418,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -471,7 +453,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -507,7 +488,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 
@@ -543,7 +523,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    throw new DomainException(authorization.ErrorMessage);
 			    }
     
-			    IsSecure = true;
 			}
             
             var entitysearch = serializedEntitySearch.IsNullOrEmpty() ? 

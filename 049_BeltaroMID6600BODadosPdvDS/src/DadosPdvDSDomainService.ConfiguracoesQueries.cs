@@ -28,9 +28,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         public IEnumerable<Configuracoes_PDV> GetConfiguracoes_PDV()
         {
             #region Automatically generated authorization check block
-            // The check runs only when no earlier call on this instance has passed it, and then
-            // only if there is no authorization context, no operation, or the running operation is
-            // not this query or its Json twin. The name is wrapped in commas so that only whole
+            // The check runs unless a caller has set IsSecure, and then only if there is no
+            // authorization context, no operation, or the running operation is not this query or
+            // its Json twin. The name is wrapped in commas so that only whole
             // entries match. For example, ",GetStatusSAT," is not found in
             // ",GetStatusSATNoAssociations,GetJsonStatusSATNoAssociations,", although
             // "GetStatusSAT" alone would be.
@@ -44,9 +44,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // the client.
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                // Marks this service instance as checked, so later queries on the same instance
-                // skip the block. This includes the inner call made by a Json wrapper.
-                this.IsSecure = true;
             }
             #endregion
             // No rows are read here, so every caller gets a new, empty list and never null.
@@ -86,9 +83,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new Configuracoes_PDVQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                // Setting IsSecure here also lets any later query on this instance skip its own
-                // direct check.
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<Configuracoes_PDV> dados = new List<Configuracoes_PDV>();
@@ -122,8 +116,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new Fabricantes_AutorizadosQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                // Once set, IsSecure is never reset by code in this class.
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<Fabricantes_Autorizados> dados = new List<Fabricantes_Autorizados>();
@@ -156,7 +148,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new Fabricantes_AutorizadosQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<Fabricantes_Autorizados> dados = new List<Fabricantes_Autorizados>();
@@ -191,7 +182,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new DadosConsultaAtivacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<DadosConsultaAtivacao> dados = new List<DadosConsultaAtivacao>();
@@ -224,7 +214,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new DadosConsultaAtivacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<DadosConsultaAtivacao> dados = new List<DadosConsultaAtivacao>();
@@ -257,7 +246,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new DadosRetornoAtivacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<DadosRetornoAtivacao> dados = new List<DadosRetornoAtivacao>();
@@ -289,7 +277,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new DadosRetornoAtivacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<DadosRetornoAtivacao> dados = new List<DadosRetornoAtivacao>();
@@ -323,7 +310,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new StatusSefazQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<StatusSefaz> dados = new List<StatusSefaz>();
@@ -355,7 +341,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new StatusSefazQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<StatusSefaz> dados = new List<StatusSefaz>();
@@ -387,7 +372,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new StatusSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<StatusSAT> dados = new List<StatusSAT>();
@@ -419,7 +403,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new StatusSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<StatusSAT> dados = new List<StatusSAT>();
@@ -453,7 +436,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new DadosConsultaFechamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<DadosConsultaFechamento> dados = new List<DadosConsultaFechamento>();
@@ -485,7 +467,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new DadosConsultaFechamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<DadosConsultaFechamento> dados = new List<DadosConsultaFechamento>();
@@ -517,7 +498,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new ProcessoEstadoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<ProcessoEstado> dados = new List<ProcessoEstado>();
@@ -549,7 +529,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new ProcessoEstadoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<ProcessoEstado> dados = new List<ProcessoEstado>();
@@ -581,7 +560,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new DadosProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<DadosProcesso> dados = new List<DadosProcesso>();
@@ -613,7 +591,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new DadosProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<DadosProcesso> dados = new List<DadosProcesso>();
@@ -647,7 +624,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new Emissor_URLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<Emissor_URL> dados = new List<Emissor_URL>();
@@ -666,7 +642,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         }
         
         /// <summary>
-        /// Issuer addresses without associations. This query follows the same check, flag and
+        /// Issuer addresses without associations. This query follows the same check and
         /// empty-result rules as every other query in this class.
         /// </summary>
         [Emissor_URLQueryCustomAuthorization]
@@ -680,7 +656,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationCheckResult = new Emissor_URLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((object)authorizationCheckResult != (object)AuthorizationResult.Allowed) 
                     throw new DomainException(authorizationCheckResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
             IEnumerable<Emissor_URL> dados = new List<Emissor_URL>();

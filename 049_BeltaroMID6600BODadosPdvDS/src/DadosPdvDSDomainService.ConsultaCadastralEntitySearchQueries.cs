@@ -30,7 +30,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new NVEXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -55,7 +54,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new FiltroNotaEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -80,7 +78,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new FiltroNotaEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -105,7 +102,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new RetornoConsultaCadastralQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -130,7 +126,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new RetornoConsultaCadastralQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -155,7 +150,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new DadosConsultaCadastralQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -180,7 +174,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new DadosConsultaCadastralQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -205,7 +198,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new DadosConsultaBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -230,7 +222,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new DadosConsultaBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -255,7 +246,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new DadosRetornoBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -280,7 +270,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new DadosRetornoBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -305,7 +294,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new ObsFiscoDetQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -330,7 +318,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new ObsFiscoDetQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();
@@ -355,7 +342,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result = new DadosConsultaNFQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
 
             var entitySearchs = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch>();

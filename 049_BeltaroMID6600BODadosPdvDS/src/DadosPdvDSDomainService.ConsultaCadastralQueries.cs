@@ -29,14 +29,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [RetornoConsultaCadastralQueryCustomAuthorization, RetornoConsultaCadastralQueryCustomAuthorizationAuto, Query(HasSideEffects = true)]
         public IEnumerable<RetornoConsultaCadastral> GetRetornoConsultaCadastralNoAssociations() {
             // This check runs only when the framework has not already authorized the call. It is
-            // skipped in two cases. The first is when IsSecure is already set by an earlier check
-            // on this instance. The second is when the running operation is this method or its
-            // Json wrapper, since the framework then applies the attributes above on its own. It
-            // still runs when this method is reached from some other operation, or when there is
-            // no operation context at all. The list is wrapped in commas on both sides, and the
-            // name is too, so only whole names match. For example, ",GetDadosConsultaCadastral,"
-            // does not occur in the NoAssociations list below, even though it is a prefix of a
-            // name there.
+            // skipped in two cases. The first is when a caller has set IsSecure. The second is
+            // when the running operation is this method or its Json wrapper, since the framework
+            // then applies the attributes above on its own. It still runs when this method is
+            // reached from some other operation, or when there is no operation context at all. The
+            // list is wrapped in commas on both sides, and the name is too, so only whole names
+            // match. For example, ",GetDadosConsultaCadastral," does not occur in the
+            // NoAssociations list below, even though it is a prefix of a name there.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetRetornoConsultaCadastralNoAssociations,GetJsonRetornoConsultaCadastralNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",") )) {
                 // The automatic attribute is created and evaluated here because it is not being
                 // applied as metadata for this call path. Its result decides whether the query may
@@ -46,10 +45,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 // attribute's message reaches the client through the DomainException.
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                // This must be set only after a successful check. Once it is true, every later
-                // query on this service instance skips the manual check, including other entity
-                // types.
-                this.IsSecure = true;
             }
             // A fresh empty list on every call means callers never share one instance. A caller
             // that adds items affects only its own result.
@@ -70,7 +65,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosConsultaCadastralQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // The empty list comes back only after authorization has passed or been skipped.
             IEnumerable<DadosConsultaCadastral> result = new List<DadosConsultaCadastral>();
@@ -93,7 +87,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosConsultaCadastralQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<DadosConsultaCadastral> result = new List<DadosConsultaCadastral>();
             return result;
@@ -111,7 +104,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosConsultaBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<DadosConsultaBilhetagem> result = new List<DadosConsultaBilhetagem>();
             return result;
@@ -130,7 +122,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosConsultaBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<DadosConsultaBilhetagem> result = new List<DadosConsultaBilhetagem>();
             return result;
@@ -148,7 +139,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosRetornoBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<DadosRetornoBilhetagem> result = new List<DadosRetornoBilhetagem>();
             return result;
@@ -166,7 +156,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosRetornoBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<DadosRetornoBilhetagem> result = new List<DadosRetornoBilhetagem>();
             return result;
@@ -184,7 +173,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new ObsFiscoDetQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<ObsFiscoDet> result = new List<ObsFiscoDet>();
             return result;
@@ -202,7 +190,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new ObsFiscoDetQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<ObsFiscoDet> result = new List<ObsFiscoDet>();
             return result;
@@ -220,7 +207,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosConsultaNFQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<DadosConsultaNF> result = new List<DadosConsultaNF>();
             return result;
@@ -238,7 +224,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosConsultaNFQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<DadosConsultaNF> result = new List<DadosConsultaNF>();
             return result;
@@ -256,7 +241,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<DadosConsultaProcessoIncompleto> result = new List<DadosConsultaProcessoIncompleto>();
             return result;
@@ -275,7 +259,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new DadosConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<DadosConsultaProcessoIncompleto> result = new List<DadosConsultaProcessoIncompleto>();
             return result;
@@ -293,7 +276,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new FiltroConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<FiltroConsultaProcessoIncompleto> result = new List<FiltroConsultaProcessoIncompleto>();
             return result;
@@ -312,7 +294,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new FiltroConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<FiltroConsultaProcessoIncompleto> result = new List<FiltroConsultaProcessoIncompleto>();
             return result;
@@ -332,7 +313,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new jsonQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<json> result = new List<json>();
             return result;
@@ -351,7 +331,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new jsonQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<json> result = new List<json>();
             return result;
@@ -370,7 +349,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new Retorno_SATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<Retorno_SAT> result = new List<Retorno_SAT>();
             return result;
@@ -388,7 +366,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult authorizationResult = new Retorno_SATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                   throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             IEnumerable<Retorno_SAT> result = new List<Retorno_SAT>();
             return result;

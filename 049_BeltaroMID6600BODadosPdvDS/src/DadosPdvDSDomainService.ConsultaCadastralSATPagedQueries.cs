@@ -54,9 +54,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // The attribute's message is passed to the client in a DomainException.
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Marks this service instance as already checked. Later calls on the same instance
-                // skip the block, so nothing may set this flag before the check has passed.
-                this.IsSecure = true;
             }
 
             // A null or empty search string means no filter and gives an empty list. Any other
@@ -115,8 +112,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new DadosConsultaBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Later calls on this same instance skip the check after this point.
-                this.IsSecure = true;
             }
 
             // Null or empty search text gives an empty filter. Other text must deserialize to a
@@ -162,8 +157,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new DadosRetornoBilhetagemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // The filter is parsed only after authorization has passed.
@@ -209,8 +202,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new ObsFiscoDetQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Later calls on this instance skip the check.
-                this.IsSecure = true;
             }
 
             // Empty or null text means no filter.
@@ -255,8 +246,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new DadosConsultaNFQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // Invalid JSON throws here, after authorization has passed.
@@ -301,8 +290,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new DadosConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // Empty or null text gives an empty filter list.
@@ -347,8 +334,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new FiltroConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // Empty or null text gives an empty filter list.
@@ -395,8 +380,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new jsonQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // Empty or null text gives an empty filter list.
@@ -441,8 +424,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new Retorno_SATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // Empty or null text gives an empty filter list.
@@ -487,8 +468,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new RetornoJSONConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // Empty or null text gives an empty filter list.
@@ -533,8 +512,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new RetornoSATConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // Empty or null text gives an empty filter list.
@@ -579,8 +556,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new RetornoPadraoConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // Empty or null text gives an empty filter list.
@@ -625,8 +600,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = new DadosVendaSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
-                // Set only after the attribute returned Allowed.
-                this.IsSecure = true;
             }
 
             // Empty or null text gives an empty filter list.

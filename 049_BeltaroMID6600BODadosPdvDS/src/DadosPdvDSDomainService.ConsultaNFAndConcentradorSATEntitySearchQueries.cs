@@ -24,10 +24,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosConsultaNFQueryCustomAuthorizationAuto]
         public IEnumerable<DadosConsultaNF> GetDadosConsultaNFByEntitySearchNoAssociations(String serializedEntitySearch)
         {
-            // The check runs only when this instance is not yet marked secure and the current
-            // operation is not one of the two names listed. When the framework is dispatching one
-            // of those two operations, the authorization attributes on it have already run, so
-            // repeating the check would be redundant.
+            // The check runs only when IsSecure is false and the current operation is not one of
+            // the two names listed. When the framework is dispatching one of those two operations,
+            // the authorization attributes on it have already run, so repeating the check would be
+            // redundant.
             if ((!IsSecure) && ((AuthorizationContext == null) || (ServiceContext == null) || (ServiceContext.Operation == null)
                 || !(",GetDadosConsultaNFByEntitySearchNoAssociations,GetJsonDadosConsultaNFByEntitySearchNoAssociations,"
                 .Contains("," + ServiceContext.Operation.Name + ","))))
@@ -39,9 +39,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // Any result other than Allowed stops the query before the filters are read. The
                 // attribute's message is carried to the client in a DomainException.
                 if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                // The flag is set only after a successful check. Later queries on the same service
-                // instance then skip the check.
-                IsSecure = true;
             }
 
             // A null or empty string yields an empty filter list instead of calling the
@@ -81,7 +78,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		[DadosConsultaProcessoIncompletoQueryCustomAuthorizationAuto]
 		public IEnumerable<DadosConsultaProcessoIncompleto> GetDadosConsultaProcessoIncompletoByEntitySearch(String serializedEntitySearch)
 		{
-			// The explicit check is skipped only when not yet secure and the dispatched operation
+			// The explicit check is skipped only when IsSecure is set or the dispatched operation
 			// is one of these two names. The comma wrapping keeps the NoAssociations names from
 			// matching.
 			if ((!IsSecure) && ((AuthorizationContext == null) || (ServiceContext == null) || (ServiceContext.Operation == null)
@@ -93,8 +90,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				AuthorizationResult authorizationResult = new DadosConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				// A denied result aborts the call with the attribute's error message.
 				if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				// The instance stays marked secure for later calls.
-				IsSecure = true;
 			}
 
 			// A null or empty input becomes an empty filter list.
@@ -141,8 +136,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				AuthorizationResult authorizationResult = new DadosConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				// Anything other than Allowed throws before the filters are parsed.
 				if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				// The instance is marked secure so the check is not repeated.
-				IsSecure = true;
 			}
 
 			// An empty or null input gives an empty filter list.
@@ -189,8 +182,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				AuthorizationResult authorizationResult = new FiltroConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				// A denied result throws with the attribute's message.
 				if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				// The instance is marked secure after success.
-				IsSecure = true;
 			}
 
 			// A null or empty input gives an empty filter list.
@@ -236,8 +227,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				AuthorizationResult authorizationResult = new FiltroConsultaProcessoIncompletoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				// A denied result throws before the filters are parsed.
 				if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				// The instance is marked secure after success.
-				IsSecure = true;
 			}
 
 			// A null or empty input gives an empty filter list.
@@ -284,8 +273,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new jsonQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // A denied result throws with the attribute's message.
                 if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                // The instance is marked secure after success.
-                IsSecure = true;
             }
 
             // A null or empty input gives an empty filter list.
@@ -330,8 +317,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new jsonQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // A denied result throws with the attribute's message.
                 if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                // The instance is marked secure after success.
-                IsSecure = true;
             }
 
             // A null or empty input gives an empty filter list.
@@ -378,8 +363,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new Retorno_SATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // A denied result throws with the attribute's message.
                 if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                // The instance is marked secure after success.
-                IsSecure = true;
             }
 
             // A null or empty input gives an empty filter list.
@@ -424,8 +407,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new Retorno_SATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // A denied result throws with the attribute's message.
                 if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                // The instance is marked secure after success.
-                IsSecure = true;
             }
 
             // A null or empty input gives an empty filter list.
@@ -472,8 +453,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new RetornoJSONConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // A denied result throws with the attribute's message.
                 if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                // The instance is marked secure after success.
-                IsSecure = true;
             }
 
             // A null or empty input gives an empty filter list.
@@ -518,8 +497,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new RetornoJSONConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // A denied result throws with the attribute's message.
                 if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                // The instance is marked secure after success.
-                IsSecure = true;
             }
 
             // A null or empty input gives an empty filter list.
@@ -565,8 +542,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				AuthorizationResult authorizationResult = new RetornoSATConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				// A denied result throws with the attribute's message.
 				if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				// The instance is marked secure after success.
-				IsSecure = true;
 			}
 
 			// A null or empty input gives an empty filter list.
@@ -611,8 +586,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				AuthorizationResult authorizationResult = new RetornoSATConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				// A denied result throws with the attribute's message.
 				if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				// The instance is marked secure after success.
-				IsSecure = true;
 			}
 
 			// A null or empty input gives an empty filter list.
@@ -659,8 +632,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new RetornoPadraoConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // A denied result throws with the attribute's message.
                 if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                // The instance is marked secure after success.
-                IsSecure = true;
             }
 
             // A null or empty input gives an empty filter list.

@@ -16,11 +16,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [DadosInutilizacaoQueryCustomAuthorization()]
         [Query(HasSideEffects=true)]
         public IEnumerable<DadosInutilizacao> GetDadosInutilizacao() {
-            // The check runs only when no earlier call on this service instance has passed it, and
-            // the current operation is not one of this query's own names. If the framework invoked
-            // GetDadosInutilizacao or GetJsonDadosInutilizacao directly, it has already applied
-            // the attributes above, so the check is skipped. Any other entry point, such as a call
-            // from another operation, must authorize here.
+            // The check runs only when IsSecure is false and the current operation is not one of
+            // this query's own names. If the framework invoked GetDadosInutilizacao or
+            // GetJsonDadosInutilizacao directly, it has already applied the attributes above, so
+            // the check is skipped. Any other entry point, such as a call from another operation,
+            // must authorize here.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !@",GetDadosInutilizacao,GetJsonDadosInutilizacao,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 // Only the Auto attribute is evaluated by hand. The CustomAuthorization attribute
                 // is applied only when the framework dispatches the operation itself.
@@ -29,10 +29,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 // attribute's message to the client.
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                // Setting IsSecure only after a successful check means later guarded queries on
-                // the same service instance skip authorization. A failed check throws before this
-                // line, so the flag stays false.
-                IsSecure = true;
             }
             // Always returns a new, empty list, never null, so callers can enumerate the result
             // without a null check.
@@ -59,8 +55,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new DadosInutilizacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                // A successful check here also exempts later guarded queries on this instance.
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<DadosInutilizacao> query = new List<DadosInutilizacao>();
@@ -80,14 +74,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [DadosEventoQueryCustomAuthorization()]
         [Query(HasSideEffects=true)]
         public IEnumerable<DadosEvento> GetDadosEvento() {
-            // Skips the manual check only after an earlier success or when the framework
+            // Skips the manual check only when a caller has set IsSecure or when the framework
             // dispatched GetDadosEvento or GetJsonDadosEvento. A missing context forces the check.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !@",GetDadosEvento,GetJsonDadosEvento,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult res = new DadosEventoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                // After success, the flag covers the rest of this service instance.
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<DadosEvento> query = new List<DadosEvento>();
@@ -111,7 +103,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new DadosEventoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<DadosEvento> query = new List<DadosEvento>();
             return query;
@@ -129,13 +120,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [DadosConsultaQueryCustomAuthorization()]
         [Query(HasSideEffects=true)]
         public IEnumerable<DadosConsulta> GetDadosConsulta() {
-            // Skipped only after an earlier success on this instance or for a framework call under
+            // Skipped only when a caller has set IsSecure or for a framework call under
             // GetDadosConsulta or GetJsonDadosConsulta.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !@",GetDadosConsulta,GetJsonDadosConsulta,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult res = new DadosConsultaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<DadosConsulta> query = new List<DadosConsulta>();
@@ -159,7 +149,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new DadosConsultaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<DadosConsulta> query = new List<DadosConsulta>();
             return query;
@@ -177,13 +166,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [DadosTipoEnvioQueryCustomAuthorization()]
         [Query(HasSideEffects=true)]
         public IEnumerable<DadosTipoEnvio> GetDadosTipoEnvio() {
-            // Skipped only after an earlier success on this instance or for a framework call under
+            // Skipped only when a caller has set IsSecure or for a framework call under
             // this query's own names.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !@",GetDadosTipoEnvio,GetJsonDadosTipoEnvio,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult res = new DadosTipoEnvioQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<DadosTipoEnvio> query = new List<DadosTipoEnvio>();
@@ -206,7 +194,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new DadosTipoEnvioQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<DadosTipoEnvio> query = new List<DadosTipoEnvio>();
             return query;
@@ -224,13 +211,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [CardNFCeQueryCustomAuthorization()]
         [Query(HasSideEffects=true)]
         public IEnumerable<CardNFCe> GetCardNFCe() {
-            // Skipped only after an earlier success on this instance or for a framework call under
+            // Skipped only when a caller has set IsSecure or for a framework call under
             // GetCardNFCe or GetJsonCardNFCe.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !@",GetCardNFCe,GetJsonCardNFCe,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult res = new CardNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<CardNFCe> query = new List<CardNFCe>();
@@ -254,7 +240,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new CardNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<CardNFCe> query = new List<CardNFCe>();
             return query;
@@ -272,13 +257,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [DadosProcessarQueryCustomAuthorization()]
         [Query(HasSideEffects=true)]
         public IEnumerable<DadosProcessar> GetDadosProcessar() {
-            // Skipped only after an earlier success on this instance or for a framework call under
+            // Skipped only when a caller has set IsSecure or for a framework call under
             // this query's own names.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !@",GetDadosProcessar,GetJsonDadosProcessar,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult res = new DadosProcessarQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<DadosProcessar> query = new List<DadosProcessar>();
@@ -301,7 +285,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new DadosProcessarQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<DadosProcessar> query = new List<DadosProcessar>();
             return query;
@@ -325,7 +308,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new NotaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<Nota> query = new List<Nota>();
@@ -349,7 +331,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new NotaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<Nota> query = new List<Nota>();
             return query;
@@ -374,7 +355,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new ProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<Processo> query = new List<Processo>();
@@ -397,7 +377,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new ProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<Processo> query = new List<Processo>();
             return query;
@@ -415,13 +394,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [ProcessoNotasQueryCustomAuthorization()]
         [Query(HasSideEffects=true)]
         public IEnumerable<ProcessoNotas> GetProcessoNotas() {
-            // Skipped only after an earlier success on this instance or for a framework call under
+            // Skipped only when a caller has set IsSecure or for a framework call under
             // GetProcessoNotas or GetJsonProcessoNotas.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !@",GetProcessoNotas,GetJsonProcessoNotas,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult res = new ProcessoNotasQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<ProcessoNotas> query = new List<ProcessoNotas>();
@@ -444,7 +422,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new ProcessoNotasQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<ProcessoNotas> query = new List<ProcessoNotas>();
             return query;
@@ -462,13 +439,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [LogProcessoServidorQueryCustomAuthorization()]
         [Query(HasSideEffects=true)]
         public IEnumerable<LogProcessoServidor> GetLogProcessoServidor() {
-            // Skipped only after an earlier success on this instance or for a framework call under
+            // Skipped only when a caller has set IsSecure or for a framework call under
             // this query's own names.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !@",GetLogProcessoServidor,GetJsonLogProcessoServidor,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult res = new LogProcessoServidorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<LogProcessoServidor> query = new List<LogProcessoServidor>();
@@ -491,7 +467,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 AuthorizationResult res = new LogProcessoServidorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             IEnumerable<LogProcessoServidor> query = new List<LogProcessoServidor>();
             return query;
@@ -509,13 +484,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [ProcessoGeracaoLogQueryCustomAuthorization()]
         [Query(HasSideEffects=true)]
         public IEnumerable<ProcessoGeracaoLog> GetProcessoGeracaoLog() {
-            // Skipped only after an earlier success on this instance or for a framework call under
+            // Skipped only when a caller has set IsSecure or for a framework call under
             // GetProcessoGeracaoLog or GetJsonProcessoGeracaoLog.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !@",GetProcessoGeracaoLog,GetJsonProcessoGeracaoLog,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult res = new ProcessoGeracaoLogQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (res != AuthorizationResult.Allowed)
                     throw new DomainException(res.ErrorMessage);
-                IsSecure = true;
             }
             // Always an empty list, never null.
             IEnumerable<ProcessoGeracaoLog> query = new List<ProcessoGeracaoLog>();

@@ -34,14 +34,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // it.
                 var authorizationResult = ProcessoGeracaoLogDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 // Any result other than Allowed aborts the change with the attribute's own
-                // message. IsSecure stays false in that case, so the next guarded call on this
-                // instance is checked again.
+                // message.
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                // This is set only after success. Every later guarded method on this instance then
-                // skips its check, so one operation that calls others is authorized once rather
-                // than once per call.
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -68,7 +63,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = LoteDeleteUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -79,15 +73,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [LoteDeleteInsertCustomAuthorizationAuto()]
         public void InsertLoteDelete(LoteDelete entity)
         {
-            // Skipped only when already authorized on this instance, or when dispatched as
-            // InsertLoteDelete.
+            // Skipped only when a caller has set IsSecure, or when dispatched as InsertLoteDelete.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertLoteDelete"))
             {
                 var LoteDeleteInsertCustomAuthorizationAutoAttributeInstance = new LoteDeleteInsertCustomAuthorizationAutoAttribute();
                 var authorizationResult = LoteDeleteInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -105,7 +97,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = LoteDeleteDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -119,7 +110,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosXmlUpdateCustomAuthorizationAuto()]
         public void UpdateDadosXml(DadosXml entity)
         {
-            // Checked unless the instance is already authorized or the call was dispatched as
+            // Checked unless a caller has set IsSecure or the call was dispatched as
             // UpdateDadosXml.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateDadosXml"))
             {
@@ -127,7 +118,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = DadosXmlUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -138,14 +128,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosXmlInsertCustomAuthorizationAuto()]
         public void InsertDadosXml(DadosXml entity)
         {
-            // A failed check here leaves IsSecure unchanged and throws before anything else runs.
+            // A failed check here throws before anything else runs.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertDadosXml"))
             {
                 var DadosXmlInsertCustomAuthorizationAutoAttributeInstance = new DadosXmlInsertCustomAuthorizationAutoAttribute();
                 var authorizationResult = DadosXmlInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -163,7 +152,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = DadosXmlDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -184,7 +172,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = DadosEmissorUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -195,14 +182,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosEmissorInsertCustomAuthorizationAuto()]
         public void InsertDadosEmissor(DadosEmissor entity)
         {
-            // Skipped only when dispatched as InsertDadosEmissor or already authorized.
+            // Skipped only when dispatched as InsertDadosEmissor or a caller has set IsSecure.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertDadosEmissor"))
             {
                 var DadosEmissorInsertCustomAuthorizationAutoAttributeInstance = new DadosEmissorInsertCustomAuthorizationAutoAttribute();
                 var authorizationResult = DadosEmissorInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -220,7 +206,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = DadosEmissorDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -233,15 +218,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [ProcessoAgendaUpdateCustomAuthorizationAuto()]
         public void UpdateProcessoAgenda(ProcessoAgenda entity)
         {
-            // Checked unless dispatched as UpdateProcessoAgenda or already authorized on this
-            // instance.
+            // Checked unless dispatched as UpdateProcessoAgenda or a caller has set IsSecure.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateProcessoAgenda"))
             {
                 var ProcessoAgendaUpdateCustomAuthorizationAutoAttributeInstance = new ProcessoAgendaUpdateCustomAuthorizationAutoAttribute();
                 var authorizationResult = ProcessoAgendaUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -252,14 +235,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [ProcessoAgendaInsertCustomAuthorizationAuto()]
         public void InsertProcessoAgenda(ProcessoAgenda entity)
         {
-            // A success here also lets later guarded calls on the instance pass unchecked.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertProcessoAgenda"))
             {
                 var ProcessoAgendaInsertCustomAuthorizationAutoAttributeInstance = new ProcessoAgendaInsertCustomAuthorizationAutoAttribute();
                 var authorizationResult = ProcessoAgendaInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -277,7 +258,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = ProcessoAgendaDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -290,14 +270,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [MidHostEntradaUpdateCustomAuthorizationAuto()]
         public void UpdateMidHostEntrada(MidHostEntrada entity)
         {
-            // Skipped only when dispatched as UpdateMidHostEntrada or already authorized.
+            // Skipped only when dispatched as UpdateMidHostEntrada or a caller has set IsSecure.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateMidHostEntrada"))
             {
                 var MidHostEntradaUpdateCustomAuthorizationAutoAttributeInstance = new MidHostEntradaUpdateCustomAuthorizationAutoAttribute();
                 var authorizationResult = MidHostEntradaUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -308,15 +287,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [MidHostEntradaInsertCustomAuthorizationAuto()]
         public void InsertMidHostEntrada(MidHostEntrada entity)
         {
-            // A denial throws DomainException with the attribute's message and leaves IsSecure
-            // false.
+            // A denial throws DomainException with the attribute's message.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertMidHostEntrada"))
             {
                 var MidHostEntradaInsertCustomAuthorizationAutoAttributeInstance = new MidHostEntradaInsertCustomAuthorizationAutoAttribute();
                 var authorizationResult = MidHostEntradaInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -334,7 +311,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = MidHostEntradaDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -347,14 +323,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [EmailsEntradaPorGruposAcessoUpdateCustomAuthorizationAuto()]
         public void UpdateEmailsEntradaPorGruposAcesso(EmailsEntradaPorGruposAcesso entity)
         {
-            // Checked unless dispatched under this exact name or already authorized.
+            // Checked unless dispatched under this exact name or a caller has set IsSecure.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateEmailsEntradaPorGruposAcesso"))
             {
                 var EmailsEntradaPorGruposAcessoUpdateCustomAuthorizationAutoAttributeInstance = new EmailsEntradaPorGruposAcessoUpdateCustomAuthorizationAutoAttribute();
                 var authorizationResult = EmailsEntradaPorGruposAcessoUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -372,7 +347,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = EmailsEntradaPorGruposAcessoInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -390,7 +364,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = EmailsEntradaPorGruposAcessoDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -403,14 +376,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Update]
         public void UpdateAutXML(AutXML entity)
         {
-            // Skipped only when dispatched as UpdateAutXML or already authorized.
+            // Skipped only when dispatched as UpdateAutXML or a caller has set IsSecure.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateAutXML"))
             {
                 var AutXMLUpdateCustomAuthorizationAutoAttributeInstance = new AutXMLUpdateCustomAuthorizationAutoAttribute();
                 var authorizationResult = AutXMLUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -428,7 +400,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = AutXMLInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -446,7 +417,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = AutXMLDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -459,14 +429,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Update]
         public void UpdateNVEXML(NVEXML entity)
         {
-            // Checked unless dispatched as UpdateNVEXML or already authorized.
+            // Checked unless dispatched as UpdateNVEXML or a caller has set IsSecure.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateNVEXML"))
             {
                 var NVEXMLUpdateCustomAuthorizationAutoAttributeInstance = new NVEXMLUpdateCustomAuthorizationAutoAttribute();
                 var authorizationResult = NVEXMLUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -477,14 +446,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NVEXMLInsertCustomAuthorization()]
         public void InsertNVEXML(NVEXML entity)
         {
-            // A success sets IsSecure for the rest of this instance's guarded calls.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertNVEXML"))
             {
                 var NVEXMLInsertCustomAuthorizationAutoAttributeInstance = new NVEXMLInsertCustomAuthorizationAutoAttribute();
                 var authorizationResult = NVEXMLInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -502,7 +469,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = NVEXMLDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -515,14 +481,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [FiltroNotaEntradaUpdateCustomAuthorizationAuto()]
         public void UpdateFiltroNotaEntrada(FiltroNotaEntrada entity)
         {
-            // Skipped only when dispatched under this name or already authorized.
+            // Skipped only when dispatched under this name or a caller has set IsSecure.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateFiltroNotaEntrada"))
             {
                 var FiltroNotaEntradaUpdateCustomAuthorizationAutoAttributeInstance = new FiltroNotaEntradaUpdateCustomAuthorizationAutoAttribute();
                 var authorizationResult = FiltroNotaEntradaUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -533,14 +498,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [FiltroNotaEntradaInsertCustomAuthorizationAuto()]
         public void InsertFiltroNotaEntrada(FiltroNotaEntrada entity)
         {
-            // A denial throws before IsSecure is set.
+            // A denial throws with the attribute's message.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertFiltroNotaEntrada"))
             {
                 var FiltroNotaEntradaInsertCustomAuthorizationAutoAttributeInstance = new FiltroNotaEntradaInsertCustomAuthorizationAutoAttribute();
                 var authorizationResult = FiltroNotaEntradaInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -558,7 +522,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = FiltroNotaEntradaDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -571,14 +534,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Update]
         public void UpdateRetornoConsultaCadastral(RetornoConsultaCadastral entity)
         {
-            // Checked unless dispatched as UpdateRetornoConsultaCadastral or already authorized.
+            // Checked unless dispatched as UpdateRetornoConsultaCadastral or a caller has set
+            // IsSecure.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateRetornoConsultaCadastral"))
             {
                 var RetornoConsultaCadastralUpdateCustomAuthorizationAutoAttributeInstance = new RetornoConsultaCadastralUpdateCustomAuthorizationAutoAttribute();
                 var authorizationResult = RetornoConsultaCadastralUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -596,7 +559,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = RetornoConsultaCadastralInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -614,7 +576,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = RetornoConsultaCadastralDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion
@@ -627,14 +588,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosConsultaCadastralUpdateCustomAuthorizationAuto()]
         public void UpdateDadosConsultaCadastral(DadosConsultaCadastral entity)
         {
-            // Skipped only when dispatched under this name or already authorized.
+            // Skipped only when dispatched under this name or a caller has set IsSecure.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateDadosConsultaCadastral"))
             {
                 var DadosConsultaCadastralUpdateCustomAuthorizationAutoAttributeInstance = new DadosConsultaCadastralUpdateCustomAuthorizationAutoAttribute();
                 var authorizationResult = DadosConsultaCadastralUpdateCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -645,14 +605,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosConsultaCadastralInsertCustomAuthorizationAuto()]
         public void InsertDadosConsultaCadastral(DadosConsultaCadastral entity)
         {
-            // A success here lets later guarded calls on this instance pass unchecked.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertDadosConsultaCadastral"))
             {
                 var DadosConsultaCadastralInsertCustomAuthorizationAutoAttributeInstance = new DadosConsultaCadastralInsertCustomAuthorizationAutoAttribute();
                 var authorizationResult = DadosConsultaCadastralInsertCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         /// <summary>
@@ -670,7 +628,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authorizationResult = DadosConsultaCadastralDeleteCustomAuthorizationAutoAttributeInstance.Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
         }
         #endregion

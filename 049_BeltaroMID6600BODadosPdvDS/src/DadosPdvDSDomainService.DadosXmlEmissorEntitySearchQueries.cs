@@ -23,7 +23,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [LoteDeleteQueryCustomAuthorization]
         public IEnumerable<LoteDelete> GetLoteDeleteByEntitySearch(string serializedEntitySearch)
         {
-            // Runs the Auto authorization by hand unless this instance is already marked secure.
+            // Runs the Auto authorization by hand unless a caller has set IsSecure.
             // The check is skipped only when the authorization context, service context and
             // operation all exist and the operation is one of the two names listed. In that case
             // the domain service framework has already applied the attributes above for this
@@ -38,10 +38,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // Any result other than Allowed aborts the query before the search string is read.
                 // The authorization's own message reaches the client through the DomainException.
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                // Marks the whole service instance as authorized. Any later query on this same
-                // instance skips its own manual check, whichever entity type it serves. This flag
-                // must be set only after the Allowed result above.
-                IsSecure = true;
             }
             
             // A null or empty search string gives an empty criteria list instead of reaching the
@@ -77,7 +73,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new LoteDeleteQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             // An empty or null input yields an empty criteria list.
@@ -102,15 +97,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosXmlQueryCustomAuthorization]
         public IEnumerable<DadosXml> GetDadosXmlByEntitySearch(string serializedEntitySearch)
         {
-            // The manual Auto authorization runs unless the instance is already secure or the
+            // The manual Auto authorization runs unless a caller has set IsSecure or the
             // running operation is exactly GetDadosXmlByEntitySearch or its JSON variant. Missing
             // contexts always force the check.
             if ((IsSecure == false) && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetDadosXmlByEntitySearch,GetJsonDadosXmlByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ",")))
             {
                 var result1 = new DadosXmlQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                // A failure throws with the attribute's message, and IsSecure stays false.
+                // A failure throws with the attribute's message.
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             // A null or empty string becomes an empty list of criteria.
@@ -141,7 +135,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new DadosXmlQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             var _EntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -173,7 +166,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new DadosEmissorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             // Empty input gives an empty criteria list, not an exception.
@@ -203,7 +195,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new DadosEmissorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             var _EntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -232,7 +223,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new ProcessoAgendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             // A null or empty search string yields an empty criteria list.
@@ -261,7 +251,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new ProcessoAgendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             var _EntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -284,13 +273,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [MidHostEntradaQueryCustomAuthorization]
         public IEnumerable<MidHostEntrada> GetMidHostEntradaByEntitySearch(string serializedEntitySearch)
         {
-            // The manual authorization runs unless already secure or invoked as one of the two
-            // listed operations.
+            // The manual authorization runs unless a caller has set IsSecure or invoked as one of
+            // the two listed operations.
             if ((IsSecure == false) && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetMidHostEntradaByEntitySearch,GetJsonMidHostEntradaByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ",")))
             {
                 var result1 = new MidHostEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             // Null or empty input becomes an empty list.
@@ -320,7 +308,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new MidHostEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             var _EntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -343,13 +330,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [EmailsEntradaPorGruposAcessoQueryCustomAuthorization]
         public IEnumerable<EmailsEntradaPorGruposAcesso> GetEmailsEntradaPorGruposAcessoByEntitySearch(string serializedEntitySearch)
         {
-            // The check is skipped only for these exact operation names or when the instance is
-            // already secure.
+            // The check is skipped only for these exact operation names or when a caller has set
+            // IsSecure.
             if ((IsSecure == false) && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetEmailsEntradaPorGruposAcessoByEntitySearch,GetJsonEmailsEntradaPorGruposAcessoByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ",")))
             {
                 var result1 = new EmailsEntradaPorGruposAcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             // Null or empty input gives an empty criteria list.
@@ -378,7 +364,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new EmailsEntradaPorGruposAcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             var _EntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -401,13 +386,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [AutXMLQueryCustomAuthorizationAuto]
         public IEnumerable<AutXML> GetAutXMLByEntitySearch(string serializedEntitySearch)
         {
-            // The manual Auto check runs unless already secure or called as one of the two listed
-            // AutXML operations.
+            // The manual Auto check runs unless a caller has set IsSecure or called as one of the
+            // two listed AutXML operations.
             if ((IsSecure == false) && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetAutXMLByEntitySearch,GetJsonAutXMLByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ",")))
             {
                 var result1 = new AutXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             // Null or empty input gives an empty criteria list.
@@ -437,7 +421,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new AutXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             var _EntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -467,7 +450,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 var result1 = new NVEXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result1 != AuthorizationResult.Allowed) throw new DomainException(result1.ErrorMessage);
-                IsSecure = true;
             }
             
             // A null or empty string yields an empty criteria list.

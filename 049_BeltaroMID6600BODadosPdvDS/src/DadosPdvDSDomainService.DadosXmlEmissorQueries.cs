@@ -50,10 +50,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // attribute's error message is sent to the caller inside a DomainException.
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                // Setting IsSecure marks this service instance as authorized. Later direct calls
-                // on the same instance skip the check entirely, so this line must stay after the
-                // Allowed test and never before it.
-                this.IsSecure = true;
             }
             
             // The result is always an empty, non-null list. Callers can enumerate it without a
@@ -85,9 +81,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new LoteDeleteQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                // This flag is shared by every query on the instance, so a success here also skips
-                // the manual check in any other query later called on the same instance.
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.
@@ -116,7 +109,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new LoteDeleteQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             IEnumerable<LoteDelete> result = new List<LoteDelete>();
@@ -147,7 +139,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new DadosXmlQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.
@@ -175,7 +166,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new DadosXmlQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             IEnumerable<DadosXml> result = new List<DadosXml>();
@@ -202,7 +192,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new DadosEmissorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.
@@ -230,7 +219,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new DadosEmissorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             IEnumerable<DadosEmissor> result = new List<DadosEmissor>();
@@ -257,7 +245,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new ProcessoAgendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.
@@ -285,7 +272,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new ProcessoAgendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             IEnumerable<ProcessoAgenda> result = new List<ProcessoAgenda>();
@@ -311,7 +297,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new MidHostEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.
@@ -339,7 +324,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new MidHostEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             IEnumerable<MidHostEntrada> result = new List<MidHostEntrada>();
@@ -367,7 +351,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new EmailsEntradaPorGruposAcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.
@@ -395,7 +378,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new EmailsEntradaPorGruposAcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             IEnumerable<EmailsEntradaPorGruposAcesso> result = new List<EmailsEntradaPorGruposAcesso>();
@@ -422,7 +404,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new AutXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.
@@ -450,7 +431,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new AutXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             IEnumerable<AutXML> result = new List<AutXML>();
@@ -476,7 +456,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new NVEXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.
@@ -504,7 +483,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new NVEXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             IEnumerable<NVEXML> result = new List<NVEXML>();
@@ -530,7 +508,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new FiltroNotaEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.
@@ -558,7 +535,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new FiltroNotaEntradaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             IEnumerable<FiltroNotaEntrada> result = new List<FiltroNotaEntrada>();
@@ -585,7 +561,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new RetornoConsultaCadastralQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             
             // The result is empty and never null.

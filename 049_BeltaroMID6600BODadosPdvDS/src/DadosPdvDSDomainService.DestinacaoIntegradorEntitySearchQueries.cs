@@ -41,7 +41,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [RastroQueryCustomAuthorizationAuto]
 		public IEnumerable<Rastro> GetRastroByEntitySearchNoAssociations(string serializedEntitySearch)
 		{
-            // Runs the Auto authorizer only when no earlier call on this instance has passed it
+            // Runs the Auto authorizer only when no caller has set IsSecure
             // and the framework has not already checked this call. The framework is taken to have
             // checked it when the authorization and service contexts exist and the current
             // operation is one of the two names in the list. A direct in-process call with no
@@ -52,8 +52,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new RastroQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// A null or empty filter becomes an empty list, and only a non-empty string reaches
@@ -88,8 +86,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new DadosAgendamentoDownloadXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws before the result
@@ -122,8 +118,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new DadosAgendamentoDownloadXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -147,15 +141,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [ConsultaDestinacaoQueryCustomAuthorizationAuto]
 		public IEnumerable<ConsultaDestinacao> GetConsultaDestinacaoByEntitySearch(string serializedEntitySearch)
 		{
-            // Gate for the destination lookup. It is skipped only after an earlier success on this
-            // instance or when the operation matches one of these two names exactly.
+            // Gate for the destination lookup. It is skipped only when a caller has set IsSecure
+            // or when the operation matches one of these two names exactly.
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !(",GetConsultaDestinacaoByEntitySearch,GetJsonConsultaDestinacaoByEntitySearch,").Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 var authResult = new ConsultaDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -186,8 +178,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new ConsultaDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -217,8 +207,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new CabecalhoChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -248,8 +236,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new CabecalhoChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -281,8 +267,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new ChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -312,8 +296,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new ChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -343,8 +325,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new RetornoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -374,8 +354,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new RetornoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -407,8 +385,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new MidConcilicacaoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -438,8 +414,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new MidConcilicacaoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.
@@ -469,8 +443,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var authResult = new ConsultaLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
-                else
-                    IsSecure = true;
             }
 
 			// Null or empty yields an empty list, and a malformed string throws here.

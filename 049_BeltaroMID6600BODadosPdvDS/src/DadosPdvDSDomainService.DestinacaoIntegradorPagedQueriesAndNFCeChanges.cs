@@ -50,9 +50,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // DomainException.
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    // This is set only after a successful check. A denied call throws before
-                    // reaching this line and leaves the flag unchanged.
-                    IsSecure = true;
                 }
 
             // A null or empty search string becomes an empty filter list and is never handed to
@@ -107,7 +104,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new RastroQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
 
             // An empty or null search string yields an empty filter list instead of being
@@ -153,7 +149,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new DadosAgendamentoDownloadXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
 
             var search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -195,7 +190,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new ConsultaDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
 
             var search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -237,7 +231,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new CabecalhoChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
 
             var search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -279,7 +272,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new ChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
 
             var search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -321,7 +313,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new RetornoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
 
             var search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -363,7 +354,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new MidConcilicacaoIntegradorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
 
             var search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -405,7 +395,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new ConsultaLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
 
             var search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -447,7 +436,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new RetornoLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
 
             var search = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -486,9 +474,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new DadosNFCeUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    // After this succeeds, later inserts, updates and deletes in the same change
-                    // set skip their own explicit checks.
-                    IsSecure = true;
                 }
         }
 
@@ -512,7 +497,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new DadosNFCeInsertCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
         }
 
@@ -536,7 +520,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new DadosNFCeDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
         }
 
@@ -552,8 +535,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [ItemNFCeUpdateCustomAuthorizationAuto]
         public void UpdateItemNFCe(ItemNFCe entity)
         {
-            // If IsSecure was already set by an earlier successful check in this instance, the
-            // item update proceeds without running its own Auto attribute.
+            // If a caller has set IsSecure, the item update proceeds without running its own
+            // Auto attribute.
             if (!IsSecure)
                 if ((AuthorizationContext == null) ||
                     (ServiceContext == null) ||
@@ -563,7 +546,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new ItemNFCeUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
         }
 
@@ -585,7 +567,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new ItemNFCeInsertCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
         }
 
@@ -607,7 +588,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new ItemNFCeDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
         }
 
@@ -632,7 +612,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new PagNFCeUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
         }
 
@@ -654,7 +633,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new PagNFCeInsertCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
         }
 
@@ -676,7 +654,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult authorizeResult = new PagNFCeDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizeResult != AuthorizationResult.Allowed)
                         throw new DomainException(authorizeResult.ErrorMessage);
-                    IsSecure = true;
                 }
         }
 

@@ -235,11 +235,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		[System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects = true)]
 		public IEnumerable<DadosNFCe> GetDadosNFCeByEntitySearch(string serializedEntitySearch)
 		{
-			// Authorization runs at most once per service instance. The check is skipped when an
-			// earlier call has already set IsSecure, or when the current framework operation is
-			// this method or its Json wrapper, because the query's authorization attributes have
-			// then already been applied to the request. Any other entry point, such as a ByExample
-			// helper or a different operation calling in, goes through the explicit check.
+			// The check is skipped when a caller has set IsSecure, or when the current framework
+			// operation is this method or its Json wrapper, because the query's authorization
+			// attributes have then already been applied to the request. Any other entry point,
+			// such as a ByExample helper or a different operation calling in, goes through the
+			// explicit check.
 			if ((!this.IsSecure) && (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetDadosNFCeByEntitySearch,GetJsonDadosNFCeByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))) {
 				    // A new instance of the Auto attribute is created and evaluated directly
 				    // against this service, so the same rule applies whether or not the framework
@@ -249,11 +249,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    // deserialized, and its message is carried to the client in a DomainException.
 				    if (authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 					    throw new DomainException(authResult.ErrorMessage);
-				    // Setting the flag marks the whole instance as authorized, so later calls on
-				    // the same instance skip the check, including calls for other entity types.
-				    // Move this line above the throw and a denied call would leave the instance
-				    // marked as authorized.
-				    this.IsSecure = true;
 			    }
 
 			    // A null or empty criteria string becomes an empty list, which means no filters.
@@ -277,14 +272,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		[DadosNFCeQueryCustomAuthorization()]
 		public IEnumerable<DadosNFCe> GetDadosNFCeByEntitySearchNoAssociations(string serializedEntitySearch)
 		{
-			// Same once-per-instance rule as the full query, but the allowed list names only the
-			// NoAssociations pair. A call entering through the full query does not match here and
-			// is checked explicitly unless IsSecure is already set.
+			// Same rule as the full query, but the allowed list names only the NoAssociations
+			// pair. A call entering through the full query does not match here and is checked
+			// explicitly unless IsSecure is already set.
 			if ((!this.IsSecure) && (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetDadosNFCeByEntitySearchNoAssociations,GetJsonDadosNFCeByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))) {
 				    var authResult = new DadosNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				    if (authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 					    throw new DomainException(authResult.ErrorMessage);
-				    this.IsSecure = true;
 			    }
 
 			    // Null or empty criteria become an empty filter list, so nothing is deserialized.
@@ -311,13 +305,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		[System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects = true)]
 		public IEnumerable<ItemNFCe> GetItemNFCeByEntitySearch(string serializedEntitySearch)
 		{
-			// Item queries use the ItemNFCe Auto attribute for the explicit check. The shared
-			// IsSecure flag still lets an instance already authorized for another entity skip it.
+			// Item queries use the ItemNFCe Auto attribute for the explicit check. An IsSecure
+			// flag set by a caller still skips it.
 			if ((!this.IsSecure) && (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetItemNFCeByEntitySearch,GetJsonItemNFCeByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))) {
 				    var authResult = new ItemNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				    if (authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 					    throw new DomainException(authResult.ErrorMessage);
-				    this.IsSecure = true;
 			    }
 
 			    // Null or empty criteria become an empty filter list.
@@ -345,7 +338,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    var authResult = new ItemNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				    if (authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 					    throw new DomainException(authResult.ErrorMessage);
-				    this.IsSecure = true;
 			    }
 
 			    List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -377,7 +369,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    var authResult = new PagNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				    if (authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 					    throw new DomainException(authResult.ErrorMessage);
-				    this.IsSecure = true;
 			    }
 
 			    List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -404,7 +395,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    var authResult = new PagNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				    if (authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 					    throw new DomainException(authResult.ErrorMessage);
-				    this.IsSecure = true;
 			    }
 
 			    // Null or empty criteria become an empty filter list.
@@ -433,7 +423,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    var authResult = new RetornoPadraoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				    if (authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 					    throw new DomainException(authResult.ErrorMessage);
-				    this.IsSecure = true;
 			    }
 
 			    // Null or empty criteria become an empty filter list.
@@ -460,7 +449,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				    var authResult = new RetornoPadraoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				    if (authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 					    throw new DomainException(authResult.ErrorMessage);
-				    this.IsSecure = true;
 			    }
 
 			    List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -482,13 +470,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		[System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects = true)]
 		public IEnumerable<DadosInutilizacao> GetDadosInutilizacaoByEntitySearch(string serializedEntitySearch)
 		{
-			// DadosInutilizacao follows the same rule. A failed authorization throws before the
-			// instance is marked secure.
+			// DadosInutilizacao follows the same rule. A failed authorization throws.
 			if ((!this.IsSecure) && (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetDadosInutilizacaoByEntitySearch,GetJsonDadosInutilizacaoByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))) {
 				    var authResult = new DadosInutilizacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				    if (authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 					    throw new DomainException(authResult.ErrorMessage);
-				    this.IsSecure = true;
 			    }
 
 			    // Null or empty criteria become an empty filter list.

@@ -32,7 +32,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new refECFQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -67,7 +66,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new DadosVeicTranspQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -102,7 +100,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new DadosVeicTranspQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -137,7 +134,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new reboqueQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -172,7 +168,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new reboqueQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -207,7 +202,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new DadosRetTranspQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -242,7 +236,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new DadosRetTranspQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -277,7 +270,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new volQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -312,7 +304,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new volQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -347,7 +338,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new lacresQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -382,7 +372,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new lacresQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -417,7 +406,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new DadosFatQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -452,7 +440,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new DadosFatQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -487,7 +474,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new dupQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -522,7 +508,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new dupQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -557,7 +542,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var validationResult = new RastroQueryCustomAuthorizationAutoAttribute().Authorize(this);
 		        if (validationResult != AuthorizationResult.Allowed) 
 		        	throw new DomainException(validationResult.ErrorMessage);
-				this.IsSecure = true;            
 			}
 			
 			var entitySearch = string.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

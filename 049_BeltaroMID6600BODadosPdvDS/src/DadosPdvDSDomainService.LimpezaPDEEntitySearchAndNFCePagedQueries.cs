@@ -32,10 +32,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             AuthorizationResult authResult = new ConsultaLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            // The flag is set after the first successful check, so later calls on the same service
-            // instance skip authorization. This includes calls to queries of other entity types.
-            // Resetting or sharing it changes who gets checked.
-            this.IsSecure = true;
           }
             // A null or empty search string becomes an empty filter list instead of going to the
             // deserializer. Any other text must deserialize to a list of EntitySearch, or the call
@@ -78,8 +74,6 @@ return ret;
             AuthorizationResult authResult = new RetornoLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            // Success marks the whole instance as authorized for the rest of its lifetime.
-            this.IsSecure = true;
           }
             // The filters are parsed but not used further in this method.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -109,7 +103,6 @@ return ret;
             AuthorizationResult authResult = new RetornoLimpezaPDEQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<RetornoLimpezaPDE> ret = new List<RetornoLimpezaPDE>();
@@ -146,7 +139,6 @@ return ret;
             AuthorizationResult authResult = new DadosNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             // The skip and take values are accepted but do not affect the result. A negative or
             // zero take still yields an empty list.
@@ -190,7 +182,6 @@ return ret;
             AuthorizationResult authResult = new ItemNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<ItemNFCe> ret = new List<ItemNFCe>();
@@ -226,7 +217,6 @@ return ret;
             AuthorizationResult authResult = new PagNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<PagNFCe> ret = new List<PagNFCe>();
@@ -262,7 +252,6 @@ return ret;
             AuthorizationResult authResult = new RetornoPadraoQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<RetornoPadrao> ret = new List<RetornoPadrao>();
@@ -298,7 +287,6 @@ return ret;
             AuthorizationResult authResult = new DadosInutilizacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<DadosInutilizacao> ret = new List<DadosInutilizacao>();
@@ -334,7 +322,6 @@ return ret;
             AuthorizationResult authResult = new DadosEventoQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<DadosEvento> ret = new List<DadosEvento>();
@@ -370,7 +357,6 @@ return ret;
             AuthorizationResult authResult = new DadosConsultaQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<DadosConsulta> ret = new List<DadosConsulta>();
@@ -406,7 +392,6 @@ return ret;
             AuthorizationResult authResult = new DadosTipoEnvioQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<DadosTipoEnvio> ret = new List<DadosTipoEnvio>();
@@ -442,7 +427,6 @@ return ret;
             AuthorizationResult authResult = new CardNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<CardNFCe> ret = new List<CardNFCe>();
@@ -478,7 +462,6 @@ return ret;
             AuthorizationResult authResult = new DadosProcessarQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<DadosProcessar> ret = new List<DadosProcessar>();
@@ -514,7 +497,6 @@ return ret;
             AuthorizationResult authResult = new NotaQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
               throw new DomainException(authResult.ErrorMessage);
-            this.IsSecure = true;
           }
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             IEnumerable<Nota> ret = new List<Nota>();

@@ -32,7 +32,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure &&
                 (base.AuthorizationContext == null || base.ServiceContext == null || base.ServiceContext.Operation == null || !(",GetDadosInutilizacaoByEntitySearchNoAssociations,GetJsonDadosInutilizacaoByEntitySearchNoAssociations,").Contains("," + base.ServiceContext.Operation.Name + ",")))
             {
-                // Reached only when no earlier check in this instance has set IsSecure, and the
+                // Reached only when no caller has set IsSecure, and the
                 // current operation is not one of this pair's two names. The names are wrapped in
                 // commas so only a whole name matches: ",GetDadosInutilizacao," would not match
                 // inside ",GetDadosInutilizacaoByEntitySearchNoAssociations,". The pair is the
@@ -49,10 +49,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // client and ends the query before the filters are read.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Marks the instance as checked, so later queries on the same service instance
-                // skip their own manual check, even for other entities. Keep it after the Allowed
-                // test so a failed check never sets it.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -113,9 +109,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Ends the query with the authorization message before any filter parsing.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Set only after Allowed, so one successful check covers further queries on this
-                // instance.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -169,8 +162,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // attribute's message.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Caches the successful check on this instance.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -218,8 +209,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure &&
                 (base.AuthorizationContext == null || base.ServiceContext == null || base.ServiceContext.Operation == null || !(",GetDadosConsultaByEntitySearch,GetJsonDadosConsultaByEntitySearch,").Contains("," + base.ServiceContext.Operation.Name + ",")))
             {
-                // Skipped when already checked, or when the operation is one of the two names in
-                // the comma-wrapped list.
+                // Skipped when a caller has set IsSecure, or when the operation is one of the
+                // two names in the comma-wrapped list.
                 System.ComponentModel.DataAnnotations.AuthorizationResult queryAuthorizationResult = new DadosConsultaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 // Any result other than Allowed stops the query.
                 if (queryAuthorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
@@ -227,8 +218,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Carries the authorization message to the client.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Set only on success, after the throw path.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -281,8 +270,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Stops before filter parsing.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Avoids repeating the check for later queries on this instance.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -338,8 +325,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Surfaces the denial message.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Set after success only.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -391,8 +376,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Denial ends the query.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Caches success on this instance.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -448,8 +431,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Denial ends the query with the attribute's message.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Set only after a successful check.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -501,8 +482,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Denial ends the query.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Caches success.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -557,8 +536,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Denial ends the query.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Set only after success.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -609,8 +586,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Denial ends the query.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Caches success.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -666,8 +641,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Denial ends the query.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Set after success only.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -718,8 +691,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Denial ends the query.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Caches success.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -774,8 +745,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Denial ends the query.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Set after success only.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto
@@ -826,8 +795,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // Denial ends the query.
                     throw new DomainException(queryAuthorizationResult.ErrorMessage);
                 }
-                // Caches success.
-                this.IsSecure = true;
             }
 
             // Converte os parâmtros de pesquisa serializados em objeto

@@ -42,14 +42,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 					// unchanged.
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					// IsSecure stays true for the rest of this service instance's lifetime. Every
-					// later guarded method on the same instance then skips its own check,
-					// including methods for other entity types and other actions. Changing this
-					// flag's scope changes which calls are authorized.
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -71,10 +63,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -93,10 +81,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -109,18 +93,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 		[DadosInutilizacaoUpdateCustomAuthorizationAuto]
 		public void UpdateDadosInutilizacao(DadosInutilizacao entity)
 		{
-			// If IsSecure was already set by an earlier call on this instance, this check is
-			// skipped entirely.
+			// If a caller has set IsSecure, this check is skipped entirely.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateDadosInutilizacao"))
 			{
 				var _result = new DadosInutilizacaoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -140,10 +119,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -161,10 +136,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -185,10 +156,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -206,10 +173,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -229,10 +192,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -250,10 +209,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -273,10 +228,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -294,10 +245,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -318,10 +265,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -339,10 +282,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -362,10 +301,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -383,10 +318,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -406,10 +337,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -427,10 +354,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -450,10 +373,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -471,10 +390,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -494,10 +409,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -515,10 +426,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -538,10 +445,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -559,10 +462,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -583,10 +482,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -604,10 +499,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -627,10 +518,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -648,10 +535,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -671,10 +554,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -692,10 +571,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -715,10 +590,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -737,10 +608,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -758,10 +625,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}
@@ -784,10 +647,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 				{
 					throw new DomainException(_result.ErrorMessage);
 				}
-				else
-				{
-					this.IsSecure = true;
-				}
 			}
 		}
 
@@ -799,18 +658,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 		[ProcessoGeracaoLogInsertCustomAuthorizationAuto]
 		public void InsertProcessoGeracaoLog(ProcessoGeracaoLog entity)
 		{
-			// As with every other method, a successful check here sets IsSecure for all later
-			// calls on this instance.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertProcessoGeracaoLog"))
 			{
 				var _result = new ProcessoGeracaoLogInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (_result != AuthorizationResult.Allowed)
 				{
 					throw new DomainException(_result.ErrorMessage);
-				}
-				else
-				{
-					this.IsSecure = true;
 				}
 			}
 		}

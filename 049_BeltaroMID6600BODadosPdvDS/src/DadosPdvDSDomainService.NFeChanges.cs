@@ -10,9 +10,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public partial class DadosPdvDSDomainService : DomainService
     {
         /// <summary>
-        /// Each entity gets the same guard on update, insert and delete: permission is checked once
-        /// per service instance and refused requests are stopped before any change runs. The body
-        /// holds only that guard, so passing the check changes nothing except the IsSecure flag.
+        /// Each entity gets the same guard on update, insert and delete: permission is checked and
+        /// refused requests are stopped before any change runs. The body holds only that guard, so
+        /// passing the check changes nothing.
         /// </summary>
         [Delete]
         [obsFiscoDeleteCustomAuthorizationAuto]
@@ -32,18 +32,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // itself, so the rule can read the service's own state.
                 AuthorizationResult result = new obsFiscoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 // Any result other than Allowed stops the call with a DomainException carrying the
-                // rule's message. IsSecure is then left unchanged, so a later call on the same
-                // instance is checked again.
+                // rule's message.
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                // Set only after an Allowed result. From here on, every guarded method on this
-                // instance skips its own check, whatever entity or operation it handles.
-                IsSecure = true;
             }
         }
 
         /// <summary>
-        /// Update guard for obsCont. It follows the same once-per-instance rule as the other
-        /// entities.
+        /// Update guard for obsCont. It follows the same rule as the other entities.
         /// </summary>
         [Update]
         [obsContUpdateCustomAuthorizationAuto]
@@ -56,9 +51,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new obsContUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                // Once set, it also covers the insert and delete of obsCont and of every other
-                // entity served by this instance.
-                IsSecure = true;
             }
         }
 
@@ -76,7 +68,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new obsContInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -93,7 +84,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new obsContDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -106,12 +96,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         public void UpdateprocRef(procRef entity)
         {
             // The same short-circuit applies: IsSecure is tested first, so no context property is
-            // read once the instance has been authorized.
+            // read when a caller has set it.
             if ((!IsSecure) && ((base.AuthorizationContext == null) || ((base.ServiceContext == null) || ((base.ServiceContext.Operation == null) || (base.ServiceContext.Operation.Name != "UpdateprocRef")))))
             {
                 AuthorizationResult result = new procRefUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -127,7 +116,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new procRefInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -142,10 +130,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if ((!IsSecure) && ((base.AuthorizationContext == null) || ((base.ServiceContext == null) || ((base.ServiceContext.Operation == null) || (base.ServiceContext.Operation.Name != "DeleteprocRef")))))
             {
                 AuthorizationResult result = new procRefDeleteCustomAuthorizationAutoAttribute().Authorize(this);
-                // A refusal throws before the flag is set, so a failed delete authorizes nothing
-                // else.
+                // A refusal throws.
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -162,7 +148,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new Emissor_Situacao_ProdutosUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -178,7 +163,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new Emissor_Situacao_ProdutosInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -194,7 +178,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new Emissor_Situacao_ProdutosDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -212,7 +195,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new NotaConsultaExternaUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -228,7 +210,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new NotaConsultaExternaInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -244,7 +225,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new NotaConsultaExternaDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -260,7 +240,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new TempoMedioAutorizacaoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -276,7 +255,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new TempoMedioAutorizacaoInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -292,7 +270,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new TempoMedioAutorizacaoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -310,7 +287,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new DadosAgendamentoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -326,7 +302,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new DadosAgendamentoInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -342,7 +317,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new DadosAgendamentoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -358,7 +332,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new TempoMedioClientUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -374,7 +347,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new TempoMedioClientInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -390,7 +362,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new TempoMedioClientDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -406,7 +377,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new DadosNFeUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -424,7 +394,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new DadosNFeInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -440,7 +409,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new DadosNFeDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -456,7 +424,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new MonitoramentoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -472,7 +439,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new MonitoramentoInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -488,7 +454,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new MonitoramentoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -505,7 +470,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new NFrefUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -521,7 +485,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new NFrefInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -537,7 +500,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new NFrefDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -555,7 +517,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new refNFUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -571,7 +532,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new refNFInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -587,7 +547,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new refNFDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -603,7 +562,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new refNFPUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
 
@@ -621,7 +579,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             {
                 AuthorizationResult result = new refNFPInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
     }

@@ -38,9 +38,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosAgendamentoQueryCustomAuthorization]
         public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosAgendamento> GetDadosAgendamentoByEntitySearch(string serializedEntitySearch)
         {
-            // IsSecure acts as a per-instance latch. Once one query on this domain service
-            // instance has passed the explicit authorization below, later queries on the same
-            // instance skip it.
             if (!IsSecure)
             {
                 // The explicit check runs when there is no authorization or service context, or
@@ -60,12 +57,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     if (result != AuthorizationResult.Allowed)
                     {
                         // A denied result is surfaced as a DomainException carrying the
-                        // authorization message. Nothing below runs and IsSecure stays false.
+                        // authorization message. Nothing below runs.
                         throw new DomainException(result.ErrorMessage);
                     }
-                    // The latch is set only after an Allowed result. A failed authorization never
-                    // marks the instance as secure.
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string yields an empty filter list instead of reaching the
@@ -110,8 +104,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    // The latch is set only after an Allowed result, as in the other queries.
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list. Otherwise the text is
@@ -153,8 +145,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    // Later queries on this instance skip the explicit check once this succeeds.
-                    IsSecure = true;
                 }
             }
             // An empty or null filter produces an empty list and skips deserialization.
@@ -192,7 +182,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty string yields an empty filter list.
@@ -230,11 +219,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult result = new Beltaro.MID6600.BO.DadosPdvDS.DadosNFeQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (result != AuthorizationResult.Allowed)
                     {
-                        // A denial stops the query with the authorization message and leaves
-                        // IsSecure false.
+                        // A denial stops the query with the authorization message.
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -273,7 +260,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -313,9 +299,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    // The latch is set after success, so nested calls on this instance skip
-                    // re-authorization.
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -354,7 +337,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -393,7 +375,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -429,7 +410,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -466,7 +446,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -501,7 +480,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -536,7 +514,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -571,7 +548,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.
@@ -606,8 +582,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     {
                         throw new DomainException(result.ErrorMessage);
                     }
-                    // The latch is set only after an Allowed result.
-                    IsSecure = true;
                 }
             }
             // A null or empty filter string becomes an empty list.

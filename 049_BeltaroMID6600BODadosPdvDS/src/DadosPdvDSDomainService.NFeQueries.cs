@@ -43,7 +43,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// operation or code with no ServiceContext, goes through the explicit check below.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetNotaConsultaExterna,GetJsonNotaConsultaExterna,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new NotaConsultaExternaQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new NotaConsultaExternaQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             // A new empty list is built on every call. Callers always get a non-null, zero-length
             // result once authorization passes, and each call gets its own list.
             IEnumerable<NotaConsultaExterna> tableList = new List<NotaConsultaExterna>();
@@ -73,7 +73,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// reverse.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetNotaConsultaExternaNoAssociations,GetJsonNotaConsultaExternaNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new NotaConsultaExternaQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new NotaConsultaExternaQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<NotaConsultaExterna> tableList = new List<NotaConsultaExterna>();
             return tableList;
             
@@ -98,10 +98,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		public IEnumerable<TempoMedioAutorizacao> GetTempoMedioAutorizacao()
 		{
 			// Exact-name guard for the TempoMedioAutorizacao query and its Json wrapper. A failure
-			// throws, and success marks the instance as secure.
+			// throws.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetTempoMedioAutorizacao,GetJsonTempoMedioAutorizacao,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new TempoMedioAutorizacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new TempoMedioAutorizacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<TempoMedioAutorizacao> tableList = new List<TempoMedioAutorizacao>();
             return tableList;
             
@@ -122,7 +122,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetTempoMedioAutorizacaoNoAssociations,GetJsonTempoMedioAutorizacaoNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new TempoMedioAutorizacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new TempoMedioAutorizacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<TempoMedioAutorizacao> tableList = new List<TempoMedioAutorizacao>();
             return tableList;
             
@@ -149,7 +149,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// skipped only for this pair's own operation names or an already-secured instance.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetDadosAgendamento,GetJsonDadosAgendamento,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new DadosAgendamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new DadosAgendamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<DadosAgendamento> tableList = new List<DadosAgendamento>();
             return tableList;
             
@@ -170,7 +170,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetDadosAgendamentoNoAssociations,GetJsonDadosAgendamentoNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new DadosAgendamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new DadosAgendamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<DadosAgendamento> tableList = new List<DadosAgendamento>();
             return tableList;
             
@@ -197,7 +197,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// NoAssociations operation names.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetTempoMedioClient,GetJsonTempoMedioClient,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new TempoMedioClientQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new TempoMedioClientQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<TempoMedioClient> tableList = new List<TempoMedioClient>();
             return tableList;
             
@@ -218,7 +218,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetTempoMedioClientNoAssociations,GetJsonTempoMedioClientNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new TempoMedioClientQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new TempoMedioClientQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<TempoMedioClient> tableList = new List<TempoMedioClient>();
             return tableList;
             
@@ -245,7 +245,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// ",GetDadosNFeNoAssociations,".
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetDadosNFe,GetJsonDadosNFe,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new DadosNFeQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new DadosNFeQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<DadosNFe> tableList = new List<DadosNFe>();
             return tableList;
             
@@ -266,7 +266,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetDadosNFeNoAssociations,GetJsonDadosNFeNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new DadosNFeQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new DadosNFeQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<DadosNFe> tableList = new List<DadosNFe>();
             return tableList;
             
@@ -293,7 +293,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// attribute's message.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetMonitoramento,GetJsonMonitoramento,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new MonitoramentoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new MonitoramentoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<Monitoramento> tableList = new List<Monitoramento>();
             return tableList;
             
@@ -314,7 +314,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetMonitoramentoNoAssociations,GetJsonMonitoramentoNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new MonitoramentoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new MonitoramentoQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<Monitoramento> tableList = new List<Monitoramento>();
             return tableList;
             
@@ -341,7 +341,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// ",GetrefNF,".
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetNFref,GetJsonNFref,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new NFrefQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new NFrefQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<NFref> tableList = new List<NFref>();
             return tableList;
             
@@ -362,7 +362,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetNFrefNoAssociations,GetJsonNFrefNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new NFrefQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new NFrefQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<NFref> tableList = new List<NFref>();
             return tableList;
             
@@ -388,7 +388,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// ",GetrefNFP," or ",GetrefNFNoAssociations,".
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetrefNF,GetJsonrefNF,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new refNFQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new refNFQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<refNF> tableList = new List<refNF>();
             return tableList;
             
@@ -409,7 +409,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetrefNFNoAssociations,GetJsonrefNFNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new refNFQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new refNFQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<refNF> tableList = new List<refNF>();
             return tableList;
             
@@ -434,7 +434,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// Guard for refNFP. Exact names keep the refNF list and this one from overlapping.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetrefNFP,GetJsonrefNFP,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new refNFPQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new refNFPQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<refNFP> tableList = new List<refNFP>();
             return tableList;
             
@@ -455,7 +455,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetrefNFPNoAssociations,GetJsonrefNFPNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new refNFPQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new refNFPQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<refNFP> tableList = new List<refNFP>();
             return tableList;
             
@@ -477,11 +477,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		[refECFQueryCustomAuthorization]
 		public IEnumerable<refECF> GetrefECF()
 		{
-			// Guard for refECF. A failure throws, and success sets IsSecure for the rest of the
-			// instance's calls.
+			// Guard for refECF. A failure throws.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetrefECF,GetJsonrefECF,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new refECFQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new refECFQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<refECF> tableList = new List<refECF>();
             return tableList;
             
@@ -502,7 +501,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetrefECFNoAssociations,GetJsonrefECFNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new refECFQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new refECFQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<refECF> tableList = new List<refECF>();
             return tableList;
             
@@ -529,7 +528,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// as already authorized by the framework.
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
 				!(",GetDadosVeicTransp,GetJsonDadosVeicTransp,").Contains("," + this.ServiceContext.Operation.Name + ",")))
-			{AuthorizationResult authorizationResult = new DadosVeicTranspQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);this.IsSecure = true;}	
+			{AuthorizationResult authorizationResult = new DadosVeicTranspQueryCustomAuthorizationAutoAttribute().Authorize(this);if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);}	
             IEnumerable<DadosVeicTransp> tableList = new List<DadosVeicTransp>();
             return tableList;
             

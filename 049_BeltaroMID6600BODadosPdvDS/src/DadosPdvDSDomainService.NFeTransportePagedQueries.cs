@@ -55,10 +55,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // result is built.
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                // Marking the service as secure makes later checks in this same instance skip
-                // authorization, so any nested query called after this point runs without its own
-                // authorization attribute being evaluated.
-                this.IsSecure = true;
             }
 
 
@@ -115,7 +111,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -163,7 +158,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -205,7 +199,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -246,7 +239,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -287,7 +279,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -328,7 +319,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -369,7 +359,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -409,7 +398,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -449,7 +437,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -489,7 +476,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -529,7 +515,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -569,7 +554,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 
@@ -609,7 +593,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 {
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
 
 

@@ -25,7 +25,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [StatusSATUpdateCustomAuthorizationAuto()]
         public void UpdateStatusSAT(StatusSAT entity)
         {
-            // The check is skipped when this instance was already cleared, or when the current
+            // The check is skipped when a caller has set IsSecure, or when the current
             // request is this very operation. In that case the authorization attributes on the
             // method are evaluated by the domain service pipeline before the body runs. A manual
             // check runs only when the method is reached another way: called from a different
@@ -44,9 +44,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                // This is set only after a successful check. A thrown denial leaves IsSecure
-                // false, so the next call on the instance is checked again.
-                IsSecure = true;
             }
         }
 
@@ -56,16 +53,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         public void InsertStatusSAT(StatusSAT entity)
         {
             // This is the insert form of the guard. Only the Insert Auto attribute is re-applied,
-            // so an insert clearance is checked against insert rules. Once it passes, though,
-            // IsSecure also lets later updates and deletes on this instance through without their
-            // own checks.
+            // so an insert clearance is checked against insert rules.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "InsertStatusSAT"))
             {
                 AuthorizationResult authorize = new StatusSATInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -74,15 +68,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [StatusSATDeleteCustomAuthorizationAuto()]
         public void DeleteStatusSAT(StatusSAT entity)
         {
-            // This is the delete form of the guard. A prior clearance from any operation on this
-            // instance skips it.
+            // This is the delete form of the guard.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "DeleteStatusSAT"))
             {
                 AuthorizationResult authorize = new StatusSATDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -100,7 +92,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -115,7 +106,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -130,7 +120,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -139,15 +128,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [ProcessoEstadoUpdateCustomAuthorization()]
         public void UpdateProcessoEstado(ProcessoEstado entity)
         {
-            // This is the same guard, keyed to UpdateProcessoEstado. Passing it here also clears
-            // every later call on this instance.
+            // This is the same guard, keyed to UpdateProcessoEstado.
             if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "UpdateProcessoEstado"))
             {
                 AuthorizationResult authorize = new ProcessoEstadoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -162,7 +149,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -177,7 +163,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -194,7 +179,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -209,7 +193,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -224,7 +207,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -241,7 +223,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -256,7 +237,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -271,7 +251,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -287,7 +266,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -302,7 +280,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -317,7 +294,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -333,7 +309,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -348,7 +323,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -363,7 +337,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -379,7 +352,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -394,7 +366,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -409,7 +380,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -425,7 +395,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -440,7 +409,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -455,7 +423,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -471,7 +438,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -486,7 +452,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -501,7 +466,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -517,7 +481,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -532,7 +495,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -547,7 +509,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -564,7 +525,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
 
@@ -581,7 +541,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorize != AuthorizationResult.Allowed)
                     throw new DomainException(authorize.ErrorMessage);
 
-                IsSecure = true;
             }
         }
         #endregion

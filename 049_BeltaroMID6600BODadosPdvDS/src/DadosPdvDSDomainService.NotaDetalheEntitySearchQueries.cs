@@ -21,7 +21,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Query(HasSideEffects = true)]
         public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado> GetProcessoEstadoByEntitySearchNoAssociations(string serializedEntitySearch)
         {
-            // Re-check access by hand only when no earlier check ran in this call. The framework
+            // Re-check access by hand only when no caller has set IsSecure. The framework
             // enforces the attributes when it dispatches one of the two listed operations itself,
             // so a direct call of either name skips this block. Any other path runs it: an
             // internal call from another operation, or a missing authorization or service context.
@@ -37,9 +37,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // result is produced.
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                // Marks this service instance as checked, so later nested queries on the same
-                // instance skip the manual check. Once set, it is never cleared in these methods.
-                this.IsSecure = true;
             }
             // A null or empty string gives an empty criteria list instead of reaching the
             // deserializer. Malformed text is left to SerializationManager to reject.
@@ -78,7 +75,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new DadosProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -112,7 +108,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new DadosProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -146,7 +141,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new Emissor_URLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -179,7 +173,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new Emissor_URLQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -211,7 +204,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new NotaDetalheRetornoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -244,7 +236,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new NotaDetalheRetornoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -276,7 +267,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new NotaDetalhePesquisaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -308,7 +298,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new NotaDetalhePesquisaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -340,7 +329,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new HistoricoConsultaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -372,7 +360,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new HistoricoConsultaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -405,7 +392,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new DadosPdvQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -437,7 +423,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new DadosPdvQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -469,7 +454,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult authorizationResult = new NotaDetalheCabecalhoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

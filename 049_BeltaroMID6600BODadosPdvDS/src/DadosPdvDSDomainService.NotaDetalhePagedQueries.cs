@@ -57,9 +57,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                // Setting IsSecure marks this service instance as already authorized. Later
-                // guarded calls on the same instance then skip the explicit check.
-                IsSecure = true;
             }
 
             // Search criteria are read only after authorization. A null or empty string gives an
@@ -129,9 +126,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                // Once set, IsSecure stays true for the rest of this instance's life and disables
-                // this check in every guarded method.
-                this.IsSecure = true;
             }
 
             // Null or empty input yields no criteria, and the list is built only after the caller
@@ -193,9 +187,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                // This flag is shared by all guarded methods of the instance, not only this
-                // entity's.
-                this.IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -254,7 +245,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -313,7 +303,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -369,7 +358,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                IsSecure = true;
             }
 
             // The search string is deserialized after authorization. Empty or null input yields an
@@ -426,7 +414,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -477,15 +464,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                    _GetPagedDadosConsultaCFePermittedEntityServerRules.Contains("," + this.ServiceContext.Operation.Name + ",") == false))))
             {
                 {
-                    // A denied result throws before IsSecure is set, so the flag is only raised
-                    // after a successful check.
+                    // A denied result throws with the rule's message.
                     var ___authorizationContext = new DadosConsultaCFeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 
                     if (___authorizationContext != AuthorizationResult.Allowed)
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -538,7 +523,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -591,7 +575,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -643,7 +626,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -700,7 +682,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -752,7 +733,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -793,8 +773,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             int skip,
             int take)
         {
-            // The guard is keyed to the TempoMedioAutorizacao names. A failed Authorize leaves
-            // IsSecure unchanged.
+            // The guard is keyed to the TempoMedioAutorizacao names.
             if (this.IsSecure == false &&
                 (this.AuthorizationContext == null ||
                  (this.ServiceContext == null ||
@@ -808,7 +787,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                         throw new DomainException(___authorizationContext.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             var searchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

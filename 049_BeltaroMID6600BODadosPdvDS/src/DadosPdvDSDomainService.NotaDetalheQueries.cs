@@ -51,10 +51,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                // IsSecure stays set on this service instance. Every later guarded query on the
-                // same instance skips its own manual check, including queries guarded by a
-                // different authorization attribute.
-                IsSecure = true;
             }
 
             // The result is never null. Callers always get a new empty List, so enumerating it
@@ -93,7 +89,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<NotaDetalheRetorno> returnValue = default(IEnumerable<NotaDetalheRetorno>);
@@ -130,7 +125,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<NotaDetalhePesquisa> returnValue = default(IEnumerable<NotaDetalhePesquisa>);
@@ -163,7 +157,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<NotaDetalhePesquisa> returnValue = default(IEnumerable<NotaDetalhePesquisa>);
@@ -198,7 +191,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<HistoricoConsulta> returnValue = default(IEnumerable<HistoricoConsulta>);
@@ -231,7 +223,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<HistoricoConsulta> returnValue = default(IEnumerable<HistoricoConsulta>);
@@ -266,7 +257,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<DadosPdv> returnValue = default(IEnumerable<DadosPdv>);
@@ -299,7 +289,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<DadosPdv> returnValue = default(IEnumerable<DadosPdv>);
@@ -334,7 +323,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<NotaDetalheCabecalho> returnValue = default(IEnumerable<NotaDetalheCabecalho>);
@@ -367,7 +355,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<NotaDetalheCabecalho> returnValue = default(IEnumerable<NotaDetalheCabecalho>);
@@ -402,7 +389,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<DadosConsultaCFe> returnValue = default(IEnumerable<DadosConsultaCFe>);
@@ -435,7 +421,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<DadosConsultaCFe> returnValue = default(IEnumerable<DadosConsultaCFe>);
@@ -470,7 +455,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<obsFisco> returnValue = default(IEnumerable<obsFisco>);
@@ -503,7 +487,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<obsFisco> returnValue = default(IEnumerable<obsFisco>);
@@ -536,7 +519,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<obsCont> returnValue = default(IEnumerable<obsCont>);
@@ -569,7 +551,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<obsCont> returnValue = default(IEnumerable<obsCont>);
@@ -604,7 +585,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<procRef> returnValue = default(IEnumerable<procRef>);
@@ -637,7 +617,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<procRef> returnValue = default(IEnumerable<procRef>);
@@ -672,7 +651,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             IEnumerable<Emissor_Situacao_Produtos> returnValue = default(IEnumerable<Emissor_Situacao_Produtos>);
@@ -706,7 +684,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 if (authorizationResult != AuthorizationResult.Allowed)
                 throw new DomainException(authorizationResult.ErrorMessage);
 
-                IsSecure = true;
             }
 
             // As in every query here, the result is a fresh empty list, never null and never

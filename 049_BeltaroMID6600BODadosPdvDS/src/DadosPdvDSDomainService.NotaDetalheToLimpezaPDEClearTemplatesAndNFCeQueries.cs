@@ -556,11 +556,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		[DadosNFCeQueryCustomAuthorization()]
 		[Query(HasSideEffects = true)]
 		public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosNFCe> GetDadosNFCe() {
-			// The check is skipped once IsSecure is set, so a Json wrapper that already authorized
-			// does not run it again. It also runs when any context is null or the current
-			// operation is not one of the two names in the list; the list is wrapped in commas so
-			// a name only matches whole, e.g. ",GetDadosNFCe," does not match inside
-			// ",GetDadosNFCeNoAssociations,".
+			// The check is skipped when a caller has set IsSecure. Otherwise it runs when any
+			// context is null or the current operation is not one of the two names in the list;
+			// the list is wrapped in commas so a name only matches whole, e.g. ",GetDadosNFCe,"
+			// does not match inside ",GetDadosNFCeNoAssociations,".
 			if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetDadosNFCe,GetJsonDadosNFCe,".Contains("," + ServiceContext.Operation.Name + ","))) {
 				// When the operation name is in the list, the attributes on the method are
 				// evaluated by the framework before the call, so this manual call covers only
@@ -570,9 +569,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				// nothing is returned.
 				if (result != AuthorizationResult.Allowed)
 					throw new DomainException(result.ErrorMessage);
-				// Set only after a successful check, so later query methods on this same instance
-				// skip the check.
-				IsSecure = true;
 
 			}
 			// Always an empty list; callers get no rows regardless of the caller or the check
@@ -601,8 +597,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var result = new Beltaro.MID6600.BO.DadosPdvDS.DadosNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (result != AuthorizationResult.Allowed)
 					throw new DomainException(result.ErrorMessage);
-				// Marks the instance as authorized for any further query methods in this request.
-				IsSecure = true;
 
 			}
 			// Always empty, as in GetDadosNFCe.
@@ -628,8 +622,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var result = new Beltaro.MID6600.BO.DadosPdvDS.ItemNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (result != AuthorizationResult.Allowed)
 					throw new DomainException(result.ErrorMessage);
-				// Set only on Allowed; a thrown DomainException leaves it false.
-				IsSecure = true;
 
 			}
 			// Always an empty list.
@@ -654,9 +646,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var result = new Beltaro.MID6600.BO.DadosPdvDS.ItemNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (result != AuthorizationResult.Allowed)
 					throw new DomainException(result.ErrorMessage);
-				// Shared flag; after this, other query methods on the instance skip their own
-				// checks.
-				IsSecure = true;
 
 			}
 			// Always empty.
@@ -682,8 +671,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var result = new Beltaro.MID6600.BO.DadosPdvDS.PagNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (result != AuthorizationResult.Allowed)
 					throw new DomainException(result.ErrorMessage);
-				// Set only after Allowed.
-				IsSecure = true;
 
 			}
 			// Always an empty list.
@@ -707,8 +694,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var result = new Beltaro.MID6600.BO.DadosPdvDS.PagNFCeQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (result != AuthorizationResult.Allowed)
 					throw new DomainException(result.ErrorMessage);
-				// Set only after Allowed.
-				IsSecure = true;
 
 			}
 			// Always empty.
@@ -734,8 +719,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var result = new Beltaro.MID6600.BO.DadosPdvDS.RetornoPadraoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (result != AuthorizationResult.Allowed)
 					throw new DomainException(result.ErrorMessage);
-				// Set only after Allowed.
-				IsSecure = true;
 
 			}
 			// Always an empty list.
@@ -759,8 +742,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var result = new Beltaro.MID6600.BO.DadosPdvDS.RetornoPadraoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (result != AuthorizationResult.Allowed)
 					throw new DomainException(result.ErrorMessage);
-				// Set only after Allowed.
-				IsSecure = true;
 
 			}
 			// Always empty.

@@ -37,15 +37,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var customAttribute = new ProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (customAttribute != AuthorizationResult.Allowed)
                 {
-                    // Any result other than Allowed stops the query before the search is read, and
-                    // IsSecure stays false.
+                    // Any result other than Allowed stops the query before the search is read.
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                // Once set, IsSecure skips this block for every later paged call on the same
-                // service instance. A wrapper that calls several paged methods is therefore
-                // checked only once.
-                this.IsSecure = true;
             }
 
             // A null or empty search string gives an empty filter list, so the deserializer is
@@ -89,9 +84,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                // IsSecure stays on for this instance, so nested paged calls do not authorize
-                // again.
-                this.IsSecure = true;
             }
 
             // A null or empty search string gives an empty filter list.
@@ -134,9 +126,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                // After one successful check, later paged calls on this instance skip
-                // authorization.
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -178,7 +167,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -221,7 +209,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -262,7 +249,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -302,7 +288,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -342,7 +327,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -382,7 +366,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -422,7 +405,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -462,7 +444,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -502,7 +483,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -542,7 +522,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()
@@ -582,8 +561,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                     throw new DomainException(customAttribute.ErrorMessage);
                 }
 
-                // Marks the instance secure so nested paged calls skip this check.
-                this.IsSecure = true;
             }
 
             List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty()

@@ -33,9 +33,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				// Anything other than Allowed stops the query, and the attribute's message is sent
 				// to the client.
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				// This flag marks the instance as already authorized, so later queries on the same
-				// service instance skip this check.
-				IsSecure = true;
 			}
 
 			// Query
@@ -78,8 +75,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				// its Json variant.
 				var authorizationResult = new ProcessoNotasQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				// Once set, the flag also covers the other query methods of this instance.
-				IsSecure = true;
 			}
 
 			// Query
@@ -260,7 +255,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				// LogProcessoServidor automatic attribute.
 				var authorizationResult = new LogProcessoServidorQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
 
 			// Query
@@ -302,7 +296,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				// nor its Json variant.
 				var authorizationResult = new LogProcessoServidorQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
 
 			// Query
@@ -346,7 +339,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				// not one of its two published operations.
 				var authorizationResult = new ProcessoGeracaoLogQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
 
 			// Query
@@ -387,7 +379,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				// Any denial raises a DomainException carrying the attribute's message.
 				var authorizationResult = new ProcessoGeracaoLogQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
 
 			// Query

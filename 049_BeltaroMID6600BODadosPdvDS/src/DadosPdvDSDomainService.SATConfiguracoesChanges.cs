@@ -24,13 +24,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             [DadosVendaSATUpdateCustomAuthorizationAuto()]
             public void UpdateDadosVendaSAT(DadosVendaSAT entity)
             {
-                // The check is skipped in two cases: an earlier check on this instance already set
-                // IsSecure, or the framework is running this exact operation by name with an
-                // authorization context present. In the second case the method's own attributes
-                // are evaluated on the way in. Any null in the chain, or a different operation
-                // name, means the method was reached outside that path, so the check runs here.
-                // The string must match the method name exactly. Renaming the method without
-                // changing it makes every call take the manual branch.
+                // The check is skipped in two cases: a caller has set IsSecure, or the framework
+                // is running this exact operation by name with an authorization context present.
+                // In the second case the method's own attributes are evaluated on the way in. Any
+                // null in the chain, or a different operation name, means the method was reached
+                // outside that path, so the check runs here. The string must match the method name
+                // exactly. Renaming the method without changing it makes every call take the
+                // manual branch.
                 if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "UpdateDadosVendaSAT"))
                 {
                     // A fresh attribute instance is built and handed this service, so the same
@@ -38,17 +38,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     // attribute is repeated here; the other custom attribute is not checked on
                     // this path.
                     AuthorizationResult result = new DadosVendaSATUpdateCustomAuthorizationAutoAttribute().Authorize(this);
-                    // Any result other than Allowed stops the operation before IsSecure is set. A
-                    // refused call therefore leaves the instance unauthorized, and the next call
-                    // is checked again. The error message travels back to the client in the
-                    // DomainException.
+                    // Any result other than Allowed stops the operation. The error message
+                    // travels back to the client in the DomainException.
                     if (result != AuthorizationResult.Allowed)
                         throw new DomainException(result.ErrorMessage);
-                    // This flag is set only after a successful check. From then on every operation
-                    // on this same service instance skips the manual check, whatever entity or
-                    // action it targets. That is why authorization happens once per instance
-                    // rather than once per call.
-                    IsSecure = true;
                 }
             }
             #endregion
@@ -68,12 +61,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // manual check runs on every call.
                 if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "InsertDadosVendaSAT"))
                 {
-                    // A refused insert throws before IsSecure changes, so a later call on this
-                    // instance is checked again.
+                    // A refused insert throws with the attribute's message.
                     AuthorizationResult result = new DadosVendaSATInsertCustomAuthorizationAutoAttribute().Authorize(this);
                     if (result != AuthorizationResult.Allowed)
                         throw new DomainException(result.ErrorMessage);
-                    IsSecure = true;
                 }
             }
             #endregion
@@ -81,7 +72,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             #region Delete
 
             /// <summary>
-            /// Delete for DadosVendaSAT uses the same once-per-instance guard.
+            /// Delete for DadosVendaSAT uses the same guard.
             /// </summary>
             [Delete]
             [DadosVendaSATDeleteCustomAuthorization()]
@@ -95,7 +86,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                     AuthorizationResult result = new DadosVendaSATDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                     if (result != AuthorizationResult.Allowed)
                         throw new DomainException(result.ErrorMessage);
-                    IsSecure = true;
                 }
             }
             #endregion
@@ -106,7 +96,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         #region Update
         /// <summary>
         /// Update for DadosCancelamentoSAT uses the same guard: a manual Auto check only when the
-        /// framework is not running this named operation and the instance is not yet authorized.
+        /// framework is not running this named operation and no caller has set IsSecure.
         /// </summary>
         [Update]
         [DadosCancelamentoSATUpdateCustomAuthorization()]
@@ -119,16 +109,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosCancelamentoSATUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                // After success, later operations on this instance skip the manual check,
-                // including those for other entity types.
-                IsSecure = true;
             }
         }
         #endregion
 
         #region Insert
         /// <summary>
-        /// Insert for DadosCancelamentoSAT keeps the same once-per-instance rule.
+        /// Insert for DadosCancelamentoSAT keeps the same rule.
         /// </summary>
         [Insert]
         [DadosCancelamentoSATInsertCustomAuthorization()]
@@ -141,14 +128,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosCancelamentoSATInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
 
         #region Delete
         /// <summary>
-        /// Delete for DadosCancelamentoSAT keeps the same once-per-instance rule.
+        /// Delete for DadosCancelamentoSAT keeps the same rule.
         /// </summary>
         [Delete]
         [DadosCancelamentoSATDeleteCustomAuthorization()]
@@ -161,7 +147,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosCancelamentoSATDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -185,7 +170,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosTesteFimAFimSATUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -205,7 +189,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosTesteFimAFimSATInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -225,7 +208,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosTesteFimAFimSATDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -248,7 +230,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosConsultarNumeroSessaoSATUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -268,7 +249,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosConsultarNumeroSessaoSATInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -288,7 +268,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosConsultarNumeroSessaoSATDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -311,7 +290,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosConsultarStatusSATUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -331,7 +309,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosConsultarStatusSATInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -351,7 +328,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosConsultarStatusSATDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -374,7 +350,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosRetornoRequisicaoSATUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -394,7 +369,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosRetornoRequisicaoSATInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -414,7 +388,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosRetornoRequisicaoSATDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -437,7 +410,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new Configuracoes_PDVUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -457,7 +429,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new Configuracoes_PDVInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -477,7 +448,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new Configuracoes_PDVDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -500,7 +470,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new Fabricantes_AutorizadosUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -520,7 +489,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new Fabricantes_AutorizadosInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -540,7 +508,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new Fabricantes_AutorizadosDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -563,7 +530,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosConsultaAtivacaoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -583,7 +549,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosConsultaAtivacaoInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -603,7 +568,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosConsultaAtivacaoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -626,7 +590,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosRetornoAtivacaoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -646,7 +609,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosRetornoAtivacaoInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -666,7 +628,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new DadosRetornoAtivacaoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -689,7 +650,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new StatusSefazUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -709,7 +669,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new StatusSefazInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                IsSecure = true;
             }
         }
         #endregion
@@ -729,9 +688,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 AuthorizationResult result = new StatusSefazDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)
                     throw new DomainException(result.ErrorMessage);
-                // As in every operation above, this sets the instance-wide flag, so any later call
-                // on this service is not checked again.
-                IsSecure = true;
             }
         }
         #endregion

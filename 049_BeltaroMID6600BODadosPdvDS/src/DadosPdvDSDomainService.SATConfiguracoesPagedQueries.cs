@@ -38,10 +38,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // The error message from the authorization result is passed to the client as a
                 // DomainException.
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Marking the instance secure makes later queries on this same service instance
-                // skip the explicit check. Keep this after the throw so a denied call never sets
-                // the flag.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -95,8 +91,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // here does not run when the call comes through the wrapper.
                 var authResult = (new DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // The flag is set only after an Allowed result.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -144,8 +138,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // session-number names.
                 var authResult = (new DadosConsultarNumeroSessaoSATQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Later queries on this instance then skip the explicit check.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -188,8 +180,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // from skipping this check.
                 var authResult = (new DadosConsultarStatusSATQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Set only once the result is Allowed.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -231,8 +221,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // Explicit check for operations other than the two request-return names.
                 var authResult = (new DadosRetornoRequisicaoSATQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Marks the instance so later queries skip the check.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -275,8 +263,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // names.
                 var authResult = (new Configuracoes_PDVQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Set only after an Allowed result.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -318,8 +304,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // Explicit check for operations other than the two manufacturer names.
                 var authResult = (new Fabricantes_AutorizadosQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Later queries on this instance skip the check.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -361,8 +345,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // Explicit check for operations other than the two activation-query names.
                 var authResult = (new DadosConsultaAtivacaoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Set only after an Allowed result.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -404,8 +386,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // Explicit check for operations other than the two activation-return names.
                 var authResult = (new DadosRetornoAtivacaoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Later queries on this instance skip the check.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -447,8 +427,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // Explicit check for operations other than the two tax-authority status names.
                 var authResult = (new StatusSefazQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Set only after an Allowed result.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -492,8 +470,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // entry.
                 var authResult = (new StatusSATQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Later queries on this instance skip the check.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -535,8 +511,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // Explicit check for operations other than the two closing-query names.
                 var authResult = (new DadosConsultaFechamentoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Set only after an Allowed result.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             
@@ -578,8 +552,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // Explicit check for operations other than the two process-state names.
                 var authResult = (new ProcessoEstadoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                 if (authResult != AuthorizationResult.Allowed) throw new DomainException(authResult.ErrorMessage);
-                // Later queries on this instance skip the check.
-                this.IsSecure = true;
             } 
             //CUSTOM AUTHORIZATION PATTERN - END
             

@@ -35,10 +35,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // does not depend on what is declared on the method.
             Attribute queryAttribute = null;
 
-            // The manual check runs only when this instance has not already passed one and the
-            // current operation is not one of this query's own pair. That covers a missing
-            // authorization or service context, or a call reached through another operation. When
-            // the operation is this method or its Json wrapper, the check is skipped here.
+            // The manual check runs only when no caller has set IsSecure and the current
+            // operation is not one of this query's own pair. That covers a missing authorization
+            // or service context, or a call reached through another operation. When the operation
+            // is this method or its Json wrapper, the check is skipped here.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetRetornoPadraoConcentradorSATByEntitySearchNoAssociations,GetJsonRetornoPadraoConcentradorSATByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 // The Auto attribute is the one evaluated here. If this type changes, the manual
@@ -49,9 +49,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // message, before the filter is read.
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                // This is set only after a successful check. Any later query on the same instance
-                // then skips the manual check, including one called from a wrapper.
-                this.IsSecure = true;
             }
             #endregion
 
@@ -96,8 +93,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosVendaSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                // The flag is per service instance and is never reset here.
-                this.IsSecure = true;
             }
             #endregion
 
@@ -138,8 +133,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosVendaSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                // The flag is marked after authorization succeeds.
-                this.IsSecure = true;
             }
             #endregion
 
@@ -182,8 +175,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosCancelamentoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                // Later queries on this instance skip the manual check.
-                this.IsSecure = true;
             }
             #endregion
 
@@ -223,7 +214,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosCancelamentoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
 
@@ -264,7 +254,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
 
@@ -304,7 +293,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
 
@@ -345,7 +333,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosConsultarNumeroSessaoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
 
@@ -385,7 +372,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosConsultarNumeroSessaoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
 
@@ -426,7 +412,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosConsultarStatusSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
 
@@ -466,7 +451,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosConsultarStatusSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
 
@@ -507,7 +491,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosRetornoRequisicaoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
 
@@ -547,7 +530,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((DadosRetornoRequisicaoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                this.IsSecure = true;
             }
             #endregion
 
@@ -594,8 +576,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 var queryResult = ((Configuracoes_PDVQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
-                // The flag is marked only after the settings authorization succeeds.
-                this.IsSecure = true;
             }
             #endregion
 

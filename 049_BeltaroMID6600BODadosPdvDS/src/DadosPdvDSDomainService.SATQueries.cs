@@ -62,10 +62,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 // DomainException.
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                // IsSecure is set only after the result is Allowed, because a refusal throws
-                // first. Once set, any later query on this service instance skips its own
-                // in-method check, including one for a different report table.
-                IsSecure = true;
             }
             // The result is always an empty list. Callers receive a valid, zero-row sequence,
             // never null, once authorization passes.
@@ -96,7 +92,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new RetornoJSONConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<RetornoJSONConcentradorSAT>();
             
@@ -119,12 +114,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         public IEnumerable<RetornoSATConcentradorSAT> GetRetornoSATConcentradorSAT() {
             // Same guard as the other queries, with the list naming this table's pair. It uses
             // this table's own Auto attribute, so a grant for another table does not apply unless
-            // IsSecure is already true.
+            // a caller has set IsSecure.
             if (!IsSecure && (this.AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetRetornoSATConcentradorSAT,GetJsonRetornoSATConcentradorSAT,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 var authorizationResult = new RetornoSATConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<RetornoSATConcentradorSAT>();
             
@@ -148,7 +142,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new RetornoSATConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<RetornoSATConcentradorSAT>();
             
@@ -175,7 +168,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new RetornoPadraoConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<RetornoPadraoConcentradorSAT>();
             
@@ -199,7 +191,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new RetornoPadraoConcentradorSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<RetornoPadraoConcentradorSAT>();
             
@@ -226,7 +217,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosVendaSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosVendaSAT>();
             
@@ -250,7 +240,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosVendaSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosVendaSAT>();
             
@@ -271,13 +260,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [DadosCancelamentoSATQueryCustomAuthorization]
         [DadosCancelamentoSATQueryCustomAuthorizationAuto]
         public IEnumerable<DadosCancelamentoSAT> GetDadosCancelamentoSAT() {
-            // Same guard for the cancellation table. On refusal the exception stops the call
-            // before IsSecure is set.
+            // Same guard for the cancellation table. On refusal the exception stops the call.
             if (!IsSecure && (this.AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetDadosCancelamentoSAT,GetJsonDadosCancelamentoSAT,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 var authorizationResult = new DadosCancelamentoSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosCancelamentoSAT>();
             
@@ -300,7 +287,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosCancelamentoSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosCancelamentoSAT>();
             
@@ -327,7 +313,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosTesteFimAFimSAT>();
             
@@ -350,7 +335,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosTesteFimAFimSAT>();
             
@@ -376,7 +360,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosConsultarNumeroSessaoSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosConsultarNumeroSessaoSAT>();
             
@@ -399,7 +382,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosConsultarNumeroSessaoSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosConsultarNumeroSessaoSAT>();
             
@@ -425,7 +407,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosConsultarStatusSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosConsultarStatusSAT>();
             
@@ -448,7 +429,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosConsultarStatusSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosConsultarStatusSAT>();
             
@@ -474,7 +454,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosRetornoRequisicaoSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosRetornoRequisicaoSAT>();
             
@@ -498,7 +477,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 var authorizationResult = new DadosRetornoRequisicaoSATQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
-                IsSecure = true;
             }
             var result = new List<DadosRetornoRequisicaoSAT>();
             

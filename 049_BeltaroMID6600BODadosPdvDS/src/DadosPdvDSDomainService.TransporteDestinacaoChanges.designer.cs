@@ -26,7 +26,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new refNFPDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -39,7 +38,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new refECFUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -52,7 +50,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new refECFInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -65,7 +62,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new refECFDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -78,7 +74,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosVeicTranspUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -91,7 +86,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosVeicTranspInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -104,7 +98,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosVeicTranspDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -117,7 +110,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new reboqueUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -130,7 +122,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new reboqueInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -143,7 +134,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new reboqueDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -156,7 +146,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosRetTranspUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -169,7 +158,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosRetTranspInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -182,7 +170,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosRetTranspDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -195,7 +182,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new volUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -208,7 +194,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new volInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -221,7 +206,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new volDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -234,7 +218,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new lacresUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -247,7 +230,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new lacresInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -260,7 +242,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new lacresDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -273,7 +254,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosFatUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -286,7 +266,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosFatInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -299,7 +278,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosFatDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -312,7 +290,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new dupUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -325,7 +302,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new dupInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -338,7 +314,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new dupDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -351,7 +326,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new RastroUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -364,7 +338,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new RastroInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -377,7 +350,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new RastroDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -390,7 +362,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosAgendamentoDownloadXMLUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -403,7 +374,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosAgendamentoDownloadXMLInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -416,7 +386,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new DadosAgendamentoDownloadXMLDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -429,7 +398,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new ConsultaDestinacaoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -442,7 +410,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new ConsultaDestinacaoInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -455,7 +422,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new ConsultaDestinacaoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -468,7 +434,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new CabecalhoChavesDestinacaoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
 
@@ -481,7 +446,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			{
 				var ValidacaoCustomAuthorizationResult = new CabecalhoChavesDestinacaoInsertCustomAuthorizationAutoAttribute().Authorize(this);
 				if (ValidacaoCustomAuthorizationResult != AuthorizationResult.Allowed) throw new DomainException(ValidacaoCustomAuthorizationResult.ErrorMessage);
-				IsSecure = true;
 			}
         }
     }

@@ -51,10 +51,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				// even an empty one.
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				// Setting IsSecure after one successful check makes every later guarded query on
-				// this service instance skip its own check. Moving this line before the Authorize
-				// call would let a failed check still mark the instance as secure.
-				this.IsSecure = true;
 			}
 			// Callers always get a new, empty list, never null, so enumerating the result is safe
 			// even though nothing is loaded.
@@ -85,7 +81,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new reboqueQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<reboque>();
 		}
@@ -112,7 +107,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new reboqueQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			// A new empty list is returned on every call. Nothing is cached between calls or
 			// shared with the plain query.
@@ -141,7 +135,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new DadosRetTranspQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<DadosRetTransp>();
 		}
@@ -167,7 +160,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new DadosRetTranspQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<DadosRetTransp>();
 		}
@@ -194,7 +186,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new volQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<vol>();
 		}
@@ -220,7 +211,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new volQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<vol>();
 		}
@@ -247,7 +237,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new lacresQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<lacres>();
 		}
@@ -273,7 +262,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new lacresQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<lacres>();
 		}
@@ -294,12 +282,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// code for authorization - automatically generated
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosFat,GetJsonDadosFat,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 			{
-				// The same rule applies for DadosFat. Only a successful Auto check sets IsSecure,
-				// and a failed one leaves it false.
+				// The same rule applies for DadosFat.
 				var authorizationResult = new DadosFatQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<DadosFat>();
 		}
@@ -325,7 +311,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new DadosFatQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<DadosFat>();
 		}
@@ -351,7 +336,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new dupQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<dup>();
 		}
@@ -378,7 +362,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new dupQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<dup>();
 		}
@@ -400,11 +383,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetRastro,GetJsonRastro,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 			{
 				// This follows the same pattern for Rastro. IsSecure short-circuits the whole
-				// condition, so once any query on this instance has passed, this check is skipped.
+				// condition, so once a caller has set it, this check is skipped.
 				var authorizationResult = new RastroQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<Rastro>();
 		}
@@ -431,7 +413,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new RastroQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<Rastro>();
 		}
@@ -457,7 +438,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new DadosAgendamentoDownloadXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<DadosAgendamentoDownloadXML>();
 		}
@@ -483,7 +463,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new DadosAgendamentoDownloadXMLQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<DadosAgendamentoDownloadXML>();
 		}
@@ -509,7 +488,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new ConsultaDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<ConsultaDestinacao>();
 		}
@@ -535,7 +513,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new ConsultaDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<ConsultaDestinacao>();
 		}
@@ -561,7 +538,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				var authorizationResult = new CabecalhoChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<CabecalhoChavesDestinacao>();
 		}
@@ -582,13 +558,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// code for authorization - automatically generated
 			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetCabecalhoChavesDestinacaoNoAssociations,GetJsonCabecalhoChavesDestinacaoNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 			{
-				// This is the last of the guarded queries. Its behaviour matches the rest: one
-				// manual Auto check at most per service instance once IsSecure is set, and an
-				// empty list on success.
+				// This is the last of the guarded queries. Its behaviour matches the rest: no
+				// manual Auto check once IsSecure is set, and an empty list on success.
 				var authorizationResult = new CabecalhoChavesDestinacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
 				 throw new DomainException(authorizationResult.ErrorMessage);
-				this.IsSecure = true;
 			}
 			return new List<CabecalhoChavesDestinacao>();
 		}

@@ -19,7 +19,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -36,7 +35,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -53,7 +51,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -70,7 +67,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -87,7 +83,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -104,7 +99,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -121,7 +115,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -138,7 +131,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -155,7 +147,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -172,7 +163,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -189,7 +179,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -206,7 +195,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -223,7 +211,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -240,7 +227,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -257,7 +243,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -274,7 +259,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -291,7 +275,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -308,7 +291,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -325,7 +307,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -342,7 +323,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -359,7 +339,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -376,7 +355,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -393,7 +371,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -410,7 +387,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -427,7 +403,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -444,7 +419,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -461,7 +435,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -478,7 +451,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -495,7 +467,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -512,7 +483,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -529,7 +499,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -546,7 +515,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
         
@@ -563,7 +531,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
                 if ((result != AuthorizationResult.Allowed)) {
                     throw new DomainException(result.ErrorMessage);
                 }
-                this.IsSecure = true;
             }
         }
     }

@@ -26,8 +26,7 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
         private string connectionString;
         private bool _isInitialized = false;
         /// <summary>
-        /// Set to true by the first guard that allows access, and it never returns to false within
-        /// the instance.
+        /// Set only by callers through the IsSecure property; the guards only read it.
         /// </summary>
         private bool _isSecure = false;
 
@@ -529,10 +528,9 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
         [BeltaroEnviarLoteRpsEnvioQueryCustomAuthorization()]
         public IEnumerable<BeltaroEnviarLoteRpsEnvio> GetBeltaroEnviarLoteRpsEnvio()
         {
-            // The check is skipped once IsSecure is true, for example after an earlier call on
-            // this instance passed it or after a caller set the property. Otherwise it runs the
-            // auto authorization whenever this method is not the operation the framework is
-            // serving: called from another method, or with no authorization or service context.
+            // The check is skipped once a caller has set IsSecure. Otherwise it runs the auto
+            // authorization whenever this method is not the operation the framework is serving:
+            // called from another method, or with no authorization or service context.
             // When it is the served operation, the framework attributes already apply.
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetBeltaroEnviarLoteRpsEnvio,GetJsonBeltaroEnviarLoteRpsEnvio,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
@@ -540,9 +538,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                // After one allowed check this instance skips all later guarded checks, including
-                // those of other entities.
-                IsSecure = true;
             }
 
             IEnumerable<BeltaroEnviarLoteRpsEnvio> queryResult = new List<BeltaroEnviarLoteRpsEnvio>();
@@ -575,7 +570,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             IEnumerable<BeltaroEnviarLoteRpsEnvio> queryResult = new List<BeltaroEnviarLoteRpsEnvio>();
@@ -608,7 +602,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             IEnumerable<EnviarLoteRpsResposta> queryResult = new List<EnviarLoteRpsResposta>();
@@ -641,7 +634,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             IEnumerable<EnviarLoteRpsResposta> queryResult = new List<EnviarLoteRpsResposta>();
@@ -674,7 +666,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             IEnumerable<ConsultarLoteRpsResposta> queryResult = new List<ConsultarLoteRpsResposta>();
@@ -707,7 +698,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             IEnumerable<ConsultarLoteRpsResposta> queryResult = new List<ConsultarLoteRpsResposta>();
@@ -892,7 +882,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             // Null or empty input becomes an empty criteria list instead of a deserialization
@@ -927,7 +916,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             List<EntitySearch> query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -960,7 +948,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             List<EntitySearch> query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -993,7 +980,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             List<EntitySearch> query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1026,7 +1012,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             List<EntitySearch> query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1059,7 +1044,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             List<EntitySearch> query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1097,7 +1081,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             // Skip and take are not read in this method body.
@@ -1145,7 +1128,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             List<EntitySearch> query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1191,7 +1173,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed) 
                     throw new DomainException(result.ErrorMessage);
                 
-                IsSecure = true;
             }
 
             List<EntitySearch> query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -1226,7 +1207,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
 
-                IsSecure = true;
             }
 		}
         
@@ -1247,7 +1227,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
 
-                IsSecure = true;
             }
 		}
         
@@ -1268,7 +1247,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
 
-                IsSecure = true;
             }
         }
         
@@ -1287,7 +1265,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
 
-                IsSecure = true;
             }
 		}
         
@@ -1306,7 +1283,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
 
-                IsSecure = true;
             }
 		}
         
@@ -1325,7 +1301,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
 
-                IsSecure = true;
             }
         }
         
@@ -1344,7 +1319,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
 
-                IsSecure = true;
             }
 		}
         
@@ -1363,7 +1337,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
 
-                IsSecure = true;
             }
 		}
         
@@ -1382,7 +1355,6 @@ using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.
                 if (result != AuthorizationResult.Allowed)
                    throw new DomainException(result.ErrorMessage);
 
-                IsSecure = true;
             }
         }
     }
