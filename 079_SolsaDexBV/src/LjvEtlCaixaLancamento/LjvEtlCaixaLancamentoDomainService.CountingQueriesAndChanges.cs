@@ -143,11 +143,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaLancamentoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				// Once any operation passes, IsSecure stays true for the rest of this service
-				// instance. Later Insert, Update or Delete calls in the same change set then skip
-				// their own manual checks. Resetting or moving this flag changes which calls get
-				// authorized.
-				IsSecure = true;
 	        }
 	        // Entries have no parent check, so an authorized update is always applied to the
 	        // DbContext.
@@ -162,7 +157,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaLancamentoInsertCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				IsSecure = true;
 	        }
 	        entity.ApplyChanges(DbContext, null, ChangeOperation.Insert);
         }
@@ -175,7 +169,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaLancamentoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				IsSecure = true;
 	        }
 	        entity.ApplyChanges(DbContext, null, ChangeOperation.Delete);
         }
@@ -191,7 +184,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaRecebimentoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				IsSecure = true;
 	        }
 			// An empty branch is deliberate: when the linked entry is itself being deleted in this
 			// same change set, the receipt update is skipped rather than applied. Without this
@@ -216,7 +208,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaRecebimentoInsertCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				IsSecure = true;
 	        }
 			// A new receipt is not inserted when its linked entry is being deleted in the same
 			// change set. The entry is still passed as the one-to-one partner on the normal path.
@@ -237,7 +228,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaRecebimentoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				IsSecure = true;
 	        }
 			// Deleting a receipt is skipped when its entry is also being deleted in this change
 			// set. The entry's own delete then takes its place, which avoids handling the same
@@ -262,7 +252,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaRecebimentoDocUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				IsSecure = true;
 	        }
 			// Documents are tied to their receipt the same way: any change to a document is
 			// dropped when that receipt is being deleted in the same change set.
@@ -283,7 +272,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaRecebimentoDocInsertCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				IsSecure = true;
 	        }
 			if (!entity.LjvCaixaRecebimento.IsNull() && !ChangeSet.IsNull() && ChangeSet.GetChangeOperation(entity.LjvCaixaRecebimento) == ChangeOperation.Delete)
 			{
@@ -302,7 +290,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaRecebimentoDocDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				IsSecure = true;
 	        }
 			if (!entity.LjvCaixaRecebimento.IsNull() && !ChangeSet.IsNull() && ChangeSet.GetChangeOperation(entity.LjvCaixaRecebimento) == ChangeOperation.Delete)
 			{
@@ -324,7 +311,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	            AuthorizationResult result = new LjvCaixaRecebimentoPgtoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 	            if (result != AuthorizationResult.Allowed)
 	                    throw new DomainException(result.ErrorMessage);
-				IsSecure = true;
 	        }
 			// A payment update is skipped when its receipt is being deleted in the same change
 			// set. This class shows no insert or delete for payments.

@@ -33,14 +33,11 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
             if (!this.IsSecure)
                 if ((this.AuthorizationContext == null) || (this.ServiceContext == null) || (this.ServiceContext.Operation == null) || (this.ServiceContext.Operation.Name != "GetLjvCaixaLancamentoByEntitySearch"))
                 {
-                    // A successful check sets IsSecure, so later internal calls on the same
-                    // service instance skip the re-check. A denial throws with the attribute's
-                    // message instead of returning an empty query.
+                    // A denial throws with the attribute's message instead of returning an empty
+                    // query.
                     tmpAuthorizationResult = (new LjvCaixaLancamentoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                     if (tmpAuthorizationResult != AuthorizationResult.Allowed)
                         throw new DomainException(tmpAuthorizationResult.ErrorMessage);
-                    else
-                        this.IsSecure = true;
                 }
 
 

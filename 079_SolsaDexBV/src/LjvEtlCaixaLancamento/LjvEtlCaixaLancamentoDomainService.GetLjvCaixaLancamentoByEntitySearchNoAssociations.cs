@@ -35,8 +35,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
                     var autoSecurityAttributeSecurityResult = new LjvCaixaLancamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (autoSecurityAttributeSecurityResult != AuthorizationResult.Allowed)
                         throw new DomainException(autoSecurityAttributeSecurityResult.ErrorMessage);
-                    // Once authorized, later calls on the same instance skip the check.
-                    IsSecure = true;
                 }
             }
 

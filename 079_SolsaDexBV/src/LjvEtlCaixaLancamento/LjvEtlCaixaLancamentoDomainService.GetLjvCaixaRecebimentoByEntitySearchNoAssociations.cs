@@ -28,7 +28,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         {
             // The attribute check runs inline only when the call isn't already secured, or when
             // the service isn't dispatching this exact operation, as on a direct call from other
-            // server code. Once it passes, IsSecure skips it for later calls on this instance.
+            // server code.
             if (!this.IsSecure && (this.AuthorizationContext == null || !(this.ServiceContext != null && this.ServiceContext.Operation != null) || this.ServiceContext.Operation.Name != "GetLjvCaixaRecebimentoByEntitySearchNoAssociations"))
             {
                 AuthorizationResult result = new LjvCaixaRecebimentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
@@ -39,7 +39,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
                     throw new DomainException(result.ErrorMessage);
                 }
 
-                IsSecure = true;
             }
 
             // A null or empty serialized search gives an empty filter list, not a deserialization

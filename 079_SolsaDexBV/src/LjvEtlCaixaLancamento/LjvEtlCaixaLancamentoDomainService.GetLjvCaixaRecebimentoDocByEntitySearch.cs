@@ -21,8 +21,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
         public IQueryable<LjvCaixaRecebimentoDoc> GetLjvCaixaRecebimentoDocByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             // Authorization runs here only when the framework has not already applied the
-            // attribute for this same operation; IsSecure keeps it from running twice in one
-            // service instance.
+            // attribute for this same operation, and no caller has set IsSecure.
             if (!this.IsSecure
                 && (this.AuthorizationContext == null
                     || !(this.ServiceContext != null && this.ServiceContext.Operation != null)
@@ -37,7 +36,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
                     throw new DomainException(authorizationResult.ErrorMessage);
                 }
 
-                this.IsSecure = true;
             }
 
             // Desse modo, não é instanciado uma lista de EntitySearch nulo quando serializedEntitySearch = string.Empty

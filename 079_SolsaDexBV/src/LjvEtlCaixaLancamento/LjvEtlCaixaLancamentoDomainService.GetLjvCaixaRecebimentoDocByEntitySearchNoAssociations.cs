@@ -36,9 +36,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
                 var __isAuthorized = new LjvCaixaRecebimentoDocQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (__isAuthorized != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new System.ServiceModel.DomainServices.Server.DomainException(__isAuthorized.ErrorMessage);
-                // Once authorized, later calls on this instance skip the check, so IsSecure must
-                // stay false for any instance exposed to untrusted callers.
-                IsSecure = true;
             }
             // A null or empty criteria string means no filter, not an error.
             var __entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);

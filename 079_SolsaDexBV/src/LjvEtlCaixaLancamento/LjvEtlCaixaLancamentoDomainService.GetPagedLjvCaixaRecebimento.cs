@@ -33,9 +33,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
                 var ret = new LjvCaixaRecebimentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (ret != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new DomainException(ret.ErrorMessage);
-                // Marks the context as authorized so later calls in the same request skip the
-                // repeated check.
-                IsSecure = true;
             }
 
             // A null or empty string gives no criteria rather than a deserialization error.

@@ -24,15 +24,13 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 		{
 
 			// The attribute check runs unless this method is the operation being served with a
-			// context, and only while the service is not yet marked secure; after success IsSecure
-			// is set, so a later call on the same instance skips the check.
+			// context, and only while the service is not marked secure.
 			if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ServiceContext.Operation.Name == "GetPagedLjvCaixaRecebimentoDoc"))
 			{
 				var authorizeCustom = new LjvCaixaRecebimentoDocQueryCustomAuthorizationAutoAttribute();
 				var AC = authorizeCustom.Authorize(this);
 				if (AC != AuthorizationResult.Allowed)
 					throw new DomainException(AC.ErrorMessage);
-				IsSecure = true;
 			}
 
 			List<EntitySearch> ListEntitySearch = (serializedEntitySearch.IsNullOrEmpty())

@@ -109,14 +109,13 @@ public partial class LjvEtlCaixaLancamentoDomainService : DomainService, IDataSe
 	{	
 		// This checks authorization by hand when the method is called directly rather than as the
 		// GetPagedLjvCaixaLancamento operation through the domain service pipeline, where the
-		// attribute already runs. Setting IsSecure makes later direct calls skip the check.
+		// attribute already runs. A caller that sets IsSecure skips the check.
 		if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "GetPagedLjvCaixaLancamento"))
 		{
 			var authorizationResult = new LjvCaixaLancamentoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 			if (authorizationResult != AuthorizationResult.Allowed)
 				throw new DomainException(authorizationResult.ErrorMessage);
 
-			this.IsSecure = true;
 		}
 		
 		#region SearchListBeltaro

@@ -31,9 +31,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 				if (!result.Equals(AuthorizationResult.Allowed))
 					throw new DomainException(result.ErrorMessage);
 
-				// Marks the service secure so later permission checks in this service return
-				// Allowed without asking again.
-				this.IsSecure = true;
 			}
 
 			// A payment line whose receipt is being deleted in the same change set is skipped, and
@@ -63,7 +60,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 				if (!result.Equals(AuthorizationResult.Allowed))
 					throw new DomainException(result.ErrorMessage);
 
-				this.IsSecure = true;
 			}
 
 			// Lines of a receipt being deleted in this change set are skipped rather than removed

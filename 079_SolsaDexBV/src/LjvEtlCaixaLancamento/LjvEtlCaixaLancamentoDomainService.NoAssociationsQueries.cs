@@ -17,8 +17,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
         [global::System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
         public global::System.Linq.IQueryable<LjvCaixaLancamento> GetLjvCaixaLancamentoNoAssociations() {
             global::System.Linq.IQueryable<LjvCaixaLancamento> result;
-            // The check runs only while IsSecure is false; once one query passes, later queries on
-            // this service instance skip authorization.
+            // The check runs only while IsSecure is false.
             if ((this.IsSecure == false)) {
                 // Authorizes here unless the framework is already running this exact operation
                 // with an authorization context, in which case it has applied the attribute
@@ -33,7 +32,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
                         // message, so nothing is queried for unauthorized callers.
                         throw new global::System.ServiceModel.DomainServices.Server.DomainException(authResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
             global::System.Linq.IQueryable<global::SolsaDex.BM.LJV_CAIXA_LANCAMENTO> LJV_CAIXA_LANCAMENTOSet = this.DbContext.LJV_CAIXA_LANCAMENTO;
@@ -73,7 +71,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
                     if ((authResult != global::System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)) {
                         throw new global::System.ServiceModel.DomainServices.Server.DomainException(authResult.ErrorMessage);
                     }
-                    this.IsSecure = true;
                 }
             }
             global::System.Linq.IQueryable<global::SolsaDex.BM.LJV_CAIXA_RECEBIMENTO> LJV_CAIXA_RECEBIMENTOSet = this.DbContext.LJV_CAIXA_RECEBIMENTO;

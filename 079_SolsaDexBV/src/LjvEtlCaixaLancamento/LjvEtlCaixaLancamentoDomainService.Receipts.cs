@@ -111,8 +111,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 
         /// <summary>
         /// The authorization of a query called from other server code (IsSecure unset and not this very operation
-        /// of the request, whose attribute the framework applied): a refusal stops it, an allowance marks the
-        /// service secure for the rest of the request.
+        /// of the request, whose attribute the framework applied): a refusal stops it.
         /// </summary>
         void Authorize(string operation, Func<AuthorizationResult> authorize)
         {
@@ -122,7 +121,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
             AuthorizationResult result = authorize();
             if (result != AuthorizationResult.Allowed)
                 throw new DomainException(result.ErrorMessage);
-            this.IsSecure = true;
         }
 
         string SearchCondition(string serializedEntitySearch, string jEntitySearch, Type entityType, List<ObjectParameter> parameters)
