@@ -421,11 +421,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 					{
 						throw new DomainException(tmpAuthorizationResult.ErrorMessage);
 					}
-
-					// After one successful check, IsSecure stays true for the life of the
-					// instance. Every later query, insert, update or delete on this instance then
-					// skips the manual check.
-					this.IsSecure = true;
 				}
 			}
 
@@ -492,8 +487,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 					{
 						throw new DomainException(tmpAuthorizationResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 
@@ -609,8 +602,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 					{
 						throw new DomainException(tmpAuthorizationResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 			
@@ -695,8 +686,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 					{
 						throw new DomainException(tmpAuthorizationResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 			
@@ -930,8 +919,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 					{
 						throw new DomainException(tmpAuthorizationResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 			
@@ -1005,8 +992,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 					{
 						throw new DomainException(tmpAuthorizationResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 
@@ -1049,8 +1034,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 					{
 						throw new DomainException(tmpAuthorizationResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 			
@@ -1077,8 +1060,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 					{
 						throw new DomainException(tmpAuthorizationResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 			
@@ -1101,8 +1082,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 					{
 						throw new DomainException(tmpAuthorizationResult.ErrorMessage);
 					}
-
-					this.IsSecure = true;
 				}
 			}
 			
