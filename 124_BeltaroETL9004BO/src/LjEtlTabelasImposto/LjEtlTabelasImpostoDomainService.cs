@@ -284,11 +284,10 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 				// operation by name, because the attributes already ran for it. A call reached
 				// from any other operation, or with no service context, runs the check itself. For
 				// example, GetTabelasImposto called from inside GetPagedTabelasImposto is checked
-				// here. Once the check passes, IsSecure skips later checks on this instance.
+				// here.
 				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImposto,GetJsonTabelasImposto,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
-					this.IsSecure = true;
 				}
 			}
 			ObjectSet<Beltaro.POS9531.EDM.TABELAS_IMPOSTO> objectSet = base.ObjectContext.TABELAS_IMPOSTO;
@@ -322,7 +321,6 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoNoAssociations,GetJsonTabelasImpostoNoAssociations,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
-					this.IsSecure = true;
 				}
 			}
 			ObjectSet<Beltaro.POS9531.EDM.TABELAS_IMPOSTO> objectSet = base.ObjectContext.TABELAS_IMPOSTO;
@@ -395,7 +393,6 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoByEntitySearch,GetJsonTabelasImpostoByEntitySearch,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
-					this.IsSecure = true;
 				}
 			}
 			// A null or empty search string becomes an empty list. The where clause then falls
@@ -440,7 +437,6 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoByEntitySearchNoAssociations,GetJsonTabelasImpostoByEntitySearchNoAssociations,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
-					this.IsSecure = true;
 				}
 			}
 			List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
@@ -596,7 +592,6 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetPagedTabelasImposto,GetJsonPagedTabelasImposto,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
-					this.IsSecure = true;
 				}
 			}
 			List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
@@ -636,7 +631,6 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoCounting,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
-					this.IsSecure = true;
 				}
 			}
 			List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
@@ -666,7 +660,6 @@ select 1).Count();
 				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || (base.ServiceContext.Operation.Name != "UpdateTabelasImposto")) {
 					var result = new TabelasImpostoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
-					this.IsSecure = true;
 				}
 			}
 			// No original entity is passed, so ApplyChanges works from the submitted values alone.
@@ -681,7 +674,6 @@ select 1).Count();
 				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || (base.ServiceContext.Operation.Name != "InsertTabelasImposto")) {
 					var result = new TabelasImpostoInsertCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
-					this.IsSecure = true;
 				}
 			}
 			entity.ApplyChanges(base.ObjectContext, null, ChangeOperation.Insert, null);
@@ -695,7 +687,6 @@ select 1).Count();
 				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || (base.ServiceContext.Operation.Name != "DeleteTabelasImposto")) {
 					var result = new TabelasImpostoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
-					this.IsSecure = true;
 				}
 			}
 			entity.ApplyChanges(base.ObjectContext, null, ChangeOperation.Delete, null);
