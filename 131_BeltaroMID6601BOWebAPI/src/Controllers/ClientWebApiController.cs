@@ -15,6 +15,8 @@ namespace Beltaro.MID6601.BO.WebAPI.Controllers
         [POST("CheckClient")]
         public IList<DadosRetorno> CheckClient(DadosCheck dados)
         {
+            ValidateAuthorization.Validate("client/CheckClient");
+
             Client clientRepository = new Client();
             return clientRepository.CheckClient(dados);
         }
