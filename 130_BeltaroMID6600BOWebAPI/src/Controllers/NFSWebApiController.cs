@@ -29,6 +29,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
         [System.Web.Http.HttpPost, POST("EnviaRPS")]
         public HttpResponseMessage EnviaLoteRPS([FromBody]string loteRps)
             {
+            ValidateAuthorization.Validate("api/NFSWebApi/EnviaRPS");
             OperacoesNFSe _OperacoesNFSe = new OperacoesNFSe();
             BeltaroEnviarLoteRpsEnvio entrada = Serializer<BeltaroEnviarLoteRpsEnvio>.ToObject(loteRps);
             EnviarLoteRpsSincronoResposta retorno = _OperacoesNFSe.EnviaRPS(entrada);
@@ -42,6 +43,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
         [System.Web.Http.HttpPost, POST("ConsultaNFSePorRPS")]
         public HttpResponseMessage ConsultaNFSePorRPS([FromBody]string loteRps)
             {
+            ValidateAuthorization.Validate("api/NFSWebApi/ConsultaNFSePorRPS");
             OperacoesNFSe _OperacoesNFSe = new OperacoesNFSe();
             BeltaroConsultarNfseRpsEnvio entrada = Serializer<BeltaroConsultarNfseRpsEnvio>.ToObject(loteRps);
             ConsultarNfseRpsResposta retorno = _OperacoesNFSe.ConsultaNFSePorRPS(entrada);
@@ -55,6 +57,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
         [System.Web.Http.HttpPost, POST("CancelaNFSe")]
         public HttpResponseMessage CancelaNFSe([FromBody]string loteRps)
             {
+            ValidateAuthorization.Validate("api/NFSWebApi/CancelaNFSe");
             OperacoesNFSe _OperacoesNFSe = new OperacoesNFSe();
             BeltaroCancelarNfseEnvio entrada = Serializer<BeltaroCancelarNfseEnvio>.ToObject(loteRps);
             CancelarNfseResposta retorno = _OperacoesNFSe.CancelaNFSe(entrada);
