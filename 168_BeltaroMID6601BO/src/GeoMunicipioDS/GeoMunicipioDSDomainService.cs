@@ -467,11 +467,9 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
 			// This check runs only when the method is reached other than as its own operation, for
 			// example when it is called from another method or when there is no service context.
 			// The leading and trailing commas make the match exact, so ",GetGeoMunicipio," does
-			// not match "GetGeoMunicipioNoAssociations". IsSecure is set before authorizing, so
-			// later calls on this instance skip the check.
+			// not match "GetGeoMunicipioNoAssociations".
 			if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetGeoMunicipio,GetJsonGeoMunicipio,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 			{
-				IsSecure = true;
 				var sitautoValid = new GeoMunicipioQueryCustomAuthorizationAutoAttribute().Authorize();
 				
 				if(sitautoValid != AuthorizationResult.Allowed)
@@ -526,7 +524,6 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
             #region GeoMunicipioQueryCustomAuthorizationAuto
 			if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetGeoMunicipioNoAssociations,GetJsonGeoMunicipioNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 			{
-				IsSecure = true;
 				var sitautoValid = new GeoMunicipioQueryCustomAuthorizationAutoAttribute().Authorize();
 				
 				if(sitautoValid != AuthorizationResult.Allowed)
@@ -651,7 +648,6 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
 			#region GeoMunicipioQueryCustomAuthorizationAuto
 			if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetGeoMunicipioByEntitySearch,GetJsonGeoMunicipioByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 			{
-				IsSecure = true;
 				var sitautoValid = new GeoMunicipioQueryCustomAuthorizationAutoAttribute().Authorize();
 				
 				if(sitautoValid != AuthorizationResult.Allowed)
@@ -720,7 +716,6 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
 			#region GeoMunicipioQueryCustomAuthorizationAuto
 			if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetGeoMunicipioByEntitySearchNoAssociations,GetJsonGeoMunicipioByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 			{
-				IsSecure = true;
 				var sitautoValid = new GeoMunicipioQueryCustomAuthorizationAutoAttribute().Authorize();
 				
 				if(sitautoValid != AuthorizationResult.Allowed)
@@ -791,7 +786,6 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
             #region GeoMunicipioQueryCustomAuthorizationAuto
 			if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetPagedGeoMunicipio,GetJsonPagedGeoMunicipio,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 			{
-				IsSecure = true;
 				var sitautoValid = new GeoMunicipioQueryCustomAuthorizationAutoAttribute().Authorize();
 				
 				if(sitautoValid != AuthorizationResult.Allowed)
@@ -843,7 +837,6 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
             #region GeoMunicipioQueryCustomAuthorizationAuto
 			if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetGeoMunicipioCounting,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 			{
-				IsSecure = true;
 				var sitautoValid = new GeoMunicipioQueryCustomAuthorizationAutoAttribute().Authorize();
 				
 				if(sitautoValid != AuthorizationResult.Allowed)
@@ -887,7 +880,6 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
 			// Once IsSecure is set, later operations on the same instance are not checked again.
 			if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateGeoMunicipio"))
 			{
-				IsSecure = true;
 				var sitautoValid = new GeoMunicipioUpdateCustomAuthorizationAutoAttribute().Authorize();
 				
 				if(sitautoValid != AuthorizationResult.Allowed)
@@ -918,7 +910,6 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
 			// InsertGeoMunicipio or when IsSecure is already set.
 			if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertGeoMunicipio"))
 			{
-				IsSecure = true;
 				var sitautoValid = new GeoMunicipioInsertCustomAuthorizationAutoAttribute().Authorize();
 				
 				if(sitautoValid != AuthorizationResult.Allowed)
@@ -947,7 +938,6 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
 			// DeleteGeoMunicipio or when IsSecure is already set.
 			if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "DeleteGeoMunicipio"))
 			{
-				IsSecure = true;
 				var sitautoValid = new GeoMunicipioDeleteCustomAuthorizationAutoAttribute().Authorize();
 				
 				if(sitautoValid != AuthorizationResult.Allowed)
